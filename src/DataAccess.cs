@@ -1,0 +1,360 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Collections.Specialized;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+public sealed partial class DataAccess
+{
+	// Nested Types
+	public sealed partial class OleDbTableAdapter : IDisposable
+	{
+		// Fields
+		private bool disposed;
+
+		private OleDbDataAdapter adapter;
+
+		private OleDbCommandBuilder commandBuilder;
+
+		// Methods
+		public OleDbTableAdapter(string sql)
+		{
+			// The select text is empty here and is set from the given SQL right after.
+			adapter = new OleDbDataAdapter(string.Empty, ConnectionHolder.connection);
+			commandBuilder = new OleDbCommandBuilder();
+			juy(sql);
+		}
+
+		~OleDbTableAdapter()
+		{
+			juy(false);
+		}
+
+		public void Dispose()
+		{
+			juy(true);
+			return;
+		}
+	}
+
+	public sealed class ConnectionHolder
+	{
+		// Fields
+		public static OleDbConnection connection = new OleDbConnection();
+
+		public static string databasePath;
+
+		public ConnectionHolder()
+		{
+			return;
+		}
+	}
+
+	public sealed partial class QueryReader : IDisposable
+	{
+		// Fields
+		public StringCollection statements;
+
+		public OleDbDataReader reader;
+
+		private bool disposed;
+
+		// Methods
+		public QueryReader(string sql)
+		{
+			statements = new StringCollection();
+			statements.Add(sql);
+			return;
+		}
+
+		~QueryReader()
+		{
+			jvq(false);
+			return;
+		}
+
+		public void Dispose()
+		{
+			jvq(true);
+			return;
+		}
+	}
+
+
+	public sealed partial class TableDataSet : IDisposable
+	{
+		// Fields
+		public bool autoCommit;
+		public bool hasChanges;
+		public bool isLoaded;
+
+		private bool disposed;
+
+		private int position;
+
+		public LineFile buffer;
+
+		public DataSet dataSet;
+
+		private OleDbDataAdapter adapter;
+
+		private OleDbCommandBuilder commandBuilder;
+
+		// Methods
+		public TableDataSet()
+		{
+			autoCommit = true;
+			position = -1;
+			buffer = new LineFile();
+			dataSet = new DataSet();
+			adapter = new OleDbDataAdapter(string.Empty, ConnectionHolder.connection);
+			commandBuilder = new OleDbCommandBuilder();
+			return;
+		}
+
+		public TableDataSet(string sql)
+		{
+			autoCommit = true;
+			position = -1;
+			buffer = new LineFile();
+			dataSet = new DataSet();
+			adapter = new OleDbDataAdapter(string.Empty, ConnectionHolder.connection);
+			commandBuilder = new OleDbCommandBuilder();
+			buffer.fis.Add(sql);
+			return;
+		}
+
+		~TableDataSet()
+		{
+			jwc(false);
+			return;
+		}
+
+		public void Dispose()
+		{
+			jwc(true);
+			return;
+		}
+	}
+
+	public sealed partial class DataReaderHolder : IDisposable
+	{
+		// Fields
+		public string sql;
+
+		public OleDbDataReader reader;
+
+		private bool disposed;
+
+		public DataReaderHolder(string sql)
+		{
+			this.sql = sql;
+			return;
+		}
+
+		~DataReaderHolder()
+		{
+			jwq(false);
+			return;
+		}
+
+		public void Dispose()
+		{
+			jwq(true);
+			return;
+		}
+	}
+
+	public sealed class DataTools
+	{
+		public DataTools()
+		{
+			return;
+		}
+	}
+
+	public sealed class DataHelper
+	{
+		public DataHelper()
+		{
+			return;
+		}
+	}
+
+	public sealed class DatabaseUtilities
+	{
+		// Constructors
+		public DatabaseUtilities()
+		{
+			return;
+		}
+
+		// Methods
+		public static bool CompactDatabaseToFile(string sourceConnection, string destinationPath, bool showMessage)
+		{
+			object[] arguments;
+			bool success = true;
+			// Creates the COM database engine by its ProgID through late binding.
+			object engine = Activator.CreateInstance(Type.GetTypeFromProgID(StringTable.GetText(-399793308)));
+			// Called before compacting and reversed in the finally block, which runs even when
+			// compacting fails.
+			ConnectionHolder.jvm();
+			string tempPath = AppPaths.GetBasePath() + StringTable.GetText(-399793296);
+			try
+			{
+				try
+				{
+					// The engine compacts into a temporary file first; the destination is replaced
+					// only after it succeeds, so a failure leaves the old file in place.
+					File.Delete(tempPath);
+					object[] values = new object[2];
+					values[0] = sourceConnection;
+					values[1] = StringTable.GetText(-399793341) + tempPath + StringTable.GetText(-399793393);
+					arguments = values;
+					engine.GetType().InvokeMember(StringTable.GetText(-399793940), BindingFlags.InvokeMethod, null, engine, arguments);
+					File.Delete(destinationPath);
+					File.Move(tempPath, destinationPath);
+				}
+				catch (Exception ex)
+				{
+					success = false;
+					MessageBox.Show(ex.Message, StringTable.GetText(-399779340), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+			}
+			finally
+			{
+				ConnectionHolder.jvl();
+				// Releases the COM object on every path so the engine does not linger.
+				Marshal.ReleaseComObject(engine);
+				engine = null;
+			}
+			if (success && showMessage)
+			{
+				MessageBox.Show(StringTable.GetText(-399791867), StringTable.GetText(-399814285), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			}
+			return success;
+		}
+
+		public static int CountRows(string sql)
+		{
+			int count = 0;
+			DataAccess.TableDataSet table = new DataAccess.TableDataSet();
+			table.buffer.fis.Add(sql);
+			table.jwc();
+			count = table.qcp();
+			table.jwd();
+			return count;
+		}
+
+		public static int CountRowsFor(string tableName)
+		{
+			return CountRows(StringTable.GetText(-399784040) + tableName);
+		}
+
+		public static bool HasNoRecords(string tableName)
+		{
+			return HasNoRecordsWhere(tableName, string.Empty);
+		}
+
+		public static bool HasNoRecordsWhere(string tableName, string condition)
+		{
+			bool empty = true;
+			// A non-empty condition is appended after a fixed clause; an empty condition counts
+			// every row.
+			if (CountRows(StringTable.GetText(-399784040) + tableName + (condition != string.Empty ? StringTable.GetText(-399833158) + condition : string.Empty)) > 0)
+			{
+				empty = false;
+			}
+			return empty;
+		}
+
+		public static int FindRowId(string tableName, int id)
+		{
+			int result = -1;
+			return result;
+		}
+
+		public static int ReadIntegerField(string tableName)
+		{
+			int value = 0;
+			try
+			{
+				DataAccess.TableDataSet table = new DataAccess.TableDataSet();
+				table.buffer.fis.Add(StringTable.GetText(-399784040) + tableName);
+				table.jwc();
+				table.jwj();
+				table.jwm();
+				table.jwd();
+				table.jwc();
+				table.jwi();
+				value = Convert.ToInt32(table.jwc(StringTable.GetText(-399807019)));
+				table.jwd();
+				table.Dispose();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(StringTable.GetText(-399823503) + ex.Message);
+			}
+			return value;
+		}
+
+		public static void ReplaceMatchingEntries(LineFile lines, string prefix, string replacement)
+		{
+			for (int index = 0; index < lines.fis.Count; index++)
+			{
+				// Matches entries that begin with the prefix, ignoring case; each match is
+				// replaced with the whole replacement line.
+				if (lines.fis[index].ToUpper().IndexOf(prefix.ToUpper()) != -1 && lines.fis[index].ToUpper().Substring(0, prefix.Length) == prefix.ToUpper())
+				{
+					lines.fis[index] = replacement;
+				}
+			}
+		}
+
+		public static bool ContainsTableName(string tableName)
+		{
+			bool found = false;
+			string[] names = GetTableNames();
+			foreach (string name in names)
+			{
+				if (name == tableName)
+				{
+					found = true;
+					break;
+				}
+			}
+			return found;
+		}
+
+		public static bool MatchesPattern(string text, string pattern)
+		{
+			bool result = false;
+			return result;
+		}
+
+		public static string[] GetTableNames()
+		{
+			string names = string.Empty;
+			// Column 2 of each schema row holds the table name. The names are joined with a
+			// separator and split on '*', so a name containing '*' would be split apart.
+			DataTable schema = ConnectionHolder.connection.GetSchema(StringTable.GetText(-399793926));
+			int row;
+			for (row = 0; row < schema.Rows.Count; row++)
+			{
+				if (names != string.Empty)
+				{
+					names += StringTable.GetText(-399813899);
+				}
+				names += schema.Rows[row][2].ToString();
+			}
+			string joined = names;
+			char[] separators = new char[1];
+			separators[0] = '*';
+			return joined.Split(separators);
+		}
+
+	}
+}

@@ -1,0 +1,457 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Drawing;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+/// <summary>
+/// Decimal counterpart of DateRangePicker. Typing in either box keeps start &lt;= end by moving the
+/// other box, then raises RangeChanged and the side-specific event.
+/// </summary>
+public sealed class DecimalRangeBox : UserControl
+{
+    // Fields
+    private bool readOnly;
+    private string headerText = string.Empty;
+    private bool headerHidden;
+    private string numberFormat = StringTable.GetText(-399770666);
+    private Font font = new Font(StringTable.GetText(-399803699), 8.25f);
+    private RangeChangedHandler rangeChanged;
+    private StartValueChangedHandler startValueChanged;
+    private EndValueChangedHandler endValueChanged;
+    private ReadOnlyChangedHandler readOnlyChanged;
+    private IContainer components;
+    private Label lblHeader;
+    private ToolTip toolTip;
+    private Panel panValues;
+    private Label lblSeparator;
+    private DecimalTextBox txtEnd;
+    private DecimalTextBox txtStart;
+
+    // Methods
+    public DecimalRangeBox()
+    {
+        this.InitializeComponent();
+        this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+        this.SetStyle(ControlStyles.DoubleBuffer, true);
+        this.SetStyle(ControlStyles.ResizeRedraw, true);
+        this.SetStyle(ControlStyles.Selectable, true);
+        this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        this.SetStyle(ControlStyles.UserPaint, true);
+        this.TabStop = true;
+    }
+
+    public bool ReadOnly()
+    {
+        return this.readOnly;
+    }
+
+    /// <summary>
+    /// Both boxes are set every time, but ReadOnlyChanged fires only when the value flips.
+    /// </summary>
+    public void ReadOnly(bool e)
+    {
+        bool flag = false;
+        if (this.readOnly != e)
+        {
+            flag = true;
+        }
+        this.readOnly = e;
+        this.txtStart.ReadOnly = this.readOnly;
+        this.txtEnd.ReadOnly = this.readOnly;
+        if (flag)
+        {
+            this.OnReadOnlyChanged(new EventArgs());
+        }
+    }
+
+    public string HeaderText()
+    {
+        return this.headerText;
+    }
+
+    public void HeaderText(string e)
+    {
+        this.headerText = e;
+        this.lblHeader.Text = e;
+    }
+
+    public bool HeaderHidden()
+    {
+        return this.headerHidden;
+    }
+
+    public void HeaderHidden(bool e)
+    {
+        this.headerHidden = e;
+        this.lblHeader.Visible = !e;
+    }
+
+    public string NumberFormat()
+    {
+        return this.numberFormat;
+    }
+
+    public void NumberFormat(string e)
+    {
+        this.numberFormat = e;
+        this.txtStart.gho(this.numberFormat);
+        this.txtEnd.gho(this.numberFormat);
+    }
+
+    public new Font Font()
+    {
+        return this.font;
+    }
+
+    public new void Font(Font e)
+    {
+        this.font = e;
+        this.txtStart.Font = this.font;
+        this.txtEnd.Font = this.font;
+    }
+
+    public decimal StartValue()
+    {
+        return this.txtStart.ghr();
+    }
+
+    /// <summary>
+    /// This assigns the box without clamping here. If it raises TextChanged, txtStart_TextChanged
+    /// then enforces start &lt;= end against the current end.
+    /// </summary>
+    public void StartValue(decimal e)
+    {
+        this.txtStart.ghr(e);
+    }
+
+    public decimal EndValue()
+    {
+        return this.txtEnd.ghr();
+    }
+
+    public void EndValue(decimal e)
+    {
+        this.txtEnd.ghr(e);
+    }
+
+    public int StartWidth()
+    {
+        return this.txtStart.Width;
+    }
+
+    public void StartWidth(int e)
+    {
+        this.txtStart.Width = e;
+    }
+
+    public int StartLeft()
+    {
+        return this.txtStart.Left;
+    }
+
+    public void StartLeft(int e)
+    {
+        this.txtStart.Left = e;
+    }
+
+    public int EndWidth()
+    {
+        return this.txtEnd.Width;
+    }
+
+    public void EndWidth(int e)
+    {
+        this.txtEnd.Width = e;
+    }
+
+    public int EndLeft()
+    {
+        return this.txtEnd.Left;
+    }
+
+    public void EndLeft(int e)
+    {
+        this.txtEnd.Left = e;
+    }
+
+    public int SeparatorLeft()
+    {
+        return this.lblSeparator.Left;
+    }
+
+    public void SeparatorLeft(int e)
+    {
+        this.lblSeparator.Left = e;
+    }
+
+    /// <summary>
+    /// Runs on each TextChanged, which can mean every keystroke. When the start exceeds the end,
+    /// the end is raised to match it. Writing into txtEnd can re-enter txtEnd_TextChanged, so
+    /// RangeChanged may fire twice for one edit.
+    /// </summary>
+    private void txtStart_TextChanged(object f, EventArgs ea)
+    {
+        if (this.txtStart.ghr() > this.txtEnd.ghr())
+        {
+            this.txtEnd.ghr(this.txtStart.ghr());
+        }
+        this.OnRangeChanged(new EventArgs());
+        this.OnStartValueChanged(new EventArgs());
+    }
+
+    /// <summary>
+    /// An end below the start pulls the start down to the same value before any handler runs.
+    /// </summary>
+    private void txtEnd_TextChanged(object f, EventArgs ea)
+    {
+        if (this.txtEnd.ghr() < this.txtStart.ghr())
+        {
+            this.txtStart.ghr(this.txtEnd.ghr());
+        }
+        this.OnRangeChanged(new EventArgs());
+        this.OnEndValueChanged(new EventArgs());
+    }
+
+    /// <summary>
+    /// The same compare-and-swap subscription as DateRangePicker: it retries until no other thread
+    /// has replaced the delegate in between.
+    /// </summary>
+    public void AddRangeChangedHandler(RangeChangedHandler e)
+    {
+        RangeChangedHandler handler2;
+        RangeChangedHandler handler = this.rangeChanged;
+        do
+        {
+            handler2 = handler;
+            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Combine(handler2, e);
+            handler = Interlocked.CompareExchange<RangeChangedHandler>(ref this.rangeChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    public void RemoveRangeChangedHandler(RangeChangedHandler e)
+    {
+        RangeChangedHandler handler2;
+        RangeChangedHandler handler = this.rangeChanged;
+        do
+        {
+            handler2 = handler;
+            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Remove(handler2, e);
+            handler = Interlocked.CompareExchange<RangeChangedHandler>(ref this.rangeChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    /// <summary>
+    /// Raised before the StartValue or EndValue event on every accepted edit.
+    /// </summary>
+    protected void OnRangeChanged(EventArgs e)
+    {
+        if (this.rangeChanged != null)
+        {
+            this.rangeChanged(this, e);
+        }
+    }
+
+    public void AddStartValueChangedHandler(StartValueChangedHandler e)
+    {
+        StartValueChangedHandler handler2;
+        StartValueChangedHandler handler = this.startValueChanged;
+        do
+        {
+            handler2 = handler;
+            StartValueChangedHandler handler3 = (StartValueChangedHandler)Delegate.Combine(handler2, e);
+            handler = Interlocked.CompareExchange<StartValueChangedHandler>(ref this.startValueChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    public void RemoveStartValueChangedHandler(StartValueChangedHandler e)
+    {
+        StartValueChangedHandler handler2;
+        StartValueChangedHandler handler = this.startValueChanged;
+        do
+        {
+            handler2 = handler;
+            StartValueChangedHandler handler3 = (StartValueChangedHandler)Delegate.Remove(handler2, e);
+            handler = Interlocked.CompareExchange<StartValueChangedHandler>(ref this.startValueChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    protected void OnStartValueChanged(EventArgs e)
+    {
+        if (this.startValueChanged != null)
+        {
+            this.startValueChanged(this, e);
+        }
+    }
+
+    public void AddEndValueChangedHandler(EndValueChangedHandler e)
+    {
+        EndValueChangedHandler handler2;
+        EndValueChangedHandler handler = this.endValueChanged;
+        do
+        {
+            handler2 = handler;
+            EndValueChangedHandler handler3 = (EndValueChangedHandler)Delegate.Combine(handler2, e);
+            handler = Interlocked.CompareExchange<EndValueChangedHandler>(ref this.endValueChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    public void RemoveEndValueChangedHandler(EndValueChangedHandler e)
+    {
+        EndValueChangedHandler handler2;
+        EndValueChangedHandler handler = this.endValueChanged;
+        do
+        {
+            handler2 = handler;
+            EndValueChangedHandler handler3 = (EndValueChangedHandler)Delegate.Remove(handler2, e);
+            handler = Interlocked.CompareExchange<EndValueChangedHandler>(ref this.endValueChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    protected void OnEndValueChanged(EventArgs e)
+    {
+        if (this.endValueChanged != null)
+        {
+            this.endValueChanged(this, e);
+        }
+    }
+
+    public void AddReadOnlyChangedHandler(ReadOnlyChangedHandler e)
+    {
+        ReadOnlyChangedHandler handler2;
+        ReadOnlyChangedHandler handler = this.readOnlyChanged;
+        do
+        {
+            handler2 = handler;
+            ReadOnlyChangedHandler handler3 = (ReadOnlyChangedHandler)Delegate.Combine(handler2, e);
+            handler = Interlocked.CompareExchange<ReadOnlyChangedHandler>(ref this.readOnlyChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    public void RemoveReadOnlyChangedHandler(ReadOnlyChangedHandler e)
+    {
+        ReadOnlyChangedHandler handler2;
+        ReadOnlyChangedHandler handler = this.readOnlyChanged;
+        do
+        {
+            handler2 = handler;
+            ReadOnlyChangedHandler handler3 = (ReadOnlyChangedHandler)Delegate.Remove(handler2, e);
+            handler = Interlocked.CompareExchange<ReadOnlyChangedHandler>(ref this.readOnlyChanged, handler3, handler2);
+        }
+        while (handler != handler2);
+    }
+
+    protected void OnReadOnlyChanged(EventArgs e)
+    {
+        if (this.readOnlyChanged != null)
+        {
+            this.readOnlyChanged(this, e);
+        }
+    }
+
+    protected override void Dispose(bool e)
+    {
+        if (e && (this.components != null))
+        {
+            this.components.Dispose();
+        }
+        base.Dispose(e);
+    }
+
+    private void InitializeComponent()
+    {
+        this.components = new Container();
+        this.lblHeader = new Label();
+        this.toolTip = new ToolTip(this.components);
+        this.panValues = new Panel();
+        this.lblSeparator = new Label();
+        this.txtEnd = new DecimalTextBox();
+        this.txtStart = new DecimalTextBox();
+        this.panValues.SuspendLayout();
+        this.SuspendLayout();
+        this.lblHeader.Dock = DockStyle.Top;
+        this.lblHeader.FlatStyle = FlatStyle.System;
+        this.lblHeader.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        this.lblHeader.Location = new Point(0, 0);
+        this.lblHeader.Margin = new Padding(0);
+        this.lblHeader.Name = StringTable.GetText(-399813738);
+        this.lblHeader.Size = new Size(0x141, 15);
+        this.lblHeader.TabIndex = 0x90;
+        this.lblHeader.TextAlign = ContentAlignment.MiddleLeft;
+        this.panValues.Controls.Add(this.lblSeparator);
+        this.panValues.Controls.Add(this.txtEnd);
+        this.panValues.Controls.Add(this.txtStart);
+        this.panValues.Dock = DockStyle.Top;
+        this.panValues.Location = new Point(0, 15);
+        this.panValues.Name = StringTable.GetText(-399808179);
+        this.panValues.Size = new Size(0x141, 20);
+        this.panValues.TabIndex = 0x91;
+        this.lblSeparator.FlatStyle = FlatStyle.System;
+        this.lblSeparator.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        this.lblSeparator.ForeColor = Color.Black;
+        this.lblSeparator.Location = new Point(150, 3);
+        this.lblSeparator.Margin = new Padding(0);
+        this.lblSeparator.Name = StringTable.GetText(-399858482);
+        this.lblSeparator.Size = new Size(20, 14);
+        this.lblSeparator.TabIndex = 0xf9;
+        this.lblSeparator.Text = StringTable.GetText(-399858469);
+        this.lblSeparator.TextAlign = ContentAlignment.MiddleCenter;
+        this.txtEnd.gho(true);
+        this.txtEnd.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        this.txtEnd.ForeColor = Color.Black;
+        this.txtEnd.Location = new Point(0xaf, 0);
+        this.txtEnd.gho(new decimal(new int[] { 0, 0, 0, 0 }));
+        this.txtEnd.ghp(false);
+        this.txtEnd.Name = StringTable.GetText(-399858515);
+        this.txtEnd.Size = new Size(0x91, 20);
+        this.txtEnd.gho(StringTable.GetText(-399770666));
+        this.txtEnd.TabIndex = 0xf8;
+        this.txtEnd.ghp(StringTable.GetText(-399770711));
+        this.txtEnd.ghr(new decimal(new int[] { 0, 0, 0, 131072 }));
+        this.txtEnd.TextChanged += new EventHandler(this.txtEnd_TextChanged);
+        this.txtStart.gho(true);
+        this.txtStart.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        this.txtStart.ForeColor = Color.Black;
+        this.txtStart.Location = new Point(0, 0);
+        this.txtStart.gho(new decimal(new int[] { 0, 0, 0, 0 }));
+        this.txtStart.ghp(false);
+        this.txtStart.Name = StringTable.GetText(-399858499);
+        this.txtStart.Size = new Size(0x91, 20);
+        this.txtStart.gho(StringTable.GetText(-399770666));
+        this.txtStart.TabIndex = 0xf7;
+        this.txtStart.ghp(StringTable.GetText(-399770711));
+        this.txtStart.ghr(new decimal(new int[] { 0, 0, 0, 131072 }));
+        this.txtStart.TextChanged += new EventHandler(this.txtStart_TextChanged);
+        this.AutoScaleDimensions = new SizeF(6f, 13f);
+        this.AutoScaleMode = AutoScaleMode.None;
+        this.Controls.Add(this.panValues);
+        this.Controls.Add(this.lblHeader);
+        this.Name = StringTable.GetText(-399858547);
+        this.Size = new Size(0x141, 40);
+        this.panValues.ResumeLayout(false);
+        this.panValues.PerformLayout();
+        this.ResumeLayout(false);
+    }
+
+    // Nested Types
+    public delegate void ReadOnlyChangedHandler(object p0, EventArgs p1);
+
+    /// <summary>
+    /// Handlers receive this control as the sender and empty EventArgs.
+    /// </summary>
+    public delegate void RangeChangedHandler(object p0, EventArgs p1);
+
+    public delegate void EndValueChangedHandler(object p0, EventArgs p1);
+
+    public delegate void StartValueChangedHandler(object p0, EventArgs p1);
+}

@@ -1,0 +1,330 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+public sealed partial class DialogHelper5
+{
+    public static string GetDefaultName()
+    {
+        return StringTable.GetText(-399871416);
+    }
+
+    public static int GetDefaultCode()
+    {
+        return 1;
+    }
+
+    public static void ShowDetailDialog(CodeTables.ServiceKinds.ServiceKind amgGyou)
+    {
+        MainForm3 workFrm = new MainForm3();
+        workFrm.Role = amgGyou;
+        workFrm.ShowDialog();
+        workFrm.Dispose();
+    }
+
+    /// <summary>
+    /// iniPG is overwritten only when the user confirms with OK; on cancel it keeps the caller's
+    /// value.
+    /// </summary>
+    public static bool TryEditValue(ref int iniPG, CodeTables.ServiceKinds.ServiceKind amgGyou)
+    {
+        bool result = false;
+        RecordEditForm workFrm = new RecordEditForm();
+        workFrm.Party = amgGyou;
+        workFrm.recordId = iniPG;
+
+        if (workFrm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        {
+            iniPG = workFrm.recordId;
+            result = true;
+        }
+
+        // Forms shown with ShowDialog are not disposed on close, so each helper disposes
+        // explicitly after reading results.
+        workFrm.Dispose();
+
+        return result;
+    }
+
+    /// <summary>
+    /// Returns the chosen index, or -1 when the dialog is closed without OK. season is preselected,
+    /// so callers can pass the current value.
+    /// </summary>
+    public static int ShowPositionedDialog(object sendObj,
+                          int textBoxXPos, int textBoxYPos,
+                          int width, int Height,
+                          CodeTables.ServiceKinds.ServiceKind day, int season)
+    {
+        int result = -1;
+        SelectionDialog workFrm = new SelectionDialog();
+        workFrm.currentMode = day;
+        workFrm.Width = width;
+        workFrm.Height = Height;
+        // Position is clamped with the requested size so the whole dialog stays within the
+        // screen's working area, even near an edge.
+        workFrm.Location = CommonLib.WinForm.ClampToWorkingArea(new Point(textBoxXPos, textBoxYPos),
+                                                 new Size(width, Height));
+        workFrm.selectedIndex = season;
+
+        if (workFrm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+        {
+            result = workFrm.selectedIndex;
+        }
+
+        workFrm.Dispose();
+        return result;
+    }
+
+    /// <summary>
+    /// Deletes the record's rows, its data file, photos and attachments, or shows a warning and
+    /// changes nothing when ReservedBlock.ezg reports the record as still in use.
+    /// </summary>
+    public static bool ProcessItem(int workID)
+    {
+        bool result = false;
+
+        // The kind is read before any row is deleted, while the record still exists.
+        CodeTables.ServiceKinds.ServiceKind day = ReadItemKind(workID);
+
+        if (DialogHelper5.ReservedBlock.ezg(workID) == false)
+        {
+            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399784917), workID);
+
+            // The file path is data path + default name + id + suffix, so id 42 gives data path,
+            // name, "42", then the suffix. Renaming GetDefaultName orphans existing files.
+            FileUtilities.DeleteFile(AppPaths.GetDataPath() + GetDefaultName() + workID.ToString() + StringTable.GetText(-399805903));
+
+            // Photos and attachments are purged under GetDefaultCode, the same code both calls
+            // receive, so they must match how these items were stored.
+            PhotoGallery.ProcessItems(workID, GetDefaultCode());
+
+            AttachmentPanel.PurgeAttachment(workID, GetDefaultCode());
+
+            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399873605) + workID.ToString());
+        }
+        else
+        {
+            System.Windows.Forms.MessageBox.Show(StringTable.GetText(-399873671), StringTable.GetText(-399872302), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        return result;
+    }
+
+    public static string FormatText(string inTime, string outTIme, string kyukei1InTime, string kyukei1OutTime, string kyukei2)
+    {
+        return StringHelper.Formatter.eja(inTime, outTIme, kyukei1InTime, kyukei1OutTime, kyukei2);
+    }
+
+    /// <summary>
+    /// Returns string.Empty unless pzh reports false after the query runs.
+    /// </summary>
+    public static string QueryItemName(int dayWorkId)
+    {
+        string result = string.Empty;
+
+        DatabaseHelper.TableSession dbAccess = new DatabaseHelper.TableSession();
+
+        dbAccess.Statements.fis.Add(StringTable.GetText(-399873972));
+
+        dbAccess.Statements.fis.Add(StringTable.GetText(-399873210));
+
+        dbAccess.Statements.fis.Add(StringTable.GetText(-399873229) + dayWorkId.ToString());
+
+        dbAccess.ilp();
+
+        if (!dbAccess.pzh())
+        {
+            result = FormatText(dbAccess.pzo(StringTable.GetText(-399806817)).ToString(),
+                                    dbAccess.pzo(StringTable.GetText(-399870418)).ToString(),
+                                    dbAccess.pzo(StringTable.GetText(-399873622)).ToString(),
+                                    dbAccess.pzo(StringTable.GetText(-399805287)).ToString(),
+                                    dbAccess.pzo(StringTable.GetText(-399772667)).ToString());
+        }
+
+        // ilq is paired with ilp above and runs whether or not a row was read.
+        dbAccess.ilq();
+
+        dbAccess.Dispose();
+
+        return result;
+    }
+
+    public static string QueryItemCode(int dayWorkId)
+    {
+        string result = string.Empty;
+
+        DatabaseHelper.TableSession dbAccess = new DatabaseHelper.TableSession();
+
+        dbAccess.Statements.fis.Add(StringTable.GetText(-399872321));
+
+        dbAccess.Statements.fis.Add(StringTable.GetText(-399873210));
+
+        dbAccess.Statements.fis.Add(StringTable.GetText(-399873229) + dayWorkId.ToString());
+
+        dbAccess.ilp();
+
+        if (!dbAccess.pzh())
+        {
+            // Empty strings replace the first and third time fields, so only three columns are
+            // formatted; the result is trimmed before being combined with the extra column.
+            result = AddressValidator.CombineAddress(StringHelper.Formatter.eja(string.Empty,
+                                              dbAccess.pzo(StringTable.GetText(-399870418)).ToString(),
+                                              string.Empty,
+                                              dbAccess.pzo(StringTable.GetText(-399805287)).ToString(),
+                                              dbAccess.pzo(StringTable.GetText(-399772667)).ToString()).Trim(),
+                                   dbAccess.pzo(StringTable.GetText(-399872459)).ToString());
+        }
+
+        dbAccess.ilq();
+
+        dbAccess.Dispose();
+
+        return result;
+
+    }
+
+    /// <summary>
+    /// Returns ServiceKind.None when the query yields null or DBNull, for example when no record
+    /// has this id.
+    /// </summary>
+    public static CodeTables.ServiceKinds.ServiceKind ReadItemKind(int dayId)
+    {
+        CodeTables.ServiceKinds.ServiceKind result = CodeTables.ServiceKinds.ServiceKind.None;
+
+        object sqlResult = DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399872504), StringTable.GetText(-399871451), StringTable.GetText(-399872018) + dayId.ToString(), string.Empty);
+
+        if ((sqlResult != System.DBNull.Value) && (sqlResult != null))
+        {
+            // The stored integer is cast without range checking, so values outside the enum pass
+            // through unchanged.
+            result = (CodeTables.ServiceKinds.ServiceKind)Convert.ToInt32(sqlResult);
+        }
+
+        return result;
+
+    }
+
+    public sealed partial class ReservedBlock
+    {
+    }
+
+    public sealed class LookupTables
+    {
+        public static string DefaultLabel = StringTable.GetText(-399873887);
+
+        /// <summary>
+        /// Holds the same entries in the same order as ExtendedKeyList; keep both in step when
+        /// editing.
+        /// </summary>
+        public sealed class FullKeyList
+        {
+            public static string[] Keys = new string[]{
+                StringTable.GetText(-399870353),
+                StringTable.GetText(-399870343),
+                StringTable.GetText(-399870400),
+                StringTable.GetText(-399870418),
+                StringTable.GetText(-399870408),
+
+                StringTable.GetText(-399870458),
+                StringTable.GetText(-399869972),
+                StringTable.GetText(-399869958),
+                StringTable.GetText(-399870016),
+                StringTable.GetText(-399869998),
+
+                StringTable.GetText(-399870023),
+                StringTable.GetText(-399870075),
+                StringTable.GetText(-399870063),
+                StringTable.GetText(-399870112),
+                StringTable.GetText(-399870132),
+                StringTable.GetText(-399870120),
+                StringTable.GetText(-399870169),
+            };
+        }
+
+        /// <summary>
+        /// A subset of FullKeyList keeping six of its keys in the same relative order.
+        /// </summary>
+        public sealed class ShortKeyList
+        {
+            public static string[] Keys = new string[]{
+                StringTable.GetText(-399870353),
+                StringTable.GetText(-399870343),
+                StringTable.GetText(-399870400),
+
+                StringTable.GetText(-399870418),
+                StringTable.GetText(-399870408),
+
+                StringTable.GetText(-399869958)
+            };
+        }
+
+        public sealed class ExtendedKeyList
+        {
+            public static string[] Keys = new string[]{
+                StringTable.GetText(-399870353),
+                StringTable.GetText(-399870343),
+                StringTable.GetText(-399870400),
+                StringTable.GetText(-399870418),
+                StringTable.GetText(-399870408),
+
+                StringTable.GetText(-399870458),
+                StringTable.GetText(-399869972),
+                StringTable.GetText(-399869958),
+                StringTable.GetText(-399870016),
+                StringTable.GetText(-399869998),
+
+                StringTable.GetText(-399870023),
+                StringTable.GetText(-399870075),
+                StringTable.GetText(-399870063),
+                StringTable.GetText(-399870112),
+                StringTable.GetText(-399870132),
+                StringTable.GetText(-399870120),
+                StringTable.GetText(-399870169),
+            };
+        }
+
+        public sealed class PairTable
+        {
+            /// <summary>
+            /// Both rows map to the same second value.
+            /// </summary>
+            public static string[,] Pairs ={
+				{StringTable.GetText(-399870353), StringTable.GetText(-399873873)},
+				{StringTable.GetText(-399870343), StringTable.GetText(-399873873)}
+			};
+        }
+
+        public sealed class EmptyValue
+        {
+            public static string Empty = string.Empty;
+        }
+    }
+
+    public sealed class ReservedScope
+    {
+    }
+
+    public sealed class Containers
+    {
+        public struct NamedCode
+        {
+            public int Code;
+            public string Label;
+
+            public NamedCode(int iniId, string dispNm)
+            {
+                Code = iniId;
+                Label = dispNm;
+            }
+
+            /// <summary>
+            /// List and combo controls display the Label through ToString, while Code stays
+            /// available for lookups.
+            /// </summary>
+            public override string ToString()
+            {
+                return this.Label;
+            }
+        }
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.Windows.Forms;
+using System.Resources;
+
+public sealed partial class EntryEditDialog : Form
+{
+	private bool _new;
+	public int entryId = -1;
+	public int sourceId = -1;
+	DatabaseHelper.TableSession documentData = new DatabaseHelper.TableSession();
+
+	public EntryEditDialog()
+
+	{
+		
+		InitializeComponent();
+
+	}
+
+	private void OnLoad(object sender, EventArgs e)
+	{
+		
+
+            numberCbx.gho(AppConstants.CurrencySymbol);
+		if (ReportMailer.ReservedTwo.ldd())
+			dueDate.Text = StringTable.GetText(-399896448);
+		else
+			dueDate.Text = StringTable.GetText(-399896471);
+
+		// An id of -1 means no record was supplied, so the dialog works on a new one; callers set
+		// entryId before showing to edit an existing record.
+		if (this.entryId == -1)
+		{
+			this._new = true;
+			this.entryId = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399784942));
+		}
+
+		documentData.Statements.fis.Add(StringTable.GetText(-399887412));
+		documentData.Statements.fis.Add(StringTable.GetText(-399887521));
+		documentData.Statements.fis.Add(StringTable.GetText(-399896449) + this.entryId.ToString());
+
+		#region If new, set default columns
+
+		// Must run after the three statements are added; new records then get their defaults
+		// before OnReload reads the columns.
+		documentData.ilp();
+		if (_new)
+		{
+			documentData.ilp(StringTable.GetText(-399808943), AppConfig.PendingId.ToString());
+			documentData.ilp(StringTable.GetText(-399895572), this.sourceId);
+			documentData.ilp(StringTable.GetText(-399817708), DateTime.Now);
+			documentData.ilp(StringTable.GetText(-399817243), DateTime.Now);
+			documentData.ilp(StringTable.GetText(-399884150), DateTime.Now);
+			documentData.ilp(StringTable.GetText(-399875161), 0);
+		}
+
+		#endregion
+
+		// Fills the controls from the row, falling back to today for null dates.
+		OnReload();
+
+            OnEvent();
+	}
+
+	private void OnActivated(object sender, EventArgs e)
+	{
+		this.enquiryDate.Focus();
+	}
+
+
+
+	private void OnClosed(object sender, FormClosingEventArgs e)
+	{
+
+			// Any close other than OK, including the title-bar close button, discards a record
+			// this dialog created; existing records are left untouched.
+			if (DialogResult != DialogResult.OK)
+			{
+				if (this._new)
+					ReportMailer.ReservedOne.ldc(this.entryId);
+			}
+
+		// Disposed on every close path, so the session cannot be reused after the form closes.
+		this.documentData.Dispose();
+	}
+
+	private void OnCancel(object sender, EventArgs e)
+	{
+		this.DialogResult = DialogResult.Cancel;
+	}
+
+	private void OnClickOK(object sender, EventArgs e)
+	{
+		((Control)sender).Focus();
+            OnCommit();
+		this.documentData.ima();
+		this.DialogResult = DialogResult.OK;
+	}
+
+	private void OnEvent()
+	{
+	}
+
+	private void OnEvent(object sender, EventArgs e)
+	{
+            // Designer-wired TextChanged and date-change events route here so every edit runs the
+            // same refresh hook as the end of load.
+            OnEvent();
+	}
+
+	private void OnReload()
+	{
+		// Reload values
+
+		if (this.documentData.pzo(StringTable.GetText(-399884150)) != DBNull.Value)
+			this.enquiryDate.fjn(Convert.ToDateTime(this.documentData.pzo(StringTable.GetText(-399884150))));
+		else
+			this.enquiryDate.fjn(DateTime.Now);
+
+            this.numberCbx.ghp(this.documentData.pzo(StringTable.GetText(-399875161)).ToString());
+		this.enquiryLbl.Text = this.documentData.pzo(StringTable.GetText(-399823517)).ToString();
+
+		#region readonlyDate/reprintDate
+
+		if (this.documentData.pzo(StringTable.GetText(-399817708)) != DBNull.Value)
+			this.readonlyDate.Text = (Convert.ToDateTime(this.documentData.pzo(StringTable.GetText(-399817708)))).ToShortDateString();
+		else
+			this.readonlyDate.Text = DateTime.Now.ToShortDateString();
+
+		if (this.documentData.pzo(StringTable.GetText(-399817243)) != DBNull.Value)
+			this.reprintDate.Text = (Convert.ToDateTime(this.documentData.pzo(StringTable.GetText(-399817243)))).ToShortDateString();
+		else
+			this.reprintDate.Text = DateTime.Now.ToShortDateString();
+
+		#endregion
+	}
+
+	private void OnCommit()
+	{
+            // Commit changes back to data columns
+
+            documentData.ilp(StringTable.GetText(-399884150), this.enquiryDate.pje());
+            documentData.ilp(StringTable.GetText(-399875161), this.numberCbx.ghr());
+            documentData.ilp(StringTable.GetText(-399823517), this.enquiryLbl.Text);
+		// The last-update date is stamped on every OK, even with no field changed.
+		documentData.ilp(StringTable.GetText(-399817243), DateTime.Now);
+	}
+}

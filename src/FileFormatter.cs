@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+
+public sealed class FileFormatter
+{
+	public FileFormatter()
+	{
+	}
+
+	public static string FormatByKind(int id, ContentKind kind)
+	{
+		string result = string.Empty;
+		result = DatabaseHelper.SqlHelpers.ilf((kind == ContentKind.Chart) ? StringTable.GetText(-399819222) : StringTable.GetText(-399819193), StringTable.GetText(-399814215), id).ToString();
+		return result;
+	}
+
+	public static string ReadFileSetting(string path, string key)
+	{
+		return DataSetHelper.oon(File.ReadAllText(path), StringTable.GetText(-399805287), StringTable.GetText(-399780207), key);
+	}
+
+	public static string ResolveFormatPattern(string path, string key)
+	{
+		string pattern = string.Empty;
+		string setting = FileFormatter.ReadFileSetting(path, key);
+		bool flag = setting.ToUpper().IndexOf(StringTable.GetText(-399788481)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788494)) != -1;
+		if (flag)
+		{
+			pattern = string.Empty;
+		}
+		else
+		{
+			bool flag2 = setting.ToUpper().IndexOf(StringTable.GetText(-399788537)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788523)) != -1;
+			if (flag2)
+			{
+				pattern = StringTable.GetText(-399804234);
+			}
+			else
+			{
+				bool flag3 = setting.ToUpper().IndexOf(StringTable.GetText(-399788049)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788036)) != -1;
+				if (flag3)
+				{
+					pattern = StringTable.GetText(-399803441);
+				}
+				else
+				{
+					bool flag4 = setting.ToUpper().IndexOf(StringTable.GetText(-399788047)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788091)) != -1;
+					if (flag4)
+					{
+						pattern = StringTable.GetText(-399806388);
+					}
+					else
+					{
+						bool flag5 = setting.ToUpper().IndexOf(StringTable.GetText(-399788069)) != -1;
+						if (flag5)
+						{
+							pattern = AppConstants.ConstantsHolder.noy();
+						}
+						else
+						{
+							bool flag6 = setting.ToUpper().IndexOf(StringTable.GetText(-399788120)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788098)) != -1;
+							if (flag6)
+							{
+								pattern = string.Empty;
+							}
+						}
+					}
+				}
+			}
+		}
+		return pattern;
+	}
+
+	public static string FormatValue(string path, object value, string key)
+	{
+		string result = string.Empty;
+		string pattern = FileFormatter.ResolveFormatPattern(path, key);
+		string setting = FileFormatter.ReadFileSetting(path, key);
+		bool flag = setting.ToUpper().IndexOf(StringTable.GetText(-399788481)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788494)) != -1;
+		if (flag)
+		{
+			result = value.ToString();
+		}
+		else
+		{
+			bool flag2 = setting.ToUpper().IndexOf(StringTable.GetText(-399788537)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788523)) != -1;
+			if (flag2)
+			{
+				result = Convert.ToInt32(value).ToString(pattern);
+			}
+			else
+			{
+				bool flag3 = setting.ToUpper().IndexOf(StringTable.GetText(-399788049)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788036)) != -1;
+				if (flag3)
+				{
+					result = Convert.ToDateTime(value).ToString(pattern);
+				}
+				else
+				{
+					bool flag4 = setting.ToUpper().IndexOf(StringTable.GetText(-399788047)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788091)) != -1;
+					if (flag4)
+					{
+						result = Convert.ToDecimal(value).ToString(pattern);
+					}
+					else
+					{
+						bool flag5 = setting.ToUpper().IndexOf(StringTable.GetText(-399788069)) != -1;
+						if (flag5)
+						{
+							result = Convert.ToDecimal(value).ToString(pattern);
+						}
+						else
+						{
+							bool flag6 = setting.ToUpper().IndexOf(StringTable.GetText(-399788120)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788098)) != -1;
+							if (flag6)
+							{
+								result = (Convert.ToBoolean(value) ? StringTable.GetText(-399936302) : StringTable.GetText(-399936296));
+							}
+						}
+					}
+				}
+			}
+		}
+		return result;
+	}
+}

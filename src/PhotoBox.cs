@@ -1,0 +1,653 @@
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System;
+
+/// <summary>
+/// Picture box with buttons to open, capture and clear a picture.
+/// </summary>
+public sealed class PhotoBox : UserControl
+{
+    #region "Properties"
+    public string DefaultFileName = string.Empty;
+    //--------------------------------------------------------------
+    [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Always)]
+    [System.ComponentModel.Browsable(true)]
+    [System.ComponentModel.Bindable(true)]
+    [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+    private object picTag;
+    
+    Image mainImage;
+    Image failSafeImage;
+    Size picSize = new System.Drawing.Size(115, 115);
+    Point location = new System.Drawing.Point(10, 11);
+    PictureBoxSizeMode sizeMode = PictureBoxSizeMode.CenterImage;
+
+    public object Picture_Tag 
+    { 
+        get {
+            // The getter reads the tag back from the picture box, so tags set on the box elsewhere
+            // are returned too.
+            picTag = pictureBox.Tag;
+            return picTag; 
+        } 
+        set { 
+            picTag = value;
+            pictureBox.Tag = picTag;
+        } 
+    }
+
+    /// <summary>
+    /// Setting either image repaints through SetImage, which prefers the main image over the
+    /// fail-safe one.
+    /// </summary>
+    public Image MainImage { get { return mainImage; } set { mainImage = value; SetImage(); } }
+    public Image FailSafeImage { get { return failSafeImage; } set { failSafeImage = value; SetImage(); } }
+    /// <summary>
+    /// Each of these setters keeps its field and the inner picture box in step.
+    /// </summary>
+    public Size Picture_Size { get { return picSize; } set { picSize = value; pictureBox.Size = value; } }
+    public Point Picture_Location { get { return location; } set { location = value; pictureBox.Location = value; } }
+    public PictureBoxSizeMode Picture_SizeMode { get { return sizeMode; } set { sizeMode = value; pictureBox.SizeMode = value; } }
+    /// <summary>
+    /// This size is only stored; loading or capturing a picture reads it as the fit size.
+    /// </summary>
+    public Size MainImageContainerSize { get { return defaultContainerImageSize; } set { defaultContainerImageSize = value; } }
+    Size defaultContainerImageSize = new System.Drawing.Size(115, 115);
+
+    string shareText = string.Empty;
+    public string ShareText { get { return shareText; } set { shareText = value; } }
+    //--------------------------------------------------------------
+    int bottomIconPadding = 10;
+    public int BottomIconPadding { get { return bottomIconPadding; } set { bottomIconPadding = value; AlignIcons(); } }
+
+    string iconFolderTxt = string.Empty;
+    public string IconFolderText { get { return iconFolderTxt; } 
+        // Assigning an empty string falls back to a text from the string table, so the stored
+        // value is never empty after a set.
+        set { iconFolderTxt = value;
+        if (iconFolderTxt == string.Empty) {
+                iconFolderTxt = StringTable.GetText(-399879395);
+            }
+        } }
+
+    bool showIcons = true;
+    /// <summary>
+    /// Shows or hides the buttons and the context menu of the picture.
+    /// </summary>
+    public bool ShowIcons
+    {
+        get { return showIcons; }
+        set { showIcons = value;
+            if (showIcons == true) {
+                pictureBox.ContextMenuStrip = menuStrip;
+            }
+            else {
+                pictureBox.ContextMenuStrip = null;
+            }
+            // Only the buttons are hidden here; the load handler still hides the paste button when
+            // no scanner source exists.
+            OpenButton.Visible = showIcons;
+            PasteButton.Visible = showIcons;
+            DeleteButton.Visible = showIcons;
+        }
+    }
+
+    #endregion
+    //--------------------------------------------------------------
+    public PhotoBox()
+    {
+        InitializeComponent();
+        this.TabStop = false;
+    }  //-----------------------------
+
+    //--------------------------------------------------------------
+    protected override void OnLoad(EventArgs e)
+    {
+        base.OnLoad(e);
+        // The capture button is shown only when a TWAIN source is found. This runs before
+        // AlignIcons, which reads this visibility for spacing.
+        this.PasteButton.Visible = TwainSourceProbe.HasTwainSources();
+        runChecks();
+        AlignIcons();
+    } //--------------------------------------------------
+
+    //--------------------------------------------------
+    protected override void OnResize(EventArgs e)
+    {
+        base.OnResize(e);
+        AlignIcons();
+    }  //--------------------------------------------------
+
+    /// <summary>
+    /// The delete button is enabled only while a main image is set.
+    /// </summary>
+    void runChecks()
+    {
+        if (mainImage != null) {
+            DeleteButton.Enabled = true;
+        }
+        else {
+            DeleteButton.Enabled = false;
+        }
+    }
+
+    void AlignIcons()
+    {
+        //This controls the vertical location
+        OpenButton.Top = this.Height - OpenButton.Height - BottomIconPadding;
+        PasteButton.Top = this.Height - PasteButton.Height - BottomIconPadding;
+        DeleteButton.Top = this.Height - DeleteButton.Height - BottomIconPadding;
+
+        //This controls horizontal, which gets tricky because the spacing is based around the middle
+        int padding = 25;
+        // With the middle button hidden, the outer buttons move closer to the centre, 15 instead
+        // of 25 pixels out.
+        if (!PasteButton.Visible) {
+            padding = 15;
+        }
+        // In a control 135 wide with 20 pixel buttons, the centre is 67, so the open button's left
+        // is 32 and delete's is 82.
+        int center = this.Width / 2;
+        OpenButton.Left = center - padding - (OpenButton.Width / 2);
+        PasteButton.Left = center - (PasteButton.Width / 2);
+        DeleteButton.Left = center + padding - (DeleteButton.Width / 2);
+    }//-------------------------------------------------------------- 
+
+    void SetImage()
+    {
+        // When both images are null the picture box keeps whatever image it already had.
+        if (mainImage != null) {
+            pictureBox.Image = mainImage;
+        }
+        else if (failSafeImage != null) {
+            pictureBox.Image = failSafeImage;
+        }
+       runChecks();
+    }//--------------------------------------------------------------  
+
+    private void captureContextStrip_Opening(object sender, CancelEventArgs e)
+    {
+        // Load and capture entries are always enabled. The save, detail and copy entries need a
+        // main image.
+        copyPictureFileToClipboardToolStripMenuItem.Enabled = true;
+        takePictureFromWebcamToolStripMenuItem.Enabled = copyPictureFileToClipboardToolStripMenuItem.Enabled;
+        if (mainImage != null) {
+            savePictureToFileToolStripMenuItem.Enabled = true;
+        }
+        else {
+            savePictureToFileToolStripMenuItem.Enabled = false;
+        }
+        gotoThisYoutubeLinkToolStripMenuItem.Enabled = savePictureToFileToolStripMenuItem.Enabled;
+        copyPictureFileToolStripMenuItem.Enabled = savePictureToFileToolStripMenuItem.Enabled;
+        gotoThisImageUrlLinkToolStripMenuItem.Enabled = savePictureToFileToolStripMenuItem.Enabled;
+    }//--------------------------------------------------------------
+
+    private void loadButt_Click(object sender, System.EventArgs e)
+    {
+        string newFile = DialogHelper3.ShowOpenFileDialog(string.Empty, string.Empty, ShareText);
+        if (newFile != string.Empty) {
+            // The fit helper loads the file into the picture box. The result is then read back as
+            // the main image, so both hold the same object.
+            ImageLayoutHelper.FitImageToPictureBox(this.pictureBox, Color.White, MainImageContainerSize.Width, MainImageContainerSize.Height, newFile, null);
+            mainImage = this.pictureBox.Image;
+
+            runChecks();
+            // The owner is told only when a file was chosen; an empty result from the dialog
+            // changes nothing.
+            OnImageChanged(e);
+        }
+    }
+    private void cleanButt_Click(object sender, System.EventArgs e)
+    {
+        if (MessageBox.Show(StringTable.GetText(-399867536), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+            // Going through the property runs SetImage, which falls back to the fail-safe image
+            // when one is set.
+            MainImage = null;
+            pictureBox.Tag = StringTable.GetText(-399810382);
+            OnImageChanged(e);
+        }
+    }
+    private void detailButt_Click(object sender, System.EventArgs e)
+    {
+        // Details are shown only with a main image and a tag. An empty tag falls back to
+        // DefaultFileName.
+        if (mainImage != null && pictureBox.Tag != null) {
+            string filePath = DefaultFileName;
+            if (pictureBox.Tag.ToString().Length != 0) {
+                filePath = pictureBox.Tag.ToString();
+            }
+            if (mainImage != null) {
+                Dialogs.StringListDialog.ShowMessage(IconFolderText, filePath);
+            }
+        }
+    }
+    /// <summary>
+    /// Capture an image from an imaging device
+    /// </summary>
+    private void shareButt_Click(object sender, System.EventArgs e)
+    {
+        // An earlier temp file is removed before capturing.
+        FileUtilities.DeleteFile(System.IO.Path.GetTempPath() + StringTable.GetText(-399818354));
+        string newFile = Dialogs.ImagePickerDialog.CaptureImage();
+        if (newFile != string.Empty) {
+            ImageLayoutHelper.FitImageToPictureBox(this.pictureBox, Color.White, MainImageContainerSize.Width, MainImageContainerSize.Height, newFile, null);
+            mainImage = this.pictureBox.Image;
+            runChecks();
+            OnImageChanged(e);
+        }
+    }
+
+    private void copyPictureFileToClipboardToolStripMenuItem_Click(object sender, System.EventArgs e)
+    {
+        string filePath = DefaultFileName;
+        // This uses the same path rule as the details view: the tag wins when it is non-empty,
+        // otherwise DefaultFileName.
+        if (pictureBox.Tag != null && pictureBox.Tag.ToString().Length != 0) {
+            filePath = pictureBox.Tag.ToString();
+        }
+        if (System.IO.File.Exists(filePath)) {
+            string destination = StringHelper.FormatName(IconFolderText);
+            destination = DialogHelper3.ShowSavePictureDialog(destination);
+            if (destination != string.Empty) {
+                // File.Copy without overwrite throws if the destination already exists.
+                System.IO.File.Copy(filePath, destination);
+            }
+        }
+        else {
+            MessageBox.Show(StringTable.GetText(-399778399) + filePath + StringTable.GetText(-399778382), StringTable.GetText(-399867609), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
+    }
+
+    private void gotoThisImageUrlLinkToolStripMenuItem_Click(object sender, System.EventArgs e)
+    {
+    }
+    //--------------------------------------------------------------
+
+    //--------------------------------------------------------------
+    #region "Sharing Events"
+    public event ImageChangedHandler ImageChanged;
+
+    /// <summary>
+    /// The handler is raised only by user actions here, never by setting MainImage or FailSafeImage
+    /// in code.
+    /// </summary>
+    protected void OnImageChanged(EventArgs e)
+    {
+        if (ImageChanged != null) {
+            ImageChanged(this, e);
+        }
+    }
+
+    //--------------------------------------------------------------
+    public delegate void ImageChangedHandler(object sender, EventArgs e);
+    //--------------------------------------------------------------
+    #endregion
+
+
+    //--------------------------------------------------------------
+    /// <summary>
+    /// Clean up any resources being used.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+    #region Component Designer generated code
+    private System.ComponentModel.IContainer components = null;
+    private System.Windows.Forms.PictureBox pictureBox;
+    private System.Windows.Forms.ContextMenuStrip menuStrip;
+    private System.Windows.Forms.ToolStripMenuItem copyPictureFileToClipboardToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem takePictureFromWebcamToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem savePictureToFileToolStripMenuItem;
+    private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+    private System.Windows.Forms.ToolStripMenuItem gotoThisYoutubeLinkToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem copyPictureFileToolStripMenuItem;
+    private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+    private System.Windows.Forms.ToolStripMenuItem gotoThisImageUrlLinkToolStripMenuItem;
+    private System.Windows.Forms.ToolTip toolTip_cellButtons;
+    internal ImageButton2 PasteButton;
+    internal ImageButton2 OpenButton;
+    internal ImageButton2 DeleteButton;
+
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+        this.components = new System.ComponentModel.Container();
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PhotoBox));
+        this.pictureBox = new System.Windows.Forms.PictureBox();
+        this.menuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
+        this.copyPictureFileToClipboardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.takePictureFromWebcamToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.savePictureToFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+        this.gotoThisYoutubeLinkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.copyPictureFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+        this.gotoThisImageUrlLinkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.toolTip_cellButtons = new System.Windows.Forms.ToolTip(this.components);
+        this.DeleteButton = new ImageButton2();
+        this.OpenButton = new ImageButton2();
+        this.PasteButton = new ImageButton2();
+        ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).BeginInit();
+        this.menuStrip.SuspendLayout();
+        this.SuspendLayout();
+        // 
+        // pictureBox
+        // 
+        this.pictureBox.BackColor = System.Drawing.Color.White;
+        this.pictureBox.ContextMenuStrip = this.menuStrip;
+        this.pictureBox.ErrorImage = null;
+        this.pictureBox.InitialImage = null;
+        this.pictureBox.Location = new System.Drawing.Point(10, 10);
+        this.pictureBox.Margin = new System.Windows.Forms.Padding(0);
+        this.pictureBox.Name = StringTable.GetText(-399867624);
+        this.pictureBox.Size = new System.Drawing.Size(115, 115);
+        this.pictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+        this.pictureBox.TabIndex = 58;
+        this.pictureBox.TabStop = false;
+        this.pictureBox.DoubleClick += new System.EventHandler(this.detailButt_Click);
+        // 
+        // menuStrip
+        // 
+        this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.copyPictureFileToClipboardToolStripMenuItem,
+            this.takePictureFromWebcamToolStripMenuItem,
+            this.savePictureToFileToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.gotoThisYoutubeLinkToolStripMenuItem,
+            this.copyPictureFileToolStripMenuItem,
+            this.toolStripSeparator5,
+            this.gotoThisImageUrlLinkToolStripMenuItem});
+        this.menuStrip.Name = StringTable.GetText(-399805923);
+        this.menuStrip.Size = new System.Drawing.Size(170, 148);
+        this.menuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.captureContextStrip_Opening);
+        // 
+        // copyPictureFileToClipboardToolStripMenuItem
+        // 
+        this.copyPictureFileToClipboardToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399866136))));
+        this.copyPictureFileToClipboardToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
+        this.copyPictureFileToClipboardToolStripMenuItem.Name = StringTable.GetText(-399866167);
+        this.copyPictureFileToClipboardToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+        this.copyPictureFileToClipboardToolStripMenuItem.Text = StringTable.GetText(-399866160);
+        this.copyPictureFileToClipboardToolStripMenuItem.Click += new System.EventHandler(this.loadButt_Click);
+        // 
+        // takePictureFromWebcamToolStripMenuItem
+        // 
+        this.takePictureFromWebcamToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399866180))));
+        this.takePictureFromWebcamToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
+        this.takePictureFromWebcamToolStripMenuItem.Name = StringTable.GetText(-399866211);
+        this.takePictureFromWebcamToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+        this.takePictureFromWebcamToolStripMenuItem.Text = StringTable.GetText(-399866268);
+        this.takePictureFromWebcamToolStripMenuItem.Click += new System.EventHandler(this.shareButt_Click);
+        // 
+        // savePictureToFileToolStripMenuItem
+        // 
+        this.savePictureToFileToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399865334))));
+        this.savePictureToFileToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
+        this.savePictureToFileToolStripMenuItem.Name = StringTable.GetText(-399864859);
+        this.savePictureToFileToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+        this.savePictureToFileToolStripMenuItem.Text = StringTable.GetText(-399860240);
+        this.savePictureToFileToolStripMenuItem.Click += new System.EventHandler(this.cleanButt_Click);
+        // 
+        // toolStripSeparator2
+        // 
+        this.toolStripSeparator2.Name = StringTable.GetText(-399811897);
+        this.toolStripSeparator2.Size = new System.Drawing.Size(166, 6);
+        // 
+        // gotoThisYoutubeLinkToolStripMenuItem
+        // 
+        this.gotoThisYoutubeLinkToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399864879))));
+        this.gotoThisYoutubeLinkToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
+        this.gotoThisYoutubeLinkToolStripMenuItem.Name = StringTable.GetText(-399864906);
+        this.gotoThisYoutubeLinkToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+        this.gotoThisYoutubeLinkToolStripMenuItem.Text = StringTable.GetText(-399864935);
+        this.gotoThisYoutubeLinkToolStripMenuItem.Click += new System.EventHandler(this.detailButt_Click);
+        // 
+        // copyPictureFileToolStripMenuItem
+        // 
+        this.copyPictureFileToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399864981))));
+        this.copyPictureFileToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
+        this.copyPictureFileToolStripMenuItem.Name = StringTable.GetText(-399865016);
+        this.copyPictureFileToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+        this.copyPictureFileToolStripMenuItem.Text = StringTable.GetText(-399805547);
+        this.copyPictureFileToolStripMenuItem.Click += new System.EventHandler(this.copyPictureFileToClipboardToolStripMenuItem_Click);
+        // 
+        // toolStripSeparator5
+        // 
+        this.toolStripSeparator5.Name = StringTable.GetText(-399805575);
+        this.toolStripSeparator5.Size = new System.Drawing.Size(166, 6);
+        this.toolStripSeparator5.Visible = false;
+        // 
+        // gotoThisImageUrlLinkToolStripMenuItem
+        // 
+        this.gotoThisImageUrlLinkToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399805632))));
+        this.gotoThisImageUrlLinkToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
+        this.gotoThisImageUrlLinkToolStripMenuItem.Name = StringTable.GetText(-399805664);
+        this.gotoThisImageUrlLinkToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+        this.gotoThisImageUrlLinkToolStripMenuItem.Text = StringTable.GetText(-399805686);
+        this.gotoThisImageUrlLinkToolStripMenuItem.Visible = false;
+        this.gotoThisImageUrlLinkToolStripMenuItem.Click += new System.EventHandler(this.gotoThisImageUrlLinkToolStripMenuItem_Click);
+        // 
+        // DeleteButton
+        // 
+        this.DeleteButton.BackColor = System.Drawing.Color.Transparent;
+        this.DeleteButton.BackgroundImage = null;
+        this.DeleteButton.Checkable = false;
+        this.DeleteButton.CheckedImage = null;
+        this.DeleteButton.Cursor = System.Windows.Forms.Cursors.Hand;
+        this.DeleteButton.DisabledIntensity = -100;
+        this.DeleteButton.DropDisabledImage = false;
+        this.DeleteButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.DeleteButton.GlyphImage = ((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399812024))));
+        this.DeleteButton.GlyphOffset = -20;
+        this.DeleteButton.GlyphOverlay = false;
+        this.DeleteButton.GlyphScaling = 700;
+        this.DeleteButton.GrayscaleEffect = false;
+        this.DeleteButton.GrayscaleEffectIntensity = -80;
+        this.DeleteButton.ImageArea = new System.Drawing.Point(1, 3);
+        this.DeleteButton.ImageShift = -150;
+        this.DeleteButton.ImageSize = 1;
+        this.DeleteButton.ImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.DeleteButton.Location = new System.Drawing.Point(93, 135);
+        this.DeleteButton.Margin = new System.Windows.Forms.Padding(0);
+        this.DeleteButton.Name = StringTable.GetText(-399812015);
+        this.DeleteButton.NormalBitmap = null;
+        this.DeleteButton.NormalColorGradient = 0;
+        this.DeleteButton.Override = false;
+        this.DeleteButton.OverrideGrayscaleIntensity = -80;
+        this.DeleteButton.OverrideImageArea = new System.Drawing.Point(0, 2);
+        this.DeleteButton.OverrideImageShift = -150;
+        this.DeleteButton.OverrideImageSize = 1;
+        this.DeleteButton.OverrideImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.DeleteButton.PushingBitmap = null;
+        this.DeleteButton.PushingColorGradient = 0;
+        this.DeleteButton.PushingEnabled = false;
+        this.DeleteButton.PushingGrayscaleIntensity = -80;
+        this.DeleteButton.PushingImageArea = new System.Drawing.Point(1, 3);
+        this.DeleteButton.PushingImageShift = -150;
+        this.DeleteButton.PushingImageSize = 0;
+        this.DeleteButton.PushingImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.DeleteButton.RenderImage = null;
+        this.DeleteButton.RenderOverrideImageArea = false;
+        this.DeleteButton.ScalingOverlap = 700;
+        this.DeleteButton.ShowBorder = new System.Drawing.Rectangle(26, 3, 48, 48);
+        this.DeleteButton.ShowBorderSmooth = true;
+        this.DeleteButton.Size = new System.Drawing.Size(20, 20);
+        this.DeleteButton.SmoothingGlow = false;
+        this.DeleteButton.TabIndex = 206;
+        this.DeleteButton.TabStop = false;
+        this.DeleteButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        this.DeleteButton.TextShadow = false;
+        this.DeleteButton.TextSpace = 700;
+        this.DeleteButton.ToolTipForeColor = System.Drawing.Color.Black;
+        this.DeleteButton.ToolTipHeaderFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8F, System.Drawing.FontStyle.Bold);
+        this.DeleteButton.ToolTipPadding = new System.Drawing.Rectangle(0, 0, 10, 10);
+        this.DeleteButton.ToolTipRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+        this.DeleteButton.ToolTipShadowColor = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+        this.DeleteButton.ToolTipShadowDepth = 1;
+        this.DeleteButton.ToolTipShadowVisible = true;
+        this.DeleteButton.ToolTipTitleColor = System.Drawing.Color.Red;
+        this.DeleteButton.TransparentColor = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+        this.DeleteButton.TransparentMode = 1;
+        this.DeleteButton.Trimming = System.Drawing.StringTrimming.EllipsisCharacter;
+        this.toolTip_cellButtons.SetToolTip(this.DeleteButton, StringTable.GetText(-399935459));
+        this.DeleteButton.Click += new System.EventHandler(this.cleanButt_Click);
+        // 
+        // OpenButton
+        // 
+        this.OpenButton.BackColor = System.Drawing.Color.Transparent;
+        this.OpenButton.BackgroundImage = null;
+        this.OpenButton.Checkable = false;
+        this.OpenButton.CheckedImage = null;
+        this.OpenButton.Cursor = System.Windows.Forms.Cursors.Hand;
+        this.OpenButton.DisabledIntensity = -100;
+        this.OpenButton.DropDisabledImage = false;
+        this.OpenButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.OpenButton.GlyphImage = ((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399889824))));
+        this.OpenButton.GlyphOffset = -20;
+        this.OpenButton.GlyphOverlay = false;
+        this.OpenButton.GlyphScaling = 700;
+        this.OpenButton.GrayscaleEffect = false;
+        this.OpenButton.GrayscaleEffectIntensity = -80;
+        this.OpenButton.ImageArea = new System.Drawing.Point(1, 3);
+        this.OpenButton.ImageShift = -150;
+        this.OpenButton.ImageSize = 1;
+        this.OpenButton.ImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.OpenButton.Location = new System.Drawing.Point(22, 135);
+        this.OpenButton.Margin = new System.Windows.Forms.Padding(0);
+        this.OpenButton.Name = StringTable.GetText(-399889847);
+        this.OpenButton.NormalBitmap = null;
+        this.OpenButton.NormalColorGradient = 0;
+        this.OpenButton.Override = false;
+        this.OpenButton.OverrideGrayscaleIntensity = -80;
+        this.OpenButton.OverrideImageArea = new System.Drawing.Point(0, 2);
+        this.OpenButton.OverrideImageShift = -150;
+        this.OpenButton.OverrideImageSize = 1;
+        this.OpenButton.OverrideImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.OpenButton.PushingBitmap = null;
+        this.OpenButton.PushingColorGradient = 0;
+        this.OpenButton.PushingEnabled = false;
+        this.OpenButton.PushingGrayscaleIntensity = -80;
+        this.OpenButton.PushingImageArea = new System.Drawing.Point(1, 3);
+        this.OpenButton.PushingImageShift = -150;
+        this.OpenButton.PushingImageSize = 0;
+        this.OpenButton.PushingImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.OpenButton.RenderImage = null;
+        this.OpenButton.RenderOverrideImageArea = false;
+        this.OpenButton.ScalingOverlap = 700;
+        this.OpenButton.ShowBorder = new System.Drawing.Rectangle(26, 3, 48, 48);
+        this.OpenButton.ShowBorderSmooth = true;
+        this.OpenButton.Size = new System.Drawing.Size(20, 20);
+        this.OpenButton.SmoothingGlow = false;
+        this.OpenButton.TabIndex = 205;
+        this.OpenButton.TabStop = false;
+        this.OpenButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        this.OpenButton.TextShadow = false;
+        this.OpenButton.TextSpace = 700;
+        this.OpenButton.ToolTipForeColor = System.Drawing.Color.Black;
+        this.OpenButton.ToolTipHeaderFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8F, System.Drawing.FontStyle.Bold);
+        this.OpenButton.ToolTipPadding = new System.Drawing.Rectangle(0, 0, 10, 10);
+        this.OpenButton.ToolTipRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+        this.OpenButton.ToolTipShadowColor = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+        this.OpenButton.ToolTipShadowDepth = 1;
+        this.OpenButton.ToolTipShadowVisible = true;
+        this.OpenButton.ToolTipTitleColor = System.Drawing.Color.Red;
+        this.OpenButton.TransparentColor = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+        this.OpenButton.TransparentMode = 1;
+        this.OpenButton.Trimming = System.Drawing.StringTrimming.EllipsisCharacter;
+        this.toolTip_cellButtons.SetToolTip(this.OpenButton, StringTable.GetText(-399934997));
+        this.OpenButton.Click += new System.EventHandler(this.loadButt_Click);
+        // 
+        // PasteButton
+        // 
+        this.PasteButton.BackColor = System.Drawing.Color.Transparent;
+        this.PasteButton.BackgroundImage = null;
+        this.PasteButton.Checkable = false;
+        this.PasteButton.CheckedImage = null;
+        this.PasteButton.Cursor = System.Windows.Forms.Cursors.Hand;
+        this.PasteButton.DisabledIntensity = -100;
+        this.PasteButton.DropDisabledImage = false;
+        this.PasteButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.PasteButton.GlyphImage = ((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399778054))));
+        this.PasteButton.GlyphOffset = -20;
+        this.PasteButton.GlyphOverlay = false;
+        this.PasteButton.GlyphScaling = 700;
+        this.PasteButton.GrayscaleEffect = false;
+        this.PasteButton.GrayscaleEffectIntensity = -80;
+        this.PasteButton.ImageArea = new System.Drawing.Point(1, 3);
+        this.PasteButton.ImageShift = -150;
+        this.PasteButton.ImageSize = 1;
+        this.PasteButton.ImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.PasteButton.Location = new System.Drawing.Point(56, 135);
+        this.PasteButton.Margin = new System.Windows.Forms.Padding(0);
+        this.PasteButton.Name = StringTable.GetText(-399778111);
+        this.PasteButton.NormalBitmap = null;
+        this.PasteButton.NormalColorGradient = 0;
+        this.PasteButton.Override = false;
+        this.PasteButton.OverrideGrayscaleIntensity = -80;
+        this.PasteButton.OverrideImageArea = new System.Drawing.Point(0, 2);
+        this.PasteButton.OverrideImageShift = -150;
+        this.PasteButton.OverrideImageSize = 1;
+        this.PasteButton.OverrideImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.PasteButton.PushingBitmap = null;
+        this.PasteButton.PushingColorGradient = 0;
+        this.PasteButton.PushingEnabled = false;
+        this.PasteButton.PushingGrayscaleIntensity = -80;
+        this.PasteButton.PushingImageArea = new System.Drawing.Point(1, 3);
+        this.PasteButton.PushingImageShift = -150;
+        this.PasteButton.PushingImageSize = 0;
+        this.PasteButton.PushingImageSizeFixed = new System.Drawing.Size(-1, -1);
+        this.PasteButton.RenderImage = null;
+        this.PasteButton.RenderOverrideImageArea = false;
+        this.PasteButton.ScalingOverlap = 700;
+        this.PasteButton.ShowBorder = new System.Drawing.Rectangle(26, 3, 48, 48);
+        this.PasteButton.ShowBorderSmooth = true;
+        this.PasteButton.Size = new System.Drawing.Size(20, 20);
+        this.PasteButton.SmoothingGlow = false;
+        this.PasteButton.TabIndex = 204;
+        this.PasteButton.TabStop = false;
+        this.PasteButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        this.PasteButton.TextShadow = false;
+        this.PasteButton.TextSpace = 700;
+        this.PasteButton.ToolTipForeColor = System.Drawing.Color.Black;
+        this.PasteButton.ToolTipHeaderFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8F, System.Drawing.FontStyle.Bold);
+        this.PasteButton.ToolTipPadding = new System.Drawing.Rectangle(0, 0, 10, 10);
+        this.PasteButton.ToolTipRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+        this.PasteButton.ToolTipShadowColor = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+        this.PasteButton.ToolTipShadowDepth = 1;
+        this.PasteButton.ToolTipShadowVisible = true;
+        this.PasteButton.ToolTipTitleColor = System.Drawing.Color.Red;
+        this.PasteButton.TransparentColor = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+        this.PasteButton.TransparentMode = 1;
+        this.PasteButton.Trimming = System.Drawing.StringTrimming.EllipsisCharacter;
+        this.toolTip_cellButtons.SetToolTip(this.PasteButton, StringTable.GetText(-399866249));
+        this.PasteButton.Click += new System.EventHandler(this.shareButt_Click);
+        // 
+        // PhotoBox
+        // 
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+        this.BackColor = System.Drawing.Color.Transparent;
+        this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399866367))));
+        this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+        this.Controls.Add(this.DeleteButton);
+        this.Controls.Add(this.OpenButton);
+        this.Controls.Add(this.PasteButton);
+        this.Controls.Add(this.pictureBox);
+        this.Margin = new System.Windows.Forms.Padding(0);
+        this.Name = StringTable.GetText(-399935039);
+        this.Size = new System.Drawing.Size(135, 165);
+        ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();
+        this.menuStrip.ResumeLayout(false);
+        this.ResumeLayout(false);
+
+    }
+    #endregion
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Holds one static instance that all users share.
+/// </summary>
+public sealed class RenderCacheHolder
+{
+	public static cs SharedCache;
+}

@@ -1,0 +1,1391 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+public sealed class ResultsForm : Form
+{
+    //初期引数
+    public CodeTables.WarrantyKinds.WarrantyKind Workspace;
+    private bool isLoading = true;
+    //フォーム名
+    private string formTitle = string.Empty;
+    private string tableName = string.Empty;
+
+    public ResultsForm()
+    {
+        InitializeComponent();
+    }
+
+    private void ResultsForm_Load(object sender, System.EventArgs e)
+    {
+        formTitle = StringTable.GetText(-399894295) + CodeTables.WarrantyKinds.GetDisplayName(Workspace, true).ToLower();
+        tableName = DialogService.Labels.GetStatisticsTableName(Workspace);
+        //検索一覧表
+        StatisticsResultCtrl1.BuildColumns();
+        StatisticsResultCtrl1.Kind = Workspace;
+        StatisticsResultCtrl1.TableName = tableName;
+        StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.letColumnDisplayOrder(Workspace);
+        StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.letSortKey(Workspace);
+        StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.letSortOn(Workspace);
+        StatisticsResultCtrl1.RefreshRows(-1);
+        SmartSearchResultCtrl0.LoadGridColumns();
+        // The detail grid is keyed by the selected row of the main grid, so the main grid must be
+        // refreshed first; otherwise the index would come from an empty grid.
+        SmartSearchResultCtrl0.CategoryId = StatisticsResultCtrl1.GetSelectedRowIndex();
+        SmartSearchResultCtrl0.RefreshRows(-1);
+        CommonLib.WinForm.ApplyMaximizeOption(this);
+        //画面ロード時にイベント処理を動かさない様にする　⇒　レイアウトをロードした後に処理を動かす
+        isLoading = false;
+        ResultStatusSet();
+        SetStripVisible();
+    }
+    /// <summary>
+    /// 画面タイトルに表示される、一覧表示されている行数を表示します
+    /// </summary>
+    private void ResultStatusSet()
+    {
+        int rowNum = StatisticsResultCtrl1.GetRowCount();
+        this.Text = formTitle + StringTable.GetText(-399812819) + rowNum.ToString() + StringTable.GetText(-399804914);
+        // Export is allowed only when the list has at least one row, e.g. a title showing 0 rows
+        // leaves the button disabled.
+        if (rowNum > 0)
+        {
+            btn_Excel_OutPut.Enabled = true;
+        }
+        else
+        {
+            btn_Excel_OutPut.Enabled = false;
+        }
+    }
+    /// <summary>
+    /// クエリ検索ボタンの表示をクエリ条件によって出し分けます
+    /// </summary>
+    private void SetStripVisible()
+    {
+        // The query button pulses only when a key column is set and a non-empty query condition
+        // can be built for it; with a null key the builder is never called.
+        if (StatisticsResultCtrl1.KeyColumn != null && MarkupBuilder.BlankMarkerOne.BuildCondition(tableName, StatisticsResultCtrl1.KeyColumn, false) != string.Empty)
+        {
+            btn_ExecuteQuery.SetPulsing(true);
+        }
+        else
+        {
+            btn_ExecuteQuery.SetPulsing(false);
+        }
+    }
+
+    private void btn_Close_Click(object sender, System.EventArgs e)
+    {
+        Close();
+    }
+
+    private void StatisticsResultCtrl1_RowNumChanged(object sender, GridPanel.SelectedRowEventArgs e)
+    {
+        // SelectionChanged can fire during the initial refresh in Load, before the detail grid has
+        // its columns, so this handler does nothing until Load has finished.
+        if (!isLoading)
+        {
+            SmartSearchResultCtrl0.CategoryId = StatisticsResultCtrl1.GetSelectedRowIndex();
+            SmartSearchResultCtrl0.RefreshRows(-1);
+        }
+    }
+
+    private void StatisticsResultCtrl1_RowNumModefied(object sender, GridPanel.SelectedRowEventArgs e)
+    {
+        // Runs after every data refresh, so the row count in the title and the export button stay
+        // in step with the list.
+        ResultStatusSet();
+    }
+
+    private void TabsCtrl1_TabSelected(object sender, SmartTabsControls.TabsCtrl.SelectedIndexChangedEventArgs e)
+    {
+        // The tab index is mapped to a kind, so the order of the tabs added in InitializeComponent
+        // must match the order that GetTabKey expects.
+        StatisticsResultCtrl1.Kind = StringHelper.GetTabKey(TabsCtrl1.SelectedIndex);
+        StatisticsResultCtrl1.RefreshRows(-1);
+    }
+
+    private void Opt_MouseRightUp(object sender, System.Windows.Forms.MouseEventArgs e)
+    {
+        CommonLib.WinForm.ShowMenuAtCursor(0, -49, this, TabVerticalContext, e, PointToClient(Control.MousePosition).X, PointToClient(Control.MousePosition).Y);
+    }
+
+    private void TabVerticnalContext_Customize_Click(object sender, System.Windows.Forms.MouseEventArgs e)
+    {
+        bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Sort, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
+        if (changed)
+        {
+            StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.letColumnDisplayOrder(Workspace);
+            // Refreshing with the current selected index keeps the user's row after a dialog
+            // change, while -1 is used when the grid is loaded from scratch.
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+        }
+    }
+
+    private void TabVerticnalContext_Criteria_Click(object sender, System.Windows.Forms.MouseEventArgs e)
+    {
+        bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Keyword, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
+        // With an empty keyword box the new keyword conditions would not affect the list, so the
+        // grid is not reloaded; they take effect on the next keyword change.
+        if (changed && TxtSearchKeyword.Text != string.Empty)
+        {
+            StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.letSortOn(Workspace);
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+        }
+    }
+
+    private void TxtSearchKeyword_TextChanged(object sender, System.EventArgs e)
+    {
+        if (!isLoading)
+        {
+            StatisticsResultCtrl1.SourceColumn = TxtSearchKeyword.Text;
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+        }
+    }
+
+    private void TabVerticnalContext_Query_Click(object sender, System.EventArgs e)
+    {
+        bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Query, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
+        if (changed)
+        {
+            StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.letSortKey(Workspace);
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+            // The pulsing state depends on KeyColumn, so it is recomputed only after KeyColumn has
+            // been reassigned.
+            SetStripVisible();
+        }
+    }
+
+    private void btn_Excel_OutPut_Click(object sender, System.EventArgs e)
+    {
+        Dialogs.ReservedDialogC.ExportExcel(tableName, MarkupBuilder.BuildList(DialogService.Labels.PrimaryLabelSet.PrimaryNames), StringTable.GetText(-399871574), DialogService.Labels.GetLabelItemBykey(), StatisticsResultCtrl1.GetTableName().Replace(StringTable.GetText(-399814150), string.Empty), StatisticsResultCtrl1.GetTitle().Replace(StringTable.GetText(-399814199), string.Empty));
+    }
+
+    /// <summary>
+    /// フォームが破棄されるときに、
+    /// アンマネージ リソースを解放します。
+    /// </summary>
+    /// <param name="disposing">
+    /// マネージ リソースは破棄する場合は true を、アンマネージ リソースのみを
+    /// 破棄する場合は false を示します。</param>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && components != null)
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    // この手順は、Windows フォーム デザイナで必要です。
+    // Windows フォーム デザイナを使って変更してください。  
+    // コード エディタを使って変更しないでください。
+    private void InitializeComponent()
+    {
+        this.components = new System.ComponentModel.Container();
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ResultsForm));
+        TabStyle tabStyle1 = new TabStyle();
+        TabStyle tabStyle2 = new TabStyle();
+        TabStyle tabStyle3 = new TabStyle();
+        TabStyle tabStyle4 = new TabStyle();
+        TabStyle tabStyle5 = new TabStyle();
+        TabStyle tabStyle6 = new TabStyle();
+        TabStyle tabStyle7 = new TabStyle();
+        TabStyle tabStyle8 = new TabStyle();
+        TabStyle tabStyle9 = new TabStyle();
+        TabStyle tabStyle10 = new TabStyle();
+        TabStyle tabStyle11 = new TabStyle();
+        TabStyle tabStyle12 = new TabStyle();
+        TabStyle tabStyle13 = new TabStyle();
+        TabStyle tabStyle14 = new TabStyle();
+        TabStyle tabStyle15 = new TabStyle();
+        TabStyle tabStyle16 = new TabStyle();
+        TabStyle tabStyle17 = new TabStyle();
+        TabStyle tabStyle18 = new TabStyle();
+        TabStyle tabStyle19 = new TabStyle();
+        TabStyle tabStyle20 = new TabStyle();
+        TabStyle tabStyle21 = new TabStyle();
+        TabStyle tabStyle22 = new TabStyle();
+        TabStyle tabStyle23 = new TabStyle();
+        TabStyle tabStyle24 = new TabStyle();
+        TabStyle tabStyle25 = new TabStyle();
+        TabStyle tabStyle26 = new TabStyle();
+        TabStyle tabStyle27 = new TabStyle();
+        Panel0 = new System.Windows.Forms.Panel();
+        Panel6 = new FlashPanel();
+        TxtSearchKeyword = new System.Windows.Forms.TextBox();
+        Panel11 = new GlowButton();
+        Panel10 = new FlashPanel();
+        Panel9 = new GlowButton();
+        btn_Excel_OutPut = new GlowButton();
+        Panel7 = new GlowButton();
+        btn_ExecuteQuery = new GlowButton();
+        Panel4 = new FlashPanel();
+        Panel2 = new GlowButton();
+        Panel5 = new GlowButton();
+        Panel1 = new GlowButton();
+        Panel91 = new GlowButton();
+        TabVerticalContext = new System.Windows.Forms.ContextMenuStrip(this.components);
+        TabVerticnalContext_Customize = new System.Windows.Forms.ToolStripMenuItem();
+        TabVerticnalContext_Criteria = new System.Windows.Forms.ToolStripMenuItem();
+        ToolTip1 = new System.Windows.Forms.ToolTip(this.components);
+        StatisticsResultCtrl1 = new GridPanel();
+        TabsCtrl1 = new SmartTabsControls.TabsCtrl();
+        Splitter1 = new DockHostPanel();
+        SmartSearchResultCtrl0 = new RecordGridPanel();
+        Panel0.SuspendLayout();
+        TabVerticalContext.SuspendLayout();
+        SuspendLayout();
+        // 
+        // Panel0
+        // 
+        Panel0.Controls.Add(Panel6);
+        Panel0.Controls.Add(TxtSearchKeyword);
+        Panel0.Controls.Add(Panel11);
+        Panel0.Controls.Add(Panel10);
+        Panel0.Controls.Add(Panel9);
+        Panel0.Controls.Add(btn_Excel_OutPut);
+        Panel0.Controls.Add(Panel7);
+        Panel0.Controls.Add(btn_ExecuteQuery);
+        Panel0.Controls.Add(Panel4);
+        Panel0.Controls.Add(Panel2);
+        Panel0.Controls.Add(Panel5);
+        Panel0.Controls.Add(Panel1);
+        Panel0.Controls.Add(Panel91);
+        Panel0.Dock = DockStyle.Bottom;
+        Panel0.Location = new System.Drawing.Point(0, 592);
+        Panel0.Name = StringTable.GetText(-399809854);
+        Panel0.Size = new System.Drawing.Size(964, 20);
+        Panel0.TabIndex = 18;
+        // 
+        // Panel6
+        // 
+        Panel6.SetButtonStyle(ButtonStyle.Flat);
+        Panel6.BackColor = System.Drawing.Color.Transparent;
+        Panel6.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel6.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel6.SetHoverBorderWidth(0);
+        Panel6.SetTextPadding(5);
+        Panel6.SetBorderColor(System.Drawing.Color.White);
+        Panel6.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel6.SetBorderWidth(1);
+        Panel6.SetBackBottomColor(System.Drawing.Color.Silver);
+        Panel6.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel6.SetShowShadow(true);
+        Panel6.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel6.SetContentPadding(0);
+        Panel6.Dock = DockStyle.Fill;
+        Panel6.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel6.SetNormalImage(null);
+        Panel6.SetImageOffsetX(0);
+        Panel6.SetHoverAnimating(false);
+        Panel6.SetHoverAnimationInterval(700);
+        Panel6.Location = new System.Drawing.Point(530, 0);
+        Panel6.Margin = new System.Windows.Forms.Padding(0);
+        Panel6.Name = StringTable.GetText(-399809617);
+        Panel6.SetShadowMode(ImageLayout3.Center);
+        Panel6.Size = new System.Drawing.Size(348, 20);
+        Panel6.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel6.SetIconAlignment(ButtonBorderStyle.None);
+        Panel6.SetSecondaryText(string.Empty);
+        Panel6.SetTextColor(System.Drawing.Color.Black);
+        Panel6.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel6.TabIndex = 34;
+        Panel6.Tag = StringTable.GetText(-399809906);
+        Panel6.SetShadowOffset(0);
+        Panel6.SetAnimating(false);
+        Panel6.SetAnimationInterval(700);
+        Panel6.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel6.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel6.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel6.SetShadowBlur(0);
+        Panel6.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel6.SetBackMidColor(System.Drawing.Color.LightGray);
+        Panel6.SetShowBorder(true);
+        // 
+        // TxtSearchKeyword
+        // 
+        TxtSearchKeyword.AcceptsReturn = true;
+        TxtSearchKeyword.Dock = DockStyle.Left;
+        TxtSearchKeyword.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        TxtSearchKeyword.Location = new System.Drawing.Point(315, 0);
+        TxtSearchKeyword.Margin = new System.Windows.Forms.Padding(0);
+        TxtSearchKeyword.Name = StringTable.GetText(-399871482);
+        TxtSearchKeyword.Size = new System.Drawing.Size(215, 20);
+        TxtSearchKeyword.TabIndex = 55;
+        ToolTip1.SetToolTip(TxtSearchKeyword, StringTable.GetText(-399870993));
+        TxtSearchKeyword.TextChanged += new System.EventHandler(TxtSearchKeyword_TextChanged);
+        // 
+        // Panel11
+        // 
+        Panel11.SetButtonStyle(ButtonStyle.Flat);
+        Panel11.BackColor = System.Drawing.Color.Transparent;
+        Panel11.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel11.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel11.SetHoverBorderWidth(0);
+        Panel11.SetTextPadding(5);
+        Panel11.SetBorderColor(System.Drawing.Color.White);
+        Panel11.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel11.SetBorderWidth(1);
+        Panel11.SetGradientBottomColor(System.Drawing.Color.Silver);
+        Panel11.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel11.SetAnimatePress(true);
+        Panel11.SetIsChecked(true);
+        Panel11.SetTooltipText(string.Empty);
+        Panel11.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel11.SetCornerRadius(0);
+        Panel11.Cursor = Cursors.Hand;
+        Panel11.SetGlowMode(ButtonState.Normal);
+        Panel11.SetHoverImage(null);
+        Panel11.Dock = DockStyle.Left;
+        Panel11.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel11.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        Panel11.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399830456))));
+        Panel11.SetImageOffsetX(0);
+        Panel11.SetPulsing(false);
+        Panel11.SetPulseInterval(700);
+        Panel11.Location = new System.Drawing.Point(220, 0);
+        Panel11.Margin = new System.Windows.Forms.Padding(0);
+        Panel11.Name = StringTable.GetText(-399830447);
+        Panel11.SetShadowMode(ImageLayout3.Center);
+        Panel11.SetFocusState(ImageLayout2.Center);
+        Panel11.Size = new System.Drawing.Size(95, 20);
+        Panel11.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel11.SetIconAlignment(ButtonBorderStyle.None);
+        Panel11.SetSecondaryText(string.Empty);
+        Panel11.SetTextColor(System.Drawing.Color.Black);
+        Panel11.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel11.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel11.SetGlowRadius(0);
+        Panel11.TabIndex = 53;
+        Panel11.TabStop = false;
+        Panel11.Tag = StringTable.GetText(-399809906);
+        Panel11.Text = StringTable.GetText(-399871027);
+        Panel11.SetGlowSpacing(0);
+        Panel11.SetBlinking(false);
+        Panel11.SetBlinkInterval(700);
+        Panel11.SetTextImageLayout(TextImageRelation.TextBeforeImage);
+        Panel11.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel11.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel11.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(Panel11, StringTable.GetText(-399871012));
+        Panel11.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel11.SetGradientMidColor(System.Drawing.Color.LightGray);
+        Panel11.SetAnimateHover(true);
+        Panel11.SetAlternateTooltipText(string.Empty);
+        Panel11.SetPressedImage(null);
+        Panel11.MouseClick += new MouseEventHandler(TabVerticnalContext_Criteria_Click);
+        // 
+        // Panel10
+        // 
+        Panel10.SetButtonStyle(ButtonStyle.Flat);
+        Panel10.BackColor = System.Drawing.Color.Transparent;
+        Panel10.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel10.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel10.SetHoverBorderWidth(0);
+        Panel10.SetTextPadding(5);
+        Panel10.SetBorderColor(System.Drawing.Color.White);
+        Panel10.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel10.SetBorderWidth(1);
+        Panel10.SetBackBottomColor(System.Drawing.Color.Silver);
+        Panel10.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel10.SetShowShadow(true);
+        Panel10.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel10.SetContentPadding(0);
+        Panel10.Dock = DockStyle.Left;
+        Panel10.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel10.SetNormalImage(null);
+        Panel10.SetImageOffsetX(0);
+        Panel10.SetHoverAnimating(false);
+        Panel10.SetHoverAnimationInterval(700);
+        Panel10.Location = new System.Drawing.Point(215, 0);
+        Panel10.Margin = new System.Windows.Forms.Padding(0);
+        Panel10.Name = StringTable.GetText(-399781363);
+        Panel10.SetShadowMode(ImageLayout3.Center);
+        Panel10.Size = new System.Drawing.Size(5, 20);
+        Panel10.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel10.SetIconAlignment(ButtonBorderStyle.None);
+        Panel10.SetSecondaryText(string.Empty);
+        Panel10.SetTextColor(System.Drawing.Color.Black);
+        Panel10.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel10.TabIndex = 58;
+        Panel10.Tag = StringTable.GetText(-399809906);
+        Panel10.SetShadowOffset(0);
+        Panel10.SetAnimating(false);
+        Panel10.SetAnimationInterval(700);
+        Panel10.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel10.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel10.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel10.SetShadowBlur(0);
+        Panel10.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel10.SetBackMidColor(System.Drawing.Color.LightGray);
+        Panel10.SetShowBorder(true);
+        // 
+        // Panel9
+        // 
+        Panel9.SetButtonStyle(ButtonStyle.Flat);
+        Panel9.BackColor = System.Drawing.Color.Transparent;
+        Panel9.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel9.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel9.SetHoverBorderWidth(0);
+        Panel9.SetTextPadding(5);
+        Panel9.SetBorderColor(System.Drawing.Color.White);
+        Panel9.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel9.SetBorderWidth(1);
+        Panel9.SetGradientBottomColor(System.Drawing.Color.Silver);
+        Panel9.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel9.SetAnimatePress(true);
+        Panel9.SetIsChecked(true);
+        Panel9.SetTooltipText(string.Empty);
+        Panel9.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel9.SetCornerRadius(0);
+        Panel9.Cursor = Cursors.Hand;
+        Panel9.SetGlowMode(ButtonState.Normal);
+        Panel9.SetHoverImage(null);
+        Panel9.Dock = DockStyle.Left;
+        Panel9.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel9.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        Panel9.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399822094))));
+        Panel9.SetImageOffsetX(0);
+        Panel9.SetPulsing(false);
+        Panel9.SetPulseInterval(700);
+        Panel9.Location = new System.Drawing.Point(185, 0);
+        Panel9.Margin = new System.Windows.Forms.Padding(0);
+        Panel9.Name = StringTable.GetText(-399822120);
+        Panel9.SetShadowMode(ImageLayout3.Center);
+        Panel9.SetFocusState(ImageLayout2.Center);
+        Panel9.Size = new System.Drawing.Size(30, 20);
+        Panel9.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel9.SetIconAlignment(ButtonBorderStyle.None);
+        Panel9.SetSecondaryText(string.Empty);
+        Panel9.SetTextColor(System.Drawing.Color.Black);
+        Panel9.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel9.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel9.SetGlowRadius(0);
+        Panel9.TabIndex = 39;
+        Panel9.TabStop = false;
+        Panel9.Tag = StringTable.GetText(-399809906);
+        Panel9.SetGlowSpacing(0);
+        Panel9.SetBlinking(false);
+        Panel9.SetBlinkInterval(700);
+        Panel9.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel9.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel9.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel9.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(Panel9, StringTable.GetText(-399832732));
+        Panel9.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel9.SetGradientMidColor(System.Drawing.Color.LightGray);
+        Panel9.SetAnimateHover(true);
+        Panel9.SetAlternateTooltipText(string.Empty);
+        Panel9.SetPressedImage(null);
+        Panel9.MouseClick += new MouseEventHandler(Opt_MouseRightUp);
+        // 
+        // btn_Excel_OutPut
+        // 
+        btn_Excel_OutPut.SetButtonStyle(ButtonStyle.Flat);
+        btn_Excel_OutPut.BackColor = System.Drawing.Color.Transparent;
+        btn_Excel_OutPut.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        btn_Excel_OutPut.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        btn_Excel_OutPut.SetHoverBorderWidth(0);
+        btn_Excel_OutPut.SetTextPadding(5);
+        btn_Excel_OutPut.SetBorderColor(System.Drawing.Color.White);
+        btn_Excel_OutPut.SetHoverBorderColor(System.Drawing.Color.Silver);
+        btn_Excel_OutPut.SetBorderWidth(1);
+        btn_Excel_OutPut.SetGradientBottomColor(System.Drawing.Color.Silver);
+        btn_Excel_OutPut.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        btn_Excel_OutPut.SetAnimatePress(true);
+        btn_Excel_OutPut.SetIsChecked(true);
+        btn_Excel_OutPut.SetTooltipText(string.Empty);
+        btn_Excel_OutPut.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        btn_Excel_OutPut.SetCornerRadius(0);
+        btn_Excel_OutPut.Cursor = Cursors.Hand;
+        btn_Excel_OutPut.SetGlowMode(ButtonState.Normal);
+        btn_Excel_OutPut.SetHoverImage(null);
+        btn_Excel_OutPut.Dock = DockStyle.Left;
+        btn_Excel_OutPut.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        btn_Excel_OutPut.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        btn_Excel_OutPut.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399822151))));
+        btn_Excel_OutPut.SetImageOffsetX(0);
+        btn_Excel_OutPut.SetPulsing(false);
+        btn_Excel_OutPut.SetPulseInterval(700);
+        btn_Excel_OutPut.Location = new System.Drawing.Point(155, 0);
+        btn_Excel_OutPut.Margin = new System.Windows.Forms.Padding(0);
+        btn_Excel_OutPut.Name = StringTable.GetText(-399822202);
+        btn_Excel_OutPut.SetShadowMode(ImageLayout3.Center);
+        btn_Excel_OutPut.SetFocusState(ImageLayout2.Center);
+        btn_Excel_OutPut.Size = new System.Drawing.Size(30, 20);
+        btn_Excel_OutPut.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        btn_Excel_OutPut.SetIconAlignment(ButtonBorderStyle.None);
+        btn_Excel_OutPut.SetSecondaryText(string.Empty);
+        btn_Excel_OutPut.SetTextColor(System.Drawing.Color.Black);
+        btn_Excel_OutPut.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        btn_Excel_OutPut.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        btn_Excel_OutPut.SetGlowRadius(0);
+        btn_Excel_OutPut.TabIndex = 59;
+        btn_Excel_OutPut.TabStop = false;
+        btn_Excel_OutPut.Tag = StringTable.GetText(-399809906);
+        btn_Excel_OutPut.SetGlowSpacing(0);
+        btn_Excel_OutPut.SetBlinking(false);
+        btn_Excel_OutPut.SetBlinkInterval(700);
+        btn_Excel_OutPut.SetTextImageLayout(TextImageRelation.TextBeforeImage);
+        btn_Excel_OutPut.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        btn_Excel_OutPut.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        btn_Excel_OutPut.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(btn_Excel_OutPut, StringTable.GetText(-399871070));
+        btn_Excel_OutPut.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        btn_Excel_OutPut.SetGradientMidColor(System.Drawing.Color.LightGray);
+        btn_Excel_OutPut.SetAnimateHover(true);
+        btn_Excel_OutPut.SetAlternateTooltipText(string.Empty);
+        btn_Excel_OutPut.SetPressedImage(null);
+        btn_Excel_OutPut.Click += new System.EventHandler(btn_Excel_OutPut_Click);
+        // 
+        // Panel7
+        // 
+        Panel7.SetButtonStyle(ButtonStyle.Flat);
+        Panel7.BackColor = System.Drawing.Color.Transparent;
+        Panel7.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel7.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel7.SetHoverBorderWidth(0);
+        Panel7.SetTextPadding(5);
+        Panel7.SetBorderColor(System.Drawing.Color.White);
+        Panel7.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel7.SetBorderWidth(1);
+        Panel7.SetGradientBottomColor(System.Drawing.Color.Silver);
+        Panel7.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel7.SetAnimatePress(true);
+        Panel7.SetIsChecked(true);
+        Panel7.SetTooltipText(string.Empty);
+        Panel7.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel7.SetCornerRadius(0);
+        Panel7.Cursor = Cursors.Hand;
+        Panel7.SetGlowMode(ButtonState.Normal);
+        Panel7.SetHoverImage(null);
+        Panel7.Dock = DockStyle.Left;
+        Panel7.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel7.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        Panel7.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399871092))));
+        Panel7.SetImageOffsetX(0);
+        Panel7.SetPulsing(false);
+        Panel7.SetPulseInterval(700);
+        Panel7.Location = new System.Drawing.Point(125, 0);
+        Panel7.Margin = new System.Windows.Forms.Padding(0);
+        Panel7.Name = StringTable.GetText(-399871077);
+        Panel7.SetShadowMode(ImageLayout3.Center);
+        Panel7.SetFocusState(ImageLayout2.Center);
+        Panel7.Size = new System.Drawing.Size(30, 20);
+        Panel7.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel7.SetIconAlignment(ButtonBorderStyle.None);
+        Panel7.SetSecondaryText(string.Empty);
+        Panel7.SetTextColor(System.Drawing.Color.Black);
+        Panel7.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel7.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel7.SetGlowRadius(0);
+        Panel7.TabIndex = 57;
+        Panel7.TabStop = false;
+        Panel7.Tag = StringTable.GetText(-399809906);
+        Panel7.SetGlowSpacing(0);
+        Panel7.SetBlinking(false);
+        Panel7.SetBlinkInterval(700);
+        Panel7.SetTextImageLayout(TextImageRelation.TextBeforeImage);
+        Panel7.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel7.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel7.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(Panel7, StringTable.GetText(-399871128));
+        Panel7.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel7.SetGradientMidColor(System.Drawing.Color.LightGray);
+        Panel7.SetAnimateHover(true);
+        Panel7.SetAlternateTooltipText(string.Empty);
+        Panel7.SetPressedImage(null);
+        Panel7.MouseClick += new MouseEventHandler(TabVerticnalContext_Customize_Click);
+        // 
+        // btn_ExecuteQuery
+        // 
+        btn_ExecuteQuery.SetButtonStyle(ButtonStyle.Flat);
+        btn_ExecuteQuery.BackColor = System.Drawing.Color.Transparent;
+        btn_ExecuteQuery.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        btn_ExecuteQuery.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        btn_ExecuteQuery.SetHoverBorderWidth(0);
+        btn_ExecuteQuery.SetTextPadding(5);
+        btn_ExecuteQuery.SetBorderColor(System.Drawing.Color.White);
+        btn_ExecuteQuery.SetHoverBorderColor(System.Drawing.Color.Silver);
+        btn_ExecuteQuery.SetBorderWidth(1);
+        btn_ExecuteQuery.SetGradientBottomColor(System.Drawing.Color.Silver);
+        btn_ExecuteQuery.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        btn_ExecuteQuery.SetAnimatePress(true);
+        btn_ExecuteQuery.SetIsChecked(true);
+        btn_ExecuteQuery.SetTooltipText(string.Empty);
+        btn_ExecuteQuery.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        btn_ExecuteQuery.SetCornerRadius(0);
+        btn_ExecuteQuery.Cursor = Cursors.Hand;
+        btn_ExecuteQuery.SetGlowMode(ButtonState.Normal);
+        btn_ExecuteQuery.SetHoverImage(null);
+        btn_ExecuteQuery.Dock = DockStyle.Left;
+        btn_ExecuteQuery.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        btn_ExecuteQuery.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        btn_ExecuteQuery.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399871159))));
+        btn_ExecuteQuery.SetImageOffsetX(0);
+        btn_ExecuteQuery.SetPulsing(true);
+        btn_ExecuteQuery.SetPulseInterval(700);
+        btn_ExecuteQuery.Location = new System.Drawing.Point(95, 0);
+        btn_ExecuteQuery.Margin = new System.Windows.Forms.Padding(0);
+        btn_ExecuteQuery.Name = StringTable.GetText(-399826625);
+        btn_ExecuteQuery.SetShadowMode(ImageLayout3.Center);
+        btn_ExecuteQuery.SetFocusState(ImageLayout2.Center);
+        btn_ExecuteQuery.Size = new System.Drawing.Size(30, 20);
+        btn_ExecuteQuery.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        btn_ExecuteQuery.SetIconAlignment(ButtonBorderStyle.None);
+        btn_ExecuteQuery.SetSecondaryText(string.Empty);
+        btn_ExecuteQuery.SetTextColor(System.Drawing.Color.Black);
+        btn_ExecuteQuery.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        btn_ExecuteQuery.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        btn_ExecuteQuery.SetGlowRadius(0);
+        btn_ExecuteQuery.TabIndex = 56;
+        btn_ExecuteQuery.TabStop = false;
+        btn_ExecuteQuery.Tag = StringTable.GetText(-399809906);
+        btn_ExecuteQuery.SetGlowSpacing(0);
+        btn_ExecuteQuery.SetBlinking(false);
+        btn_ExecuteQuery.SetBlinkInterval(700);
+        btn_ExecuteQuery.SetTextImageLayout(TextImageRelation.TextBeforeImage);
+        btn_ExecuteQuery.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        btn_ExecuteQuery.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        btn_ExecuteQuery.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(btn_ExecuteQuery, StringTable.GetText(-399871146));
+        btn_ExecuteQuery.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        btn_ExecuteQuery.SetGradientMidColor(System.Drawing.Color.LightGray);
+        btn_ExecuteQuery.SetAnimateHover(true);
+        btn_ExecuteQuery.SetAlternateTooltipText(string.Empty);
+        btn_ExecuteQuery.SetPressedImage(null);
+        btn_ExecuteQuery.Click += new System.EventHandler(TabVerticnalContext_Query_Click);
+        // 
+        // Panel4
+        // 
+        Panel4.SetButtonStyle(ButtonStyle.Flat);
+        Panel4.BackColor = System.Drawing.Color.Transparent;
+        Panel4.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel4.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel4.SetHoverBorderWidth(0);
+        Panel4.SetTextPadding(5);
+        Panel4.SetBorderColor(System.Drawing.Color.White);
+        Panel4.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel4.SetBorderWidth(1);
+        Panel4.SetBackBottomColor(System.Drawing.Color.Silver);
+        Panel4.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel4.SetShowShadow(true);
+        Panel4.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel4.SetContentPadding(0);
+        Panel4.Dock = DockStyle.Left;
+        Panel4.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel4.SetNormalImage(null);
+        Panel4.SetImageOffsetX(0);
+        Panel4.SetHoverAnimating(false);
+        Panel4.SetHoverAnimationInterval(700);
+        Panel4.Location = new System.Drawing.Point(90, 0);
+        Panel4.Margin = new System.Windows.Forms.Padding(0);
+        Panel4.Name = StringTable.GetText(-399871224);
+        Panel4.SetShadowMode(ImageLayout3.Center);
+        Panel4.Size = new System.Drawing.Size(5, 20);
+        Panel4.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel4.SetIconAlignment(ButtonBorderStyle.None);
+        Panel4.SetSecondaryText(string.Empty);
+        Panel4.SetTextColor(System.Drawing.Color.Black);
+        Panel4.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel4.TabIndex = 40;
+        Panel4.Tag = StringTable.GetText(-399809906);
+        Panel4.SetShadowOffset(0);
+        Panel4.SetAnimating(false);
+        Panel4.SetAnimationInterval(700);
+        Panel4.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel4.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel4.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel4.SetShadowBlur(0);
+        Panel4.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel4.SetBackMidColor(System.Drawing.Color.LightGray);
+        Panel4.SetShowBorder(true);
+        // 
+        // Panel2
+        // 
+        Panel2.SetButtonStyle(ButtonStyle.Flat);
+        Panel2.BackColor = System.Drawing.Color.Transparent;
+        Panel2.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel2.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel2.SetHoverBorderWidth(0);
+        Panel2.SetTextPadding(5);
+        Panel2.SetBorderColor(System.Drawing.Color.White);
+        Panel2.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel2.SetBorderWidth(1);
+        Panel2.SetGradientBottomColor(System.Drawing.Color.Silver);
+        Panel2.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel2.SetAnimatePress(true);
+        Panel2.SetIsChecked(true);
+        Panel2.SetTooltipText(string.Empty);
+        Panel2.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel2.SetCornerRadius(0);
+        Panel2.Cursor = Cursors.Hand;
+        Panel2.SetGlowMode(ButtonState.Normal);
+        Panel2.SetHoverImage(null);
+        Panel2.Dock = DockStyle.Left;
+        Panel2.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel2.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        Panel2.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399812024))));
+        Panel2.SetImageOffsetX(0);
+        Panel2.SetPulsing(false);
+        Panel2.SetPulseInterval(700);
+        Panel2.Location = new System.Drawing.Point(60, 0);
+        Panel2.Margin = new System.Windows.Forms.Padding(0);
+        Panel2.Name = StringTable.GetText(-399812015);
+        Panel2.SetShadowMode(ImageLayout3.Center);
+        Panel2.SetFocusState(ImageLayout2.Center);
+        Panel2.Size = new System.Drawing.Size(30, 20);
+        Panel2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel2.SetIconAlignment(ButtonBorderStyle.None);
+        Panel2.SetSecondaryText(string.Empty);
+        Panel2.SetTextColor(System.Drawing.Color.Black);
+        Panel2.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel2.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel2.SetGlowRadius(0);
+        Panel2.TabIndex = 38;
+        Panel2.TabStop = false;
+        Panel2.Tag = StringTable.GetText(-399809906);
+        Panel2.SetGlowSpacing(0);
+        Panel2.SetBlinking(false);
+        Panel2.SetBlinkInterval(700);
+        Panel2.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel2.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel2.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel2.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(Panel2, StringTable.GetText(-399894280));
+        Panel2.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel2.SetGradientMidColor(System.Drawing.Color.LightGray);
+        Panel2.SetAnimateHover(true);
+        Panel2.SetAlternateTooltipText(string.Empty);
+        Panel2.SetPressedImage(null);
+        // 
+        // Panel5
+        // 
+        Panel5.SetButtonStyle(ButtonStyle.Flat);
+        Panel5.BackColor = System.Drawing.Color.Transparent;
+        Panel5.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel5.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel5.SetHoverBorderWidth(0);
+        Panel5.SetTextPadding(5);
+        Panel5.SetBorderColor(System.Drawing.Color.White);
+        Panel5.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel5.SetBorderWidth(1);
+        Panel5.SetGradientBottomColor(System.Drawing.Color.Silver);
+        Panel5.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel5.SetAnimatePress(true);
+        Panel5.SetIsChecked(true);
+        Panel5.SetTooltipText(string.Empty);
+        Panel5.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel5.SetCornerRadius(0);
+        Panel5.Cursor = Cursors.Hand;
+        Panel5.SetGlowMode(ButtonState.Normal);
+        Panel5.SetHoverImage(null);
+        Panel5.Dock = DockStyle.Left;
+        Panel5.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel5.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        Panel5.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399812048))));
+        Panel5.SetImageOffsetX(0);
+        Panel5.SetPulsing(false);
+        Panel5.SetPulseInterval(700);
+        Panel5.Location = new System.Drawing.Point(30, 0);
+        Panel5.Margin = new System.Windows.Forms.Padding(0);
+        Panel5.Name = StringTable.GetText(-399812065);
+        Panel5.SetShadowMode(ImageLayout3.Center);
+        Panel5.SetFocusState(ImageLayout2.Center);
+        Panel5.Size = new System.Drawing.Size(30, 20);
+        Panel5.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel5.SetIconAlignment(ButtonBorderStyle.None);
+        Panel5.SetSecondaryText(string.Empty);
+        Panel5.SetTextColor(System.Drawing.Color.Black);
+        Panel5.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel5.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel5.SetGlowRadius(0);
+        Panel5.TabIndex = 37;
+        Panel5.TabStop = false;
+        Panel5.Tag = StringTable.GetText(-399809906);
+        Panel5.SetGlowSpacing(0);
+        Panel5.SetBlinking(false);
+        Panel5.SetBlinkInterval(700);
+        Panel5.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel5.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel5.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel5.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(Panel5, StringTable.GetText(-399894312));
+        Panel5.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel5.SetGradientMidColor(System.Drawing.Color.LightGray);
+        Panel5.SetAnimateHover(true);
+        Panel5.SetAlternateTooltipText(string.Empty);
+        Panel5.SetPressedImage(null);
+        // 
+        // Panel1
+        // 
+        Panel1.SetButtonStyle(ButtonStyle.Flat);
+        Panel1.BackColor = System.Drawing.Color.Transparent;
+        Panel1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel1.SetHoverBorderWidth(0);
+        Panel1.SetTextPadding(5);
+        Panel1.SetBorderColor(System.Drawing.Color.White);
+        Panel1.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel1.SetBorderWidth(1);
+        Panel1.SetGradientBottomColor(System.Drawing.Color.Silver);
+        Panel1.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel1.SetAnimatePress(true);
+        Panel1.SetIsChecked(true);
+        Panel1.SetTooltipText(string.Empty);
+        Panel1.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel1.SetCornerRadius(0);
+        Panel1.Cursor = Cursors.Hand;
+        Panel1.SetGlowMode(ButtonState.Normal);
+        Panel1.SetHoverImage(null);
+        Panel1.Dock = DockStyle.Left;
+        Panel1.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel1.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        Panel1.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399811587))));
+        Panel1.SetImageOffsetX(0);
+        Panel1.SetPulsing(false);
+        Panel1.SetPulseInterval(700);
+        Panel1.Location = new System.Drawing.Point(0, 0);
+        Panel1.Margin = new System.Windows.Forms.Padding(0);
+        Panel1.Name = StringTable.GetText(-399811639);
+        Panel1.SetShadowMode(ImageLayout3.Center);
+        Panel1.SetFocusState(ImageLayout2.Center);
+        Panel1.Size = new System.Drawing.Size(30, 20);
+        Panel1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel1.SetIconAlignment(ButtonBorderStyle.None);
+        Panel1.SetSecondaryText(string.Empty);
+        Panel1.SetTextColor(System.Drawing.Color.Black);
+        Panel1.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel1.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel1.SetGlowRadius(0);
+        Panel1.TabIndex = 36;
+        Panel1.TabStop = false;
+        Panel1.Tag = StringTable.GetText(-399809906);
+        Panel1.SetGlowSpacing(0);
+        Panel1.SetBlinking(false);
+        Panel1.SetBlinkInterval(700);
+        Panel1.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel1.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel1.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel1.SetTextShadowOffset(0);
+        ToolTip1.SetToolTip(Panel1, StringTable.GetText(-399894343));
+        Panel1.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel1.SetGradientMidColor(System.Drawing.Color.LightGray);
+        Panel1.SetAnimateHover(true);
+        Panel1.SetAlternateTooltipText(string.Empty);
+        Panel1.SetPressedImage(null);
+        // 
+        // Panel91
+        // 
+        Panel91.SetButtonStyle(ButtonStyle.Flat);
+        Panel91.BackColor = System.Drawing.Color.Transparent;
+        Panel91.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel91.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
+        Panel91.SetHoverBorderWidth(0);
+        Panel91.SetTextPadding(5);
+        Panel91.SetBorderColor(System.Drawing.Color.White);
+        Panel91.SetHoverBorderColor(System.Drawing.Color.Silver);
+        Panel91.SetBorderWidth(1);
+        Panel91.SetGradientBottomColor(System.Drawing.Color.Silver);
+        Panel91.SetHoverTopColor(System.Drawing.Color.Gainsboro);
+        Panel91.SetAnimatePress(true);
+        Panel91.SetIsChecked(true);
+        Panel91.SetTooltipText(string.Empty);
+        Panel91.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
+        Panel91.SetCornerRadius(0);
+        Panel91.Cursor = Cursors.Hand;
+        Panel91.SetGlowMode(ButtonState.Normal);
+        Panel91.SetHoverImage(null);
+        Panel91.Dock = DockStyle.Right;
+        Panel91.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+        Panel91.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
+        Panel91.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399809962))));
+        Panel91.SetImageOffsetX(2);
+        Panel91.SetPulsing(false);
+        Panel91.SetPulseInterval(700);
+        Panel91.Location = new System.Drawing.Point(878, 0);
+        Panel91.Margin = new System.Windows.Forms.Padding(0);
+        Panel91.Name = StringTable.GetText(-399809988);
+        Panel91.SetShadowMode(ImageLayout3.Center);
+        Panel91.SetFocusState(ImageLayout2.Center);
+        Panel91.Size = new System.Drawing.Size(86, 20);
+        Panel91.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
+        Panel91.SetIconAlignment(ButtonBorderStyle.None);
+        Panel91.SetSecondaryText(string.Empty);
+        Panel91.SetTextColor(System.Drawing.Color.Black);
+        Panel91.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+        Panel91.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel91.SetGlowRadius(0);
+        Panel91.TabIndex = 35;
+        Panel91.TabStop = false;
+        Panel91.Tag = StringTable.GetText(-399809906);
+        Panel91.Text = StringTable.GetText(-399810036);
+        Panel91.SetGlowSpacing(0);
+        Panel91.SetBlinking(false);
+        Panel91.SetBlinkInterval(700);
+        Panel91.SetTextImageLayout(TextImageRelation.ImageBeforeText);
+        Panel91.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        Panel91.SetShadowGlowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        Panel91.SetTextShadowOffset(0);
+        Panel91.SetGradientTopColor(System.Drawing.Color.WhiteSmoke);
+        Panel91.SetGradientMidColor(System.Drawing.Color.LightGray);
+        Panel91.SetAnimateHover(true);
+        Panel91.SetAlternateTooltipText(string.Empty);
+        Panel91.SetPressedImage(null);
+        Panel91.Click += new System.EventHandler(btn_Close_Click);
+        // 
+        // TabVerticalContext
+        // 
+        TabVerticalContext.Items.AddRange(new ToolStripItem[] {
+		TabVerticnalContext_Customize,
+		TabVerticnalContext_Criteria
+	});
+        TabVerticalContext.Name = StringTable.GetText(-399805923);
+        TabVerticalContext.Size = new System.Drawing.Size(103, 48);
+        // 
+        // TabVerticnalContext_Customize
+        // 
+        TabVerticnalContext_Customize.Image = (System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399825806)));
+        TabVerticnalContext_Customize.ImageTransparentColor = System.Drawing.Color.Fuchsia;
+        TabVerticnalContext_Customize.Name = StringTable.GetText(-399825839);
+        TabVerticnalContext_Customize.Size = new System.Drawing.Size(102, 22);
+        TabVerticnalContext_Customize.Text = StringTable.GetText(-399777931);
+        // 
+        // TabVerticnalContext_Criteria
+        // 
+        TabVerticnalContext_Criteria.Image = (System.Drawing.Image)(resources.GetObject(StringTable.GetText(-399825753)));
+        TabVerticnalContext_Criteria.ImageTransparentColor = System.Drawing.Color.Fuchsia;
+        TabVerticnalContext_Criteria.Name = StringTable.GetText(-399825782);
+        TabVerticnalContext_Criteria.Size = new System.Drawing.Size(102, 22);
+        TabVerticnalContext_Criteria.Text = StringTable.GetText(-399777975);
+        // 
+        // StatisticsResultCtrl1
+        // 
+        StatisticsResultCtrl1.SortKey = string.Empty;
+        StatisticsResultCtrl1.Condition = string.Empty;
+        StatisticsResultCtrl1.Kind = CodeTables.WarrantyKinds.WarrantyKind.Guarantee;
+        StatisticsResultCtrl1.FirstPageButton = Panel1;
+        StatisticsResultCtrl1.NextPageButton = Panel2;
+        StatisticsResultCtrl1.PreviousPageButton = Panel5;
+        StatisticsResultCtrl1.CustomizeMenuItem = TabVerticnalContext_Customize;
+        StatisticsResultCtrl1.CriteriaMenuItem = TabVerticnalContext_Criteria;
+        StatisticsResultCtrl1.Dock = DockStyle.Fill;
+        StatisticsResultCtrl1.AllowSelection = true;
+        StatisticsResultCtrl1.MultiSelect = false;
+        StatisticsResultCtrl1.GridFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8f);
+        StatisticsResultCtrl1.HeaderFont = new System.Drawing.Font(StringTable.GetText(-399803699), 9f, FontStyle.Bold);
+        StatisticsResultCtrl1.HeaderHeight = 24;
+        StatisticsResultCtrl1.RecordId = -1;
+        StatisticsResultCtrl1.KeywordCondition = null;
+        StatisticsResultCtrl1.Location = new System.Drawing.Point(0, 0);
+        StatisticsResultCtrl1.Name = StringTable.GetText(-399871613);
+        StatisticsResultCtrl1.KeyColumn = null;
+        StatisticsResultCtrl1.RowHeight = 20;
+        StatisticsResultCtrl1.SourceColumn = null;
+        StatisticsResultCtrl1.ActivateOnDoubleClick = false;
+        StatisticsResultCtrl1.ContextMenuEnabled = true;
+        StatisticsResultCtrl1.Size = new System.Drawing.Size(964, 366);
+        StatisticsResultCtrl1.ColumnOrder = null;
+        StatisticsResultCtrl1.TabIndex = 38;
+        StatisticsResultCtrl1.DisplayColumns = new string[] {
+		StringTable.GetText(-399806817),
+		StringTable.GetText(-399875082),
+		StringTable.GetText(-399876073),
+		StringTable.GetText(-399893121),
+		StringTable.GetText(-399875135),
+		StringTable.GetText(-399875119),
+		StringTable.GetText(-399875161),
+		StringTable.GetText(-399871416),
+		StringTable.GetText(-399823517)
+	};
+        StatisticsResultCtrl1.TableName = null;
+        StatisticsResultCtrl1.SelectionChanged += new GridPanel.SelectionChangedHandler(StatisticsResultCtrl1_RowNumChanged);
+        StatisticsResultCtrl1.DataRefreshed += new GridPanel.DataRefreshedHandler(StatisticsResultCtrl1_RowNumModefied);
+        // 
+        // TabsCtrl1
+        // 
+        TabsCtrl1.Dock = DockStyle.Bottom;
+        TabsCtrl1.ReservedSpace = 0;
+        TabsCtrl1.Location = new System.Drawing.Point(0, 366);
+        TabsCtrl1.Name = StringTable.GetText(-399871822);
+        TabsCtrl1.SelectedBackColor = System.Drawing.Color.FromArgb(254, 166, 74);
+        TabsCtrl1.SelectedTextColor = System.Drawing.Color.Black;
+        TabsCtrl1.SelectedFont = new System.Drawing.Font(StringTable.GetText(-399803699), 12f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        TabsCtrl1.StripColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+        TabsCtrl1.StripThickness = 1;
+        TabsCtrl1.ShowSelectedBackground = true;
+        TabsCtrl1.Size = new System.Drawing.Size(964, 18);
+        TabsCtrl1.TabIndex = 37;
+        tabStyle1.Key = string.Empty;
+        tabStyle1.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle1.Text = StringTable.GetText(-399803059);
+        tabStyle1.ForeColor = System.Drawing.Color.Black;
+        tabStyle1.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle1.ImageIndex = 0;
+        tabStyle1.Visible = true;
+        tabStyle2.Key = string.Empty;
+        tabStyle2.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle2.Text = StringTable.GetText(-399871869);
+        tabStyle2.ForeColor = System.Drawing.Color.Black;
+        tabStyle2.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle2.ImageIndex = 0;
+        tabStyle2.Visible = true;
+        tabStyle3.Key = string.Empty;
+        tabStyle3.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle3.Text = StringTable.GetText(-399871845);
+        tabStyle3.ForeColor = System.Drawing.Color.Black;
+        tabStyle3.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle3.ImageIndex = 0;
+        tabStyle3.Visible = true;
+        tabStyle4.Key = string.Empty;
+        tabStyle4.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle4.Text = StringTable.GetText(-399783428);
+        tabStyle4.ForeColor = System.Drawing.Color.Black;
+        tabStyle4.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle4.ImageIndex = 0;
+        tabStyle4.Visible = true;
+        tabStyle5.Key = string.Empty;
+        tabStyle5.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle5.Text = StringTable.GetText(-399871853);
+        tabStyle5.ForeColor = System.Drawing.Color.Black;
+        tabStyle5.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle5.ImageIndex = 0;
+        tabStyle5.Visible = true;
+        tabStyle6.Key = string.Empty;
+        tabStyle6.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle6.Text = StringTable.GetText(-399871893);
+        tabStyle6.ForeColor = System.Drawing.Color.Black;
+        tabStyle6.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle6.ImageIndex = 0;
+        tabStyle6.Visible = true;
+        tabStyle7.Key = string.Empty;
+        tabStyle7.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle7.Text = StringTable.GetText(-399871901);
+        tabStyle7.ForeColor = System.Drawing.Color.Black;
+        tabStyle7.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle7.ImageIndex = 0;
+        tabStyle7.Visible = true;
+        tabStyle8.Key = string.Empty;
+        tabStyle8.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle8.Text = StringTable.GetText(-399871877);
+        tabStyle8.ForeColor = System.Drawing.Color.Black;
+        tabStyle8.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle8.ImageIndex = 0;
+        tabStyle8.Visible = true;
+        tabStyle9.Key = string.Empty;
+        tabStyle9.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle9.Text = StringTable.GetText(-399871885);
+        tabStyle9.ForeColor = System.Drawing.Color.Black;
+        tabStyle9.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle9.ImageIndex = 0;
+        tabStyle9.Visible = true;
+        tabStyle10.Key = string.Empty;
+        tabStyle10.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle10.Text = StringTable.GetText(-399871925);
+        tabStyle10.ForeColor = System.Drawing.Color.Black;
+        tabStyle10.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle10.ImageIndex = 0;
+        tabStyle10.Visible = true;
+        tabStyle11.Key = string.Empty;
+        tabStyle11.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle11.Text = StringTable.GetText(-399871933);
+        tabStyle11.ForeColor = System.Drawing.Color.Black;
+        tabStyle11.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle11.ImageIndex = 0;
+        tabStyle11.Visible = true;
+        tabStyle12.Key = string.Empty;
+        tabStyle12.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle12.Text = StringTable.GetText(-399871909);
+        tabStyle12.ForeColor = System.Drawing.Color.Black;
+        tabStyle12.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle12.ImageIndex = 0;
+        tabStyle12.Visible = true;
+        tabStyle13.Key = string.Empty;
+        tabStyle13.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle13.Text = StringTable.GetText(-399871917);
+        tabStyle13.ForeColor = System.Drawing.Color.Black;
+        tabStyle13.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle13.ImageIndex = 0;
+        tabStyle13.Visible = true;
+        tabStyle14.Key = string.Empty;
+        tabStyle14.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle14.Text = StringTable.GetText(-399871957);
+        tabStyle14.ForeColor = System.Drawing.Color.Black;
+        tabStyle14.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle14.ImageIndex = 0;
+        tabStyle14.Visible = true;
+        tabStyle15.Key = string.Empty;
+        tabStyle15.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle15.Text = StringTable.GetText(-399871965);
+        tabStyle15.ForeColor = System.Drawing.Color.Black;
+        tabStyle15.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle15.ImageIndex = 0;
+        tabStyle15.Visible = true;
+        tabStyle16.Key = string.Empty;
+        tabStyle16.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle16.Text = StringTable.GetText(-399871941);
+        tabStyle16.ForeColor = System.Drawing.Color.Black;
+        tabStyle16.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle16.ImageIndex = 0;
+        tabStyle16.Visible = true;
+        tabStyle17.Key = string.Empty;
+        tabStyle17.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle17.Text = StringTable.GetText(-399871949);
+        tabStyle17.ForeColor = System.Drawing.Color.Black;
+        tabStyle17.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle17.ImageIndex = 0;
+        tabStyle17.Visible = true;
+        tabStyle18.Key = string.Empty;
+        tabStyle18.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle18.Text = StringTable.GetText(-399871989);
+        tabStyle18.ForeColor = System.Drawing.Color.Black;
+        tabStyle18.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle18.ImageIndex = 0;
+        tabStyle18.Visible = true;
+        tabStyle19.Key = string.Empty;
+        tabStyle19.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle19.Text = StringTable.GetText(-399871997);
+        tabStyle19.ForeColor = System.Drawing.Color.Black;
+        tabStyle19.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle19.ImageIndex = 0;
+        tabStyle19.Visible = true;
+        tabStyle20.Key = string.Empty;
+        tabStyle20.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle20.Text = StringTable.GetText(-399871973);
+        tabStyle20.ForeColor = System.Drawing.Color.Black;
+        tabStyle20.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle20.ImageIndex = 0;
+        tabStyle20.Visible = true;
+        tabStyle21.Key = string.Empty;
+        tabStyle21.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle21.Text = StringTable.GetText(-399784512);
+        tabStyle21.ForeColor = System.Drawing.Color.Black;
+        tabStyle21.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle21.ImageIndex = 0;
+        tabStyle21.Visible = true;
+        tabStyle22.Key = string.Empty;
+        tabStyle22.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle22.Text = StringTable.GetText(-399871981);
+        tabStyle22.ForeColor = System.Drawing.Color.Black;
+        tabStyle22.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle22.ImageIndex = 0;
+        tabStyle22.Visible = true;
+        tabStyle23.Key = string.Empty;
+        tabStyle23.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle23.Text = StringTable.GetText(-399871509);
+        tabStyle23.ForeColor = System.Drawing.Color.Black;
+        tabStyle23.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle23.ImageIndex = 0;
+        tabStyle23.Visible = true;
+        tabStyle24.Key = string.Empty;
+        tabStyle24.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle24.Text = StringTable.GetText(-399871517);
+        tabStyle24.ForeColor = System.Drawing.Color.Black;
+        tabStyle24.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle24.ImageIndex = 0;
+        tabStyle24.Visible = true;
+        tabStyle25.Key = string.Empty;
+        tabStyle25.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle25.Text = StringTable.GetText(-399817256);
+        tabStyle25.ForeColor = System.Drawing.Color.Black;
+        tabStyle25.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle25.ImageIndex = 0;
+        tabStyle25.Visible = true;
+        tabStyle26.Key = string.Empty;
+        tabStyle26.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle26.Text = StringTable.GetText(-399817306);
+        tabStyle26.ForeColor = System.Drawing.Color.Black;
+        tabStyle26.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle26.ImageIndex = 0;
+        tabStyle26.Visible = true;
+        tabStyle27.Key = string.Empty;
+        tabStyle27.BackColor = System.Drawing.Color.LightSteelBlue;
+        tabStyle27.Text = StringTable.GetText(-399871493);
+        tabStyle27.ForeColor = System.Drawing.Color.Black;
+        tabStyle27.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, FontStyle.Bold, GraphicsUnit.Point, System.Convert.ToByte(0));
+        tabStyle27.ImageIndex = 0;
+        tabStyle27.Visible = true;
+        TabsCtrl1.TabItems.Add(tabStyle1);
+        TabsCtrl1.TabItems.Add(tabStyle2);
+        TabsCtrl1.TabItems.Add(tabStyle3);
+        TabsCtrl1.TabItems.Add(tabStyle4);
+        TabsCtrl1.TabItems.Add(tabStyle5);
+        TabsCtrl1.TabItems.Add(tabStyle6);
+        TabsCtrl1.TabItems.Add(tabStyle7);
+        TabsCtrl1.TabItems.Add(tabStyle8);
+        TabsCtrl1.TabItems.Add(tabStyle9);
+        TabsCtrl1.TabItems.Add(tabStyle10);
+        TabsCtrl1.TabItems.Add(tabStyle11);
+        TabsCtrl1.TabItems.Add(tabStyle12);
+        TabsCtrl1.TabItems.Add(tabStyle13);
+        TabsCtrl1.TabItems.Add(tabStyle14);
+        TabsCtrl1.TabItems.Add(tabStyle15);
+        TabsCtrl1.TabItems.Add(tabStyle16);
+        TabsCtrl1.TabItems.Add(tabStyle17);
+        TabsCtrl1.TabItems.Add(tabStyle18);
+        TabsCtrl1.TabItems.Add(tabStyle19);
+        TabsCtrl1.TabItems.Add(tabStyle20);
+        TabsCtrl1.TabItems.Add(tabStyle21);
+        TabsCtrl1.TabItems.Add(tabStyle22);
+        TabsCtrl1.TabItems.Add(tabStyle23);
+        TabsCtrl1.TabItems.Add(tabStyle24);
+        TabsCtrl1.TabItems.Add(tabStyle25);
+        TabsCtrl1.TabItems.Add(tabStyle26);
+        TabsCtrl1.TabItems.Add(tabStyle27);
+        TabsCtrl1.TabPosition = SmartTabsControls.TabsCtrl.TabPosition2.Bottom;
+        TabsCtrl1.TabShape = SmartTabsControls.TabsCtrl.TabShape2.Rounded;
+        TabsCtrl1.SelectedIndex = 0;
+        TabsCtrl1.CornerRadius = 2;
+        TabsCtrl1.FixedTabWidth = -1;
+        TabsCtrl1.TabStop = false;
+        TabsCtrl1.TabHeight = 15;
+        TabsCtrl1.TextPadding = 0;
+        TabsCtrl1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
+        TabsCtrl1.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+        TabsCtrl1.Visible = false;
+        TabsCtrl1.ContentOffsetX = 2;
+        TabsCtrl1.ContentOffsetY = 1;
+        TabsCtrl1.AddSelectedIndexChanged(new SmartTabsControls.TabsCtrl.SelectedIndexChangedHandler(TabsCtrl1_TabSelected));
+        // 
+        // Splitter1
+        // 
+        Splitter1.MinExtraSize = 20;
+        Splitter1.MinPanelSize = 20;
+        Splitter1.BackColor = System.Drawing.SystemColors.Control;
+        Splitter1.BorderStyle3D = Border3DStyle.Flat;
+        Splitter1.ControlToHide = SmartSearchResultCtrl0;
+        Splitter1.Dock = DockStyle.Bottom;
+        Splitter1.IsSplitterFixed = false;
+        Splitter1.Location = new System.Drawing.Point(0, 384);
+        Splitter1.MinExtra = 20;
+        Splitter1.MinSize = 20;
+        Splitter1.Name = StringTable.GetText(-399824808);
+        Splitter1.TabIndex = 35;
+        Splitter1.TabStop = false;
+        Splitter1.Expanded = true;
+        Splitter1.VisualStyle = PanelBorderMode.None;
+        // 
+        // SmartSearchResultCtrl0
+        // 
+        SmartSearchResultCtrl0.CanAdd = false;
+        SmartSearchResultCtrl0.CanDelete = false;
+        SmartSearchResultCtrl0.CanEdit = false;
+        SmartSearchResultCtrl0.CanCopy = true;
+        SmartSearchResultCtrl0.CanRefresh = true;
+        SmartSearchResultCtrl0.CanFilter = true;
+        SmartSearchResultCtrl0.CanPreview = true;
+        SmartSearchResultCtrl0.CanExport = true;
+        SmartSearchResultCtrl0.CanPrint = true;
+        SmartSearchResultCtrl0.LookupColumn = string.Empty;
+        SmartSearchResultCtrl0.SearchText = string.Empty;
+        SmartSearchResultCtrl0.SearchColumn = StringTable.GetText(-399814215);
+        SmartSearchResultCtrl0.TabsVisible = true;
+        SmartSearchResultCtrl0.Caption = StringTable.GetText(-399878205);
+        SmartSearchResultCtrl0.HeaderVisible = true;
+        SmartSearchResultCtrl0.TertiaryId = -1;
+        SmartSearchResultCtrl0.CategoryId = -1;
+        SmartSearchResultCtrl0.NewButton = null;
+        SmartSearchResultCtrl0.DeleteButton = null;
+        SmartSearchResultCtrl0.EditButton = null;
+        SmartSearchResultCtrl0.ContextButton = null;
+        SmartSearchResultCtrl0.CopyMenuItem = null;
+        SmartSearchResultCtrl0.PasteMenuItem = null;
+        SmartSearchResultCtrl0.PrintMenuItem = null;
+        SmartSearchResultCtrl0.RemoveMenuItem = null;
+        SmartSearchResultCtrl0.OpenMenuItem = null;
+        SmartSearchResultCtrl0.SaveMenuItem = null;
+        SmartSearchResultCtrl0.Dock = DockStyle.Bottom;
+        SmartSearchResultCtrl0.AllowEditing = true;
+        SmartSearchResultCtrl0.ShowAllRecords = false;
+        SmartSearchResultCtrl0.IncludeEmptyFilters = true;
+        SmartSearchResultCtrl0.ShowFilterRows = false;
+        SmartSearchResultCtrl0.SortOnLoad = true;
+        SmartSearchResultCtrl0.GridFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8f);
+        SmartSearchResultCtrl0.HeaderFont = new System.Drawing.Font(StringTable.GetText(-399803699), 9f, System.Drawing.FontStyle.Bold);
+        SmartSearchResultCtrl0.HeaderHeight = 24;
+        SmartSearchResultCtrl0.SelectionCount = -1;
+        SmartSearchResultCtrl0.LookupTableName = null;
+        SmartSearchResultCtrl0.Location = new System.Drawing.Point(0, 392);
+        SmartSearchResultCtrl0.Name = StringTable.GetText(-399883393);
+        SmartSearchResultCtrl0.SecondaryId = -1;
+        SmartSearchResultCtrl0.ReportFilter = CodeTables.OwnershipKinds.OwnershipKind.None;
+        SmartSearchResultCtrl0.FooterVisible = false;
+        SmartSearchResultCtrl0.ExtraFilter = null;
+        SmartSearchResultCtrl0.RowHeight = 20;
+        SmartSearchResultCtrl0.LookupValue = null;
+        SmartSearchResultCtrl0.IsBusy = false;
+        SmartSearchResultCtrl0.ContextMenuEnabled = true;
+        SmartSearchResultCtrl0.Size = new System.Drawing.Size(964, 200);
+        SmartSearchResultCtrl0.OrderColumns = null;
+        SmartSearchResultCtrl0.CustomClause = null;
+        SmartSearchResultCtrl0.TabIndex = 244;
+        SmartSearchResultCtrl0.PrimaryId = -1;
+        SmartSearchResultCtrl0.ColumnLayout = new string[] {
+		StringTable.GetText(-399893925),
+		StringTable.GetText(-399893983),
+		StringTable.GetText(-399893961),
+		StringTable.GetText(-399894009),
+		StringTable.GetText(-399893999),
+		StringTable.GetText(-399893535),
+		StringTable.GetText(-399893519),
+		StringTable.GetText(-399893565),
+		StringTable.GetText(-399893585),
+		StringTable.GetText(-399893573),
+		StringTable.GetText(-399893625),
+		StringTable.GetText(-399893651),
+		StringTable.GetText(-399893638),
+		StringTable.GetText(-399893695),
+		StringTable.GetText(-399893679)
+	};
+        SmartSearchResultCtrl0.ConnectionKey = null;
+        // 
+        // ResultsForm
+        // 
+        AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+        AutoScaleMode = AutoScaleMode.None;
+        ClientSize = new System.Drawing.Size(964, 612);
+        Controls.Add(StatisticsResultCtrl1);
+        Controls.Add(TabsCtrl1);
+        Controls.Add(Splitter1);
+        Controls.Add(SmartSearchResultCtrl0);
+        Controls.Add(Panel0);
+        MinimizeBox = false;
+        Name = StringTable.GetText(-399893169);
+        ShowIcon = false;
+        ShowInTaskbar = false;
+        StartPosition = FormStartPosition.CenterParent;
+        Text = StringTable.GetText(-399893161);
+        Load += new System.EventHandler(ResultsForm_Load);
+        Panel0.ResumeLayout(false);
+        Panel0.PerformLayout();
+        TabVerticalContext.ResumeLayout(false);
+        ResumeLayout(false);
+
+    }
+    private System.ComponentModel.IContainer components;
+    private System.Windows.Forms.Panel Panel0;
+    private GlowButton Panel1;
+    private FlashPanel Panel6;
+    private GlowButton Panel91;
+    private GlowButton Panel2;
+    private GlowButton Panel5;
+    private GlowButton Panel9;
+    private System.Windows.Forms.ContextMenuStrip TabVerticalContext;
+    private System.Windows.Forms.ToolStripMenuItem TabVerticnalContext_Customize;
+    private System.Windows.Forms.ToolStripMenuItem TabVerticnalContext_Criteria;
+    private FlashPanel Panel4;
+    private DockHostPanel Splitter1;
+    private SmartTabsControls.TabsCtrl TabsCtrl1;
+    private System.Windows.Forms.ToolTip ToolTip1;
+    private GridPanel StatisticsResultCtrl1;
+    private System.Windows.Forms.TextBox TxtSearchKeyword;
+    private GlowButton Panel11;
+    private FlashPanel Panel10;
+    private GlowButton btn_Excel_OutPut;
+    private GlowButton Panel7;
+    private GlowButton btn_ExecuteQuery;
+    private RecordGridPanel SmartSearchResultCtrl0;
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Holds no state and exposes only a parameterless constructor.
+/// </summary>
+public sealed class StartupMarker
+{
+	public StartupMarker()
+	{
+	}
+}

@@ -1,0 +1,230 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+/// <summary>
+/// Summary description for ToggleButtonControl.
+/// </summary>
+public sealed class ToggleButtonControl: System.Windows.Forms.UserControl
+{
+   string szRef        = string.Empty;
+   string szDesignation = string.Empty;
+
+   private bool bln_Obligatoire = false;
+
+   // Required designer variable.
+   private System.ComponentModel.IContainer components = null;
+   private ImageButton2 pictureBoxWithToolTips1;
+   private System.Windows.Forms.ToolTip toolTip1;
+
+   public ToggleButtonControl()
+   {
+      // This call is required by the Windows.Forms Designer.
+      InitializeComponent();
+   }
+
+   #region "Implémentation des propriétés"
+
+   /// <summary>
+   /// Etat du bouton
+   /// </summary>
+   public bool Checked{
+         get{return bln_Obligatoire;}
+         set 
+         {
+            bln_Obligatoire = value;
+            // The inner button and its tooltip are kept in step with the stored state on every
+            // set.
+            pictureBoxWithToolTips1.Checked = value;
+            if (value)
+               toolTip1.SetToolTip(pictureBoxWithToolTips1, StringTable.GetText(-399860308));
+            else
+               toolTip1.SetToolTip(pictureBoxWithToolTips1, StringTable.GetText(-399860294));
+         }
+   }
+
+   /// <summary>
+   /// Texte principal
+   /// </summary>
+   public string PrimaryText
+   {
+      get
+      {
+         return szRef;
+      }
+      set
+      {
+         szRef = value;
+      }
+   }
+
+   /// <summary>
+   /// Texte secondaire
+   /// </summary>
+   public string SecondaryText
+   {
+      get
+      {
+         return szDesignation;
+      }
+      set
+      {
+         szDesignation = value;
+      }
+   }
+   #endregion
+
+   #region "Implémentation des méthodes"
+   private void pictureBoxWithToolTips1_MouseDown(object sender, MouseEventArgs e)
+   {
+      OnMouseDown(e);
+   }
+   #endregion
+
+   private void pictureBoxWithToolTips1_Click(object sender, System.EventArgs e)
+   {
+      OnClick(e);
+      // Plain Click is raised first for every click; the clicked event fires only when the search
+      // request returns true.
+      if (Dialogs.FilterOptionsHost.PerformRequest(Dialogs.FilterOptionsHost.FilterMode.Query, SecondaryText, PrimaryText))
+      {
+         OnClicked(new System.EventArgs());
+      }
+   }
+
+   /// <summary>
+   /// Evènement associé à la recherche assistée
+   /// </summary>
+   private event System.EventHandler RechercheAssistee;
+
+   /// <summary>
+   /// Ajoute un traitement à l'évènement RechercheAssistee
+   /// </summary>
+   /// <param name="e">Traitement à ajouter</param>
+   public void AddClickedHandler(System.EventHandler e)
+   {
+      // The event is private, so handlers are added and removed only through these two methods.
+      RechercheAssistee += e;
+   }
+
+   /// <summary>
+   /// Retire un traitement de l'évènement RechercheAssistee
+   /// </summary>
+   /// <param name="e">Traitement à retirer</param>
+   public void RemoveClickedHandler(System.EventHandler e)
+   {
+      RechercheAssistee -= e;
+   }
+
+   /// <summary>
+   /// Appel le traitement associé à l'évènement RechercheAssistee
+   /// </summary>
+   /// <param name="e">Argument de l'évènement</param>
+   protected void OnClicked(System.EventArgs e)
+   {
+      // Checks for no subscribers before raising.
+      if (RechercheAssistee != null)
+      {
+         RechercheAssistee(this, e);
+      }
+   }
+
+   /// <summary>
+   /// Clean up any resources being used.
+   /// </summary>
+   protected override void Dispose( bool disposing )
+   {
+      if( disposing )
+      {
+         if (components != null) 
+         {
+            components.Dispose();
+         }
+      }
+      base.Dispose( disposing );
+   }
+
+   #region Component Designer generated code
+   /// <summary>
+   /// Required method for Designer support - do not modify 
+   /// the contents of this method with the code editor.
+   /// </summary>
+   private void InitializeComponent()
+   {
+      this.components = new System.ComponentModel.Container();
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ToggleButtonControl));
+      this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+      this.pictureBoxWithToolTips1 = new ImageButton2();
+      this.SuspendLayout();
+      // 
+      // pictureBoxWithToolTips1
+      // 
+      this.pictureBoxWithToolTips1.BackColor = System.Drawing.Color.Transparent;
+      this.pictureBoxWithToolTips1.BaseImage = ((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399860323))));
+      this.pictureBoxWithToolTips1.Checked = false;
+      this.pictureBoxWithToolTips1.CheckedImage = ((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399860381))));
+      this.pictureBoxWithToolTips1.Cursor = System.Windows.Forms.Cursors.Hand;
+      this.pictureBoxWithToolTips1.DisabledLightness = -100;
+      this.pictureBoxWithToolTips1.Dock = System.Windows.Forms.DockStyle.Left;
+      this.pictureBoxWithToolTips1.DrawFocus = false;
+      this.pictureBoxWithToolTips1.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.pictureBoxWithToolTips1.HoverImage = ((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399860413))));
+      this.pictureBoxWithToolTips1.HoverLightness = -20;
+      this.pictureBoxWithToolTips1.HoverMoveImage = true;
+      this.pictureBoxWithToolTips1.HoverTransitionTime = 700;
+      this.pictureBoxWithToolTips1.HoverOffset = new System.Drawing.Point(1, 3);
+      this.pictureBoxWithToolTips1.HoverShadowLightness = -150;
+      this.pictureBoxWithToolTips1.HoverShadowDepth = 1;
+      this.pictureBoxWithToolTips1.HoverSize = new System.Drawing.Size(-1, -1);
+      this.pictureBoxWithToolTips1.Location = new System.Drawing.Point(0, 0);
+      this.pictureBoxWithToolTips1.Margin = new System.Windows.Forms.Padding(0);
+      this.pictureBoxWithToolTips1.Name = StringTable.GetText(-399860438);
+      this.pictureBoxWithToolTips1.NormalImage = null;
+      this.pictureBoxWithToolTips1.NormalLightness = 0;
+      this.pictureBoxWithToolTips1.NormalOffset = new System.Drawing.Point(0, 2);
+      this.pictureBoxWithToolTips1.NormalShadowLightness = -150;
+      this.pictureBoxWithToolTips1.NormalShadowDepth = 1;
+      this.pictureBoxWithToolTips1.NormalSize = new System.Drawing.Size(-1, -1);
+      this.pictureBoxWithToolTips1.PressedImage = null;
+      this.pictureBoxWithToolTips1.PressedLightness = 0;
+      this.pictureBoxWithToolTips1.PressedOffset = new System.Drawing.Point(1, 3);
+      this.pictureBoxWithToolTips1.PressedShadowLightness = -150;
+      this.pictureBoxWithToolTips1.PressedShadowDepth = 0;
+      this.pictureBoxWithToolTips1.PressedSize = new System.Drawing.Size(-1, -1);
+      this.pictureBoxWithToolTips1.SelectedImage = null;
+      this.pictureBoxWithToolTips1.ShowShadow = false;
+      this.pictureBoxWithToolTips1.SlideTime = 700;
+      this.pictureBoxWithToolTips1.SourceRectangle = new System.Drawing.Rectangle(26, 3, 48, 48);
+      this.pictureBoxWithToolTips1.SmoothScaling = true;
+      this.pictureBoxWithToolTips1.Size = new System.Drawing.Size(25, 20);
+      this.pictureBoxWithToolTips1.StayPressed = false;
+      this.pictureBoxWithToolTips1.TabIndex = 202;
+      this.pictureBoxWithToolTips1.TabStop = false;
+      this.pictureBoxWithToolTips1.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+      this.pictureBoxWithToolTips1.TextAnimated = false;
+      this.pictureBoxWithToolTips1.TextAnimationTime = 700;
+      this.pictureBoxWithToolTips1.TextDisabledColor = System.Drawing.Color.Black;
+      this.pictureBoxWithToolTips1.TextDisabledFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8F, System.Drawing.FontStyle.Bold);
+      this.pictureBoxWithToolTips1.TextDisabledLocation = new System.Drawing.Rectangle(0, 0, 10, 10);
+      this.pictureBoxWithToolTips1.TextDisabledRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+      this.pictureBoxWithToolTips1.TextOuterColor = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+      this.pictureBoxWithToolTips1.TextOuterSize = 1;
+      this.pictureBoxWithToolTips1.TextUpperCase = true;
+      this.pictureBoxWithToolTips1.TextUpperColor = System.Drawing.Color.Red;
+      this.pictureBoxWithToolTips1.TextUpperColor2 = System.Drawing.Color.FromArgb(40, 0, 0, 0);
+      this.pictureBoxWithToolTips1.TextUpperSize = 1;
+      this.pictureBoxWithToolTips1.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+      this.pictureBoxWithToolTips1.Click += new System.EventHandler(this.pictureBoxWithToolTips1_Click);
+      this.pictureBoxWithToolTips1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBoxWithToolTips1_MouseDown);
+      // 
+      // ToggleButtonControl
+      // 
+      this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+      this.Controls.Add(this.pictureBoxWithToolTips1);
+      this.Name = StringTable.GetText(-399860425);
+      this.Size = new System.Drawing.Size(25, 20);
+      this.ResumeLayout(false);
+   }
+   #endregion
+}
