@@ -3,11 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Ctrls;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using System.Drawing.Text;
 using System.Collections.Generic;
 using System.ComponentModel;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
 /// <summary>
 /// Toolbar control that shows one half-year as six month calendars under a header of navigation and

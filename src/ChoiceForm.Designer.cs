@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using FastReport;
 using FastReport.Data;
 using FastReport.Utils;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 public sealed class ChoiceForm : System.Windows.Forms.Form
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 

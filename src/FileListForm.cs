@@ -3,7 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using CommonLib;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 #endregion
 

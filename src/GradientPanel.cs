@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 public sealed partial class GradientPanel : Panel
 {

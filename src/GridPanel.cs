@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
 public sealed class GridPanel : UserControl
 {

@@ -6,7 +6,7 @@ using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 /// <summary>
 /// Owner-drawn button whose background, image, caption, secondary label and borders are chosen per

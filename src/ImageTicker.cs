@@ -7,7 +7,7 @@ using System.Threading;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.ComponentModel;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using CommonLib.Event;
 
 /// <summary>

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Threading;
 using System.Windows.Forms;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using CustomGrid;
 
 /// <summary>

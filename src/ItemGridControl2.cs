@@ -8,7 +8,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
 /// <summary>
 /// List panel that draws each staff row inside a single "id" cell (photo, formatted name, then

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using CustomGrid;
 
 public sealed partial class ItemGridControl3 : UserControl

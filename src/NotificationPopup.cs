@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using Calendar2;
+using static Calendar2;
 
 /// <summary>
 /// Borderless details popup for one calendar entry. It takes its height from whichever fields hold

@@ -9,7 +9,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using GfxLib;
 
 /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;

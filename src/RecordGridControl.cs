@@ -7,7 +7,7 @@ using System.Drawing.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
 public sealed partial class RecordGridControl : UserControl
 {

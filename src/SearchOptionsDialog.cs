@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using SmartTabsControls;
-using Dialogs.SearchOptionsHost;
+using static Dialogs.SearchOptionsHost;
 /// <summary>
 /// A modal dialog whose result is OK only after the settings have been saved.
 /// </summary>

@@ -7,7 +7,7 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 using System.IO;
 using Ctrls;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 
 /// <summary>

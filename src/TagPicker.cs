@@ -1,5 +1,5 @@
 using Ctrls;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using System;
 using System.ComponentModel;
 using System.Data.SQLite;
