@@ -527,7 +527,7 @@ public sealed partial class ArchiveDialogs
                // configured database file. The file list is then read again so the next check sees
                // the new name.
                if (ArrayHelper.IndexOf(z_path2, AppPaths.GetRootPath() + @"\@tmp\@tempsysdb.rti") > -1
-                  && AppInfo.DatabaseFile == @"\@tmp\@tempsysdb.rti")
+                  && AppInfo.DatabaseFileName == @"\@tmp\@tempsysdb.rti")
                {
 
                   File.Move(AppPaths.GetRootPath() + @"\@tmp\@tempsysdb.rti",
@@ -538,7 +538,7 @@ public sealed partial class ArchiveDialogs
 
                // The data and temp folders are wiped only after the database file has been found
                // among the extracted files. A backup without it leaves the current data untouched.
-               if (ArrayHelper.IndexOf(z_path2, AppPaths.GetRootPath() + @"\@tmp\" + AppInfo.DatabaseFile) > -1)
+               if (ArrayHelper.IndexOf(z_path2, AppPaths.GetRootPath() + @"\@tmp\" + AppInfo.DatabaseFileName) > -1)
                {
                   FileUtilities.DeleteFilesMatching(AppPaths.GetDataPath(), "*.gotica");
                   FileUtilities.DeleteFilesMatching(AppPaths.GetTempPath(), "*.gotica");

@@ -48,10 +48,10 @@ sealed public class AppPaths
 				switch (DatabaseHelper.CurrentMode)
 				{
 						case BuildVariant.Standard:
-								strNombreArchivo = AppPaths.GetBasePath() + StringTable.GetText(-399802380) + AppInfo.FileName;
+								strNombreArchivo = AppPaths.GetBasePath() + StringTable.GetText(-399802380) + AppInfo.DatabaseFileName;
 								break;
 						case BuildVariant.Portable:
-								strNombreArchivo = AppPaths.GetBasePath() + StringTable.GetText(-399802404) + AppInfo.FileName;
+								strNombreArchivo = AppPaths.GetBasePath() + StringTable.GetText(-399802404) + AppInfo.DatabaseFileName;
 								break;
 				}
 				return strNombreArchivo;

@@ -301,7 +301,7 @@ public sealed class ImportService
 			    // ':' never reach the file name. The mapped company name is upper-cased with
 			    // spaces turned to underscores, for example "My Co" becomes "MY_CO".
 			    fileName = fileName
-				    + StringHelper.ApplyCharMap(AppInfo.CompanyName).ToUpper().Replace(' ', '_')
+				    + StringHelper.ApplyCharMap(AppInfo.ProductName).ToUpper().Replace(' ', '_')
 				    + StringTable.GetText(-399812323)
 				    + DateTime.Now.ToString(StringTable.GetText(-399803441)).Replace(System.Globalization.DateTimeFormatInfo.CurrentInfo.DateSeparator, StringTable.GetText(-399806074))
 				    + StringTable.GetText(-399806074)

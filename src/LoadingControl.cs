@@ -126,7 +126,7 @@ public sealed class LoadingControl : UserControl
             pollTimer.Enabled = false;
             // When the running version is lower than the version in the loaded data, Paused is set
             // and the warning text is shown on the button.
-            if (AppInfo.oqi() < Quote.dwa)
+            if (AppInfo.GetCurrentVersion() < Quote.dwa)
             {
                 Paused = true;
                 // Commas are replaced by dots so a decimal version reads the same under

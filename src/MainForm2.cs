@@ -188,7 +188,7 @@ public sealed class MainForm2 : Form
 	{
 		this.InitializeComponent();
 		base.FormClosing += new FormClosingEventHandler(this.MainForm2_FormClosing);
-		this.statusLabel.Text = gf.cix();
+		this.statusLabel.Text = AppInfo.GetCopyrightText();
 		DoubleClickDetector.LastClickTime = DateTime.Now;
 	}
 	private void MainForm2_Load(object sender, EventArgs e)
@@ -244,7 +244,7 @@ public sealed class MainForm2 : Form
 			WinForm.ApplyWindowBounds(this, ApplicationOptions.DebugMode, ApplicationOptions.LastSelectedIndex, ApplicationOptions.MaxHistoryItems);
 		}
 		this.PositionTopRightControls();
-		this.Text = gf.ciu();
+		this.Text = AppInfo.GetProductTitle();
 		DatabaseHelper.CurrentMode = BuildVariant.Standard;
 		FileMigrator.MigrateFiles();
 		DatabaseHelper.InitializeDatabase();
@@ -255,7 +255,7 @@ public sealed class MainForm2 : Form
 		SqliteStore.IsInitialized = true;
 		ScriptRunner.RunAndDeleteScript();
 		CurrencyDialogs.ApplyCurrencySelection();
-		SettingsProfile.LoadSettings(gf.cif);
+		SettingsProfile.LoadSettings(AppInfo.ProductName);
 		// The Reports and Chart menu items reuse the toolbar's context menus as their drop-downs,
 		// so each item exists once and is reachable both from the menu and from the button.
 		this.reportsMenuItem.DropDown = this.reportsContextMenu;
@@ -306,7 +306,7 @@ public sealed class MainForm2 : Form
 		ApplicationOptions.MaxHistoryItems = base.Height;
 		ApplicationOptions.LastSelectedIndex = base.Width;
 		ApplicationOptions.SaveOptions();
-		SettingsProfile.SaveSettings(gf.cif);
+		SettingsProfile.SaveSettings(AppInfo.ProductName);
 		DataHelpers.CleanupTempFiles();
 		DialogHelper3.ShowHelpDialog();
 	}
@@ -679,7 +679,7 @@ public sealed class MainForm2 : Form
 	}
 	private void openShellMenuItem_Click(object sender, EventArgs e)
 	{
-		ShellLauncher.OpenWithShell(gf.cip);
+		ShellLauncher.OpenWithShell(AppInfo.Delimiter);
 	}
 	private void helpDocument_Click(object sender, EventArgs e)
 	{
@@ -843,7 +843,7 @@ public sealed class MainForm2 : Form
 		// The backup name is the root path, then the upper-cased profile name with spaces as
 		// underscores, then a timestamp. Date separators in the timestamp are replaced so they
 		// cannot split the path.
-		string path = AppPaths.GetRootPath() + StringHelper.pdp(gf.cif).ToUpper().Replace(' ', '_') + StringTable.GetText(-399812323) + DateTime.Now.ToString(StringTable.GetText(-399803441)).Replace(DateTimeFormatInfo.CurrentInfo.DateSeparator, StringTable.GetText(-399806074)) + StringTable.GetText(-399812334);
+		string path = AppPaths.GetRootPath() + StringHelper.pdp(AppInfo.ProductName).ToUpper().Replace(' ', '_') + StringTable.GetText(-399812323) + DateTime.Now.ToString(StringTable.GetText(-399803441)).Replace(DateTimeFormatInfo.CurrentInfo.DateSeparator, StringTable.GetText(-399806074)) + StringTable.GetText(-399812334);
 		this.SetMenusEnabled(false);
 		try
 		{
@@ -1140,7 +1140,7 @@ public sealed class MainForm2 : Form
 	}
 	private void UpdateTitle()
 	{
-		this.Text = gf.ciu(false);
+		this.Text = AppInfo.GetProductTitle(false);
 		// The record name is appended only while a record is open.
 		if (AppConfig.PendingId != -1)
 		{

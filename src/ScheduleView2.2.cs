@@ -9,23 +9,23 @@ public sealed partial class ScheduleView2 : UserControl
 	{
 		// Both week bounds are taken from the date before it changes, so the range test asks
 		// whether the new day lies in the week already on screen.
-		DateTime weekStart = DateUtil.StartOfWeek(SelectedDate);
-		DateTime weekEnd = DateUtil.EndOfWeek(SelectedDate);
-		SelectedDate = Calendar2.NotificationHelper.Translate(dayIndex);
+		DateTime weekStart = DateUtil.StartOfWeek(SelectedDate());
+		DateTime weekEnd = DateUtil.EndOfWeek(SelectedDate());
+		SelectedDate(Calendar2.NotificationHelper.Translate(dayIndex));
 		// Within the shown week the day's panel only saves its items; otherwise the whole week is
 		// rebuilt around the new date.
-		if (DateUtil.IsDateInRange(SelectedDate, weekStart, weekEnd))
+		if (DateUtil.IsDateInRange(SelectedDate(), weekStart, weekEnd))
 		{
-			((ScheduleGrid)Controls.Find(FindDayPanelName(SelectedDate), searchAllChildren: true)[0]).SaveItems();
+			((ScheduleGrid)Controls.Find(FindDayPanelName(SelectedDate()), searchAllChildren: true)[0]).SaveItems();
 		}
 		else
 		{
-			ShowWeek(SelectedDate);
+			ShowWeek(SelectedDate());
 		}
 		// Selections are cleared before the new one is set, so that only one day panel holds a
 		// selection.
 		ClearDaySelections();
-		((ScheduleGrid)Controls.Find(FindDayPanelName(SelectedDate), searchAllChildren: true)[0]).SelectItem(dayIndex);
+		((ScheduleGrid)Controls.Find(FindDayPanelName(SelectedDate()), searchAllChildren: true)[0]).SelectItem(dayIndex);
 	}
 
 	private void OnRefreshRequested(object sender, EventArgs args)
@@ -37,7 +37,7 @@ public sealed partial class ScheduleView2 : UserControl
 	{
 		ShowWeek(Calendar2.NotificationHelper.Translate(args.Count));
 		ClearDaySelections();
-		((ScheduleGrid)Controls.Find(FindDayPanelName(SelectedDate), searchAllChildren: true)[0]).SelectItem(args.Count);
+		((ScheduleGrid)Controls.Find(FindDayPanelName(SelectedDate()), searchAllChildren: true)[0]).SelectItem(args.Count);
 	}
 
 	private void HandleViewLoad(object sender, EventArgs args)
@@ -86,7 +86,7 @@ public sealed partial class ScheduleView2 : UserControl
 	private void UpdateSelectedTime()
 	{
 		DateUtil.TimeOfDay time;
-		if (DateUtil.IsSameWeek(SelectedDate, DateTime.Now))
+		if (DateUtil.IsSameWeek(SelectedDate(), DateTime.Now))
 		{
 			DateTime now = DateTime.Now;
 			time = new DateUtil.TimeOfDay(now.Hour, DateTime.Now.Minute);
@@ -99,7 +99,7 @@ public sealed partial class ScheduleView2 : UserControl
 		{
 			// Outside the current week there is no "now" to centre on, so the bar scrolls to the
 			// time taken from the selected date.
-			DateUtil.TimeOfDay dayTime = new DateUtil.TimeOfDay(Calendar2.NotificationHelper.Translate(SelectedDate));
+			DateUtil.TimeOfDay dayTime = new DateUtil.TimeOfDay(Calendar2.NotificationHelper.Translate(SelectedDate()));
 			planner.ScrollTo(dayTime);
 		}
 	}

@@ -1,8 +1,4 @@
 public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
-    public ScheduleView2() {
-        InitializeComponent();
-    }
-
     private System.Windows.Forms.Timer refreshTimer;
 
     private System.ComponentModel.IContainer components;

@@ -348,90 +348,6 @@ public sealed partial class ScheduleView2 : UserControl
     EventHandler selectionChangedHandler2;
     EventHandler refreshHandler;                                //events
 
-    private System.ComponentModel.IContainer components;//required designer variable
-    private ContextMenuStrip contextMenu;
-    private ToolStripMenuItem contextDayItem;
-    private ToolStripMenuItem contextWeekItem;
-    private ToolStripMenuItem contextMonthItem;
-    private ToolStripSeparator contextSeparator;
-    private ToolStripMenuItem contextExportItem;
-    private ToolStripMenuItem contextPrintItem;
-    private ToolTip toolTip;
-    private Timer refreshTimer;
-    private Panel dayHeaderPanel;
-    private ScheduleGrid DayPanel1;
-    private SpacerPanel HeaderLabel1;
-    private TimeScheduleControl planner;
-    private SpacerPanel HeaderBar;
-    private ScheduleGrid DayPanel2;
-    private SpacerPanel HeaderLabel2;
-    private ScheduleGrid DayPanel3;
-    private SpacerPanel HeaderLabel3;
-    private ScheduleGrid DayPanel4;
-    private SpacerPanel HeaderLabel4;
-    private ScheduleGrid DayPanel5;
-    private SpacerPanel HeaderLabel5;
-    private ScheduleGrid DayPanel6;
-    private SpacerPanel HeaderLabel6;
-    private ScheduleGrid DayPanel7;
-
-    private Panel calendarPanel;
-    private Panel toolbarPanel;
-    private Panel miniPanel;
-    private FlashPanel navigator;
-    private ImageButton2 PrevNavCell;
-
-    private GradientLabel titleBar;
-    private ImageButton2 NextNavCell;
-    private SpacerPanel EventMarker1;
-    private SpacerPanel EventMarker2;
-
-
-    private ImageButton2 EventCell1;
-    private SpacerPanel EventMarker3;
-
-
-    private DateClockControl SlotPanelTop;
-    private DateClockControl SlotPanelBottom;
-    private SpacerPanel HeaderLabel7;
-    private DateClockControl SlotPanel2;
-
-    private SpacerPanel HeaderLabel8;
-    private DateClockControl SlotPanel3;
-    private SpacerPanel HeaderLabel9;
-    private DateClockControl SlotPanel4;
-
-    private SpacerPanel HeaderLabel10;
-    private DateClockControl SlotPanel5;
-    private SpacerPanel HeaderLabel11;
-    private DateClockControl SlotPanel6;
-    private SpacerPanel HeaderLabel12;
-    private ImageButton2 EventCell2;
-
-    private ImageButton2 EventCell3;
-    private ImageButton2 EventCell4;
-    private ImageButton2 EventCell5;
-    private ImageButton2 EventCell6;
-    private ImageButton2 EventCell7;
-    private ImageButton2 EventCell8;
-    private ImageButton2 EventCell9;
-    private Panel eventsPanel;
-
-    private ImageButton2 EventCell10;
-    private ImageButton2 EventCell11;
-    private ImageButton2 EventCell12;
-    private ImageButton2 EventCell13;
-    private ImageButton2 EventCell14;
-    private ImageButton2 EventCell15;
-    private ImageButton2 miniCalendarToggle;
-    private ImageButton2 EventCell16;
-    private ImageButton2 EventCell17;
-
-    private Panel headerPanel;
-    private FramedPanel2 statusIndicator;
-    private CountBadge items;
-    private CountdownPanel miniCalendar;
-    private ImageButton2 headerToggleCell;
     private DateTime selectedDate = DateTime.Now;
     private int headerHeight = 7;
     private int timeRowHeight = 20;
@@ -1126,7 +1042,7 @@ public sealed partial class ScheduleView2 : UserControl
         if (WeekNumber() != ii) {
             weekNumber = ii;
             UpdateSelectedTime();
-            OnWeekChanged(new EventArgs());
+            OnScheduleChanged(new EventArgs());
         }
     }
 

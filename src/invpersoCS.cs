@@ -51,7 +51,7 @@ public sealed class LicenseCodec
                      text[Convert.ToInt32(text[18].ToString()) + 18].ToString();
             }
 
-            version = AppInfo.cie.Substring(0, 2) + version;
+            version = AppInfo.ServiceAddress.Substring(0, 2) + version;
 
             if (char.IsNumber(text[0]) &&
                 char.IsNumber(text[6]) &&
@@ -249,13 +249,13 @@ public sealed class LicenseCodec
         if (NetworkProbe.CheckStatusOk() && valid == false && BuildHelper.IsDevelopmentBuild() == false)
         {
             WebFetcher.Fetch(StringTable.GetText(-399938180) +
-                    AppInfo.cie + StringTable.GetText(-399799260) +
-                    AppInfo.cif + StringTable.GetText(-399799241) +
-                    AppInfo.cig + StringTable.GetText(-399799294) +
-                    AppInfo.cih + StringTable.GetText(-399798806) +
-                    AppInfo.cii + StringTable.GetText(-399798839) +
-                    AppInfo.cij + StringTable.GetText(-399798821) +
-                    AppInfo.ciw() + StringTable.GetText(-399798873) +
+                    AppInfo.ServiceAddress + StringTable.GetText(-399799260) +
+                    AppInfo.ProductName + StringTable.GetText(-399799241) +
+                    AppInfo.Title + StringTable.GetText(-399799294) +
+                    AppInfo.dataFolder + StringTable.GetText(-399798806) +
+                    AppInfo.DatabaseFileName + StringTable.GetText(-399798839) +
+                    AppInfo.ProductFolder + StringTable.GetText(-399798821) +
+                    AppInfo.GetProductVersion() + StringTable.GetText(-399798873) +
                     AppInfo.cil + StringTable.GetText(-399798899) +
                     AppInfo.cim + StringTable.GetText(-399798888) +
                     AppInfo.cin + StringTable.GetText(-399798940) +

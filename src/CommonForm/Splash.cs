@@ -48,9 +48,9 @@ namespace CommonForm
             graph.DrawImage(ResourceLoader.LoadResourceImage(StringTable.GetText(-399806106)), new Rectangle(0, 0, 0x9b, 0x9b));
             // All three lines share a width of 0x181 and are aligned Far. Their Y values of 0x2d,
             // 0x46 and 0x5f, which are 45, 70 and 95, stack them down the right side.
-            DrawShadowText(graph, AppInfo.cif, new Font(StringTable.GetText(-399803699), 13f, FontStyle.Bold), Color.Black, new Rectangle(0, 0x2d, 0x181, 150), StringAlignment.Far, 2, 50);
-            DrawShadowText(graph, AppInfo.cix(), new Font(StringTable.GetText(-399803699), 8f, FontStyle.Regular), Color.Black, new Rectangle(0, 0x46, 0x181, 150), StringAlignment.Far, 1, 50);
-            DrawShadowText(graph, StringTable.GetText(-399773142) + AppInfo.civ(), new Font(StringTable.GetText(-399803699), 10f, FontStyle.Bold), Color.Black, new Rectangle(0, 0x5f, 0x181, 150), StringAlignment.Far, 1, 50);
+            DrawShadowText(graph, AppInfo.ProductName, new Font(StringTable.GetText(-399803699), 13f, FontStyle.Bold), Color.Black, new Rectangle(0, 0x2d, 0x181, 150), StringAlignment.Far, 2, 50);
+            DrawShadowText(graph, AppInfo.GetCopyrightText(), new Font(StringTable.GetText(-399803699), 8f, FontStyle.Regular), Color.Black, new Rectangle(0, 0x46, 0x181, 150), StringAlignment.Far, 1, 50);
+            DrawShadowText(graph, StringTable.GetText(-399773142) + AppInfo.GetVersionText(), new Font(StringTable.GetText(-399803699), 10f, FontStyle.Bold), Color.Black, new Rectangle(0, 0x5f, 0x181, 150), StringAlignment.Far, 1, 50);
             base.ResumeLayout();
             graph.Dispose();
         }
