@@ -3225,20 +3225,20 @@ public sealed class ChartEditorForm : Form {
     // 
     // splitter4
     // 
-    this.splitter4.dqx(20);
-    this.splitter4.dqy(20);
+    this.splitter4.SetAnimationDelay(20);
+    this.splitter4.SetAnimationStep(20);
     this.splitter4.BackColor = SystemColors.Control;
-    this.splitter4.dqx(Border3DStyle.Flat);
-    this.splitter4.dqx((Control) this.treeView1);
-    this.splitter4.dqy(false);
+    this.splitter4.SetBorderStyle3D(Border3DStyle.Flat);
+    this.splitter4.SetControlToHide((Control) this.treeView1);
+    this.splitter4.SetExpandParentForm(false);
     this.splitter4.Location = new Point(255, 0);
     this.splitter4.MinExtra = 20;
     this.splitter4.MinSize = 20;
     this.splitter4.Name = StringTable.GetText(-399824808);
     this.splitter4.TabIndex = 31;
     this.splitter4.TabStop = false;
-    this.splitter4.dqx(false);
-    this.splitter4.dqx(PanelBorderMode.None);
+    this.splitter4.SetUseAnimations(false);
+    this.splitter4.SetVisualStyle(PanelBorderMode.None);
     // 
     // treeView1
     // 

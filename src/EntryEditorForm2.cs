@@ -2350,18 +2350,18 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// dockHost
 		//
-		dockHost.SetButtonWidth(20);
-		dockHost.SetButtonHeight(20);
-		dockHost.SetBorderStyle(Border3DStyle.Flat);
-		dockHost.SetTargetControl(topPanel);
+		dockHost.SetAnimationDelay(20);
+		dockHost.SetAnimationStep(20);
+		dockHost.SetBorderStyle3D(Border3DStyle.Flat);
+		dockHost.SetControlToHide(topPanel);
 		dockHost.Dock=DockStyle.Top;
-		dockHost.SetCollapsed(false);
+		dockHost.SetExpandParentForm(false);
 		dockHost.Location=new Point(0,225);
 		dockHost.Name=StringTable.GetText(-399824808);
 		dockHost.TabIndex=243;
 		dockHost.TabStop=false;
-		dockHost.SetAnimate(true);
-		dockHost.SetBorderMode(PanelBorderMode.None);
+		dockHost.SetUseAnimations(true);
+		dockHost.SetVisualStyle(PanelBorderMode.None);
 		//
 		// EntryEditorForm2
 		//

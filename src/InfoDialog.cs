@@ -1537,21 +1537,21 @@ public sealed class InfoDialog : Form
 		// 
 		// SplitContainer1
 		// 
-		this.SplitContainer1.ApplyOption(20);
-		this.SplitContainer1.ApplySecondaryOption(20);
+		this.SplitContainer1.SetAnimationDelay(20);
+		this.SplitContainer1.SetAnimationStep(20);
 		this.SplitContainer1.BackColor = System.Drawing.SystemColors.Control;
-		this.SplitContainer1.ApplyOption(System.Windows.Forms.Border3DStyle.Flat);
-		this.SplitContainer1.ApplyOption((System.Windows.Forms.Control)this.statusBarInvPerso);
+		this.SplitContainer1.SetBorderStyle3D(System.Windows.Forms.Border3DStyle.Flat);
+		this.SplitContainer1.SetControlToHide((System.Windows.Forms.Control)this.statusBarInvPerso);
 		this.SplitContainer1.Dock = DockStyle.Bottom;
-		this.SplitContainer1.ApplySecondaryOption(false);
+		this.SplitContainer1.SetExpandParentForm(false);
 		this.SplitContainer1.Location = new System.Drawing.Point(0, 384);
 		this.SplitContainer1.MinExtra = 20;
 		this.SplitContainer1.MinSize = 20;
 		this.SplitContainer1.Name = StringTable.GetText(-399824808);
 		this.SplitContainer1.TabIndex = 49;
 		this.SplitContainer1.TabStop = false;
-		this.SplitContainer1.ApplyOption(true);
-		this.SplitContainer1.ApplyOption(PanelBorderMode.None);
+		this.SplitContainer1.SetUseAnimations(true);
+		this.SplitContainer1.SetVisualStyle(PanelBorderMode.None);
 		// 
 		// statusBarInvPerso
 		// 

@@ -1252,21 +1252,21 @@ public sealed class ResultsForm : Form
         // 
         // Splitter1
         // 
-        Splitter1.MinExtraSize = 20;
-        Splitter1.MinPanelSize = 20;
+        Splitter1.SetAnimationDelay(20);
+        Splitter1.SetAnimationStep(20);
         Splitter1.BackColor = System.Drawing.SystemColors.Control;
-        Splitter1.BorderStyle3D = Border3DStyle.Flat;
-        Splitter1.ControlToHide = SmartSearchResultCtrl0;
+        Splitter1.SetBorderStyle3D(Border3DStyle.Flat);
+        Splitter1.SetControlToHide(SmartSearchResultCtrl0);
         Splitter1.Dock = DockStyle.Bottom;
-        Splitter1.IsSplitterFixed = false;
+        Splitter1.SetExpandParentForm(false);
         Splitter1.Location = new System.Drawing.Point(0, 384);
         Splitter1.MinExtra = 20;
         Splitter1.MinSize = 20;
         Splitter1.Name = StringTable.GetText(-399824808);
         Splitter1.TabIndex = 35;
         Splitter1.TabStop = false;
-        Splitter1.Expanded = true;
-        Splitter1.VisualStyle = PanelBorderMode.None;
+        Splitter1.SetUseAnimations(true);
+        Splitter1.SetVisualStyle(PanelBorderMode.None);
         // 
         // SmartSearchResultCtrl0
         // 

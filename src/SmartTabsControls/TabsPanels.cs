@@ -1960,9 +1960,49 @@ namespace SmartTabsControls
                 _OldIndex = OldIndex;
                 _NewIndex = NewIndex;
             }
+
+            /// <summary>
+            /// The index of the tab that is now selected.
+            /// </summary>
+            public int GetIndex()
+            {
+                return _NewIndex;
+            }
         }
 
         public delegate void TabIndexChangedEventHandler(object sender, TabIndexChangedEventArgs e);
+
+        /// <summary>
+        /// The side of the control that holds the tab bar.
+        /// </summary>
+        public enum TabsSide
+        {
+            Top,
+            Bottom,
+            Right,
+            Left
+        }
+
+        /// <summary>
+        /// The outline drawn for each tab in the Standard style.
+        /// </summary>
+        public enum TabShape
+        {
+            Rectangle,
+            Curved,
+            RoundedBottom,
+            Slanted
+        }
+
+        /// <summary>
+        /// Standard draws shaped tabs on any side; Metro draws flat tabs on top, styled by
+        /// WebFlatProperties.
+        /// </summary>
+        public enum TabsStyle
+        {
+            Standard,
+            Metro
+        }
 
     }
 }
