@@ -608,8 +608,8 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.tabs.Size = new System.Drawing.Size(672, 460);
 		this.tabs.SetShadeStep(5);
 		this.tabs.TabIndex = 104;
-		this.tabs.SetSide(TabsPanels.TabsSide.Office);
-		this.tabs.SetShape(TabsPanels.TabShape.Office2010Blue);
+		this.tabs.SetSide(TabsPanels.TabsSide.Top);
+		this.tabs.SetShape(TabsPanels.TabShape.Curved);
 		this.tabs.SetTabGap(0);
 		this.tabs.TabStop = false;
 		this.tabs.SetTabHeight(0);
@@ -631,12 +631,12 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.pairingTab.Location = new System.Drawing.Point(0, 0);
 		this.pairingTab.Name = StringTable.GetText(-399815854);
 		this.pairingTab.Size = new System.Drawing.Size(672, 460);
-		this.pairingTab.SetBackgroundColor(System.Drawing.Color.White);
+		this.pairingTab.SetTabBackColor(System.Drawing.Color.White);
 		this.pairingTab.TabIndex = 0;
-		this.pairingTab.SetCaption(StringTable.GetText(-399815854));
-		this.pairingTab.SetCaptionColor(System.Drawing.Color.Black);
-		this.pairingTab.SetCaptionFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
-		this.pairingTab.SetShowCaption(true);
+		this.pairingTab.SetTabText(StringTable.GetText(-399815854));
+		this.pairingTab.SetTabTextColor(System.Drawing.Color.Black);
+		this.pairingTab.SetTabFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+		this.pairingTab.SetTabVisible(true);
 		this.pairingTab.Text = StringTable.GetText(-399815854);
 
 		// 
@@ -732,12 +732,12 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.previewTab.Location = new System.Drawing.Point(0, 0);
 		this.previewTab.Name = StringTable.GetText(-399816097);
 		this.previewTab.Size = new System.Drawing.Size(672, 460);
-		this.previewTab.SetBackgroundColor(System.Drawing.Color.White);
+		this.previewTab.SetTabBackColor(System.Drawing.Color.White);
 		this.previewTab.TabIndex = 1;
-		this.previewTab.SetCaption(StringTable.GetText(-399816097));
-		this.previewTab.SetCaptionColor(System.Drawing.Color.Black);
-		this.previewTab.SetCaptionFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
-		this.previewTab.SetShowCaption(true);
+		this.previewTab.SetTabText(StringTable.GetText(-399816097));
+		this.previewTab.SetTabTextColor(System.Drawing.Color.Black);
+		this.previewTab.SetTabFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10f));
+		this.previewTab.SetTabVisible(true);
 		this.previewTab.Text = StringTable.GetText(-399816097);
 
 		// 

@@ -349,7 +349,7 @@ public sealed class PageEditDialog : Form
 	{
 		// The linked-records grid is refreshed only when its tab is selected, and that tab is
 		// matched by name.
-		if (tabsPanels.GetTabs().GetAt(e.GetIndex()).GetName() == StringTable.GetText(-399893945))
+		if (tabsPanels.GetTabs().GetTab(e.GetIndex()).Name == StringTable.GetText(-399893945))
 		{
 			recordGrid.RefreshRows(-1);
 		}
@@ -702,7 +702,7 @@ public sealed class PageEditDialog : Form
 		tabsPanels.SetShadeStep(5);
 		tabsPanels.TabIndex = 58;
 		tabsPanels.SetSide(TabsPanels.TabsSide.Top);
-		tabsPanels.SetShape(TabsPanels.TabShape.Rounded);
+		tabsPanels.SetShape(TabsPanels.TabShape.Curved);
 		tabsPanels.SetTabGap(2);
 		tabsPanels.TabStop = false;
 		tabsPanels.SetTabHeight(20);
@@ -750,7 +750,7 @@ public sealed class PageEditDialog : Form
 		generalTab.Location = new Point(0, 0);
 		generalTab.Name = StringTable.GetText(-399826524);
 		generalTab.Size = new Size(710, 437);
-		generalTab.SetTabColor(Color.FromArgb(180, 180, 255));
+		generalTab.SetTabBackColor(Color.FromArgb(180, 180, 255));
 		generalTab.TabIndex = 0;
 		generalTab.SetTabText(StringTable.GetText(-399826524));
 		generalTab.SetTabTextColor(Color.Black);
@@ -1082,7 +1082,7 @@ public sealed class PageEditDialog : Form
 		customFieldsTab.Location = new Point(0, 0);
 		customFieldsTab.Name = StringTable.GetText(-399826486);
 		customFieldsTab.Size = new Size(710, 437);
-		customFieldsTab.SetTabColor(Color.FromArgb(200, 200, 255));
+		customFieldsTab.SetTabBackColor(Color.FromArgb(200, 200, 255));
 		customFieldsTab.TabIndex = 0;
 		customFieldsTab.SetTabText(StringTable.GetText(-399826486));
 		customFieldsTab.SetTabTextColor(Color.Black);
@@ -1113,7 +1113,7 @@ public sealed class PageEditDialog : Form
 		extraTab.Location = new Point(0, 0);
 		extraTab.Name = StringTable.GetText(-399893722);
 		extraTab.Size = new Size(710, 437);
-		extraTab.SetTabColor(Color.FromArgb(190, 190, 255));
+		extraTab.SetTabBackColor(Color.FromArgb(190, 190, 255));
 		extraTab.TabIndex = 0;
 		extraTab.SetTabText(StringTable.GetText(-399893722));
 		extraTab.SetTabTextColor(Color.Black);
@@ -1126,7 +1126,7 @@ public sealed class PageEditDialog : Form
 		photosTab.Location = new Point(0, 0);
 		photosTab.Name = StringTable.GetText(-399802968);
 		photosTab.Size = new Size(710, 437);
-		photosTab.SetTabColor(Color.FromArgb(220, 220, 255));
+		photosTab.SetTabBackColor(Color.FromArgb(220, 220, 255));
 		photosTab.TabIndex = 0;
 		photosTab.SetTabText(StringTable.GetText(-399802968));
 		photosTab.SetTabTextColor(Color.Black);
@@ -1161,7 +1161,7 @@ public sealed class PageEditDialog : Form
 		recordsTab.Name = StringTable.GetText(-399893945);
 		recordsTab.Padding = new Padding(10);
 		recordsTab.Size = new Size(710, 437);
-		recordsTab.SetTabColor(Color.FromArgb(210, 210, 255));
+		recordsTab.SetTabBackColor(Color.FromArgb(210, 210, 255));
 		recordsTab.TabIndex = 0;
 		recordsTab.SetTabText(StringTable.GetText(-399893945));
 		recordsTab.SetTabTextColor(Color.Black);

@@ -361,8 +361,8 @@ public sealed class RecordEditForm : Form
     }
     void TabsPanels_SelectedIndexChanged(object sender, SmartTabsControls.TabsPanels.TabIndexChangedEventArgs e)
     {
-        _ = tabsPanels.GetTabs().GetAt(e.GetIndex()).GetTitle() == StringTable.GetText(-399826524);
-        _ = tabsPanels.GetTabs().GetAt(e.GetIndex()).GetTitle() == StringTable.GetText(-399891382);
+        _ = tabsPanels.GetTabs().GetTab(e.GetIndex()).GetTabText() == StringTable.GetText(-399826524);
+        _ = tabsPanels.GetTabs().GetTab(e.GetIndex()).GetTabText() == StringTable.GetText(-399891382);
         return;
     }
     void CodeTextBox_TextChanged(object sender, EventArgs e)
@@ -741,7 +741,7 @@ public sealed class RecordEditForm : Form
         tabsPanels.SetShadeStep(5);
         tabsPanels.TabIndex = 58;
         tabsPanels.SetSide(SmartTabsControls.TabsPanels.TabsSide.Top);
-        tabsPanels.SetShape(SmartTabsControls.TabsPanels.TabShape.Rounded);
+        tabsPanels.SetShape(SmartTabsControls.TabsPanels.TabShape.Curved);
         tabsPanels.SetTabGap(2);
         tabsPanels.TabStop = false;
         tabsPanels.SetTabHeight(20);
@@ -793,11 +793,11 @@ public sealed class RecordEditForm : Form
         generalTab.Location = new System.Drawing.Point(0, 0);
         generalTab.Name = StringTable.GetText(-399826524);
         generalTab.Size = new System.Drawing.Size(710, 431);
-        generalTab.SetTabColor(Color.FromArgb(180, 180, 255));
+        generalTab.SetTabBackColor(Color.FromArgb(180, 180, 255));
         generalTab.TabIndex = 0;
-        generalTab.SetTitle(StringTable.GetText(-399826524));
-        generalTab.SetTitleColor(Color.Black);
-        generalTab.SetTitleFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
+        generalTab.SetTabText(StringTable.GetText(-399826524));
+        generalTab.SetTabTextColor(Color.Black);
+        generalTab.SetTabFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
         generalTab.SetTabVisible(true);
         generalTab.Text = StringTable.GetText(-399826524);
         // 
@@ -1248,11 +1248,11 @@ public sealed class RecordEditForm : Form
         detailsTab.Location = new System.Drawing.Point(0, 0);
         detailsTab.Name = StringTable.GetText(-399826486);
         detailsTab.Size = new System.Drawing.Size(710, 431);
-        detailsTab.SetTabColor(Color.FromArgb(200, 200, 255));
+        detailsTab.SetTabBackColor(Color.FromArgb(200, 200, 255));
         detailsTab.TabIndex = 0;
-        detailsTab.SetTitle(StringTable.GetText(-399826486));
-        detailsTab.SetTitleColor(Color.Black);
-        detailsTab.SetTitleFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
+        detailsTab.SetTabText(StringTable.GetText(-399826486));
+        detailsTab.SetTabTextColor(Color.Black);
+        detailsTab.SetTabFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
         detailsTab.SetTabVisible(true);
         detailsTab.Text = StringTable.GetText(-399826486);
         // 
@@ -1287,11 +1287,11 @@ public sealed class RecordEditForm : Form
         recordsTab.Name = StringTable.GetText(-399893945);
         recordsTab.Padding = new System.Windows.Forms.Padding(10);
         recordsTab.Size = new System.Drawing.Size(710, 431);
-        recordsTab.SetTabColor(Color.FromArgb(210, 210, 255));
+        recordsTab.SetTabBackColor(Color.FromArgb(210, 210, 255));
         recordsTab.TabIndex = 0;
-        recordsTab.SetTitle(StringTable.GetText(-399893945));
-        recordsTab.SetTitleColor(Color.Black);
-        recordsTab.SetTitleFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
+        recordsTab.SetTabText(StringTable.GetText(-399893945));
+        recordsTab.SetTabTextColor(Color.Black);
+        recordsTab.SetTabFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
         recordsTab.SetTabVisible(true);
         recordsTab.Text = StringTable.GetText(-399893945);
         // 
@@ -1361,11 +1361,11 @@ public sealed class RecordEditForm : Form
         mediaTab.Location = new System.Drawing.Point(0, 0);
         mediaTab.Name = StringTable.GetText(-399802968);
         mediaTab.Size = new System.Drawing.Size(710, 431);
-        mediaTab.SetTabColor(Color.FromArgb(220, 220, 255));
+        mediaTab.SetTabBackColor(Color.FromArgb(220, 220, 255));
         mediaTab.TabIndex = 0;
-        mediaTab.SetTitle(StringTable.GetText(-399802968));
-        mediaTab.SetTitleColor(Color.Black);
-        mediaTab.SetTitleFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
+        mediaTab.SetTabText(StringTable.GetText(-399802968));
+        mediaTab.SetTabTextColor(Color.Black);
+        mediaTab.SetTabFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
         mediaTab.SetTabVisible(true);
         mediaTab.Text = StringTable.GetText(-399802968);
         // 
@@ -1407,11 +1407,11 @@ public sealed class RecordEditForm : Form
         hiddenTab.Name = StringTable.GetText(-399893722);
         hiddenTab.Padding = new System.Windows.Forms.Padding(10);
         hiddenTab.Size = new System.Drawing.Size(710, 431);
-        hiddenTab.SetTabColor(Color.FromArgb(190, 190, 255));
+        hiddenTab.SetTabBackColor(Color.FromArgb(190, 190, 255));
         hiddenTab.TabIndex = 0;
-        hiddenTab.SetTitle(StringTable.GetText(-399893722));
-        hiddenTab.SetTitleColor(Color.Black);
-        hiddenTab.SetTitleFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
+        hiddenTab.SetTabText(StringTable.GetText(-399893722));
+        hiddenTab.SetTabTextColor(Color.Black);
+        hiddenTab.SetTabFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0)));
         hiddenTab.SetTabVisible(false);
         hiddenTab.Text = StringTable.GetText(-399893722);
         // 

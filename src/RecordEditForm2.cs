@@ -418,8 +418,8 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 
 	private void tabs_SelectedIndexChanged(object sender, SmartTabsControls.TabsPanels.TabIndexChangedEventArgs e)
 	{
-		bool isGeneral = tabs.GetTabs().GetItem(e.GetIndex()).GetName() == StringTable.GetText(-399826524);
-		bool isOther = tabs.GetTabs().GetItem(e.GetIndex()).GetName() == StringTable.GetText(-399891382);
+		bool isGeneral = tabs.GetTabs().GetTab(e.GetIndex()).Name == StringTable.GetText(-399826524);
+		bool isOther = tabs.GetTabs().GetTab(e.GetIndex()).Name == StringTable.GetText(-399891382);
 	}
 
 	#endregion
@@ -1263,7 +1263,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.tabs.SetShadeStep(5);
 		this.tabs.TabIndex = 58;
 		this.tabs.SetSide(SmartTabsControls.TabsPanels.TabsSide.Top);
-		this.tabs.SetShape(SmartTabsControls.TabsPanels.TabShape.Rounded);
+		this.tabs.SetShape(SmartTabsControls.TabsPanels.TabShape.Curved);
 		this.tabs.SetTabGap(2);
 		this.tabs.TabStop = false;
 		this.tabs.SetTabHeight(20);
@@ -1300,7 +1300,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.tabGeneral.Location = new System.Drawing.Point(0, 0);
 		this.tabGeneral.Name = StringTable.GetText(-399826524);
 		this.tabGeneral.Size = new System.Drawing.Size(766, 434);
-		this.tabGeneral.SetTabColor(System.Drawing.Color.FromArgb(180, 180, 255));
+		this.tabGeneral.SetTabBackColor(System.Drawing.Color.FromArgb(180, 180, 255));
 		this.tabGeneral.TabIndex = 0;
 		this.tabGeneral.SetTabText(StringTable.GetText(-399826524));
 		this.tabGeneral.SetTabTextColor(System.Drawing.Color.Black);
@@ -1745,7 +1745,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.tabExtra.Name = StringTable.GetText(-399893945);
 		this.tabExtra.Padding = new System.Windows.Forms.Padding(10);
 		this.tabExtra.Size = new System.Drawing.Size(766, 434);
-		this.tabExtra.SetTabColor(System.Drawing.Color.FromArgb(210, 210, 255));
+		this.tabExtra.SetTabBackColor(System.Drawing.Color.FromArgb(210, 210, 255));
 		this.tabExtra.TabIndex = 0;
 		this.tabExtra.SetTabText(StringTable.GetText(-399893945));
 		this.tabExtra.SetTabTextColor(System.Drawing.Color.Black);
@@ -1759,7 +1759,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.tabFields.Location = new System.Drawing.Point(0, 0);
 		this.tabFields.Name = StringTable.GetText(-399826486);
 		this.tabFields.Size = new System.Drawing.Size(766, 434);
-		this.tabFields.SetTabColor(System.Drawing.Color.FromArgb(200, 200, 255));
+		this.tabFields.SetTabBackColor(System.Drawing.Color.FromArgb(200, 200, 255));
 		this.tabFields.TabIndex = 0;
 		this.tabFields.SetTabText(StringTable.GetText(-399826486));
 		this.tabFields.SetTabTextColor(System.Drawing.Color.Black);
@@ -1799,7 +1799,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.tabFiles.Location = new System.Drawing.Point(0, 0);
 		this.tabFiles.Name = StringTable.GetText(-399802968);
 		this.tabFiles.Size = new System.Drawing.Size(766, 434);
-		this.tabFiles.SetTabColor(System.Drawing.Color.FromArgb(220, 220, 255));
+		this.tabFiles.SetTabBackColor(System.Drawing.Color.FromArgb(220, 220, 255));
 		this.tabFiles.TabIndex = 0;
 		this.tabFiles.SetTabText(StringTable.GetText(-399802968));
 		this.tabFiles.SetTabTextColor(System.Drawing.Color.Black);

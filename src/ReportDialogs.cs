@@ -196,6 +196,136 @@ public static partial class ReportDialogs
         }
 
         /// <summary>
+        /// Loads the report that the description names, prepares it with its data, then prints it
+        /// with printerSettings (format None) or writes it to fileName in the format given.
+        /// Restricted templates are stamped in the shareware edition first.
+        /// </summary>
+        public void ProcessReport(string reportName, string reportXml, string fileName, string parameters, Export2.FileFormat format)
+        {
+            LoadReport(report, reportName, reportXml, parameters);
+            report.Prepare();
+            if (AppInfo.Edition == LicenseType.Shareware && LicenseCheck.CanRun() && ReservedSlot.IsRestrictedTemplate(Path.GetFileNameWithoutExtension(reportFile)))
+            {
+                ApplySpecimenWatermark(report);
+            }
+            switch (format)
+            {
+                case Export2.FileFormat.None:
+                    report.PrintPrepared(printerSettings);
+                    break;
+                case Export2.FileFormat.Pdf:
+                    report.Export(new FastReport.Export.Pdf.PDFExport(), fileName);
+                    break;
+                case Export2.FileFormat.Image:
+                    report.Export(new FastReport.Export.Image.ImageExport(), fileName);
+                    break;
+                case Export2.FileFormat.Excel:
+                    report.Export(new FastReport.Export.OoXML.Excel2007Export(), fileName);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Fills the given report from the first report of the description and shows it, in its
+        /// own preview control when it has one.
+        /// </summary>
+        public void ProcessReport(FastReport.Report report, string reportXml, string parameters)
+        {
+            LoadReport(report, string.Empty, reportXml, parameters);
+            report.Show();
+        }
+
+        /// <summary>
+        /// The description holds one element per report, whose name attribute is the report name in
+        /// lower case (the first one is taken for an empty name). Its entries name the layout file
+        /// in the user folder, the tables to fill (each from the SQL parts in its child elements)
+        /// and the parameters. Data given as XML is read into a data set and handed on too.
+        /// </summary>
+        private void LoadReport(FastReport.Report target, string reportName, string reportXml, string parameters)
+        {
+            string nameAttribute = StringTable.GetText(-399829365);
+            System.Collections.Generic.List<NamePair> tables = new ();
+            System.Collections.Generic.List<ValuePair> values = new ();
+            xmlDocument.LoadXml(reportXml);
+            foreach (XmlElement section in xmlDocument.DocumentElement.ChildNodes)
+            {
+                if (reportName != string.Empty && section.GetAttribute(nameAttribute) != reportName.ToLower())
+                {
+                    continue;
+                }
+                foreach (XmlElement entry in section.ChildNodes)
+                {
+                    string entryName = entry.GetAttribute(nameAttribute);
+                    if (entry.Name == StringTable.GetText(-399828997))
+                    {
+                        reportFile = entryName + ".frx";
+                    }
+                    else if (entry.Name == StringTable.GetText(-399819757))
+                    {
+                        title = entryName;
+                    }
+                    else if (entry.Name == StringTable.GetText(-399819740))
+                    {
+                        NamePair table = new () { First = entryName, Second = string.Empty };
+                        foreach (XmlNode part in entry.ChildNodes)
+                        {
+                            table.Second += part is XmlElement ? part.InnerText : string.Empty;
+                        }
+                        tables.Add(table);
+                    }
+                    else if (entry.Name == StringTable.GetText(-399819315))
+                    {
+                        values.Add(new ValuePair() { Left = entryName, Right = entry.InnerText });
+                    }
+                }
+                break;
+            }
+            reportFolder = PathService.GetUserFolder();
+            target.Load(reportFolder + reportFile);
+            target.ReportInfo.Name = title;
+            foreach (NamePair table in tables)
+            {
+                dataAdapter.SelectCommand.CommandText = table.Second;
+                dataAdapter.Fill(dataSet, table.First);
+            }
+            target.RegisterData(dataSet);
+            if (parameters != string.Empty)
+            {
+                resultData = new DataSet();
+                xmlReader = new XmlTextReader(new StringReader(parameters));
+                resultData.ReadXml(xmlReader);
+                target.RegisterData(resultData);
+            }
+            foreach (ValuePair value in values)
+            {
+                target.SetParameterValue(value.Left, value.Right);
+            }
+        }
+
+        private void Dispose(bool disposing)
+        {
+            if (!disposed)
+            {
+                if (disposing)
+                {
+                    report.Dispose();
+                    dataAdapter.Dispose();
+                    dataSet.Dispose();
+                    if (resultData != null)
+                    {
+                        resultData.Dispose();
+                    }
+                    if (xmlReader != null)
+                    {
+                        xmlReader.Close();
+                    }
+                    GC.SuppressFinalize(this);
+                }
+                disposed = true;
+            }
+        }
+
+        /// <summary>
         /// The finalizer calls Dispose(false), so managed members must not be touched on that path.
         /// </summary>
         ~ReportExporter()
@@ -228,6 +358,54 @@ public static partial class ReportDialogs
     {
         public ReservedSlot()
         {
+        }
+
+        /// <summary>
+        /// Opens the report layout browser, where the stored layouts are edited and restored.
+        /// </summary>
+        public static void IsRestrictedTemplate()
+        {
+            ReportBrowserForm form = new ();
+            form.ShowDialog();
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// The names of the child elements of the node at path; none when the path is missing.
+        /// </summary>
+        public static string[] IsRestrictedTemplate(XmlDocument xml, string path)
+        {
+            System.Collections.Generic.List<string> names = new ();
+            XmlNode node = xml.SelectSingleNode(path);
+            if (node != null)
+            {
+                foreach (XmlNode child in node.ChildNodes)
+                {
+                    if (child is XmlElement)
+                    {
+                        names.Add(child.Name);
+                    }
+                }
+            }
+            return names.ToArray();
+        }
+
+        /// <summary>
+        /// A template is restricted when it is one of the layouts shipped in the program's Reports
+        /// folder; layouts of the user's own are not.
+        /// </summary>
+        public static bool IsRestrictedTemplate(string templateName)
+        {
+            return templateName != string.Empty && File.Exists(PathService.GetAppDirectory() + "Reports\\" + templateName + ".frx");
+        }
+
+        /// <summary>
+        /// The text of the node at path, or an empty text when the path is missing.
+        /// </summary>
+        public static string GetNodeValue(XmlDocument xml, string path)
+        {
+            XmlNode node = xml.SelectSingleNode(path);
+            return node == null ? string.Empty : node.InnerText;
         }
     }
 }

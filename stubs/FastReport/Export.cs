@@ -1,5 +1,6 @@
 // Stand-in for the FastReport report engine (a renderer; not rebuilt): its exports. Each writes
-// the prepared pages as plain text to the file; no PDF, RTF, Excel or HTML layout is rendered.
+// the prepared pages as plain text to the file (the image export draws that text on a bitmap);
+// no PDF, RTF, Excel or HTML layout is rendered.
 // Only the members the program's files call.
 using System;
 using System.IO;
@@ -15,7 +16,7 @@ namespace FastReport.Export
 			return true;
 		}
 
-		internal void Export(Report report, string fileName)
+		internal virtual void Export(Report report, string fileName)
 		{
 			StringBuilder text = new StringBuilder();
 			for (int index = 0; index < report.PreparedPages.Count; index++)
@@ -35,6 +36,27 @@ namespace FastReport.Export.Pdf
 {
 	public sealed class PDFExport : ExportBase
 	{
+	}
+}
+
+namespace FastReport.Export.Image
+{
+	/// <summary>Draws the first prepared page's text on a white bitmap, saved as BMP.</summary>
+	public sealed class ImageExport : ExportBase
+	{
+		internal override void Export(Report report, string fileName)
+		{
+			using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(794, 1123))
+			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(bitmap))
+			{
+				graphics.Clear(System.Drawing.Color.White);
+				if (report.PreparedPages.Count > 0)
+				{
+					graphics.DrawString(report.PreparedPages.GetPage(0).Render(), System.Drawing.SystemFonts.DefaultFont, System.Drawing.Brushes.Black, 20, 20);
+				}
+				bitmap.Save(fileName, System.Drawing.Imaging.ImageFormat.Bmp);
+			}
+		}
 	}
 }
 
