@@ -39,7 +39,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         productLabel.Text += ResolutionCatalog.ThirdText;
         // Items needs at least one entry, or indexing throws. The entry list goes above the notice
         // text loaded from resources.
-        noticeLabel.Text = ResolutionCatalog.BuildEntryList(ResolutionCatalog.Items[0].Code, ResolutionCatalog.Items[0].Label) + "\n" + noticeLabel.Text;
+        noticeLabel.Text = ResolutionCatalog.BuildEntryList(ResolutionCatalog.Items[0].Version, ResolutionCatalog.Items[0].Path) + "\n" + noticeLabel.Text;
         nameLabel.Text = ResolutionCatalog.FirstText;
         databaseLabel.Text = "Database " + ResolutionCatalog.SecondText;
         

@@ -3,6 +3,23 @@ public sealed class AppConstants
 {
     public sealed class ConstantsHolder
     {
+        /// <summary>
+        /// Format of money amounts: two decimals and the currency symbol in use.
+        /// </summary>
+        public static string GetAmountFormat()
+        {
+            return "#,##0.00 '" + CurrencySymbol + "'";
+        }
+
+        public static string GetNumberFormat()
+        {
+            return "#,##0.00";
+        }
+
+        public static ChartCtrl.TAxisType DefaultAxisType()
+        {
+            return ChartCtrl.TAxisType.Numeric;
+        }
     }
     public enum Language
     {

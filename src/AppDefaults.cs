@@ -8,4 +8,11 @@ public sealed partial class AppDefaults
     /// later reader.
     /// </summary>
     public static AppDefaults.DisplayMode DefaultMode = AppDefaults.DisplayMode.Normal;
+
+    public enum DisplayMode
+    {
+        Normal,
+        Mouseover,
+        bie
+    }
 }

@@ -36,6 +36,54 @@ public sealed partial class Calendar2
 
 	public sealed class LayoutConstants
 	{
+		/// <summary>
+		/// The reminder of an entry starting at start: the start of its day when it reminds once a
+		/// day, otherwise amount minutes (unit 0), hours (unit 1) or days (unit 2) before the start.
+		/// </summary>
+		public static DateTime ComputeReminderDate(DateTime start, bool oncePerDay, int amount, int unit)
+		{
+			if (oncePerDay)
+			{
+				return start.Date;
+			}
+			switch (unit)
+			{
+			case 0:
+				return start.AddMinutes(-amount);
+			case 1:
+				return start.AddHours(-amount);
+			default:
+				return start.AddDays(-amount);
+			}
+		}
+
+		/// <summary>
+		/// The same rule as an SQL expression over each row's own start column, for updates that
+		/// touch every entry of a series.
+		/// </summary>
+		public static string ComputeReminderDate(bool oncePerDay, int amount, int unit)
+		{
+			string start = StringTable.GetText(-399940448);
+			if (oncePerDay)
+			{
+				return "date(" + start + ")";
+			}
+			string[] units = new string[] { " minutes", " hours", " days" };
+			return "datetime(" + start + ", '-" + amount.ToString() + units[Math.Min(Math.Max(unit, 0), 2)] + "')";
+		}
+
+		/// <summary>
+		/// The reminder date of the stored entry, as an SQL date literal.
+		/// </summary>
+		public static string GetReminderValue(int id)
+		{
+			string table = StringTable.GetText(-399941218);
+			DateTime start = System.Convert.ToDateTime(DatabaseHelper.SqlHelpers.ReadField(table, StringTable.GetText(-399940448), id));
+			bool oncePerDay = System.Convert.ToBoolean(DatabaseHelper.SqlHelpers.ReadField(table, StringTable.GetText(-399941267), id));
+			int amount = System.Convert.ToInt32(DatabaseHelper.SqlHelpers.ReadField(table, StringTable.GetText(-399941250), id));
+			int unit = System.Convert.ToInt32(DatabaseHelper.SqlHelpers.ReadField(table, StringTable.GetText(-399941304), id));
+			return DottedNameParser.Resources2.Categories.ToSqlDate(ComputeReminderDate(start, oncePerDay, amount, unit));
+		}
 	}
 
 	public sealed class SelectionState
@@ -158,26 +206,342 @@ public sealed partial class Calendar2
 	{
 		public sealed class MarkerItem
 		{
+			/// <summary>
+			/// Day and month of every entry of the three flag tables, in DataStore.ImportMode order,
+			/// as loaded by LoadAll.
+			/// </summary>
+			public static System.Collections.Generic.List<int[]>[] Days = new System.Collections.Generic.List<int[]>[]
+			{
+				new System.Collections.Generic.List<int[]>(),
+				new System.Collections.Generic.List<int[]>(),
+				new System.Collections.Generic.List<int[]>()
+			};
+
+			public static void LoadAll(int ownerId)
+			{
+				for (int kind = 0; kind < 3; kind++)
+				{
+					Days[kind].Clear();
+					System.Data.DataTable rows = Flags.ReadRows(DataStore.SyncState.Tables[kind], ownerId);
+					foreach (System.Data.DataRow row in rows.Rows)
+					{
+						if (row[Flags.DayColumn] != System.DBNull.Value && row[Flags.MonthColumn] != System.DBNull.Value)
+						{
+							Days[kind].Add(new int[] { System.Convert.ToInt32(row[Flags.DayColumn]), System.Convert.ToInt32(row[Flags.MonthColumn]) });
+						}
+					}
+				}
+			}
 		}
 	}
 
+	/// <summary>
+	/// Named days of the year (day, month and name per row, one table per kind) and their editor.
+	/// </summary>
 	public sealed class Flags
 	{
+		public const string DayColumn = "jourCent";
+
+		public const string MonthColumn = "jourShortName";
+
+		public const string NameColumn = "dtName";
+
 		public sealed class FlagItem
 		{
+			/// <summary>
+			/// Reading a setting stores its default when it is missing, so this writes the flag's
+			/// default title and colour for the owner once.
+			/// </summary>
+			public static void EnsureDefault(int ownerId, string tableName, string title)
+			{
+				int kind = System.Array.IndexOf(DataStore.SyncState.Tables, tableName);
+				SettingsStore2.GetStringValue(ownerId, tableName, StringTable.GetText(-399814215), title);
+				if (kind >= 0)
+				{
+					SettingsStore2.GetStringValue(ownerId, tableName, StringTable.GetText(-399942157), ColorHelper.ToText(DataStore.SyncState.DefaultColors[kind]));
+				}
+			}
+		}
+
+		internal static System.Data.DataTable ReadRows(string tableName, int ownerId)
+		{
+			System.Data.DataTable table = new System.Data.DataTable();
+			System.Data.SQLite.SQLiteDataAdapter adapter = new System.Data.SQLite.SQLiteDataAdapter(StringTable.GetText(-399817691) + tableName + StringTable.GetText(-399817672) + StringTable.GetText(-399939827) + ownerId.ToString(), DatabaseHelper.ConnectionHolder.Connection);
+			adapter.Fill(table);
+			adapter.Dispose();
+			return table;
+		}
+
+		private static int FindRow(string tableName, int day, int month)
+		{
+			int result = -1;
+			foreach (System.Data.DataRow row in ReadRows(tableName, AppConfig.PendingId).Rows)
+			{
+				if (System.Convert.ToInt32(row[DayColumn]) == day && System.Convert.ToInt32(row[MonthColumn]) == month)
+				{
+					result = System.Convert.ToInt32(row[StringTable.GetText(-399807019)]);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// True when the table already holds an entry for this day and month.
+		/// </summary>
+		public static bool hqb(string tableName, int day, int month)
+		{
+			return FindRow(tableName, day, month) != -1;
+		}
+
+		/// <summary>
+		/// Asks for a day, a month and a name. A new entry (day -1) is checked against the days
+		/// already stored.
+		/// </summary>
+		public static bool hqb(ref int day, ref int month, ref string name, string tableName)
+		{
+			bool result = false;
+			DayMonthDialog dialog = new DayMonthDialog();
+			dialog.EntryText = tableName;
+			dialog.ValidationEnabled = day == -1;
+			if (day != -1)
+			{
+				dialog.monthPicker.Value = month;
+				dialog.dayPicker.Value = day;
+			}
+			dialog.textBox.Text = name;
+			if (dialog.ShowDialog() == DialogResult.OK)
+			{
+				day = System.Convert.ToInt32(dialog.dayPicker.Value);
+				month = System.Convert.ToInt32(dialog.monthPicker.Value);
+				name = dialog.textBox.Text;
+				result = true;
+			}
+			dialog.Dispose();
+			return result;
+		}
+
+		/// <summary>
+		/// Adds an entry for the current owner and returns its id.
+		/// </summary>
+		public static int pvw(string tableName, int day, int month, string name)
+		{
+			int id = DatabaseHelper.DbQueries.GetLastId(tableName);
+			DatabaseHelper.SqlHelpers.WriteField(tableName, StringTable.GetText(-399808943), id, AppConfig.PendingId);
+			DatabaseHelper.SqlHelpers.WriteField(tableName, DayColumn, id, day);
+			DatabaseHelper.SqlHelpers.WriteField(tableName, MonthColumn, id, month);
+			DatabaseHelper.SqlHelpers.WriteField(tableName, NameColumn, id, name);
+			return id;
+		}
+
+		/// <summary>
+		/// Stores the name of this day and month: the entry already on that day is renamed,
+		/// otherwise a new one is added.
+		/// </summary>
+		public static void hqb(string tableName, int day, int month, string name)
+		{
+			int id = FindRow(tableName, day, month);
+			if (id == -1)
+			{
+				pvw(tableName, day, month, name);
+			}
+			else
+			{
+				DatabaseHelper.SqlHelpers.WriteField(tableName, NameColumn, id, name);
+			}
+		}
+
+		public static void hqb(int id, string tableName)
+		{
+			DatabaseHelper.QueryRunner.DeleteById(tableName, id);
+		}
+
+		/// <summary>
+		/// Opens the list of one table's named days, with its menu of add, update, delete and
+		/// export. The markers are reloaded afterwards.
+		/// </summary>
+		public static void OpenView(string title, string tableName, bool canEdit, bool canUpdate, bool canDelete, bool allowEditing)
+		{
+			Form form = new Form();
+			form.Text = title;
+			form.StartPosition = FormStartPosition.CenterParent;
+			form.ShowInTaskbar = false;
+			form.Size = new Size(420, 520);
+			RecordGridControl2 grid = new RecordGridControl2();
+			grid.Dock = DockStyle.Fill;
+			grid.RecordKey = tableName;
+			grid.ExportKey = title;
+			grid.CanEdit = canEdit;
+			grid.CanUpdate = canUpdate;
+			grid.CanDelete = canDelete;
+			grid.AllowEditing = allowEditing;
+			grid.ContextMenuEnabled = true;
+			form.Controls.Add(grid);
+			form.Load += delegate { grid.ReloadGrid(-1); };
+			form.ShowDialog();
+			form.Dispose();
+			Markers.MarkerItem.LoadAll(AppConfig.PendingId);
 		}
 	}
 
+	/// <summary>
+	/// The schedule entries: reading, moving, deleting and editing them through the booking form.
+	/// </summary>
 	public sealed class NotificationHelper
 	{
+		private static string Table
+		{
+			get { return StringTable.GetText(-399941218); }
+		}
+
+		/// <summary>
+		/// The start date and time of an entry.
+		/// </summary>
+		public static DateTime Translate(int id)
+		{
+			return System.Convert.ToDateTime(DatabaseHelper.SqlHelpers.ReadField(Table, StringTable.GetText(-399940448), id));
+		}
+
+		/// <summary>
+		/// The time of day of a date, in minutes since midnight.
+		/// </summary>
+		public static int Translate(DateTime date)
+		{
+			return date.Hour * 60 + date.Minute;
+		}
+
+		public static DateUtil.TimeOfDay GetEntryStart(int id)
+		{
+			DateTime start = Translate(id);
+			return new DateUtil.TimeOfDay(start.Hour, start.Minute);
+		}
+
+		/// <summary>
+		/// Writes an entry's new start, end and title on the given day.
+		/// </summary>
+		public static void UpdateEntryTime(int id, DateTime date, DateUtil.TimeOfDay start, DateUtil.TimeOfDay end, string title)
+		{
+			DatabaseHelper.SqlHelpers.WriteField(Table, StringTable.GetText(-399940448), id, new DateTime(date.Year, date.Month, date.Day, start.Hours, start.Minutes, 0));
+			DatabaseHelper.SqlHelpers.WriteField(Table, StringTable.GetText(-399875119), id, new DateTime(date.Year, date.Month, date.Day, end.Hours, end.Minutes, 0));
+			DatabaseHelper.SqlHelpers.WriteField(Table, StringTable.GetText(-399814215), id, title);
+		}
+
+		public static void DeleteEntry(int id)
+		{
+			DatabaseHelper.QueryRunner.DeleteById(Table, id);
+		}
+
+		/// <summary>
+		/// The entry with a reminder whose reminder date comes first at or after now.
+		/// </summary>
+		public static bool FindNextReminder(ref int id, DateTime now)
+		{
+			bool result = false;
+			System.Data.SQLite.SQLiteCommand command = new System.Data.SQLite.SQLiteCommand();
+			command.Connection = DatabaseHelper.ConnectionHolder.Connection;
+			command.CommandText = "SELECT " + StringTable.GetText(-399807019) + " FROM " + Table + " WHERE " + StringTable.GetText(-399808943) + " = @owner AND " + StringTable.GetText(-399955514) + " <> 0 AND " + StringTable.GetText(-399940133) + " >= @now ORDER BY " + StringTable.GetText(-399940133) + " LIMIT 1";
+			command.Parameters.AddWithValue("@owner", AppConfig.PendingId);
+			command.Parameters.AddWithValue("@now", now);
+			object value = command.ExecuteScalar();
+			command.Dispose();
+			if (value != null && value != System.DBNull.Value)
+			{
+				id = System.Convert.ToInt32(value);
+				result = true;
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Opens the booking form on a new entry of date, preset to the range start to end when both
+		/// are set. id receives the entry's id, changed whether its series was rewritten and removed
+		/// whether it moved to another day.
+		/// </summary>
+		public static bool EditEntry(ref int id, DateTime date, DateUtil.TimeOfDay start, DateUtil.TimeOfDay end, ref bool changed, ref bool removed)
+		{
+			bool result = false;
+			RecurringBookingForm form = new RecurringBookingForm();
+			form.RecordId = id;
+			form.SelectedDate = date;
+			form.StartTime = start;
+			form.EndTime = end;
+			if (form.ShowDialog() == DialogResult.OK)
+			{
+				id = form.RecordId;
+				changed = form.Saved;
+				removed = form.Changed;
+				result = true;
+			}
+			form.Dispose();
+			return result;
+		}
+
+		public static bool EditEntry(ref int id, DateTime date, ref bool changed, ref bool removed)
+		{
+			return EditEntry(ref id, date, new DateUtil.TimeOfDay(0), new DateUtil.TimeOfDay(0), ref changed, ref removed);
+		}
+
+		/// <summary>
+		/// Opens the booking form on the stored entry id.
+		/// </summary>
+		public static bool EditEntry(ref int id, ref bool changed, ref bool removed)
+		{
+			return EditEntry(ref id, Translate(id), new DateUtil.TimeOfDay(0), new DateUtil.TimeOfDay(0), ref changed, ref removed);
+		}
 	}
 
 	public sealed class DataStore
 	{
 		public static string DataFilePath = AppPaths.GetBackupPath() + StringTable.GetText(-399942690);
 
+		/// <summary>
+		/// The three kinds of flagged days (ImportMode order): their tables, colours, titles and the
+		/// days each one marks in a month.
+		/// </summary>
 		public sealed class SyncState
 		{
+			public static string[] Tables = new string[]
+			{
+				StringTable.GetText(-399945323),
+				StringTable.GetText(-399941867),
+				StringTable.GetText(-399945178)
+			};
+
+			public static Color[] DefaultColors = new Color[] { Color.Red, Color.Blue, Color.Green };
+
+			public static Color GetColor(ImportMode kind)
+			{
+				return ColorHelper.FromText(SettingsStore2.GetStringValue(AppConfig.PendingId, Tables[(int)kind], StringTable.GetText(-399942157), ColorHelper.ToText(DefaultColors[(int)kind])));
+			}
+
+			public static string GetTitle(ImportMode kind)
+			{
+				return SettingsStore2.GetStringValue(AppConfig.PendingId, Tables[(int)kind], StringTable.GetText(-399814215), string.Empty);
+			}
+
+			public static string GetDetail(ImportMode kind)
+			{
+				return SettingsStore2.GetStringValue(AppConfig.PendingId, Tables[(int)kind], StringTable.GetText(-399823517), string.Empty);
+			}
+
+			/// <summary>
+			/// One array per kind, one flag per day of the month, from the days LoadAll read.
+			/// </summary>
+			public static bool[][] GetDayFlags(int month, int year)
+			{
+				bool[][] flags = new bool[3][];
+				for (int kind = 0; kind < 3; kind++)
+				{
+					flags[kind] = new bool[DateTime.DaysInMonth(year, month)];
+					foreach (int[] day in Markers.MarkerItem.Days[kind])
+					{
+						if (day[1] == month && day[0] >= 1 && day[0] <= flags[kind].Length)
+						{
+							flags[kind][day[0] - 1] = true;
+						}
+					}
+				}
+				return flags;
+			}
 		}
 
 		public enum ImportMode
@@ -234,7 +598,7 @@ public sealed partial class Calendar2
 		public static bool ShowSettingsDialog()
 		{
 			bool result = false;
-			SettingsForm settingsForm = new SettingsForm();
+			SettingsForm2 settingsForm = new SettingsForm2();
 			if (settingsForm.ShowDialog() == DialogResult.OK)
 			{
 				result = true;
@@ -571,30 +935,58 @@ public sealed partial class Calendar2
 			{
 				public sealed class BackgroundColors
 				{
+					public static int GetFontSize()
+					{
+						return SettingsStore2.GetIntValue(AppConfig.PendingId, StringTable.GetText(-399785619), StringTable.GetText(-399942611), 8);
+					}
 				}
 
 				public sealed class TextColors
 				{
+					public static int GetStartHour()
+					{
+						return SettingsStore2.GetIntValue(AppConfig.PendingId, StringTable.GetText(-399785619), StringTable.GetText(-399942563), 7);
+					}
 				}
 
 				public sealed class HeaderColors
 				{
+					public static bool GetShowSaturday()
+					{
+						return SettingsStore2.GetBoolValue(AppConfig.PendingId, StringTable.GetText(-399785619), StringTable.GetText(-399942629), true);
+					}
 				}
 
 				public sealed class FooterColors
 				{
+					public static bool GetShowSunday()
+					{
+						return SettingsStore2.GetBoolValue(AppConfig.PendingId, StringTable.GetText(-399785619), StringTable.GetText(-399942170), true);
+					}
 				}
 
 				public sealed class BorderColors
 				{
+					public static int GetEndHour()
+					{
+						return SettingsStore2.GetIntValue(AppConfig.PendingId, StringTable.GetText(-399785619), StringTable.GetText(-399942599), 20);
+					}
 				}
 
 				public sealed class HighlightColors
 				{
+					public static Color GetDayColor()
+					{
+						return ColorHelper.FromText(SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399785619), "DayColor", ColorHelper.ToText(Color.White)));
+					}
 				}
 
 				public sealed class AccentColors
 				{
+					public static int GetSlotHeight()
+					{
+						return SettingsStore2.GetIntValue(AppConfig.PendingId, StringTable.GetText(-399785619), StringTable.GetText(-399942642), 18);
+					}
 				}
 
 				public sealed class AccentColorSettings
@@ -629,6 +1021,16 @@ public sealed partial class Calendar2
 		{
 			public sealed class PresetGroup
 			{
+				/// <summary>
+				/// The theme colour stored under this name; Color.Empty when none is stored, which
+				/// leaves a control's own default.
+				/// </summary>
+				public static Color hqs(string name)
+				{
+					string value = SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399785619), name, string.Empty);
+					return value == string.Empty ? Color.Empty : ColorHelper.FromText(value);
+				}
+
 				public sealed class PresetItem
 				{
 				}
@@ -1088,8 +1490,58 @@ public sealed partial class Calendar2
 			return result;
 		}
 
+		/// <summary>
+		/// The five public holidays that move with Easter: Easter Sunday, Easter Monday, Ascension
+		/// Day, Whit Sunday and Whit Monday.
+		/// </summary>
 		public sealed partial class HolidayDates
 		{
+			/// <summary>
+			/// Easter Sunday of the Gregorian calendar (anonymous Gregorian algorithm).
+			/// </summary>
+			private static DateTime EasterSunday(int year)
+			{
+				int a = year % 19;
+				int b = year / 100;
+				int c = year % 100;
+				int d = b / 4;
+				int e = b % 4;
+				int f = (b + 8) / 25;
+				int g = (b - f + 1) / 3;
+				int h = (19 * a + b - d - g + 15) % 30;
+				int i = c / 4;
+				int k = c % 4;
+				int l = (32 + 2 * e + 2 * i - h - k) % 7;
+				int m = (a + 11 * h + 22 * l) / 451;
+				int month = (h + l - 7 * m + 114) / 31;
+				int day = (h + l - 7 * m + 114) % 31 + 1;
+				return new DateTime(year, month, day);
+			}
+
+			public static DateTime FirstDate(int year)
+			{
+				return EasterSunday(year);
+			}
+
+			public static DateTime SecondDate(int year)
+			{
+				return EasterSunday(year).AddDays(1);
+			}
+
+			public static DateTime ThirdDate(int year)
+			{
+				return EasterSunday(year).AddDays(39);
+			}
+
+			public static DateTime FourthDate(int year)
+			{
+				return EasterSunday(year).AddDays(49);
+			}
+
+			public static DateTime FifthDate(int year)
+			{
+				return EasterSunday(year).AddDays(50);
+			}
 		}
 	}
 
@@ -1156,17 +1608,43 @@ public sealed partial class Calendar2
 
 	public sealed class PeriodTypes
 	{
+		/// <summary>
+		/// Units of a reminder's lead time, in the order of the booking form's list.
+		/// </summary>
 		public sealed class PeriodOptions
 		{
+			public enum RecurrenceKind
+			{
+				Minute = 0,
+				Hour = 1,
+				Day = 2
+			}
+
+			public static string GetKindText(RecurrenceKind kind)
+			{
+				string[] texts = new string[] { StringTable.GetText(-399945374), StringTable.GetText(-399945358), StringTable.GetText(-399945405) };
+				return texts[(int)kind];
+			}
 		}
 
+		/// <summary>
+		/// Units of a recurrence, in the order of the booking form's list; Once repeats nothing and
+		/// only limits by the end date.
+		/// </summary>
 		public sealed class RecurrenceOptions
 		{
 			public enum RecurrenceUnit
 			{
 				Day = 0,
 				Week = 1,
-				Month = 2
+				Month = 2,
+				Once = 3
+			}
+
+			public static string GetUnitText(RecurrenceUnit unit)
+			{
+				string[] texts = new string[] { StringTable.GetText(-399945405), StringTable.GetText(-399945391), StringTable.GetText(-399945440), StringTable.GetText(-399945419) };
+				return texts[(int)unit];
 			}
 		}
 

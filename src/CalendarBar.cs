@@ -357,12 +357,12 @@ public sealed class CalendarBar : UserControl
         // field defaults.
         if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
         {
-            this.firstColor = Calendar2.DataStore.SyncState.pwf(Calendar2.DataStore.ImportMode.First);
-            this.firstLabel = Calendar2.DataStore.SyncState.hqm(Calendar2.DataStore.ImportMode.First) + StringTable.GetText(-399803696) + Calendar2.DataStore.SyncState.hqn(Calendar2.DataStore.ImportMode.First);
-            this.secondColor = Calendar2.DataStore.SyncState.pwf(Calendar2.DataStore.ImportMode.Second);
-            this.secondLabel = Calendar2.DataStore.SyncState.hqm(Calendar2.DataStore.ImportMode.Second) + StringTable.GetText(-399803696) + Calendar2.DataStore.SyncState.hqn(Calendar2.DataStore.ImportMode.Second);
-            this.thirdColor = Calendar2.DataStore.SyncState.pwf(Calendar2.DataStore.ImportMode.Third);
-            this.thirdLabel = Calendar2.DataStore.SyncState.hqm(Calendar2.DataStore.ImportMode.Third) + StringTable.GetText(-399803696) + Calendar2.DataStore.SyncState.hqn(Calendar2.DataStore.ImportMode.Third);
+            this.firstColor = Calendar2.DataStore.SyncState.GetColor(Calendar2.DataStore.ImportMode.First);
+            this.firstLabel = Calendar2.DataStore.SyncState.GetTitle(Calendar2.DataStore.ImportMode.First) + StringTable.GetText(-399803696) + Calendar2.DataStore.SyncState.GetDetail(Calendar2.DataStore.ImportMode.First);
+            this.secondColor = Calendar2.DataStore.SyncState.GetColor(Calendar2.DataStore.ImportMode.Second);
+            this.secondLabel = Calendar2.DataStore.SyncState.GetTitle(Calendar2.DataStore.ImportMode.Second) + StringTable.GetText(-399803696) + Calendar2.DataStore.SyncState.GetDetail(Calendar2.DataStore.ImportMode.Second);
+            this.thirdColor = Calendar2.DataStore.SyncState.GetColor(Calendar2.DataStore.ImportMode.Third);
+            this.thirdLabel = Calendar2.DataStore.SyncState.GetTitle(Calendar2.DataStore.ImportMode.Third) + StringTable.GetText(-399803696) + Calendar2.DataStore.SyncState.GetDetail(Calendar2.DataStore.ImportMode.Third);
         }
         // Month offset for the page. Page 1 gives months 1 to 6 and page 2 gives months 7 to 12,
         // so PageIndex must stay at 1 or 2 or SetYearMonth receives months outside 1..12.
@@ -458,19 +458,19 @@ public sealed class CalendarBar : UserControl
     /// </summary>
     private void OnFirstFlags(object sender, EventArgs e)
     {
-        Calendar2.Flags.hqb(StringTable.GetText(-399951048), StringTable.GetText(-399945323), false, true, false, true);
+        Calendar2.Flags.OpenView(StringTable.GetText(-399951048), StringTable.GetText(-399945323), false, true, false, true);
         this.RefreshView();
     }
 
     private void OnSecondFlags(object sender, EventArgs e)
     {
-        Calendar2.Flags.hqb(StringTable.GetText(-399951079), StringTable.GetText(-399941867), true, true, true, true);
+        Calendar2.Flags.OpenView(StringTable.GetText(-399951079), StringTable.GetText(-399941867), true, true, true, true);
         this.RefreshView();
     }
 
     private void OnThirdFlags(object sender, EventArgs e)
     {
-        Calendar2.Flags.hqb(StringTable.GetText(-399951628), StringTable.GetText(-399945178), true, true, true, true);
+        Calendar2.Flags.OpenView(StringTable.GetText(-399951628), StringTable.GetText(-399945178), true, true, true, true);
         this.RefreshView();
     }
 

@@ -1112,6 +1112,16 @@ public sealed partial class ColumnMappingDialog : Form
             this.text = text;
         }
 
+        public string fyt()
+        {
+            return key;
+        }
+
+        public string fyu()
+        {
+            return text;
+        }
+
         public override string ToString()
         {
             return text;
@@ -1129,6 +1139,21 @@ public sealed partial class ColumnMappingDialog : Form
             this.key = key;
             this.text = text;
             this.sourceName = sourceName;
+        }
+
+        public string fyy()
+        {
+            return key;
+        }
+
+        public string fyz()
+        {
+            return text;
+        }
+
+        public string fza()
+        {
+            return sourceName;
         }
 
         public override string ToString()

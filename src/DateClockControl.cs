@@ -963,7 +963,7 @@ public sealed class DateClockControl : UserControl
     public void SetMarkerButtonColor(Color e)
     {
         markerButtonColor = e;
-        markerButton.avs(e);
+        markerButton.MonthBackColor = e;
     }
     //-------------------------------
     public Color GetMarkerButtonSymbolColor()
@@ -974,7 +974,7 @@ public sealed class DateClockControl : UserControl
     public void SetMarkerButtonSymbolColor(Color e)
     {
         markerButtonSymbolColor = e;
-        markerButton.avt(e);
+        markerButton.RowColor = e;
     }
     //-------------------------------
     public bool GetShowNextButton()
@@ -1408,7 +1408,7 @@ public sealed class DateClockControl : UserControl
     /// </summary>
     public void UpdateSubControls()
     {
-        previousButton.avz(GetCurrentTime());
+        previousButton.ShowDate(GetCurrentTime());
         //--
         previousDayLabel.aql(GetCurrentTime());
         nextDayLabel.aql(GetCurrentTime());
@@ -1416,7 +1416,7 @@ public sealed class DateClockControl : UserControl
         refreshButton.oeu();
         refreshButton.atl(GetCurrentTime());
         //--
-        markerButton.avt(GetCurrentTime());
+        markerButton.PreviewingDate = GetCurrentTime();
         nextButton.aqh(GetCurrentTime());
         //--
         this.Refresh();
@@ -2168,7 +2168,7 @@ public sealed class DateClockControl : UserControl
         // 
         previousButton.BackColor = Color.Transparent;
         previousButton.aqb(-180);
-        previousButton.avy(new DateTime(2013, 3, 17, 18, 31, 24, 308));
+        previousButton.HotSpotSelectedDate = new DateTime(2013, 3, 17, 18, 31, 24, 308);
         previousButton.aqa(-200);
         previousButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         previousButton.apz((Bitmap)resources.GetObject(StringTable.GetText(-399946839)));
@@ -2184,12 +2184,12 @@ public sealed class DateClockControl : UserControl
         // 
         markerButton.BackColor = Color.Transparent;
         markerButton.Cursor = Cursors.Arrow;
-        markerButton.avs(new DateTime(2013, 3, 18, 0, 0, 0, 0));
+        markerButton.PreviewingDate = new DateTime(2013, 3, 18, 0, 0, 0, 0);
         markerButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         markerButton.Location = new Point(321, 3);
-        markerButton.avs(Color.Gold);
+        markerButton.MonthBackColor = Color.Gold;
         markerButton.Name = StringTable.GetText(-399803761);
-        markerButton.avt(Color.White);
+        markerButton.RowColor = Color.White;
         markerButton.Size = new Size(16, 16);
         markerButton.TabIndex = 60;
         // 

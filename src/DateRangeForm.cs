@@ -48,7 +48,7 @@ public sealed class DateRangeForm : Form
 		
 		// Index 0 shows baseDate alone; any later tab shows the seven days after it, e.g. baseDate
 		// June 10 gives June 11 to June 18, leaving baseDate itself out.
-		if (this.rangeTabs.SelectedIndex > 0)
+		if (this.rangeTabs.SelectedIndex() > 0)
 		{
 			startDate = this.baseDate.AddDays(1);
 			endDate = this.baseDate.AddDays(8);
@@ -80,10 +80,10 @@ public sealed class DateRangeForm : Form
 	}
 	private void UpdateTabCounts()
 	{
-		this.rangeTabs.TabItems.dsk(0).dse(StringTable.GetText(-399951347) + ReportData.ReadStoredCount(baseDate, baseDate, this.showFirstNote, this.showSecondNote).ToString() + StringTable.GetText(-399804914));
+		this.rangeTabs.TabItems().GetTab(0).SetText(StringTable.GetText(-399951347) + ReportData.ReadStoredCount(baseDate, baseDate, this.showFirstNote, this.showSecondNote).ToString() + StringTable.GetText(-399804914));
 		// These bounds must match the ones ApplyFilter uses for the second tab, or the tab count
 		// and the listed rows will disagree.
-		this.rangeTabs.TabItems.dsk(1).dse(StringTable.GetText(-399951341) + ReportData.ReadStoredCount(baseDate.AddDays(1), baseDate.AddDays(8), this.showFirstNote, this.showSecondNote).ToString() + StringTable.GetText(-399804914));
+		this.rangeTabs.TabItems().GetTab(1).SetText(StringTable.GetText(-399951341) + ReportData.ReadStoredCount(baseDate.AddDays(1), baseDate.AddDays(8), this.showFirstNote, this.showSecondNote).ToString() + StringTable.GetText(-399804914));
 	}
 	
 	private void ShowGridMenu(object sender, MouseEventArgs e)
@@ -222,47 +222,47 @@ public sealed class DateRangeForm : Form
 	  recordGrid.TableName = null;
 	  recordGrid.AddLoaded(new RecordGridView.LoadedHandler(Grid_Loaded));
 	  rangeTabs.Dock = System.Windows.Forms.DockStyle.Bottom;
-	  rangeTabs.ReservedSpace = 0;
+	  rangeTabs.ReservedSpace(0);
 	  rangeTabs.Location = new System.Drawing.Point(0, 354);
 	  rangeTabs.Name = StringTable.GetText(-399871822);
-	  rangeTabs.SelectedBackColor = System.Drawing.Color.FromArgb(254, 166, 74);
-	  rangeTabs.SelectedTextColor = System.Drawing.Color.Black;
-	  rangeTabs.SelectedFont = new System.Drawing.Font(StringTable.GetText(-399803699), 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-	  rangeTabs.StripColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
-	  rangeTabs.StripThickness = 1;
-	  rangeTabs.ShowSelectedBackground = true;
+	  rangeTabs.SelectedBackColor(System.Drawing.Color.FromArgb(254, 166, 74));
+	  rangeTabs.SelectedTextColor(System.Drawing.Color.Black);
+	  rangeTabs.SelectedFont(new System.Drawing.Font(StringTable.GetText(-399803699), 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+	  rangeTabs.StripColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+	  rangeTabs.StripThickness(1);
+	  rangeTabs.ShowSelectedBackground(true);
 	  rangeTabs.Size = new System.Drawing.Size(728, 18);
 	  rangeTabs.TabIndex = 251;
 	  TabStyle todayTab = new TabStyle();
-	  todayTab.dsd(string.Empty);
-	  todayTab.dsd(System.Drawing.Color.LightSteelBlue);
-	  todayTab.dse(StringTable.GetText(-399950962));
-	  todayTab.dse(System.Drawing.Color.Black);
-	  todayTab.dsd(new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-	  todayTab.dsd(0);
-	  todayTab.dsd(true);
+	  todayTab.SetKey(string.Empty);
+	  todayTab.SetBackColor(System.Drawing.Color.LightSteelBlue);
+	  todayTab.SetText(StringTable.GetText(-399950962));
+	  todayTab.SetTextColor(System.Drawing.Color.Black);
+	  todayTab.SetFont(new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+	  todayTab.SetImageIndex(0);
+	  todayTab.SetVisible(true);
 	  TabStyle nextWeekTab = new TabStyle();
-	  nextWeekTab.dsd(string.Empty);
-	  nextWeekTab.dsd(System.Drawing.Color.LightSteelBlue);
-	  nextWeekTab.dse(StringTable.GetText(-399950958));
-	  nextWeekTab.dse(System.Drawing.Color.Black);
-	  nextWeekTab.dsd(new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-	  nextWeekTab.dsd(0);
-	  nextWeekTab.dsd(true);
-	  rangeTabs.TabItems.ozq(todayTab);
-	  rangeTabs.TabItems.ozq(nextWeekTab);
-	  rangeTabs.TabPosition = SmartTabsControls.TabsCtrl.TabPosition2.Left;
-	  rangeTabs.TabShape = SmartTabsControls.TabsCtrl.TabShape2.MiddleTop;
-	  rangeTabs.SelectedIndex = 0;
-	  rangeTabs.CornerRadius = 2;
-	  rangeTabs.FixedTabWidth = -1;
+	  nextWeekTab.SetKey(string.Empty);
+	  nextWeekTab.SetBackColor(System.Drawing.Color.LightSteelBlue);
+	  nextWeekTab.SetText(StringTable.GetText(-399950958));
+	  nextWeekTab.SetTextColor(System.Drawing.Color.Black);
+	  nextWeekTab.SetFont(new System.Drawing.Font(StringTable.GetText(-399803699), 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+	  nextWeekTab.SetImageIndex(0);
+	  nextWeekTab.SetVisible(true);
+	  rangeTabs.TabItems().Add(todayTab);
+	  rangeTabs.TabItems().Add(nextWeekTab);
+	  rangeTabs.TabPosition(SmartTabsControls.TabsCtrl.TabPosition2.Left);
+	  rangeTabs.TabShape(SmartTabsControls.TabsCtrl.TabShape2.Rounded);
+	  rangeTabs.SelectedIndex(0);
+	  rangeTabs.CornerRadius(2);
+	  rangeTabs.FixedTabWidth(-1);
 	  rangeTabs.TabStop = false;
-	  rangeTabs.TabHeight = 15;
-	  rangeTabs.TextPadding = 0;
-	  rangeTabs.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
-	  rangeTabs.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
-	  rangeTabs.ContentOffsetX = 4;
-	  rangeTabs.ContentOffsetY = 1;
+	  rangeTabs.TabHeight(15);
+	  rangeTabs.TextPadding(0);
+	  rangeTabs.TextRenderingHint(System.Drawing.Text.TextRenderingHint.AntiAliasGridFit);
+	  rangeTabs.TextTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
+	  rangeTabs.ContentOffsetX(4);
+	  rangeTabs.ContentOffsetY(1);
 	  rangeTabs.AddSelectedIndexChanged(new SmartTabsControls.TabsCtrl.SelectedIndexChangedHandler(Tabs_SelectedIndexChanged));
 	  statusPanel.SetButtonStyle(ButtonStyle.Left);
 	  statusPanel.BackColor = System.Drawing.Color.Transparent;

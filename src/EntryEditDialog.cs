@@ -22,7 +22,7 @@ public sealed partial class EntryEditDialog : Form
 		
 
             numberCbx.gho(AppConstants.CurrencySymbol);
-		if (ReportMailer.ReservedTwo.ldd())
+		if (ReportMailer.ReservedTwo.IsEnabled())
 			dueDate.Text = StringTable.GetText(-399896448);
 		else
 			dueDate.Text = StringTable.GetText(-399896471);

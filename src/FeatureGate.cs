@@ -35,8 +35,8 @@ public sealed class FeatureGate
     {
         bool functionReturnValue = false;
         // The item's field is appended after WHERE as the filter condition.
-        int TMP = DatabaseHelper.DbQueries.CountRows("SELECT COUNT(*) FROM DOCUMENT WHERE DOCUMENT." + ResolutionCatalog.Items[form].gno);
-        if (TMP >= ResolutionCatalog.Items[form].gnp)
+        int TMP = DatabaseHelper.DbQueries.CountRows("SELECT COUNT(*) FROM DOCUMENT WHERE DOCUMENT." + ResolutionCatalog.Items[form].Name);
+        if (TMP >= ResolutionCatalog.Items[form].Version)
         {
             functionReturnValue = false;
         }
@@ -63,7 +63,7 @@ public sealed class FeatureGate
         string affLimit = string.Empty;
         for (int i = 0; i < ResolutionCatalog.Items.Length; i++)
         {
-            if (i == ResolutionCatalog.Items.Length - 1)
+            if (i > 0 && i == ResolutionCatalog.Items.Length - 1)
             {
                 affLimit += " et ";
             }
@@ -71,7 +71,7 @@ public sealed class FeatureGate
             {
                 affLimit += ", ";
             }
-            affLimit += ResolutionCatalog.Items[i].gnp.ToString() + " " + ResolutionCatalog.Items[i].gnq;
+            affLimit += ResolutionCatalog.Items[i].Version.ToString() + " " + ResolutionCatalog.Items[i].Path;
         }
         System.Windows.Forms.MessageBox.Show("La version Demo, vous limite à " + affLimit + ".", "Version démo" + " ...", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 

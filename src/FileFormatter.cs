@@ -54,7 +54,7 @@ public sealed class FileFormatter
 						bool flag5 = setting.ToUpper().IndexOf(StringTable.GetText(-399788069)) != -1;
 						if (flag5)
 						{
-							pattern = AppConstants.ConstantsHolder.noy();
+							pattern = AppConstants.ConstantsHolder.GetAmountFormat();
 						}
 						else
 						{

@@ -16,7 +16,7 @@ public sealed class LoadingControl : UserControl
     /// Written by the loader thread through ref and read on the UI thread only after loadFinished
     /// becomes true.
     /// </summary>
-    private ActivationResult quote = default(ActivationResult);
+    private ActivationService.ActivationResult quote = default(ActivationService.ActivationResult);
 
     /// <summary>
     /// Set last by the loader thread; the timer polls it every second instead of marshalling the
@@ -53,7 +53,7 @@ public sealed class LoadingControl : UserControl
         TabStop = true;
     }
 
-    public ActivationResult Quote
+    public ActivationService.ActivationResult Quote
     {
         get
         {
@@ -104,7 +104,7 @@ public sealed class LoadingControl : UserControl
 
     private void LoadActivationInfo()
     {
-        ActivationService.ciz(ActivationService.ciz(AppInfo.cie), ref quote);
+        ActivationService.Query(ActivationService.Query(AppInfo.ServiceAddress), ref quote);
         loadFinished = true;
     }
 
@@ -126,12 +126,12 @@ public sealed class LoadingControl : UserControl
             pollTimer.Enabled = false;
             // When the running version is lower than the version in the loaded data, Paused is set
             // and the warning text is shown on the button.
-            if (AppInfo.GetCurrentVersion() < Quote.dwa)
+            if (AppInfo.GetCurrentVersion() < Quote.LatestVersion)
             {
                 Paused = true;
                 // Commas are replaced by dots so a decimal version reads the same under
                 // comma-decimal cultures.
-                linkButton.Text = "Sürüm Hatası-1 :::" + Quote.dwa.ToString().Replace(',', '.') + StringTable.GetText(-399934211);
+                linkButton.Text = "Sürüm Hatası-1 :::" + Quote.LatestVersion.ToString().Replace(',', '.') + StringTable.GetText(-399934211);
                 linkButton.Visible = true;
             }
 

@@ -227,7 +227,7 @@ public sealed class MainForm2 : Form
 			// empty string, which later reaches LicenseCodec.ValidateCode in the startup tick.
 			if (this.Tag.ToString().Length == 23)
 			{
-				this.Tag = KeyCodec.lqi(this.Tag.ToString());
+				this.Tag = KeyCodec.Decrypt(this.Tag.ToString());
 			}
 		}
 		catch (Exception)
@@ -239,7 +239,7 @@ public sealed class MainForm2 : Form
 			this.adminMenuItem.Visible = true;
 		}
 		ApplicationOptions.LoadOptions();
-		if (ApplicationOptions.AutoRefresh || FormPolicy.fiy())
+		if (ApplicationOptions.AutoRefresh || FormPolicy.ObtenirMaximise())
 		{
 			WinForm.ApplyWindowBounds(this, ApplicationOptions.DebugMode, ApplicationOptions.LastSelectedIndex, ApplicationOptions.MaxHistoryItems);
 		}
@@ -779,7 +779,7 @@ public sealed class MainForm2 : Form
 	{
 		UsageTracker.ValidateSession();
 		this.recordEditor.ConfirmAndSave();
-		int id = ReportMailer.Defaults.lde(true, true);
+		int id = ReportMailer.Defaults.SelectItem(true, true);
 		if (id != -1)
 		{
 			this.recordEditor.ShowRecordById(id);
@@ -995,11 +995,11 @@ public sealed class MainForm2 : Form
 	private void importItemMenuItem_Click(object sender, EventArgs e)
 	{
 		ColumnMappingDialog form = new ColumnMappingDialog();
-		form.SettingsXml = ReportMailer.LookupTables.lcz();
+		form.SettingsXml = ReportMailer.LookupTables.GetDataPath();
 		form.SourcePath = DialogHelper3.ShowOpenPictureDialog(string.Empty);
 		if (form.SourcePath != string.Empty && form.ShowDialog() == DialogResult.OK)
 		{
-			ReportMailer.LookupTables.EmptyTables.lfe(ReportMailer.LookupTables.lcz(), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
+			ReportMailer.LookupTables.EmptyTables.lfe(ReportMailer.LookupTables.GetDataPath(), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
 		}
 		form.Dispose();
 	}
@@ -1035,7 +1035,7 @@ public sealed class MainForm2 : Form
 	}
 	private void exportItemMenuItem_Click(object sender, EventArgs e)
 	{
-		Dialogs.ReservedDialogC.grw(ReportMailer.LookupTables.lcz(), MarkupBuilder.BuildList(ReportMailer.LookupTables.ColumnHeaders.ColumnHeaderValues), StringTable.GetText(-399835691), ReportMailer.LookupTables.lda(), StringTable.GetText(-399878071) + AppConfig.PendingId.ToString(), string.Empty);
+		Dialogs.ReservedDialogC.grw(ReportMailer.LookupTables.GetDataPath(), MarkupBuilder.BuildList(ReportMailer.LookupTables.ColumnHeaders.ColumnHeaderValues), StringTable.GetText(-399835691), ReportMailer.LookupTables.GetExportName(), StringTable.GetText(-399878071) + AppConfig.PendingId.ToString(), string.Empty);
 	}
 	private void runCommand_Click(object sender, EventArgs e)
 	{
@@ -1070,7 +1070,7 @@ public sealed class MainForm2 : Form
 		{
 			// The caption is written for the row selected in the editor, then the tree is reloaded
 			// to show it.
-			ReportMailer.LookupTables.DefaultCaptionHolder.lfc(this.recordEditor.GetSelectedId(), form.gen, form.geo, form.gep);
+			ReportMailer.LookupTables.DefaultCaptionHolder.UpdateCategory(this.recordEditor.GetSelectedId(), form.gen, form.geo, form.gep);
 			this.itemTree.frr();
 		}
 		form.Dispose();

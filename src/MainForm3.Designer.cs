@@ -130,7 +130,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private void tabsFilter_SelectedIndexChanged(object sender, SmartTabsControls.TabsCtrl.SelectedIndexChangedEventArgs e)
     {
-        this.mbsProductTree.SearchText = StringHelper.GetTabKey(this.tabsFilter.SelectedIndex);
+        this.mbsProductTree.SearchText = StringHelper.GetTabKey(this.tabsFilter.SelectedIndex());
         this.mbsProductTree.RefreshItems(-1);
     }
 
@@ -301,10 +301,10 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         tab.SetKey(string.Empty);
         tab.SetBackColor(Color.LightSteelBlue);
         tab.SetText(text);
-        tab.SetForeColor(Color.Black);
+        tab.SetTextColor(Color.Black);
         tab.SetFont(new Font(fontName, 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0))));
         tab.SetImageIndex(0);
-        tab.SetEnabled(true);
+        tab.SetVisible(true);
         return tab;
     }
 
@@ -590,56 +590,56 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         // tabsFilter
         // 
         this.tabsFilter.Dock = System.Windows.Forms.DockStyle.Bottom;
-        this.tabsFilter.ReservedSpace = 0;
+        this.tabsFilter.ReservedSpace(0);
         this.tabsFilter.Location = new System.Drawing.Point(0, 366);
         this.tabsFilter.Name = StringTable.GetText(-399871822);
-        this.tabsFilter.SelectedBackColor = System.Drawing.Color.FromArgb(254, 166, 74);
-        this.tabsFilter.SelectedTextColor = System.Drawing.Color.Black;
-        this.tabsFilter.SelectedFont = new System.Drawing.Font(fontName, 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.tabsFilter.StripColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
-        this.tabsFilter.StripThickness = 1;
-        this.tabsFilter.ShowSelectedBackground = true;
+        this.tabsFilter.SelectedBackColor(System.Drawing.Color.FromArgb(254, 166, 74));
+        this.tabsFilter.SelectedTextColor(System.Drawing.Color.Black);
+        this.tabsFilter.SelectedFont(new System.Drawing.Font(fontName, 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+        this.tabsFilter.StripColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
+        this.tabsFilter.StripThickness(1);
+        this.tabsFilter.ShowSelectedBackground(true);
         this.tabsFilter.Size = new System.Drawing.Size(964, 18);
         this.tabsFilter.TabIndex = 37;
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399803059), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871869), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871845), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399783428), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871853), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871893), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871901), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871877), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871885), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871925), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871933), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871909), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871917), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871957), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871965), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871941), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871949), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871989), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871997), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871973), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399784512), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871981), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871509), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871517), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399817256), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399817306), fontName));
-        this.tabsFilter.TabItems.Add(CreateTab(StringTable.GetText(-399871493), fontName));
-        this.tabsFilter.TabPosition = SmartTabsControls.TabsCtrl.TabPosition2.Bottom;
-        this.tabsFilter.TabShape = SmartTabsControls.TabsCtrl.TabShape2.Rounded;
-        this.tabsFilter.SelectedIndex = 0;
-        this.tabsFilter.CornerRadius = 2;
-        this.tabsFilter.FixedTabWidth = -1;
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399803059), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871869), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871845), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399783428), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871853), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871893), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871901), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871877), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871885), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871925), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871933), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871909), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871917), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871957), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871965), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871941), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871949), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871989), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871997), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871973), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399784512), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871981), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871509), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871517), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399817256), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399817306), fontName));
+        this.tabsFilter.TabItems().Add(CreateTab(StringTable.GetText(-399871493), fontName));
+        this.tabsFilter.TabPosition(SmartTabsControls.TabsCtrl.TabPosition2.Bottom);
+        this.tabsFilter.TabShape(SmartTabsControls.TabsCtrl.TabShape2.Rounded);
+        this.tabsFilter.SelectedIndex(0);
+        this.tabsFilter.CornerRadius(2);
+        this.tabsFilter.FixedTabWidth(-1);
         this.tabsFilter.TabStop = false;
-        this.tabsFilter.TabHeight = 15;
-        this.tabsFilter.TextPadding = 0;
-        this.tabsFilter.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
-        this.tabsFilter.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
-        this.tabsFilter.ContentOffsetX = 2;
-        this.tabsFilter.ContentOffsetY = 1;
+        this.tabsFilter.TabHeight(15);
+        this.tabsFilter.TextPadding(0);
+        this.tabsFilter.TextRenderingHint(TextRenderingHint.AntiAliasGridFit);
+        this.tabsFilter.TextTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
+        this.tabsFilter.ContentOffsetX(2);
+        this.tabsFilter.ContentOffsetY(1);
         this.tabsFilter.AddSelectedIndexChanged(new SmartTabsControls.TabsCtrl.SelectedIndexChangedHandler(this.tabsFilter_SelectedIndexChanged));
         // 
         // splitter

@@ -482,6 +482,14 @@ public sealed partial class                     PathService
 			public 								ModelCache()
 			{
 			}
+
+			/// <summary>
+			/// The product's folder under the user's local application data.
+			/// </summary>
+			public static string 				GetDirectory()
+			{
+				return Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + StringTable.GetText(-399804131) + StringHelper.NormalizePath(AppInfo.ProductName + StringTable.GetText(-399804155));
+			}
 		}
 	}
 

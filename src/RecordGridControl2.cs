@@ -601,14 +601,14 @@ public sealed class RecordGridControl2 : UserControl
     {
         // Tabs are added in order with "all" first, so index 0 means no filter and indexes 1 to 12
         // match month numbers. Reordering the tabs breaks the filter.
-        FilterId = tabs.SelectedIndex;
+        FilterId = tabs.SelectedIndex();
         ReloadGrid(-1);
     }
 
     private void SetFilter(int Pmy)
     {
         FilterId = Pmy;
-        tabs.SelectedIndex = Pmy;
+        tabs.SelectedIndex(Pmy);
     }
     #endregion
     #endregion
@@ -878,13 +878,13 @@ public sealed class RecordGridControl2 : UserControl
     private static TabStyle CreateTabStyle(string text, Color backColor, Color foreColor, float fontSize)
     {
         TabStyle style = new TabStyle();
-        style.dsd(string.Empty);
-        style.dsd(backColor);
-        style.dse(text);
-        style.dse(foreColor);
-        style.dsd(new System.Drawing.Font(("Segoe UI"), fontSize, FontStyle.Bold, GraphicsUnit.Point, 0));
-        style.dsd(0);
-        style.dsd(true);
+        style.SetKey(string.Empty);
+        style.SetBackColor(backColor);
+        style.SetText(text);
+        style.SetTextColor(foreColor);
+        style.SetFont(new System.Drawing.Font(("Segoe UI"), fontSize, FontStyle.Bold, GraphicsUnit.Point, 0));
+        style.SetImageIndex(0);
+        style.SetVisible(true);
         return style;
     }
 
@@ -1007,42 +1007,42 @@ public sealed class RecordGridControl2 : UserControl
         this.grid.VisibleChanged += new EventHandler(GridVisibleChanged);
 
         this.tabs.Dock = DockStyle.Bottom;
-        this.tabs.ReservedSpace = 0;
+        this.tabs.ReservedSpace(0);
         this.tabs.Location = new Point(0, 266);
         this.tabs.Name = StringTable.GetText(-399964127);
-        this.tabs.SelectedBackColor = Color.FromArgb(254, 166, 74);
-        this.tabs.SelectedTextColor = Color.Black;
-        this.tabs.SelectedFont = new System.Drawing.Font(("Segoe UI"), 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
-        this.tabs.StripColor = Color.FromArgb(50, 0, 0, 0);
-        this.tabs.StripThickness = 1;
-        this.tabs.ShowSelectedBackground = true;
+        this.tabs.SelectedBackColor(Color.FromArgb(254, 166, 74));
+        this.tabs.SelectedTextColor(Color.Black);
+        this.tabs.SelectedFont(new System.Drawing.Font(("Segoe UI"), 12f, FontStyle.Bold, GraphicsUnit.Point, 0));
+        this.tabs.StripColor(Color.FromArgb(50, 0, 0, 0));
+        this.tabs.StripThickness(1);
+        this.tabs.ShowSelectedBackground(true);
         this.tabs.Size = new Size(851, 18);
         this.tabs.TabIndex = 54;
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399964148), Color.SteelBlue, Color.White, 9.75f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399964160), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399964134), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963668), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963674), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399780630), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963656), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963662), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963705), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963687), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963693), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963739), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabItems.ozq(CreateTabStyle(StringTable.GetText(-399963713), Color.LightSteelBlue, Color.Black, 11.25f));
-        this.tabs.TabPosition = SmartTabsControls.TabsCtrl.TabPosition2.Bottom;
-        this.tabs.TabShape = SmartTabsControls.TabsCtrl.TabShape2.Rounded;
-        this.tabs.SelectedIndex = 0;
-        this.tabs.CornerRadius = 2;
-        this.tabs.FixedTabWidth = -1;
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399964148), Color.SteelBlue, Color.White, 9.75f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399964160), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399964134), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963668), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963674), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399780630), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963656), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963662), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963705), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963687), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963693), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963739), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabItems().Add(CreateTabStyle(StringTable.GetText(-399963713), Color.LightSteelBlue, Color.Black, 11.25f));
+        this.tabs.TabPosition(SmartTabsControls.TabsCtrl.TabPosition2.Bottom);
+        this.tabs.TabShape(SmartTabsControls.TabsCtrl.TabShape2.Rounded);
+        this.tabs.SelectedIndex(0);
+        this.tabs.CornerRadius(2);
+        this.tabs.FixedTabWidth(-1);
         this.tabs.TabStop = false;
-        this.tabs.TabHeight = 15;
-        this.tabs.TextPadding = 0;
-        this.tabs.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
-        this.tabs.TextTrimming = StringTrimming.EllipsisCharacter;
-        this.tabs.ContentOffsetX = 4;
-        this.tabs.ContentOffsetY = 1;
+        this.tabs.TabHeight(15);
+        this.tabs.TextPadding(0);
+        this.tabs.TextRenderingHint(System.Drawing.Text.TextRenderingHint.AntiAliasGridFit);
+        this.tabs.TextTrimming(StringTrimming.EllipsisCharacter);
+        this.tabs.ContentOffsetX(4);
+        this.tabs.ContentOffsetY(1);
         this.tabs.AddSelectedIndexChanged(new SmartTabsControls.TabsCtrl.SelectedIndexChangedHandler(TabsSelectedIndexChanged));
 
         this.AutoScaleMode = AutoScaleMode.None;

@@ -111,7 +111,7 @@ public partial class RecurringBookingForm
 	private void RecurringBookingForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) // Handles MyBase.FormClosing
 	{
 		if (this.DialogResult != System.Windows.Forms.DialogResult.OK && this.isNew == true) {
-			Calendar2.NotificationHelper.DeleteRecord(this.RecordId);
+			Calendar2.NotificationHelper.DeleteEntry(this.RecordId);
 		}
 
 		this.session.Dispose();
@@ -145,7 +145,7 @@ public partial class RecurringBookingForm
 				}
 			}
 
-			if (proceed == true && this.modifiedRecurrence.IsRecurring == true) {
+			if (proceed == true && this.modifiedRecurrence.IsEnabled == true) {
 				System.DateTime currentDate = this.startDatePicker.GetDate();
 				System.DateTime startDate = this.startDatePicker.GetDate();
 				System.DateTime endDate = this.startDatePicker.GetDate().AddYears(5);
@@ -181,15 +181,15 @@ public partial class RecurringBookingForm
 					// calculer la nouvelle date au fur et à mesure
 					Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit unit = (Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit)this.recurrenceUnitComboBox.SelectedIndex;
 					switch (unit) {
-						case Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit.Days:
+						case Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit.Day:
 							dayOffset += System.Convert.ToInt32(this.recurrenceNumeric.Value);
 							currentDate = startDate.AddDays(dayOffset);
 							break;
-						case Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit.Weeks:
+						case Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit.Week:
 							dayOffset += System.Convert.ToInt32(this.recurrenceNumeric.Value) * 7;
 							currentDate = startDate.AddDays(dayOffset);
 							break;
-						case Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit.Months:
+						case Calendar2.PeriodTypes.RecurrenceOptions.RecurrenceUnit.Month:
 							monthOffset += System.Convert.ToInt32(this.recurrenceNumeric.Value);
 							currentDate = startDate.AddMonths(monthOffset);
 							break;

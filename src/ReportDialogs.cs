@@ -237,13 +237,14 @@ public static partial class ReportDialogs
 
         /// <summary>
         /// The description holds one element per report, whose name attribute is the report name in
-        /// lower case (the first one is taken for an empty name). Its entries name the layout file
+        /// lower case (the first one is taken for an empty name). Entry element names are read as
+        /// XML names (encoded as a data set writes them). Its entries name the layout file
         /// in the user folder, the tables to fill (each from the SQL parts in its child elements)
         /// and the parameters. Data given as XML is read into a data set and handed on too.
         /// </summary>
         private void LoadReport(FastReport.Report target, string reportName, string reportXml, string parameters)
         {
-            string nameAttribute = StringTable.GetText(-399829365);
+            string nameAttribute = XmlConvert.EncodeName(StringTable.GetText(-399829365));
             System.Collections.Generic.List<NamePair> tables = new ();
             System.Collections.Generic.List<ValuePair> values = new ();
             xmlDocument.LoadXml(reportXml);
@@ -256,15 +257,16 @@ public static partial class ReportDialogs
                 foreach (XmlElement entry in section.ChildNodes)
                 {
                     string entryName = entry.GetAttribute(nameAttribute);
-                    if (entry.Name == StringTable.GetText(-399828997))
+                    string kind = XmlConvert.DecodeName(entry.Name);
+                    if (kind == StringTable.GetText(-399828997))
                     {
                         reportFile = entryName + ".frx";
                     }
-                    else if (entry.Name == StringTable.GetText(-399819757))
+                    else if (kind == StringTable.GetText(-399819757))
                     {
                         title = entryName;
                     }
-                    else if (entry.Name == StringTable.GetText(-399819740))
+                    else if (kind == StringTable.GetText(-399819740))
                     {
                         NamePair table = new () { First = entryName, Second = string.Empty };
                         foreach (XmlNode part in entry.ChildNodes)
@@ -273,7 +275,7 @@ public static partial class ReportDialogs
                         }
                         tables.Add(table);
                     }
-                    else if (entry.Name == StringTable.GetText(-399819315))
+                    else if (kind == StringTable.GetText(-399819315))
                     {
                         values.Add(new ValuePair() { Left = entryName, Right = entry.InnerText });
                     }

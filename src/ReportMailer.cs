@@ -246,10 +246,41 @@ public sealed class ReportMailer {
         public LookupTables() {
         }
         public static string DefaultTitle = StringTable.GetText(-399851174);
+        /// <summary>
+        /// The item columns as the settings XML that the column pickers, the export and the
+        /// import mapping read: one row per column of ExtendedHeaderValues with its key, its text,
+        /// its SQL expression (the column itself) and the flags that let it be imported and
+        /// exported.
+        /// </summary>
+        public static string GetDataPath() {
+            System.Data.DataSet settings = new System.Data.DataSet();
+            System.Data.DataTable columns = settings.Tables.Add(StringTable.GetText(-399813435));
+            columns.Columns.Add(StringTable.GetText(-399805287));
+            columns.Columns.Add(StringTable.GetText(-399814215));
+            columns.Columns.Add(StringTable.GetText(-399814629));
+            columns.Columns.Add(StringTable.GetText(-399813420), typeof(bool));
+            columns.Columns.Add(StringTable.GetText(-399813104), typeof(bool));
+            foreach (string column in ExtendedColumnHeaders.ExtendedHeaderValues) {
+                columns.Rows.Add(column, column, column, true, true);
+            }
+            string xml = settings.GetXml();
+            settings.Dispose();
+            return xml;
+        }
+        public static string GetExportName() {
+            return DefaultTitle;
+        }
         public sealed class DefaultCaptionHolder {
             public DefaultCaptionHolder() {
             }
             public static string DefaultCaption = StringTable.GetText(-399848813);
+            /// <summary>
+            /// Writes the caption into the name field of the item row, so the tree shows it once
+            /// reloaded. The count and flag chosen with it have no field of their own here.
+            /// </summary>
+            public static void UpdateCategory(int itemId, string caption, int count, bool repeat) {
+                DatabaseHelper.SqlHelpers.dbValue(StringTable.GetText(-399819440), StringTable.GetText(-399806817), itemId, caption);
+            }
         }
         public sealed class ColumnHeaders {
             public ColumnHeaders() {
@@ -263,6 +294,33 @@ public sealed class ReportMailer {
         public sealed class EmptyTables {
             public EmptyTables() {
             }
+            /// <summary>
+            /// Imports the rows of a delimited file as new items. The mapping XML pairs an item
+            /// column key with a source column name; the header line (the first row) gives each
+            /// source column's position, and the settings XML each key's database column. With
+            /// hasHeaderRow the first row is not imported. Lines shorter than a source position
+            /// leave that field unset.
+            /// </summary>
+            public static void lfe(string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow) {
+                System.Data.DataSet mapping = new System.Data.DataSet();
+                mapping.ReadXml(new System.Xml.XmlTextReader(new System.IO.StringReader(mappingText)) { XmlResolver = null });
+                System.Data.DataTable pairs = mapping.Tables[0];
+                string[] header = rows[0].Split(delimiter.ToCharArray());
+                string table = StringTable.GetText(-399819440);
+                for (int rowIndex = hasHeaderRow ? 1 : 0; rowIndex < rows.Length; rowIndex++) {
+                    string[] values = rows[rowIndex].Split(delimiter.ToCharArray());
+                    int itemId = DatabaseHelper.DbQueries.GetLastId(table);
+                    DatabaseHelper.SqlHelpers.dbValue(table, StringTable.GetText(-399808943), itemId, AppConfig.PendingId);
+                    foreach (System.Data.DataRow pair in pairs.Rows) {
+                        int position = System.Array.IndexOf(header, pair[pairs.Columns.Count - 1].ToString());
+                        if (position > -1 && position < values.Length) {
+                            string column = DataSetHelper.oon(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
+                            DatabaseHelper.SqlHelpers.dbValue(table, column, itemId, values[position]);
+                        }
+                    }
+                }
+                mapping.Dispose();
+            }
         }
         public sealed class EmptyValueHolder {
             public EmptyValueHolder() {
@@ -271,6 +329,9 @@ public sealed class ReportMailer {
         }
         public sealed class ExtendedColumnHeaders {
             public ExtendedColumnHeaders() {
+            }
+            public static string GetTableName() {
+                return StringTable.GetText(-399819440);
             }
             public static string[] ExtendedHeaderValues = new string[]{StringTable.GetText(-399849402), StringTable.GetText(-399849385), StringTable.GetText(-399849433), StringTable.GetText(-399849424), StringTable.GetText(-399849472), StringTable.GetText(-399849456), StringTable.GetText(-399848963), StringTable.GetText(-399849015), StringTable.GetText(-399849003), StringTable.GetText(-399849053), StringTable.GetText(-399849038), StringTable.GetText(-399849057), StringTable.GetText(-399849112), StringTable.GetText(-399849097), StringTable.GetText(-399849124), StringTable.GetText(-399849180), StringTable.GetText(-399851514), StringTable.GetText(-399851503), StringTable.GetText(-399851040), StringTable.GetText(-399851021), StringTable.GetText(-399851070), StringTable.GetText(-399851091), StringTable.GetText(-399851076), StringTable.GetText(-399851121), StringTable.GetText(-399851106), StringTable.GetText(-399851159), StringTable.GetText(-399851144), StringTable.GetText(-399851189)};
         }
@@ -292,16 +353,99 @@ public sealed class ReportMailer {
             }
         }
     }
+    /// <summary>
+    /// The dated amounts entered for an item, edited through EntryEditDialog. The latest entry
+    /// is the one with the newest date.
+    /// </summary>
     public sealed class ReservedOne {
         public ReservedOne() {
+        }
+        private static object ReadLatestEntry(int itemId, string column) {
+            using (System.Data.SQLite.SQLiteCommand command = new System.Data.SQLite.SQLiteCommand("SELECT " + column + " FROM " + StringTable.GetText(-399784942) + " WHERE " + StringTable.GetText(-399895572) + " = @item ORDER BY " + StringTable.GetText(-399884150) + " DESC, " + StringTable.GetText(-399807019) + " DESC LIMIT 1", DatabaseHelper.ConnectionHolder.Connection)) {
+                command.Parameters.AddWithValue("@item", itemId);
+                object value = command.ExecuteScalar();
+                return value == System.DBNull.Value ? null : value;
+            }
+        }
+        /// <summary>
+        /// The date of the item's latest entry, or DateTime.MinValue when it has none.
+        /// </summary>
+        public static System.DateTime qjf(int itemId) {
+            object value = ReadLatestEntry(itemId, StringTable.GetText(-399884150));
+            return value == null ? System.DateTime.MinValue : System.Convert.ToDateTime(value);
+        }
+        /// <summary>
+        /// The amount of the item's latest entry, or 0 when it has none.
+        /// </summary>
+        public static decimal qjg(int itemId) {
+            object value = ReadLatestEntry(itemId, StringTable.GetText(-399875161));
+            return value == null ? 0m : System.Convert.ToDecimal(value);
+        }
+        /// <summary>
+        /// The id of the item's latest entry, or -1 when it has none.
+        /// </summary>
+        public static int qjh(int itemId) {
+            object value = ReadLatestEntry(itemId, StringTable.GetText(-399807019));
+            return value == null ? -1 : System.Convert.ToInt32(value);
+        }
+        /// <summary>
+        /// Opens the entry dialog on a new entry of the item.
+        /// </summary>
+        public static void ldb(int itemId) {
+            int entryId = -1;
+            ldb(ref entryId, itemId);
+        }
+        /// <summary>
+        /// Opens the entry dialog on entryId (-1 for a new entry) of the item. Returns true when it
+        /// closes with OK; entryId then holds the entry's id.
+        /// </summary>
+        public static bool ldb(ref int entryId, int itemId) {
+            bool accepted = false;
+            EntryEditDialog dialog = new EntryEditDialog();
+            dialog.entryId = entryId;
+            dialog.sourceId = itemId;
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                entryId = dialog.entryId;
+                accepted = true;
+            }
+            dialog.Dispose();
+            return accepted;
+        }
+        /// <summary>
+        /// Deletes an entry; the entry dialog calls it for a new entry that was not confirmed.
+        /// </summary>
+        public static void ldc(int entryId) {
+            DatabaseHelper.QueryRunner.ExecuteNonQuery(StringTable.GetText(-399784942), entryId);
         }
     }
     public sealed class ReservedTwo {
         public ReservedTwo() {
         }
+        /// <summary>
+        /// The currency flag of the current table, the one CurrencyDialogs.ApplyCurrencySelection
+        /// reads to choose the currency mode; true when it is unset.
+        /// </summary>
+        public static bool IsEnabled() {
+            return SettingsStore2.GetBoolValue(AppConfig.PendingId, "devise", "active", true);
+        }
     }
     public sealed class Defaults {
         public Defaults() {
+        }
+        /// <summary>
+        /// Opens the filter dialog over the items. Returns the id chosen with OK, or -1.
+        /// readOnlyMode shows Select and Cancel instead of Apply; useLocalStore lets the grid edit.
+        /// </summary>
+        public static int SelectItem(bool readOnlyMode, bool useLocalStore) {
+            int selected = -1;
+            EntryEditorForm2 form = new EntryEditorForm2();
+            form.ReadOnlyMode = readOnlyMode;
+            form.UseLocalStore = useLocalStore;
+            if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                selected = form.SelectedIndex;
+            }
+            form.Dispose();
+            return selected;
         }
         public sealed class DefaultValues {
             public DefaultValues() {
@@ -338,6 +482,39 @@ public sealed class ReportMailer {
             public static int ThirdCode = -1;
             public static string FirstNote = string.Empty;
             public static string SecondNote = string.Empty;
+            /// <summary>
+            /// Puts every value back to its initial value; the dates become now.
+            /// </summary>
+            public static void Reset() {
+                MailSubject = string.Empty;
+                MailBody = string.Empty;
+                IsEnabledFlag = false;
+                FirstRatio = new decimal(1);
+                SecondRatio = new decimal(1);
+                FirstLabel = string.Empty;
+                SecondLabel = string.Empty;
+                ThirdLabel = string.Empty;
+                FourthLabel = string.Empty;
+                FifthLabel = string.Empty;
+                FirstIndex = -1;
+                SecondIndex = -1;
+                IsActiveFlag = false;
+                FirstLimit = new decimal(0);
+                SecondLimit = new decimal(0);
+                OptionText = string.Empty;
+                OptionIndex = -1;
+                IsSelectedFlag = false;
+                StartDate = System.DateTime.Now;
+                EndDate = StartDate;
+                IsDefaultFlag = false;
+                FirstAmount = new decimal(0);
+                SecondAmount = new decimal(0);
+                FirstCode = -1;
+                SecondCode = -1;
+                ThirdCode = -1;
+                FirstNote = string.Empty;
+                SecondNote = string.Empty;
+            }
         }
     }
 }

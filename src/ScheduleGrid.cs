@@ -2456,7 +2456,7 @@ public sealed partial class ScheduleGrid : UserControl
 			int y = ParentForm.Top + CommonLib.WinForm.GetTitleBarHeight(ParentForm) + FindForm().PointToClient(Parent.PointToScreen(Location)).Y + mousePoint.Y;
 			notificationPopup.Location = CommonLib.WinForm.ClampToWorkingArea(new Point(x, y), new Size(notificationPopup.Width, notificationPopup.Height));
 			notificationPopup.ShowItem(hoveredItemId);
-			FormDisplay.ShowInactive(notificationPopup);
+			WindowHelper.ShowWithoutActivation(notificationPopup);
 		}
 	}
 

@@ -928,19 +928,19 @@ public sealed partial class ScheduleView2 : UserControl
 
     private void OnDayViewClick(object e, EventArgs ass)
     {
-        Calendar2.Flags.OpenModule("Agenda", "Agenda_Affichage_Mois", false, true, false, true);
+        Calendar2.Flags.OpenView("Agenda", "Agenda_Affichage_Mois", false, true, false, true);
         RefreshEvents();
     }
 
     private void OnExportClick(object e, EventArgs ass)
     {
-        Calendar2.Flags.OpenModule("Agenda", "Agenda_Configuration", true, true, true, true);
+        Calendar2.Flags.OpenView("Agenda", "Agenda_Configuration", true, true, true, true);
         RefreshEvents();
     }
 
     private void OnSettingsClick(object e, EventArgs ass)
     {
-        Calendar2.Flags.OpenModule("Agenda", "Agenda_Paramétrage", true, true, true, true);
+        Calendar2.Flags.OpenView("Agenda", "Agenda_Paramétrage", true, true, true, true);
         RefreshEvents();
     }
 
@@ -999,7 +999,7 @@ public sealed partial class ScheduleView2 : UserControl
     /// </summary>
     public void SetWeekOffset(int e)
     {
-        ShowWeek(Calendar2.NotificationHelper.GetReminderDate(e));
+        ShowWeek(Calendar2.NotificationHelper.Translate(e));
         ClearDaySelections();
         ((ScheduleGrid)(this.Controls.Find(FindDayPanelName(SelectedDate()), true)[0])).SelectItem(e);
     }

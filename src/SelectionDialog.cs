@@ -147,7 +147,7 @@ public sealed partial class SelectionDialog : Form {
     //--------------------------------
     private void ctlDMtabs_Selected(object sender, SmartTabsControls.TabsCtrl.SelectedIndexChangedEventArgs e) {
         // Reset view
-        oItemList.SearchText = StringHelper.GetTabKey(ctlDMtabs.SelectedIndex);
+        oItemList.SearchText = StringHelper.GetTabKey(ctlDMtabs.SelectedIndex());
         // A new tab replaces the search text, so the previous row index no longer applies and the
         // list reloads with no selection.
         oItemList.RefreshItems(-1);

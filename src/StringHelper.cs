@@ -27,7 +27,7 @@ public sealed class StringHelper
         if (file.fis.Count > 0 && file.fis[0].Length != 23) { invalid = true; }
         if (file.fis.Count > 0 && file.fis[0].Length == 23)
         {
-            string decoded = KeyCodec.lqi(file.fis[0]);
+            string decoded = KeyCodec.Decrypt(file.fis[0]);
             // The decoded text must hold '-' at positions 5, 11 and 17. The checks stop at the
             // first position that does not match.
             char first = decoded[5]; if (first.ToString() != "-") { invalid = true; }

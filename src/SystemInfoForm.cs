@@ -28,7 +28,7 @@ public sealed class SystemInfoForm : Form {
         parts[2] = StringTable.GetText(-399829887);
         parts[3] = FileMigrator.IsMigrated.ToString();
         parts[4] = StringTable.GetText(-399829865);
-        parts[5] = FileMigrator.IsRegistered.ToString();
+        parts[5] = AppInfo.IsRegistered().ToString();
         parts[6] = StringTable.GetText(-399829909);
         parts[7] = UsageTracker.GetTrialDaysUsed().ToString();
 

@@ -138,7 +138,7 @@ public sealed class ValuePickerForm : Form
         if (loading == false)
         {
             //Enviar Evento
-            ((ITimeTarget)target).myu(Convert.ToInt32(listaHoras.Items[listaHoras.SelectedIndex]));
+            ((ITimeTarget)target).SetHour(Convert.ToInt32(listaHoras.Items[listaHoras.SelectedIndex]));
         }
     }
 
@@ -147,7 +147,7 @@ public sealed class ValuePickerForm : Form
         if (loading == false)
         {
             //Enviar Evento
-            ((ITimeTarget)target).myv(Convert.ToInt32(listaMinutos.Items[listaMinutos.SelectedIndex].ToString().Replace(StringTable.GetText(-399777923), string.Empty)));
+            ((ITimeTarget)target).SetMinute(Convert.ToInt32(listaMinutos.Items[listaMinutos.SelectedIndex].ToString().Replace(StringTable.GetText(-399777923), string.Empty)));
         }
     }
     #endregion

@@ -30,7 +30,7 @@ public sealed class LicenseCodec
             string text = code;
             if (encoded)
             {
-                text = KeyCodec.lqi(code);
+                text = KeyCodec.Decrypt(code);
             }
 
             string alphabet = AppConstants2.AppTitle;
@@ -123,7 +123,7 @@ public sealed class LicenseCodec
     public static bool IsValidLicense(string code)
     {
         bool valid = false;
-        string host = HostIdentity.hgg(HostIdentity.hgf());
+        string host = HostIdentity.hgg(HostIdentity.GetHostId());
         string decoded = DecodeCode(code);
 
 
@@ -269,7 +269,7 @@ public sealed class LicenseCodec
                     Environment.ProcessorCount.ToString() + StringTable.GetText(-399801608) +
                     Environment.Version.ToString() + StringTable.GetText(-399801659) +
                     ArrayHelper.fhy(NetworkProbe.ResolveHostAddresses(string.Empty)) + StringTable.GetText(-399938253) +
-                    KeyCodec.lqi(HostIdentity.hgf()) + StringTable.GetText(-399938300) +
+                    KeyCodec.Decrypt(HostIdentity.GetHostId()) + StringTable.GetText(-399938300) +
                     code + StringTable.GetText(-399938279) +
                     CommonLib.WinForm.StatusText + StringTable.GetText(-399940890) +
                     StringHelper.ehe(string.Empty) + StringTable.GetText(-399940913) +

@@ -1860,6 +1860,36 @@ namespace SmartTabsControls
 
         #endregion
 
+        #region Enumérations
+        /// <summary>
+        /// Rounded draws shaped tabs over a strip; Web draws flat tabs styled by WebFlatProperties.
+        /// </summary>
+        public enum LayoutMode2
+        {
+            Rounded,
+            Web
+        }
+
+        public enum TabPosition2
+        {
+            Top,
+            Bottom,
+            Right,
+            Left
+        }
+
+        /// <summary>
+        /// Outline of each tab in the Rounded layout.
+        /// </summary>
+        public enum TabShape2
+        {
+            Web,
+            Rounded,
+            Angled,
+            Modern
+        }
+        #endregion
+
         #region Classes
         /// <summary>
         /// Arguments de la méthode qui gérera le changement d'index des onglets
