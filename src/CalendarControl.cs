@@ -123,6 +123,11 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 		{
 			selectedDate = value;
 		}
+
+		public DateTime moe()
+		{
+			return selectedDate;
+		}
 	}
 
 	public delegate void DateSelectedHandler(object sender, DateSelectedEventArgs e);

@@ -506,7 +506,7 @@ public sealed class ChartEditorForm : Form {
 
     cmd.CommandText = StringTable.GetText(-399819053) +
       (CurrentView == ContentKind.Chart ? StringTable.GetText(-399819222) : StringTable.GetText(-399819193)) +
-      StringTable.GetText(-399819255) + AppConfig.CurrentCategoryId.ToString() + StringTable.GetText(-399810248);
+      StringTable.GetText(-399819255) + AppConfig.PendingId.ToString() + StringTable.GetText(-399810248);
     SQLiteDataReader dr = cmd.ExecuteReader();
 
     if (dr.HasRows) {
@@ -591,7 +591,7 @@ public sealed class ChartEditorForm : Form {
 
     statements.Add(StringTable.GetText(-399818778) +
       (CurrentView == ContentKind.Chart ? StringTable.GetText(-399819222) : StringTable.GetText(-399819193)) +
-      StringTable.GetText(-399819255) + AppConfig.CurrentCategoryId.ToString() + StringTable.GetText(-399808951));
+      StringTable.GetText(-399819255) + AppConfig.PendingId.ToString() + StringTable.GetText(-399808951));
     session.ilp();
 
     // Runs the deletes before the walk, so an id listed here is handled before any update that
@@ -609,7 +609,7 @@ public sealed class ChartEditorForm : Form {
       // new node added here is named "t" plus a counter, so Convert.ToInt32 fails on that name.
       if (Convert.ToInt32(tn.Name) < 0) {
         session.ilx();
-        session.ilp("group_id", AppConfig.CurrentCategoryId);
+        session.ilp("group_id", AppConfig.PendingId);
         session.ilp(StringTable.GetText(-399818910), (object) tn.Tag.ToString());
         session.ilp("date_created", DateTime.Now);
         session.ilp("date_modified", DateTime.Now);

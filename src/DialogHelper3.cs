@@ -267,7 +267,7 @@ public sealed class DialogHelper3
 	/// </summary>
 	public static bool ConfirmWithSetting(string title, string message, string settingKey)
 	{
-		return ShowConfirmation(title, message, SettingsStore2.GetBoolValue(AppConfig.CurrentCategoryId, "rtnr", settingKey, true));
+		return ShowConfirmation(title, message, SettingsStore2.GetBoolValue(AppConfig.PendingId, "rtnr", settingKey, true));
 	}
 
 	/// <summary>

@@ -714,7 +714,7 @@ public sealed class UsageCounter
   /// </summary>
   public static bool IsFlagSet(string params_)
   {
-    return SettingsStore2.GetBoolValue(AppConfig.CurrentCategoryId, params_, StringTable.GetText(-399788304), false);
+    return SettingsStore2.GetBoolValue(AppConfig.PendingId, params_, StringTable.GetText(-399788304), false);
   }
 
   /// <summary>
@@ -723,7 +723,7 @@ public sealed class UsageCounter
   public static int GetCount(string params_)
   {
     // Counters live under the current category, so each category numbers its items on its own.
-    return SettingsStore2.GetIntValue(AppConfig.CurrentCategoryId, params_, StringTable.GetText(-399788304), 1);
+    return SettingsStore2.GetIntValue(AppConfig.PendingId, params_, StringTable.GetText(-399788304), 1);
   }
 
   /// <summary>
@@ -731,8 +731,8 @@ public sealed class UsageCounter
   /// </summary>
   public static string GetFormattedName(string params_)
   {
-    string paymentReference = SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, params_, StringTable.GetText(-399788346), string.Empty);
-    int paymentReferenceDigitsCount = SettingsStore2.GetIntValue(AppConfig.CurrentCategoryId, params_, StringTable.GetText(-399788331), 4);
+    string paymentReference = SettingsStore2.GetStringValue(AppConfig.PendingId, params_, StringTable.GetText(-399788346), string.Empty);
+    int paymentReferenceDigitsCount = SettingsStore2.GetIntValue(AppConfig.PendingId, params_, StringTable.GetText(-399788331), 4);
 
     // If the pattern gives a count below 4, the stored digit count is used instead, and that count
     // defaults to 4. For example, with 4 digits, counter 7 is written as 0007.
@@ -757,7 +757,7 @@ public sealed class UsageCounter
   {
     // This reads the counter and then writes it back, and the two steps are not combined. If the
     // counter is missing, the read creates it as 1, and the write then stores 2.
-    SettingsStore2.SetIntValue(AppConfig.CurrentCategoryId, params_, StringTable.GetText(-399788304), GetCount(params_) + 1);
+    SettingsStore2.SetIntValue(AppConfig.PendingId, params_, StringTable.GetText(-399788304), GetCount(params_) + 1);
   }
 
   /// <summary>
@@ -766,6 +766,6 @@ public sealed class UsageCounter
   public static void ResetCount(string params_)
   {
     // Resetting writes 1, which is also the value a missing counter reads as.
-    SettingsStore2.SetIntValue(AppConfig.CurrentCategoryId, params_, StringTable.GetText(-399788304), 1);
+    SettingsStore2.SetIntValue(AppConfig.PendingId, params_, StringTable.GetText(-399788304), 1);
   }
 }

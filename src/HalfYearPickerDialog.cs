@@ -32,10 +32,10 @@ public sealed class HalfYearPickerDialog : Form
     void HalfYearPickerDialog_Load(object sender, System.EventArgs args)
     {
         Calendar2.DataStore.CheckForNewRecords(this);
-        Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.CurrentCategoryId, StringTable.GetText(-399945323), StringTable.GetText(-399944482));
-        Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.CurrentCategoryId, StringTable.GetText(-399941867), StringTable.GetText(-399944541));
-        Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.CurrentCategoryId, StringTable.GetText(-399945178), StringTable.GetText(-399944571));
-        Calendar2.Markers.MarkerItem.LoadAll(AppConfig.CurrentCategoryId);
+        Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.PendingId, StringTable.GetText(-399945323), StringTable.GetText(-399944482));
+        Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.PendingId, StringTable.GetText(-399941867), StringTable.GetText(-399944541));
+        Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.PendingId, StringTable.GetText(-399945178), StringTable.GetText(-399944571));
+        Calendar2.Markers.MarkerItem.LoadAll(AppConfig.PendingId);
         UpdateYearValue();
         UpdateHalfYearLabel();
         RefreshCalendar();

@@ -157,7 +157,7 @@ public static class MailSender
         string mailTo = to;
         string mailSubject = subject;
         string mailBody = body;
-        string copyTo = SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, StringTable.GetText(-399936559), StringTable.GetText(-399936452), string.Empty);
+        string copyTo = SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399936559), StringTable.GetText(-399936452), string.Empty);
         string cc = string.Empty;
         MailPriority priority = AddressValidator.ValidatorScope.ozf();
         bool requestReceipt = AddressValidator.ValidatorScope.drf();
@@ -194,12 +194,12 @@ public static class MailSender
                 foreach (string file in attachments) { files.Add(file); }
             }
 
-            string host = SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, StringTable.GetText(-399897901), StringTable.GetText(-399897948), string.Empty);
+            string host = SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399897901), StringTable.GetText(-399897948), string.Empty);
             // Port falls back to 25 when the setting is absent.
-            int port = SettingsStore2.GetIntValue(AppConfig.CurrentCategoryId, StringTable.GetText(-399897901), StringTable.GetText(-399897927), 25);
-            string userName = SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, StringTable.GetText(-399897901), StringTable.GetText(-399897934), string.Empty);
-            string password = SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, StringTable.GetText(-399897901), StringTable.GetText(-399897981), string.Empty);
-            bool enableSsl = SettingsStore2.GetBoolValue(AppConfig.CurrentCategoryId, StringTable.GetText(-399897901), StringTable.GetText(-399897968), false);
+            int port = SettingsStore2.GetIntValue(AppConfig.PendingId, StringTable.GetText(-399897901), StringTable.GetText(-399897927), 25);
+            string userName = SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399897901), StringTable.GetText(-399897934), string.Empty);
+            string password = SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399897901), StringTable.GetText(-399897981), string.Empty);
+            bool enableSsl = SettingsStore2.GetBoolValue(AppConfig.PendingId, StringTable.GetText(-399897901), StringTable.GetText(-399897968), false);
             bool sent = false;
             string errorMessage = string.Empty;
 

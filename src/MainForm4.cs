@@ -47,10 +47,10 @@ public sealed class MainForm4 : Form {
 		Calendar2.DataStore.CheckForNewRecords(this);
 		// Three default flags are ensured for the current category on every open, after the store
 		// check and before markers load, so the week view sees them.
-		Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.CurrentCategoryId,StringTable.GetText(-399945323),StringTable.GetText(-399944482));
-		Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.CurrentCategoryId,StringTable.GetText(-399941867),StringTable.GetText(-399944541));
-		Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.CurrentCategoryId,StringTable.GetText(-399945178),StringTable.GetText(-399944571));
-		Calendar2.Markers.MarkerItem.LoadAll(AppConfig.CurrentCategoryId);
+		Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.PendingId,StringTable.GetText(-399945323),StringTable.GetText(-399944482));
+		Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.PendingId,StringTable.GetText(-399941867),StringTable.GetText(-399944541));
+		Calendar2.Flags.FlagItem.EnsureDefault(AppConfig.PendingId,StringTable.GetText(-399945178),StringTable.GetText(-399944571));
+		Calendar2.Markers.MarkerItem.LoadAll(AppConfig.PendingId);
 		scheduleView.ShowWeek(System.DateTime.Now);
 		
 		scheduleView.ApplyStyles();
@@ -119,12 +119,12 @@ public sealed class MainForm4 : Form {
 		this.scheduleView.ShowSlotGrid(true);
 		this.loadingControl.BackColor = Color.WhiteSmoke;
 		this.loadingControl.Font = new Font(StringTable.GetText(-399809641), 8.25F);
-		this.loadingControl.Paused(false);
+		this.loadingControl.Paused = false;
 		this.loadingControl.Location = new Point(705, 0);
 		this.loadingControl.Name = StringTable.GetText(-399847327);
 		this.loadingControl.Size = new Size(230, 24);
 		this.loadingControl.TabIndex = 266;
-		this.loadingControl.Active(false);
+		this.loadingControl.Active = false;
 		this.glowButton.SetButtonStyle(ButtonStyle.Bottom);
 		this.glowButton.BackColor = Color.Transparent;
 		this.glowButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));

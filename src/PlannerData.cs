@@ -4,10 +4,48 @@ using System.Windows.Forms;
 using System.Drawing;
 
 public sealed class PlannerData {
+	/// <summary>
+	/// Rows of one planner table for the current user whose date column falls on the given day.
+	/// </summary>
+	private static int CountOnDate(string table, string dateColumn, System.DateTime date) {
+		int count=0;
+		if(DatabaseHelper.DbQueries.TableNameExists(table)) {
+			System.Data.SQLite.SQLiteCommand command=new System.Data.SQLite.SQLiteCommand("SELECT COUNT(*) FROM "+table+" WHERE id_user=@user AND strftime('%Y-%m-%d', "+dateColumn+")=@day", DatabaseHelper.ConnectionHolder.Connection);
+			command.Parameters.AddWithValue("@user", AppConfig.PendingId);
+			command.Parameters.AddWithValue("@day", date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
+			count=System.Convert.ToInt32(command.ExecuteScalar());
+			command.Dispose();
+		}
+		return count;
+	}
+	private static void DeleteWhere(string table, string condition, string name, object value) {
+		System.Data.SQLite.SQLiteCommand command=new System.Data.SQLite.SQLiteCommand("DELETE FROM "+table+" WHERE id_user=@user AND "+condition, DatabaseHelper.ConnectionHolder.Connection);
+		command.Parameters.AddWithValue("@user", AppConfig.PendingId);
+		command.Parameters.AddWithValue(name, value);
+		command.ExecuteNonQuery();
+		command.Dispose();
+	}
+	/// <summary>
+	/// Calendar events (people_caldevent), dated by txt_logdate1.
+	/// </summary>
 	public sealed class Journal {
+		public static int qan(System.DateTime date) {return CountOnDate("people_caldevent", "txt_logdate1", date);}
+		public static void jfh(int id) {DeleteWhere("people_caldevent", "col_item=@item", "@item", id);}
+		/// <summary>
+		/// Removes every event of the day.
+		/// </summary>
+		public static void qao(System.DateTime date) {DeleteWhere("people_caldevent", "strftime('%Y-%m-%d', txt_logdate1)=@day", "@day", date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));}
         public sealed class Ledger {
             public sealed class Archive {
                 public Archive() { }
+                /// <summary>
+                /// Time left from now to the event, as days.hours:minutes, with a minus sign once
+                /// it is past.
+                /// </summary>
+                public static string jfk(System.DateTime due, System.DateTime now) {
+                    System.TimeSpan left=due-now;
+                    return (left<System.TimeSpan.Zero ? "-" : string.Empty)+left.Duration().ToString(@"d\.hh\:mm");
+                }
             }
         }
     }
@@ -27,10 +65,25 @@ public sealed class PlannerData {
 			Notes=6,
 			Photos=7,
 		}
+		public static string jfi(SectionKind kind) {return kind.ToString();}
 	}
+	/// <summary>
+	/// Address book dates (people_addr), dated by txt_date.
+	/// </summary>
 	public sealed class Reports {
+		public static int qap(System.DateTime date) {return CountOnDate("people_addr", "txt_date", date);}
+		public static void jfj(int id) {DeleteWhere("people_addr", "col_item=@item", "@item", id);}
+		/// <summary>
+		/// Removes every address date of the day.
+		/// </summary>
+		public static void qaq(System.DateTime date) {DeleteWhere("people_addr", "strftime('%Y-%m-%d', txt_date)=@day", "@day", date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));}
 		public sealed class Summary {
-			public sealed class Export2 {}
+			public sealed class Export2 {
+				/// <summary>
+				/// Whole days from today to the date, negative once it is past.
+				/// </summary>
+				public static string jfl(System.DateTime date, System.DateTime today) {return (date.Date-today.Date).Days.ToString();}
+			}
 		}
 	}
 }

@@ -153,9 +153,9 @@ public static partial class ReportDialogs
         for (var pageIndex = 0; pageIndex <= lastPage; pageIndex++)
         {
             FastReport.ReportPage page = report.PreparedPages.GetPage(pageIndex);
-            // The default text is replaced for every page while AppConfig.IsExpired is true.
+            // The default text is replaced for every page while AppConfig.DebugEnabled is true.
             page.Watermark.Text = "INVPERSO";
-            if (AppConfig.IsExpired)
+            if (AppConfig.DebugEnabled)
             {
                 page.Watermark.Text = letters[0].ToString() + letters[1].ToString() + letters[2].ToString() + letters[3].ToString() + letters[4].ToString() + letters[5].ToString() + letters[6].ToString() + letters[7].ToString();
             }

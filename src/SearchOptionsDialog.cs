@@ -131,7 +131,7 @@ public sealed class SearchOptionsDialog : Form
 		this.keywordPicker.SourceXml(this.currentValue);
 		// The key name matches keywordTab.Name, and the stored value falls back to keywordDefault
 		// when the section has none.
-		this.keywordPicker.SelectedXml(SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, this.settingSection, StringTable.GetText(-399815337), this.keywordDefault));
+		this.keywordPicker.SelectedXml(SettingsStore2.GetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815337), this.keywordDefault));
 		this.keywordPicker.LoadItems();
 	}
 	private void SaveKeywordSettings()
@@ -139,29 +139,29 @@ public sealed class SearchOptionsDialog : Form
 		// The selection is rebuilt into XML before reading it, otherwise the previously loaded
 		// value would be stored again.
 		this.keywordPicker.BuildSelectedXml();
-		SettingsStore2.SetStringValue(AppConfig.CurrentCategoryId, this.settingSection, StringTable.GetText(-399815337), this.keywordPicker.SelectedXml());
+		SettingsStore2.SetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815337), this.keywordPicker.SelectedXml());
 	}
 	private void LoadSortSettings()
 	{
 		this.sortPanel.SetInputXml(this.currentValue);
-		this.sortPanel.SetOutputXml(SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, this.settingSection, StringTable.GetText(-399815387), this.sortDefault));
+		this.sortPanel.SetOutputXml(SettingsStore2.GetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815387), this.sortDefault));
 		this.sortPanel.LoadItems();
 	}
 	private void SaveSortSettings()
 	{
 		this.sortPanel.BuildOutputXml();
-		SettingsStore2.SetStringValue(AppConfig.CurrentCategoryId, this.settingSection, StringTable.GetText(-399815387), this.sortPanel.GetOutputXml());
+		SettingsStore2.SetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815387), this.sortPanel.GetOutputXml());
 	}
 	private void LoadQuerySettings()
 	{
 		this.queryEditor.SourceXml(this.currentValue);
-		this.queryEditor.RulesXml(SettingsStore2.GetStringValue(AppConfig.CurrentCategoryId, this.settingSection, StringTable.GetText(-399815362), this.queryDefault));
+		this.queryEditor.RulesXml(SettingsStore2.GetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815362), this.queryDefault));
 		this.queryEditor.LoadItems();
 	}
 	private void SaveQuerySettings()
 	{
 		this.queryEditor.SerializeRules();
-		SettingsStore2.SetStringValue(AppConfig.CurrentCategoryId, this.settingSection, StringTable.GetText(-399815362), this.queryEditor.RulesXml());
+		SettingsStore2.SetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815362), this.queryEditor.RulesXml());
 	}
 	protected override void Dispose(bool disposing)
 	{

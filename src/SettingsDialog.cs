@@ -101,7 +101,7 @@ public sealed partial class SettingsDialog : Form
         {
             // Defaults are written only for a new entry, after session.Load, so they replace what
             // was loaded rather than being overwritten by it.
-            session.SetValue("ID", AppConfig.CurrentCategoryId.ToString());
+            session.SetValue("ID", AppConfig.PendingId.ToString());
             session.SetValue("Created", DateTime.Now);
             session.SetValue("Used", DateTime.Now);
             if (ViewKind == ContentKind.Chart)
@@ -296,7 +296,7 @@ public sealed partial class SettingsDialog : Form
         var val = connection;
         if (val.IndexOf("$PrimaryBase$") != -1)
         {
-            string query = StringHelper.GetBetween(val, "$PrimaryBase$", StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.CurrentCategoryId.ToString());
+            string query = StringHelper.GetBetween(val, "$PrimaryBase$", StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.PendingId.ToString());
             string result = DatabaseHelper.QueryRunner.ExecuteScalar(query).ToString();
             val = val.Replace(StringHelper.GetBetween(val, "$PrimaryBase$", StringTable.GetText(-399817357)), string.Empty).Replace(StringTable.GetText(-399817384), result);
         }

@@ -100,7 +100,7 @@ public sealed class StatisticsChart : UserControl
     /// </summary>
     public void LoadChartData()
     {
-        if (AppConfig.CurrentCategoryId != -1)
+        if (AppConfig.PendingId != -1)
         {
             if (GetIndex() != -1)
             {

@@ -24,7 +24,7 @@ public sealed class SystemInfoForm : Form {
         Label label = infoLabel;
         string[] parts = new string[8];
         parts[0] = StringTable.GetText(-399829875);
-        parts[1] = AppConfig.IsExpired.ToString();
+        parts[1] = AppConfig.DebugEnabled.ToString();
         parts[2] = StringTable.GetText(-399829887);
         parts[3] = FileMigrator.IsMigrated.ToString();
         parts[4] = StringTable.GetText(-399829865);

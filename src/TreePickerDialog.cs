@@ -77,7 +77,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         // A caller may pass only an id. The path is then looked up from the database before the
         // tree lookup below.
         if (this.SelectedPath == string.Empty && this.SelectedId != -1) {
-            this.SelectedPath = TreeHelpers.GetAncestorPath(AppConfig.CurrentCategoryId, StringTable.GetText(-399810394), this.SelectedId);
+            this.SelectedPath = TreeHelpers.GetAncestorPath(AppConfig.PendingId, StringTable.GetText(-399810394), this.SelectedId);
         }
 
         // SelectedPath is held without the root node's text, so the root text and separator are
@@ -114,7 +114,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
             this.SelectedPath = this.treeView.SelectedNode.FullPath.Replace(TreeHelpers.FindNodeByTagInView(this.treeView, StringTable.GetText(-399810340), false).Text + StringTable.GetText(-399804155), string.Empty);
             // The id is read back by path after the save, so a node created in this session gets
             // the id its new row was given.
-            this.SelectedId = TreeHelpers.GetIdFromDatabase(AppConfig.CurrentCategoryId, StringTable.GetText(-399810394), this.SelectedPath);
+            this.SelectedId = TreeHelpers.GetIdFromDatabase(AppConfig.PendingId, StringTable.GetText(-399810394), this.SelectedPath);
         }
 
         this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -368,7 +368,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         System.Data.SQLite.SQLiteCommand command = new System.Data.SQLite.SQLiteCommand();
         command.Connection = DatabaseHelper.ConnectionHolder.Connection2;
         command.CommandText = StringTable.GetText(-399810141) +
-            AppConfig.CurrentCategoryId.ToString() + StringTable.GetText(-399810248);
+            AppConfig.PendingId.ToString() + StringTable.GetText(-399810248);
         System.Data.SQLite.SQLiteDataReader reader = command.ExecuteReader();
         if (reader.HasRows) {
             // This builds the tree in a single pass and depends on the rows coming in depth-first
@@ -459,7 +459,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         // 处理数据库
         DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
         session.Statements.Queries.Add(StringTable.GetText(-399808798) +
-            AppConfig.CurrentCategoryId.ToString() + StringTable.GetText(-399808951));
+            AppConfig.PendingId.ToString() + StringTable.GetText(-399808951));
         session.Open();
         // Removed rows are deleted first, before the remaining nodes are written.
         for (int i = 0; i <= this.DeletedIds.Count - 1; i++) {
@@ -477,7 +477,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
             if ((string)node.Tag == StringTable.GetText(-399810422)) {
                 // 新建文件夹，新建记录
                 session.AddNew();
-                session.SetField(StringTable.GetText(-399808943), AppConfig.CurrentCategoryId);
+                session.SetField(StringTable.GetText(-399808943), AppConfig.PendingId);
                 session.SetField(StringTable.GetText(-399810302), node.Text);
                 // The stored level is the tree level minus one, which reverses the +1 applied in
                 // LoadTree.

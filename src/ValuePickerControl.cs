@@ -68,7 +68,7 @@ public sealed class ValuePickerControl : UserControl {
     public void SetSelectedIndex(int value) {
         selectedIndex = value;
         if (!DesignMode && DatabaseHelper.ConnectionHolder.IsConnected()) {
-            valueTextBox.Text = TreeHelpers.GetAncestorPath(AppConfig.CurrentCategoryId, StringTable.GetText(-399810394), value);
+            valueTextBox.Text = TreeHelpers.GetAncestorPath(AppConfig.PendingId, StringTable.GetText(-399810394), value);
         }
 
         // The delete button must follow every index change, including the reset to -1 after a

@@ -1035,7 +1035,13 @@ public sealed class DataModels
         }
     }
 
-    public sealed class PointList : List<DataPoint2> { }
+    public sealed class PointList : List<DataPoint2>
+    {
+        public void AddVal(double xValue, double yValue, string xLabel)
+        {
+            this.Add(new DataPoint2(xValue, yValue, xLabel));
+        }
+    }
     public sealed class DataPoint2
     {
         public double X;

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Xunit;
 
+[Collection("Windows Forms")]
 public class TabsMainformPageTests
 {
 	[Fact]
