@@ -1006,7 +1006,7 @@ public sealed class ChartEditorForm : Form {
       chartBarLine2.SaveImage(imageString, System.Drawing.Imaging.ImageFormat.Jpeg);
     }
 
-    ReportDialogs.ShowImageForm(Image.FromStream(imageString), true, StringHelper.FormatName(treeView1.SelectedNode.Text));
+    ReportDialogs.ShowImageForm(Image.FromStream(imageString), true, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text));
   }
 
   private void reportShare() {
@@ -1023,7 +1023,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.ilq();
     mySQLiteSchema.Dispose();
   
-    String tempName = StringHelper.FormatName(treeView1.SelectedNode.Text);
+    String tempName = StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text);
     const string mySelectQuery = "<selridor-poup><name></name><description></description><dataset></dataset><orientation></orientation><order>Measure_Text</order></selridor-poup>";
     
     XmlDocumentBuilder myXml = new XmlDocumentBuilder();
@@ -1056,7 +1056,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.ilq();
     mySQLiteSchema.Dispose();
   
-    String tempName = StringHelper.FormatName(treeView1.SelectedNode.Text);
+    String tempName = StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text);
     const string mySelectQuery = "<selridor-poup><name></name><description></description><dataset></dataset><orientation></orientation></selridor-poup>";
     
     XmlDocumentBuilder myXml = new XmlDocumentBuilder();
@@ -1085,7 +1085,7 @@ public sealed class ChartEditorForm : Form {
 
     string tempPath = DialogHelper3.ShowSaveFileDialog("Save file", StringTable.GetText(-399819409),
       Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-      StringHelper.FormatName(treeView1.SelectedNode.Text) + StringTable.GetText(-399805903));
+      StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + StringTable.GetText(-399805903));
 
     if (tempPath != String.Empty) {
       if (chartPie.Visible) {
@@ -1128,7 +1128,7 @@ public sealed class ChartEditorForm : Form {
   }
 
   private void chartPrint() {
-    TextFileSaver.SaveTextFile(chartDataReport.DocumentText, StringHelper.FormatName(treeView1.SelectedNode.Text) + ".htm");
+    TextFileSaver.SaveTextFile(chartDataReport.DocumentText, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + ".htm");
   }
 
   private void reportSave() {
@@ -1145,7 +1145,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.ilq();
     mySQLiteSchema.Dispose();
   
-    TextFileSaver2.drp(theOutPutStr, StringHelper.FormatName(treeView1.SelectedNode.Text) + ".xml");
+    TextFileSaver.SaveTextFile(theOutPutStr, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + ".xml");
   }
 
   private void reportSaveData() {
@@ -1162,7 +1162,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.ilq();
     mySQLiteSchema.Dispose();
 
-    string tempPath = DialogHelper3.ShowSaveFileDialog("Save file", "XML files|*.xml", Environment.GetFolderPath(Environment.SpecialFolder.Personal), StringHelper.FormatName(treeView1.SelectedNode.Text) + StringTable.GetText(-399819498));
+    string tempPath = DialogHelper3.ShowSaveFileDialog("Save file", "XML files|*.xml", Environment.GetFolderPath(Environment.SpecialFolder.Personal), StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + StringTable.GetText(-399819498));
 
     if (tempPath != String.Empty) {
       File.WriteAllText(tempPath, theOutPutStr, Encoding.UTF8);
@@ -1170,7 +1170,7 @@ public sealed class ChartEditorForm : Form {
   }
 
   private void reportPrint() {
-    TextFileSaver.SaveTextFile(resultDataReport.DocumentText, StringHelper.FormatName(treeView1.SelectedNode.Text) + ".htm");
+    TextFileSaver.SaveTextFile(resultDataReport.DocumentText, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + ".htm");
   }
 
   private void chartResultSave() {
@@ -1190,7 +1190,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.ilq();
     mySQLiteSchema.Dispose();
   
-    TextFileSaver2.drp(theOutPutStr, StringHelper.FormatName(treeView1.SelectedNode.Text) + ".xml");
+    TextFileSaver.SaveTextFile(theOutPutStr, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + ".xml");
   }
 
   private void chartResultSaveData() {
@@ -1214,7 +1214,7 @@ public sealed class ChartEditorForm : Form {
   
     string tempPath = DialogHelper3.ShowSaveFileDialog("Save file", "XML files|*.xml",
       Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-      StringHelper.FormatName(treeView1.SelectedNode.Text) + StringTable.GetText(-399819498));
+      StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + StringTable.GetText(-399819498));
 
     if (tempPath != String.Empty) {
       File.WriteAllText(tempPath, theOutPutStr, Encoding.UTF8);

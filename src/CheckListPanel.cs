@@ -61,7 +61,7 @@ public sealed class CheckListPanel : UserControl
             {
                 // The display text is derived from the line, while the checked state comes only
                 // from its first character.
-                this.checkedListBox1.Items.Add(StringHelper.FilterTextParser.ejb(item), item[0] == '*' ? true : false);
+                this.checkedListBox1.Items.Add(StringHelper.FilterTextParser.GetFieldName(item), item[0] == '*' ? true : false);
             }
             //Seleccionar Primer Item
             if (this.checkedListBox1.Items.Count > 0)
@@ -83,7 +83,7 @@ public sealed class CheckListPanel : UserControl
         {
             // Checked items get the marker prefix, then the display text, a separator and a value
             // looked up from the previous lines by that text.
-            lines.fis.Add((this.checkedListBox1.GetItemChecked(i) ? StringTable.GetText(-399813899) : string.Empty) + this.checkedListBox1.Items[i].ToString() + StringTable.GetText(-399813939) + ArrayHelper.fhy(GetItems(), this.checkedListBox1.Items[i].ToString()));
+            lines.fis.Add((this.checkedListBox1.GetItemChecked(i) ? StringTable.GetText(-399813899) : string.Empty) + this.checkedListBox1.Items[i].ToString() + StringTable.GetText(-399813939) + ArrayHelper.GetValue(GetItems(), this.checkedListBox1.Items[i].ToString()));
         }
         // The previous lines are replaced only after all rows are built, because the lookup above
         // still reads them.
@@ -106,7 +106,7 @@ public sealed class CheckListPanel : UserControl
         LineFile lines = new LineFile();
         for (int i = 0; i <= this.checkedListBox1.Items.Count - 1; i++)
         {
-            lines.fis.Add((this.checkedListBox1.GetItemChecked(i) ? StringTable.GetText(-399813899) : string.Empty) + this.checkedListBox1.Items[i].ToString() + StringTable.GetText(-399813939) + ArrayHelper.fhy(GetItems(), this.checkedListBox1.Items[i].ToString()));
+            lines.fis.Add((this.checkedListBox1.GetItemChecked(i) ? StringTable.GetText(-399813899) : string.Empty) + this.checkedListBox1.Items[i].ToString() + StringTable.GetText(-399813939) + ArrayHelper.GetValue(GetItems(), this.checkedListBox1.Items[i].ToString()));
         }
         // Compares by position. The stored array must have at least as many entries as the list,
         // or indexing past its end throws.

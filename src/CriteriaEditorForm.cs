@@ -135,7 +135,7 @@ public sealed class CriteriaEditorForm : Form
 			// Logic prefixes are stripped before parsing so that the field-name parser sees the
 			// caption first; the caption is then mapped back to the stored field name.
 			item = item.Replace(StringTable.GetText(-399833547), string.Empty).Replace(StringTable.GetText(-399833594), string.Empty);
-			lineFile.Lines.Add(ArrayHelper.FindFieldByCaption(this.FieldNames, StringHelper.FilterTextParser.GetFieldName(item)) + StringTable.GetText(-399813939) + StringHelper.FilterTextParser.GetCondition(item));
+			lineFile.Lines.Add(ArrayHelper.GetValue(this.FieldNames, StringHelper.FilterTextParser.GetFieldName(item)) + StringTable.GetText(-399813939) + StringHelper.FilterTextParser.GetCondition(item));
 		}
 		// Compares entry counts first; the element loop below indexes this.Criteria by the rebuilt
 		// line index, so it must only run when both lists have the same length.
@@ -218,7 +218,7 @@ public sealed class CriteriaEditorForm : Form
 		this.datePicker.Value = DateTime.Now;
 		this.decimalTextBox.SetValue(new decimal(0));
 		this.integerUpDown.Value = new decimal(0);
-		string fullName = ArrayHelper.FindFieldByCaption(this.FieldNames, this.fieldComboBox.Text);
+		string fullName = ArrayHelper.GetValue(this.FieldNames, this.fieldComboBox.Text);
 		string tableName = TextParser2.GetNameBeforeDot(fullName);
 		string columnName = TextParser2.GetNameAfterDot(fullName);
 		// valueType decides which single value input is visible, which operators are offered and
@@ -427,7 +427,7 @@ public sealed class CriteriaEditorForm : Form
 			this.fieldComboBox.Text = StringHelper.FilterTextParser.GetFieldName(item);
 			this.operatorComboBox.Text = this.GetOperator(StringHelper.FilterTextParser.GetCondition(item));
 			string condition = StringHelper.FilterTextParser.GetCondition(item);
-			this.SetValueText(StringHelper.ReplaceAny(condition, DottedNameParser.Resources2.LabelTable.Names, string.Empty));
+			this.SetValueText(StringHelper.ReplaceAll(condition, DottedNameParser.Resources2.LabelTable.Names, string.Empty));
 		}
 		this.UpdateButtons();
 		// The list is owner-drawn with the selected row highlighted, so every row is redrawn when
@@ -465,7 +465,7 @@ public sealed class CriteriaEditorForm : Form
 			TextPainter.DrawText(e.Graphics, fieldText, new Font(StringTable.GetText(-399803699), 12f, FontStyle.Bold), Color.Navy, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(50, e.Bounds.Top, 300, e.Bounds.Height), ContentAlignment.MiddleLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 			string operatorText = this.GetOperator(StringHelper.FilterTextParser.GetCondition(item));
 			TextPainter.DrawText(e.Graphics, operatorText, new Font(StringTable.GetText(-399803699), 12f, FontStyle.Bold), Color.Black, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(350, e.Bounds.Top, 50, e.Bounds.Height), ContentAlignment.MiddleCenter, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
-			string valueText = StringHelper.ReplaceAny(StringHelper.FilterTextParser.GetCondition(item), DottedNameParser.Resources2.LabelTable.Names, string.Empty);
+			string valueText = StringHelper.ReplaceAll(StringHelper.FilterTextParser.GetCondition(item), DottedNameParser.Resources2.LabelTable.Names, string.Empty);
 			TextPainter.DrawText(e.Graphics, valueText, new Font(StringTable.GetText(-399803699), 12f, FontStyle.Italic), Color.Green, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(400, e.Bounds.Top, 300, e.Bounds.Height), ContentAlignment.MiddleLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 		}
 	}

@@ -261,7 +261,7 @@ public sealed class DataGridHelper
                     // the rest is parsed.
                     if (Fiche.IndexOf("\"") > -1)
                     {
-                        newTitre = StringHelper.ehe(Fiche, "\"");
+                        newTitre = StringHelper.TextBetweenMarkers(Fiche, "\"");
                         Fiche = Fiche.Replace("\"" + newTitre + "\"", String.Empty);
                     }
 
@@ -272,8 +272,8 @@ public sealed class DataGridHelper
                     // wide. Entries without ':' keep their current width.
                     if (Fiche.IndexOf(":") > -1)
                     {
-                        Col = StringHelper.FilterTextParser.ejb(Fiche.Replace(':', '='));
-                        NewLargeur = System.Convert.ToInt32(StringHelper.FilterTextParser.ejc(Fiche.Replace(':', '=')));
+                        Col = StringHelper.FilterTextParser.GetFieldName(Fiche.Replace(':', '='));
+                        NewLargeur = System.Convert.ToInt32(StringHelper.FilterTextParser.GetCondition(Fiche.Replace(':', '=')));
 
                     }
                     // Names that match no column are skipped without using up a display position.

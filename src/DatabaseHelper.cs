@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.Data.SQLite;
+using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 public sealed partial class DatabaseHelper
@@ -51,12 +54,223 @@ public sealed partial class DatabaseHelper
 		{
 			ikp(true);
 		}
+
+		private void ikp(string e)
+		{
+			adapter.SelectCommand.CommandText = e;
+			commandBuilder.DataAdapter = adapter;
+		}
+
+		private void ikp(bool e)
+		{
+			if (!disposed)
+			{
+				if (e)
+				{
+					adapter.Dispose();
+					commandBuilder.Dispose();
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
+		}
 	}
 
 	public sealed partial class QueryRunner
 	{
 		public QueryRunner()
 		{
+		}
+
+		/// <summary>
+		/// Runs a statement that returns no rows.
+		/// </summary>
+		public static void ikr(string e)
+		{
+			ikr(ConnectionHolder.Connection, e);
+		}
+
+		public static void ikr(SQLiteConnection e, string s)
+		{
+			SQLiteCommand command = new SQLiteCommand(s, e);
+			command.ExecuteNonQuery();
+			command.Dispose();
+		}
+
+		public static void Execute(string e) { ikr(e); }
+		public static void ExecuteNonQuery(string e) { ikr(e); }
+		public static void dbExecute(string e) { ikr(e); }
+
+		/// <summary>
+		/// The first value the statement returns, or null when it returns no row.
+		/// </summary>
+		public static object pza(string e)
+		{
+			SQLiteCommand command = new SQLiteCommand(e, ConnectionHolder.Connection);
+			object value = command.ExecuteScalar();
+			command.Dispose();
+			return value;
+		}
+
+		public static object ExecuteScalar(string e) { return pza(e); }
+
+		/// <summary>
+		/// The key column of a table, or of the rows a select returns (SQLite's rowid when the table
+		/// declares none).
+		/// </summary>
+		public static string KeyColumn(SQLiteCommand e)
+		{
+			string key = null;
+			SQLiteDataReader reader = e.ExecuteReader(CommandBehavior.KeyInfo | CommandBehavior.SchemaOnly);
+			DataTable schema = reader.GetSchemaTable();
+			reader.Close();
+			foreach (DataRow row in schema.Rows)
+			{
+				if (row["IsKey"] is bool && (bool)row["IsKey"])
+				{
+					key = row["ColumnName"].ToString();
+					break;
+				}
+			}
+			return key ?? schema.Rows[0]["ColumnName"].ToString();
+		}
+
+		public static string KeyColumn(string table)
+		{
+			SQLiteCommand command = new SQLiteCommand("SELECT * FROM " + table, ConnectionHolder.Connection);
+			string key = KeyColumn(command);
+			command.Dispose();
+			return key;
+		}
+
+		/// <summary>
+		/// Deletes the row of the table whose key is e.
+		/// </summary>
+		public static void ikr(string table, int e)
+		{
+			SQLiteCommand command = new SQLiteCommand("DELETE FROM " + table + " WHERE [" + KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
+			command.Parameters.AddWithValue("@id", e);
+			command.ExecuteNonQuery();
+			command.Dispose();
+		}
+
+		public static void DeleteById(string table, int e) { ikr(table, e); }
+		public static void DeleteRecord(string table, int e) { ikr(table, e); }
+		public static void DeleteEntry(string table, int e) { ikr(table, e); }
+		public static void Delete(string table, int e) { ikr(table, e); }
+		public static void dbExecute(string table, int e) { ikr(table, e); }
+		public static void ExecuteNonQuery(string table, int e) { ikr(table, e); }
+
+		/// <summary>
+		/// Deletes the rows of the table that match the condition.
+		/// </summary>
+		public static void ikr(string table, string where)
+		{
+			ikr("DELETE FROM " + table + " WHERE " + where);
+		}
+
+		public static void DeleteWhere(string table, string where) { ikr(table, where); }
+		public static void DeleteRows(string table, string where) { ikr(table, where); }
+		public static void Delete(string table, string where) { ikr(table, where); }
+		public static void Execute(string table, string where) { ikr(table, where); }
+		public static void dbExecute(string table, string where) { ikr(table, where); }
+
+		/// <summary>
+		/// Sets the columns of the rows that match the condition.
+		/// </summary>
+		public static void pzc(string table, string set, string where)
+		{
+			ikr("UPDATE " + table + " SET " + set + " WHERE " + where);
+		}
+
+		/// <summary>
+		/// The first value of the column in the matching rows, or null when no row matches. An
+		/// empty condition or order is left out.
+		/// </summary>
+		public static object ikr(string column, string table, string where, string orderBy)
+		{
+			return pza("SELECT " + column + " FROM " + table + (where != string.Empty ? " WHERE " + where : string.Empty) + (orderBy != string.Empty ? " ORDER BY " + orderBy : string.Empty));
+		}
+
+		public static object SelectValue(string column, string table, string where, string orderBy) { return ikr(column, table, where, orderBy); }
+		public static object dbExecute(string column, string table, string where, string orderBy) { return ikr(column, table, where, orderBy); }
+
+		/// <summary>
+		/// The keys of the matching rows, sorted by the order column and then by key.
+		/// </summary>
+		private static List<int> ReadIds(string table, string where, string orderBy)
+		{
+			List<int> ids = new List<int>();
+			string key = "[" + KeyColumn(table) + "]";
+			SQLiteCommand command = new SQLiteCommand("SELECT " + key + " FROM " + table + (where != string.Empty ? " WHERE " + where : string.Empty) + " ORDER BY " + (orderBy != string.Empty ? orderBy + ", " : string.Empty) + key, ConnectionHolder.Connection);
+			SQLiteDataReader reader = command.ExecuteReader();
+			while (reader.Read())
+			{
+				ids.Add(Convert.ToInt32(reader[0]));
+			}
+			reader.Close();
+			command.Dispose();
+			return ids;
+		}
+
+		/// <summary>
+		/// The key of the first matching row, or -1.
+		/// </summary>
+		public static int FindId(string table, string where)
+		{
+			return GetFirstId(table, where, string.Empty);
+		}
+
+		public static int ikt(string table, string where) { return FindId(table, where); }
+		public static int pyz(string table, string where) { return FindId(table, where); }
+
+		public static int Count(string table, string where)
+		{
+			return ReadIds(table, where, string.Empty).Count;
+		}
+
+		/// <summary>
+		/// The highest key of the matching rows, or -1.
+		/// </summary>
+		public static int GetLastId(string table, string where)
+		{
+			return GetLastId(table, where, string.Empty);
+		}
+
+		public static int iks(string table, string where) { return GetLastId(table, where); }
+
+		public static int GetFirstId(string table, string where, string orderBy)
+		{
+			List<int> ids = ReadIds(table, where, orderBy);
+			return ids.Count > 0 ? ids[0] : -1;
+		}
+
+		public static int GetLastId(string table, string where, string orderBy)
+		{
+			List<int> ids = ReadIds(table, where, orderBy);
+			return ids.Count > 0 ? ids[ids.Count - 1] : -1;
+		}
+
+		/// <summary>
+		/// The key after id in the order; the last row stays where it is, and an id that is not
+		/// found gives the first row.
+		/// </summary>
+		public static int GetNextId(string table, string where, string orderBy, int id)
+		{
+			List<int> ids = ReadIds(table, where, orderBy);
+			int index = ids.IndexOf(id);
+			return ids.Count == 0 ? -1 : ids[Math.Min(index + 1, ids.Count - 1)];
+		}
+
+		/// <summary>
+		/// The key before id in the order; the first row stays where it is, and an id that is not
+		/// found gives the last row.
+		/// </summary>
+		public static int GetPreviousId(string table, string where, string orderBy, int id)
+		{
+			List<int> ids = ReadIds(table, where, orderBy);
+			int index = ids.IndexOf(id);
+			return ids.Count == 0 ? -1 : ids[index == -1 ? ids.Count - 1 : Math.Max(index - 1, 0)];
 		}
 	}
 
@@ -69,6 +283,44 @@ public sealed partial class DatabaseHelper
 		public ConnectionHolder()
 		{
 		}
+
+		public static SQLiteConnection Connection2
+		{
+			get { return Connection; }
+		}
+
+		/// <summary>
+		/// Points the connection at another database; it is closed first.
+		/// </summary>
+		public static void iky(string e)
+		{
+			Connection.Close();
+			ConnectionString = e;
+			Connection.ConnectionString = e;
+		}
+
+		public static void iky()
+		{
+			Connection.Open();
+		}
+
+		public static void Open() { iky(); }
+
+		public static void Close()
+		{
+			Connection.Close();
+		}
+
+		public static void SaveNewRecord() { Close(); }
+
+		public static bool IsConnected()
+		{
+			return Connection.State == ConnectionState.Open;
+		}
+
+		public static bool pzd() { return IsConnected(); }
+		public static bool IsOpen() { return IsConnected(); }
+		public static bool SeculrNomen() { return IsConnected(); }
 	}
 
 	public sealed partial class ReaderHolder : IDisposable
@@ -94,6 +346,41 @@ public sealed partial class DatabaseHelper
 		{
 			ild(true);
 		}
+
+		public void Open()
+		{
+			string[] lines = new string[Commands.Count];
+			Commands.CopyTo(lines, 0);
+			SQLiteCommand command = new SQLiteCommand(string.Join(Environment.NewLine, lines), ConnectionHolder.Connection);
+			Reader = command.ExecuteReader();
+			command.Dispose();
+		}
+
+		public void ild() { Open(); }
+		public void Execute() { Open(); }
+
+		public void Close()
+		{
+			Reader.Close();
+		}
+
+		public void ile() { Close(); }
+
+		private void ild(bool e)
+		{
+			if (!disposed)
+			{
+				if (e)
+				{
+					if (Reader != null)
+					{
+						Reader.Dispose();
+					}
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
+		}
 	}
 
 	public sealed class SqlHelpers
@@ -101,6 +388,61 @@ public sealed partial class DatabaseHelper
 		public SqlHelpers()
 		{
 		}
+
+		/// <summary>
+		/// Reads one column of the row whose key is id; DBNull when there is no such row.
+		/// </summary>
+		public static object ilf(string table, string column, int id)
+		{
+			SQLiteCommand command = new SQLiteCommand("SELECT " + column + " FROM " + table + " WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
+			command.Parameters.AddWithValue("@id", id);
+			object value = command.ExecuteScalar();
+			command.Dispose();
+			return value ?? DBNull.Value;
+		}
+
+		public static object ReadField(string table, string column, int id) { return ilf(table, column, id); }
+		public static object GetValue(string table, string column, int id) { return ilf(table, column, id); }
+		public static object GetFieldValue(string table, string column, int id) { return ilf(table, column, id); }
+		public static object dbValue(string table, string column, int id) { return ilf(table, column, id); }
+		public static object ExecuteScalar(string table, string column, int id) { return ilf(table, column, id); }
+
+		/// <summary>
+		/// Writes one column of the row whose key is id.
+		/// </summary>
+		public static void ilf(string table, string column, int id, object value)
+		{
+			SQLiteCommand command = new SQLiteCommand("UPDATE " + table + " SET " + column + " = @value WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
+			command.Parameters.AddWithValue("@value", value ?? DBNull.Value);
+			command.Parameters.AddWithValue("@id", id);
+			command.ExecuteNonQuery();
+			command.Dispose();
+		}
+
+		public static void WriteField(string table, string column, int id, object value) { ilf(table, column, id, value); }
+		public static void SetValue(string table, string column, int id, object value) { ilf(table, column, id, value); }
+		public static void UpdateField(string table, string column, int id, object value) { ilf(table, column, id, value); }
+		public static void dbValue(string table, string column, int id, object value) { ilf(table, column, id, value); }
+		public static void ExecuteScalar(string table, string column, int id, object value) { ilf(table, column, id, value); }
+
+		/// <summary>
+		/// The image stored in one column of the row whose key is id, or null when it holds none.
+		/// </summary>
+		public static Image pzf(string table, string column, int id)
+		{
+			byte[] bytes = ilf(table, column, id) as byte[];
+			return bytes != null && bytes.Length > 0 ? Image.FromStream(new MemoryStream(bytes)) : null;
+		}
+
+		public static Image GetImage(string table, string column, int id) { return pzf(table, column, id); }
+
+		public static bool ilf(string e)
+		{
+			return e != null && e.Trim() != string.Empty;
+		}
+
+		public static bool IsNotEmpty(string e) { return ilf(e); }
+		public static bool IsValidValue(string e) { return ilf(e); }
 	}
 
 	public sealed partial class TableSession : IDisposable
@@ -151,6 +493,305 @@ public sealed partial class DatabaseHelper
 		{
 			pzr(true);
 		}
+
+		private string keyColumn;
+
+		/// <summary>
+		/// Runs the statement lines and loads the rows into Results.Tables[0]; the first row becomes
+		/// current. A table loaded before is refilled in place, so grids bound to it stay bound.
+		/// </summary>
+		public void Open()
+		{
+			Adapter.SelectCommand.CommandText = Statements.ToString();
+			commandBuilder.DataAdapter = Adapter;
+			commandBuilder.RefreshSchema();
+			keyColumn = null;
+			if (Results.Tables.Count == 0)
+			{
+				Adapter.Fill(Results);
+			}
+			else
+			{
+				Results.Tables[0].Clear();
+				Adapter.Fill(Results.Tables[0]);
+			}
+			CurrentRow = 0;
+			IsLoaded = RowCount() == 0;
+			IsDirty = false;
+		}
+
+		public void ilp() { Open(); }
+		public void Execute() { Open(); }
+		public void Load() { Open(); }
+		public void Fill() { Open(); }
+		public void LoadSchema() { Open(); }
+		public void ilr() { Open(); }
+		public void Reload() { Open(); }
+		public void Refresh() { Open(); }
+		public void RecordLoop() { Open(); }
+		public void dbRecordsList() { Open(); }
+
+		public void Close()
+		{
+			Results.Tables.Clear();
+			CurrentRow = -1;
+			IsLoaded = true;
+		}
+
+		public void ilq() { Close(); }
+		public void RecordClose() { Close(); }
+		public void dbRelease() { Close(); }
+
+		/// <summary>
+		/// Replaces the statement line that starts with WHERE by the given clause.
+		/// </summary>
+		public void SetWhere(string e)
+		{
+			DbQueries.ReplaceStatementPrefix(Statements, "WHERE", e);
+		}
+
+		public void ilp(string e) { SetWhere(e); }
+		public void Open(string e) { SetWhere(e); }
+		public void SetFilter(string e) { SetWhere(e); }
+		public void Execute(string e) { SetWhere(e); }
+
+		/// <summary>
+		/// Replaces the statement line that starts with ORDER BY by the given clause.
+		/// </summary>
+		public void SetOrderBy(string e)
+		{
+			DbQueries.ReplaceStatementPrefix(Statements, "ORDER BY", e);
+		}
+
+		public void ilq(string e) { SetOrderBy(e); }
+
+		private string GetClause(string keyword, bool withoutKeyword)
+		{
+			foreach (string line in Statements.fis)
+			{
+				if (line.TrimStart().ToUpper().StartsWith(keyword))
+				{
+					return withoutKeyword ? line.TrimStart().Substring(keyword.Length).Trim() : line;
+				}
+			}
+			return string.Empty;
+		}
+
+		/// <summary>
+		/// The WHERE line of the statement, without the keyword when e is set.
+		/// </summary>
+		public string GetSql(bool e)
+		{
+			return GetClause("WHERE", e);
+		}
+
+		public string pzg() { return GetSql(false); }
+		public string GetTableName() { return GetSql(false); }
+		public string GetPrimaryKeyText() { return GetSql(false); }
+
+		/// <summary>
+		/// The ORDER BY line of the statement, without the keyword when e is set.
+		/// </summary>
+		public string GetOrderBy(bool e)
+		{
+			return GetClause("ORDER BY", e);
+		}
+
+		public string pzj() { return GetOrderBy(false); }
+		public string GetTitle() { return GetOrderBy(false); }
+		public string GetExtraText() { return GetOrderBy(false); }
+
+		public bool HasResults()
+		{
+			return Results.Tables.Count > 0;
+		}
+
+		public bool pzk() { return HasResults(); }
+		public bool HasData() { return HasResults(); }
+
+		public int RowCount()
+		{
+			return Results.Tables.Count > 0 ? Results.Tables[0].Rows.Count : 0;
+		}
+
+		public int pzl() { return RowCount(); }
+
+		public bool IsEmpty()
+		{
+			return RowCount() == 0;
+		}
+
+		public bool pzh() { return IsEmpty(); }
+		public bool IsEof() { return IsEmpty(); }
+		public bool dbEof() { return IsEmpty(); }
+
+		/// <summary>
+		/// A column of the current row.
+		/// </summary>
+		public object GetValue(string e)
+		{
+			return Results.Tables[0].Rows[CurrentRow][e];
+		}
+
+		public object pzo(string e) { return GetValue(e); }
+		public object GetField(string e) { return GetValue(e); }
+		public object GETDATABASEVALUE(string e) { return GetValue(e); }
+		public object GetFieldValue(string e) { return GetValue(e); }
+		public object getFieldValue(string e) { return GetValue(e); }
+
+		/// <summary>
+		/// Sets a column of the current row; Save writes the change. Null is stored as DBNull.
+		/// </summary>
+		public void SetValue(string e, object s)
+		{
+			Results.Tables[0].Rows[CurrentRow][e] = s ?? DBNull.Value;
+			IsDirty = true;
+		}
+
+		public void ilp(string e, object s) { SetValue(e, s); }
+		public void SetField(string e, object s) { SetValue(e, s); }
+
+		/// <summary>
+		/// Moves to the next row; past the last one IsLoaded (the end flag) is set and the last row
+		/// stays current.
+		/// </summary>
+		public void MoveNext()
+		{
+			if (CurrentRow < RowCount() - 1)
+			{
+				CurrentRow++;
+			}
+			else
+			{
+				IsLoaded = true;
+			}
+		}
+
+		public void ilv() { MoveNext(); }
+		public void RecordMoveNext() { MoveNext(); }
+		public void dbRecordsListNext() { MoveNext(); }
+
+		public void ilt()
+		{
+			CurrentRow = 0;
+			IsLoaded = IsEmpty();
+		}
+
+		public void ilw()
+		{
+			CurrentRow = RowCount() - 1;
+			IsLoaded = IsEmpty();
+		}
+
+		public void ilu()
+		{
+			if (CurrentRow > 0)
+			{
+				CurrentRow--;
+			}
+			IsLoaded = false;
+		}
+
+		/// <summary>
+		/// Appends an empty row and makes it current.
+		/// </summary>
+		public void AddNew()
+		{
+			DataTable table = Results.Tables[0];
+			table.Rows.Add(table.NewRow());
+			CurrentRow = table.Rows.Count - 1;
+			IsLoaded = false;
+			IsDirty = true;
+		}
+
+		public void ilx() { AddNew(); }
+
+		public void Delete()
+		{
+			Results.Tables[0].Rows[CurrentRow].Delete();
+			IsDirty = true;
+		}
+
+		public void ily() { Delete(); }
+
+		/// <summary>
+		/// Makes the row whose key is e current; false when there is none.
+		/// </summary>
+		public bool Locate(int e)
+		{
+			if (keyColumn == null)
+			{
+				keyColumn = QueryRunner.KeyColumn(Adapter.SelectCommand);
+			}
+			DataTable table = Results.Tables[0];
+			for (int i = 0; i < table.Rows.Count; i++)
+			{
+				DataRow row = table.Rows[i];
+				if (row.RowState != DataRowState.Deleted && row[keyColumn] != DBNull.Value && Convert.ToInt32(row[keyColumn]) == e)
+				{
+					CurrentRow = i;
+					IsLoaded = false;
+					return true;
+				}
+			}
+			return false;
+		}
+
+		public bool ilp(int e) { return Locate(e); }
+		public bool Find(int e) { return Locate(e); }
+
+		/// <summary>
+		/// Writes the added, changed and deleted rows to the database.
+		/// </summary>
+		public void Save()
+		{
+			Adapter.Update(Results.Tables[0]);
+			IsDirty = false;
+		}
+
+		public void ima() { Save(); }
+		public void Update() { Save(); }
+
+		/// <summary>
+		/// The loaded rows as XML, the table and data set named as given.
+		/// </summary>
+		public string ilp(string e, string s, XmlWriteMode mode)
+		{
+			Results.Tables[0].TableName = e;
+			Results.DataSetName = s;
+			StringWriter writer = new StringWriter();
+			Results.WriteXml(writer, mode);
+			return writer.ToString();
+		}
+
+		/// <summary>
+		/// The loaded rows as XML without schema, in the given namespace.
+		/// </summary>
+		public string ilp(string e, string s, string nameSpace)
+		{
+			Results.Namespace = nameSpace;
+			return ilp(e, s, XmlWriteMode.IgnoreSchema);
+		}
+
+		public bool Execute(string e, string s, XmlWriteMode mode)
+		{
+			return ilp(e, s, mode).Length > 0;
+		}
+
+		private void pzr(bool e)
+		{
+			if (!disposed)
+			{
+				if (e)
+				{
+					Adapter.Dispose();
+					commandBuilder.Dispose();
+					Results.Dispose();
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
+		}
 	}
 
 	public sealed partial class CachedTableSession : IDisposable
@@ -200,6 +841,21 @@ public sealed partial class DatabaseHelper
 		public void Dispose()
 		{
 			qae(true);
+		}
+
+		private void qae(bool e)
+		{
+			if (!disposed)
+			{
+				if (e)
+				{
+					Adapter.Dispose();
+					commandBuilder.Dispose();
+					Results.Dispose();
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
 		}
 	}
 
@@ -527,7 +1183,7 @@ public sealed partial class DatabaseHelper
 
 		public static string GetColumnValue(string table, string column)
 		{
-			return ArrayHelper.fhy(GetColumnDefinitions(table), column);
+			return ArrayHelper.GetValue(GetColumnDefinitions(table), column);
 		}
 
 		public static Type GetColumnType(string table, string column)
@@ -538,7 +1194,7 @@ public sealed partial class DatabaseHelper
 		public static Type ReadColumnType(string table, string column, SQLiteConnection c)
 		{
 			Type result = typeof(string);
-			string text = ArrayHelper.fhy(GetColumnDefinitions(table), column);
+			string text = ArrayHelper.GetValue(GetColumnDefinitions(table), column);
 			if (text.IndexOf(StringTable.GetText(-399788494)) != -1)
 			{
 				result = typeof(string);

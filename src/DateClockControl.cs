@@ -1392,12 +1392,12 @@ public sealed class DateClockControl : UserControl
     {
         // Each format setter calls this method, so a format string that DateTime rejects throws
         // here at once.
-        timeLabel.Text = StringHelper.ehl(GetCurrentTime().ToString(GetTimeFormat()));
+        timeLabel.Text = StringHelper.CapitalizeWord(GetCurrentTime().ToString(GetTimeFormat()));
         //--
-        dateLabel.Text = StringHelper.ehl(GetCurrentTime().ToString(GetDateFormat()));
-        weekdayLabel.Text = StringHelper.ehl(GetCurrentTime().ToString(GetWeekdayFormat()));
+        dateLabel.Text = StringHelper.CapitalizeWord(GetCurrentTime().ToString(GetDateFormat()));
+        weekdayLabel.Text = StringHelper.CapitalizeWord(GetCurrentTime().ToString(GetWeekdayFormat()));
         //--
-        monthLabel.Text = StringHelper.ehl(GetCurrentTime().ToString(GetMonthFormat()));
+        monthLabel.Text = StringHelper.CapitalizeWord(GetCurrentTime().ToString(GetMonthFormat()));
         dayOfYearLabel.Text = GetCurrentTime().DayOfYear.ToString();
         calendar.SetDisplayDate(GetCurrentTime());
     }

@@ -63,8 +63,8 @@ public sealed partial class DateWidgetForm : System.Windows.Forms.Form
 		this.SelectedDate = myDate;
 		this.lblDay.Text = this.SelectedDate.Day.ToString();
 		// Text is the date formatted with a pattern from StringTable, then capitalized.
-		this.lblDayName.Text = StringHelper.Capitalize(this.SelectedDate.ToString(StringTable.GetText(-399947178)));
-		this.lblMonthName.Text = StringHelper.Capitalize(this.SelectedDate.ToString(StringTable.GetText(-399947226)));
+		this.lblDayName.Text = StringHelper.CapitalizeWord(this.SelectedDate.ToString(StringTable.GetText(-399947178)));
+		this.lblMonthName.Text = StringHelper.CapitalizeWord(this.SelectedDate.ToString(StringTable.GetText(-399947226)));
 		this.clnCalendar.PreviewingDate = this.SelectedDate;
 		this.lblYear.ShowDate(this.SelectedDate);
 		this.lblMonth.ShowDate(this.SelectedDate);

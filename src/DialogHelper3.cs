@@ -244,7 +244,7 @@ public sealed class DialogHelper3
 	/// </summary>
 	public static void ShowNoticeDialog(string title, string message, bool showDetails, string settingKey)
 	{
-		if (!SettingsStore.IsSuppressed(AppConfig.Title + "\\TempService.service", settingKey, false))
+		if (!SettingsStore.ReadValue(AppConfig.Title + "\\TempService.service", settingKey, false))
 		{
 			NoticeForm form = new NoticeForm();
 			form.Title = title;
@@ -346,7 +346,7 @@ public sealed class DialogHelper3
 	/// </summary>
 	public static void ShowOptionsDialog()
 	{
-		if (!SettingsStore.IsSuppressed(AppConfig.Title + "\\TempService.service", StringTable.GetText(-399811140), false))
+		if (!SettingsStore.ReadValue(AppConfig.Title + "\\TempService.service", StringTable.GetText(-399811140), false))
 		{
 			NoticeDialog dialog = new NoticeDialog();
 			dialog.ShowDialog();
@@ -356,7 +356,7 @@ public sealed class DialogHelper3
 
 	public static void ShowHelpDialog()
 	{
-		if (!SettingsStore.IsSuppressed(AppConfig.Title + "\\TempService.service", StringTable.GetText(-399812291), false))
+		if (!SettingsStore.ReadValue(AppConfig.Title + "\\TempService.service", StringTable.GetText(-399812291), false))
 		{
 			ReportDialog dialog = new ReportDialog();
 			dialog.ShowDialog();

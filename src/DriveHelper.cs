@@ -29,7 +29,7 @@ public sealed class DriveHelper
         Boolean bExists = false;
 
         // Buscar la unidad entre las unidades lógicas
-        if (ArrayHelper.fhy(Environment.GetLogicalDrives()).IndexOf(sDrive) == -1)
+        if (ArrayHelper.JoinLines(Environment.GetLogicalDrives()).IndexOf(sDrive) == -1)
         {
             bExists = false;
         }

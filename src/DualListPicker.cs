@@ -209,13 +209,13 @@ public sealed partial class DualListPicker : UserControl
 						XmlTextReader selectedReader = new XmlTextReader(new StringReader(this.SelectedXml()));
 						selectedReader.XmlResolver = null;
 						xmlDocument.Load(selectedReader);
-						bool flag4 = XmlHelper.SelectValues(xmlDocument, StringTable.GetText(-399818678)) != null;
+						bool flag4 = XmlHelper.GetChildNames(xmlDocument, StringTable.GetText(-399818678)) != null;
 						if (flag4)
 						{
 								// Saved keys are restored in the order the document returns them,
 								// and any key not present among the available rows is dropped
 								// because its display text comes back empty.
-								foreach (string current in XmlHelper.SelectValues(xmlDocument, StringTable.GetText(-399818678)))
+								foreach (string current in XmlHelper.GetChildNames(xmlDocument, StringTable.GetText(-399818678)))
 								{
 										string text = XmlHelper.GetValue(xmlDocument, StringTable.GetText(-399818671) + current + StringTable.GetText(-399818700));
 										// This lookup must run before RemoveDuplicates, while the

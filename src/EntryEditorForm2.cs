@@ -369,27 +369,27 @@ public sealed class EntryEditorForm2 : Form
 	{
 		string clause=string.Empty;
 		
-		if(ReportMailer.Defaults.DefaultValues.MailSubject!=string.Empty) clause+=StringTable.GetText(-399853036)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.MailSubject)+StringTable.GetText(-399780312);
-		if(ReportMailer.Defaults.DefaultValues.MailBody!=string.Empty) clause+=StringTable.GetText(-399852556)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.MailBody)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.MailSubject!=string.Empty) clause+=StringTable.GetText(-399853036)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.MailSubject)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.MailBody!=string.Empty) clause+=StringTable.GetText(-399852556)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.MailBody)+StringTable.GetText(-399780312);
 		
 		// Numbers are formatted with the current culture and any comma is then turned into a dot.
 		// So 1,5 under a comma-decimal culture becomes 1.5, and the clause text does not depend on
 		// the user's locale.
 		if(ReportMailer.Defaults.DefaultValues.IsEnabledFlag) clause+=StringTable.GetText(-399852585)+ReportMailer.Defaults.DefaultValues.FirstRatio.ToString().Replace(',','.')+StringTable.GetText(-399852615)+ReportMailer.Defaults.DefaultValues.SecondRatio.ToString().Replace(',','.');
 		
-		if(ReportMailer.Defaults.DefaultValues.FirstLabel!=string.Empty) clause+=StringTable.GetText(-399852669)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.FirstLabel)+StringTable.GetText(-399780312);
-		if(ReportMailer.Defaults.DefaultValues.SecondLabel!=string.Empty) clause+=StringTable.GetText(-399852702)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.SecondLabel)+StringTable.GetText(-399780312);
-		if(ReportMailer.Defaults.DefaultValues.ThirdLabel!=string.Empty) clause+=StringTable.GetText(-399852707)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.ThirdLabel)+StringTable.GetText(-399780312);
-		if(ReportMailer.Defaults.DefaultValues.FourthLabel!=string.Empty) clause+=StringTable.GetText(-399852743)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.FourthLabel)+StringTable.GetText(-399780312);
-		if(ReportMailer.Defaults.DefaultValues.FifthLabel!=string.Empty) clause+=StringTable.GetText(-399852780)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.FifthLabel)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.FirstLabel!=string.Empty) clause+=StringTable.GetText(-399852669)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.FirstLabel)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.SecondLabel!=string.Empty) clause+=StringTable.GetText(-399852702)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.SecondLabel)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.ThirdLabel!=string.Empty) clause+=StringTable.GetText(-399852707)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.ThirdLabel)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.FourthLabel!=string.Empty) clause+=StringTable.GetText(-399852743)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.FourthLabel)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.FifthLabel!=string.Empty) clause+=StringTable.GetText(-399852780)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.FifthLabel)+StringTable.GetText(-399780312);
 		
 		// Escapes the live control value rather than a saved one; the saved index only decides
 		// whether the fragment is added.
-		if(ReportMailer.Defaults.DefaultValues.FirstIndex!=-1) clause+=StringTable.GetText(-399853325)+StringHelper.Escape(valuePicker.GetValue())+StringTable.GetText(-399780312);
-		if(ReportMailer.Defaults.DefaultValues.SecondIndex!=-1) clause+=StringTable.GetText(-399853406)+StringHelper.Escape(pageSelector.DisplayText())+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.FirstIndex!=-1) clause+=StringTable.GetText(-399853325)+StringHelper.EscapeQuotes(valuePicker.GetValue())+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.SecondIndex!=-1) clause+=StringTable.GetText(-399853406)+StringHelper.EscapeQuotes(pageSelector.DisplayText())+StringTable.GetText(-399780312);
 		
 		if(ReportMailer.Defaults.DefaultValues.IsActiveFlag) clause+=StringTable.GetText(-399853459)+ReportMailer.Defaults.DefaultValues.FirstLimit.ToString().Replace(',','.')+StringTable.GetText(-399853456)+ReportMailer.Defaults.DefaultValues.SecondLimit.ToString().Replace(',','.');
-		if(ReportMailer.Defaults.DefaultValues.OptionText!=string.Empty) clause+=StringTable.GetText(-399853481)+StringHelper.Escape(ReportMailer.Defaults.DefaultValues.OptionText)+StringTable.GetText(-399780312);
+		if(ReportMailer.Defaults.DefaultValues.OptionText!=string.Empty) clause+=StringTable.GetText(-399853481)+StringHelper.EscapeQuotes(ReportMailer.Defaults.DefaultValues.OptionText)+StringTable.GetText(-399780312);
 		// The supplier index is added as a number without escaping, as are the codes and ThirdCode
 		// below.
 		if(ReportMailer.Defaults.DefaultValues.OptionIndex!=-1) clause+=StringTable.GetText(-399853555)+ReportMailer.Defaults.DefaultValues.OptionIndex.ToString();

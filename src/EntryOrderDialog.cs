@@ -20,7 +20,7 @@ public sealed class EntryOrderDialog : Form
 		foreach (string text in this.entryLines)
 		{
 			// An entry is ticked when its line starts with '*'; an empty line would throw here.
-			this.entryList.Items.Add(StringHelper.FilterTextParser.ExtractName(text), text[0] == '*');
+			this.entryList.Items.Add(StringHelper.FilterTextParser.GetFieldName(text), text[0] == '*');
 		}
 		if (this.entryList.Items.Count > 0)
 		{

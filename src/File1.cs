@@ -82,13 +82,13 @@ public sealed class SettingsStore2
   {
     // The lookup returns -1 when no row matches. The name goes through the same escaping in the
     // lookup and in the insert, so the text searched for matches the text stored.
-    int paramID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399786589), StringTable.GetText(-399786610) + StringHelper.ehk(name ?? string.Empty) + StringTable.GetText(-399780250));
+    int paramID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399786589), StringTable.GetText(-399786610) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399780250));
     if (paramID == -1)
     {
       // The new id is taken before the insert and written explicitly into the row. Because of
       // that, the method can return the id without reading it back.
       paramID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399786589));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399786589), StringTable.GetText(-399786644) + StringHelper.ehk(name ?? string.Empty) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + paramID.ToString());
+      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399786589), StringTable.GetText(-399786644) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + paramID.ToString());
     }
     return paramID;
   }
@@ -100,11 +100,11 @@ public sealed class SettingsStore2
   {
     // Keys are unique per name and kind together, so the same name under two kinds gives two ids.
     // A null name is treated as an empty name.
-    int paramID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399786639), StringTable.GetText(-399786664) + StringHelper.ehk(name ?? string.Empty) + StringTable.GetText(-399786694) + Convert.ToInt32(paramType));
+    int paramID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399786639), StringTable.GetText(-399786664) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399786694) + Convert.ToInt32(paramType));
     if (paramID == -1)
     {
       paramID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399786639));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399786639), StringTable.GetText(-399786644) + StringHelper.ehk(name ?? string.Empty) + StringTable.GetText(-399786733) + Convert.ToInt32(paramType).ToString(), StringTable.GetText(-399786627) + paramID.ToString());
+      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399786639), StringTable.GetText(-399786644) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399786733) + Convert.ToInt32(paramType).ToString(), StringTable.GetText(-399786627) + paramID.ToString());
     }
     return paramID;
   }
@@ -220,7 +220,7 @@ public sealed class SettingsStore2
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789234));
       // The default is escaped the same way as key names. A null default throws here, because
       // ToString is called on it.
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.ehk(defaultVal.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.EscapeQuotes(defaultVal.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     object obj = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789234), StringTable.GetText(-399789545), productPropID);
     if (obj != System.DBNull.Value)
@@ -242,7 +242,7 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789234));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.ehk(propertyValue.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.EscapeQuotes(propertyValue.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     else
     {
@@ -736,7 +736,7 @@ public sealed class UsageCounter
 
     // If the pattern gives a count below 4, the stored digit count is used instead, and that count
     // defaults to 4. For example, with 4 digits, counter 7 is written as 0007.
-    int amountOfZeros = StringHelper.ehe(paymentReference, '0');
+    int amountOfZeros = StringHelper.CountChar(paymentReference, '0');
     if (amountOfZeros < 4)
     {
       amountOfZeros = paymentReferenceDigitsCount;
@@ -747,7 +747,7 @@ public sealed class UsageCounter
     paymentReference = paymentReference.Replace(StringTable.GetText(-399804234), string.Empty).Replace(StringTable.GetText(-399788377), System.DateTime.Now.Year.ToString()).Replace(StringTable.GetText(-399788359), System.DateTime.Now.Year.ToString().Substring(2, 2)).Replace(StringTable.GetText(-399788365), System.DateTime.Now.Month.ToString(StringTable.GetText(-399803724))).Replace(StringTable.GetText(-399788411), System.DateTime.Now.Month.ToString());
     // The counter is padded using a format string built by repeating one character as many times
     // as the digit count. A counter longer than that count is printed in full, not cut short.
-    return paymentReference + GetCount(params_).ToString(StringHelper.ehe(StringTable.GetText(-399804234), amountOfZeros));
+    return paymentReference + GetCount(params_).ToString(StringHelper.RepeatString(StringTable.GetText(-399804234), amountOfZeros));
   }
 
   /// <summary>

@@ -64,7 +64,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
             availableList.SelectedIndex = 0;
 
         // invpersonal field
-        selectedList.Items.AddRange (StringHelper.pdr (SettingsStore.dfh (AppConfig.Title + StringTable.GetText (-399825968) + settingsKey, StringTable.GetText (-399826015), StringHelper.ehe (fileCatalog.fiw ()))));
+        selectedList.Items.AddRange (StringHelper.SplitLines (SettingsStore.ReadValue (AppConfig.Title + StringTable.GetText (-399825968) + settingsKey, StringTable.GetText (-399826015), StringHelper.JoinWithSeparator (fileCatalog.fiw ()))));
         if (selectedList.Items.Count > 0)
             selectedList.SelectedIndex = 0;
         // The saved selection is loaded before this call. The call strips those fields out of the
@@ -109,7 +109,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         // Save the invpersonal
         string[] fields = new string[selectedList.Items.Count];
         selectedList.Items.CopyTo (fields, 0);
-        SettingsStore.ovu (AppConfig.Title + StringTable.GetText (-399825968) + this.settingsKey, StringTable.GetText (-399826015), StringHelper.ehe (fields));
+        SettingsStore.WriteString (AppConfig.Title + StringTable.GetText (-399825968) + this.settingsKey, StringTable.GetText (-399826015), StringHelper.JoinWithSeparator (fields));
         DialogResult = DialogResult.OK;
         return;
     }

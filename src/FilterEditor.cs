@@ -212,7 +212,7 @@ public sealed class FilterEditor : UserControl
                     {
                         // The stored column name is swapped for its label so the list shows what
                         // the user picked from.
-                        this.lsQueryWhere.Items.Add(strSQLLogic + ArrayHelper.FindLabel(this.GetColumns(), StringHelper.FilterTextParser.GetFieldName(strTemp)) + StringTable.GetText(-399813939) + StringHelper.FilterTextParser.GetCondition(strTemp));
+                        this.lsQueryWhere.Items.Add(strSQLLogic + ArrayHelper.FindCaptionByField(this.GetColumns(), StringHelper.FilterTextParser.GetFieldName(strTemp)) + StringTable.GetText(-399813939) + StringHelper.FilterTextParser.GetCondition(strTemp));
                         strSQLLogic = string.Empty;
                     }
                 }
@@ -255,7 +255,7 @@ public sealed class FilterEditor : UserControl
 
             // Turns the shown label back into its column name. Storage keeps column names while
             // the list shows labels.
-            lineFile.Lines.Add(ArrayHelper.FindColumn(this.GetColumns(), StringHelper.FilterTextParser.GetFieldName(strTemp)) + StringTable.GetText(-399813939) + StringHelper.FilterTextParser.GetCondition(strTemp));
+            lineFile.Lines.Add(ArrayHelper.GetValue(this.GetColumns(), StringHelper.FilterTextParser.GetFieldName(strTemp)) + StringTable.GetText(-399813939) + StringHelper.FilterTextParser.GetCondition(strTemp));
         }
         this.SetFilters(lineFile.ToArray());
         lineFile.Dispose();
@@ -273,7 +273,7 @@ public sealed class FilterEditor : UserControl
         this.tbrtxtValue.DecValue(0);
         this.nudValue.Value = 0;
 
-        String strField = ArrayHelper.FindColumn(this.GetColumns(), this.cmbLeftField.Text);
+        String strField = ArrayHelper.GetValue(this.GetColumns(), this.cmbLeftField.Text);
         String strTableName = TextParser2.GetNameBeforeDot(strField);
         String strColumnName = TextParser2.GetNameAfterDot(strField);
         this.valueType = DatabaseHelper.DbQueries.GetColumnType(strTableName, strColumnName);
@@ -407,7 +407,7 @@ public sealed class FilterEditor : UserControl
     private String mHasWhere(String strString)
     {
         String strResult = StringTable.GetText(-399813939);
-        if (StringHelper.Search(strString, DottedNameParser.Resources2.LabelTable.Names) != -1)
+        if (StringHelper.IndexOfAny(strString, DottedNameParser.Resources2.LabelTable.Names) != -1)
         {
             strResult = strString.Substring(0, strString.IndexOf(StringTable.GetText(-399817672))).Replace(StringTable.GetText(-399832358), string.Empty).Replace(StringTable.GetText(-399817672), string.Empty);
         }
@@ -517,7 +517,7 @@ public sealed class FilterEditor : UserControl
             this.cmbCriteria.Text = this.mHasWhere(StringHelper.FilterTextParser.GetCondition(strTemp));
 
             String strBoolean = StringHelper.FilterTextParser.GetCondition(strTemp);
-            this.mWhereValueSet(StringHelper.Search(strBoolean, DottedNameParser.Resources2.LabelTable.Names, string.Empty));
+            this.mWhereValueSet(StringHelper.ReplaceAll(strBoolean, DottedNameParser.Resources2.LabelTable.Names, string.Empty));
         }
         this.mWhereSelectionButtonRights();
         // Forces a repaint, because the highlight in DrawItem depends on SelectedIndex.
@@ -561,7 +561,7 @@ public sealed class FilterEditor : UserControl
             String strBoolean = this.mHasWhere(StringHelper.FilterTextParser.GetCondition(strLogic));
             TextPainter.DrawText(e.Graphics, strBoolean, new Font(StringTable.GetText(-399803699), 12f, FontStyle.Bold), Color.Black, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(350, e.Bounds.Top, 50, e.Bounds.Height), ContentAlignment.MiddleCenter, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 
-            String strValue = StringHelper.Search(StringHelper.FilterTextParser.GetCondition(strLogic), DottedNameParser.Resources2.LabelTable.Names, string.Empty);
+            String strValue = StringHelper.ReplaceAll(StringHelper.FilterTextParser.GetCondition(strLogic), DottedNameParser.Resources2.LabelTable.Names, string.Empty);
             TextPainter.DrawText(e.Graphics, strValue, new Font(StringTable.GetText(-399803699), 12f, FontStyle.Italic), Color.Green, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(400, e.Bounds.Top, 300, e.Bounds.Height), ContentAlignment.MiddleLeft, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
         }
     }

@@ -9,7 +9,7 @@ public sealed class HtmlTableExporter {
         file.Lines.Add(StringTable.GetText(-399868877));
         // The upper-cased cleaned title names the anchor, so two sections with titles that clean
         // to the same text share it.
-        string anchorName = StringHelper.CleanText(title).ToUpper();
+        string anchorName = StringHelper.ReplaceCharsWithMarker(title).ToUpper();
         if (showTitle) {
             TextReportBuilder.AddFormattedTagWithTitle(file, StringTable.GetText(-399868928) + anchorName, StringTable.GetText(-399800704), StringTable.GetText(-399868910), StringTable.GetText(-399868448), StringTable.GetText(-399778610), StringTable.GetText(-399806336), StringTable.GetText(-399800654), StringTable.GetText(-399868430));
             TextReportBuilder.AddBlankLines(file, 1);

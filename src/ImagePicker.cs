@@ -502,7 +502,7 @@ public sealed class ImagePicker : UserControl
         // Only an existing file is copied; otherwise the user gets an error naming the path tried.
         if (File.Exists(source))
         {
-            string target = StringHelper.FormatName(GetImagePath());
+            string target = StringHelper.ReplaceCharsWithMarker(GetImagePath());
             target = DialogHelper3.ShowSavePictureDialog(target);
             if (target != string.Empty)
             {

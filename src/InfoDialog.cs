@@ -146,7 +146,7 @@ public sealed class InfoDialog : Form
 
 	private void tcInvPersoCategory_TabClick(object sender, SmartTabsControls.TabsCtrl.SelectedIndexChangedEventArgs e)
 	{
-		ttInvPerso.SearchText(StringHelper.CharAtTrimmed(tcInvPersoCategory.SelectedIndex()));
+		ttInvPerso.SearchText(StringHelper.GetTabKey(tcInvPersoCategory.SelectedIndex()));
 		ttInvPerso.RefreshRows(-1);
 	}
 

@@ -16,12 +16,12 @@ public sealed class IniSettings
         return (section + ".config" + key).Replace('\\', '/').Replace("app/", string.Empty).Replace("/dev", string.Empty);
     }
     /// <summary>
-    /// Returns a folder path ending in a slash, next to the executable; forward slashes are mixed
-    /// with the directory's own separators.
+    /// Returns the path of the settings file in the Settings folder next to the executable;
+    /// forward slashes are mixed with the directory's own separators.
     /// </summary>
     public static string GetIniFilePath()
     {
-        return System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/Settings/LocalConfig/";
+        return System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/Settings/LocalConfig";
     }
     public static object ReadSetting(ValueKind kind, string section, string key, object defaultValue)
     {

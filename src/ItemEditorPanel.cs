@@ -177,13 +177,13 @@ public sealed partial class ItemEditorPanel : UserControl {
                     string rulePath = StringTable.GetText(-399780106) + ruleName;
                     // In the stored form the join is one of two codes. Any value other than the
                     // matched code is read as the other join word.
-                    string join = XmlHelper.ReadValue(rulesDocument, rulePath + StringTable.GetText(-399780135)) == StringTable.GetText(-399833585)
+                    string join = XmlHelper.GetValue(rulesDocument, rulePath + StringTable.GetText(-399780135)) == StringTable.GetText(-399833585)
                         ? StringTable.GetText(-399833581)
                         : StringTable.GetText(-399833576);
-                    string field = XmlHelper.ReadValue(rulesDocument, rulePath + StringTable.GetText(-399818700));
-                    string op = TextHelper.Unescape(XmlHelper.ReadValue(rulesDocument, rulePath + StringTable.GetText(-399780168)));
+                    string field = XmlHelper.GetValue(rulesDocument, rulePath + StringTable.GetText(-399818700));
+                    string op = TextHelper.Unescape(XmlHelper.GetValue(rulesDocument, rulePath + StringTable.GetText(-399780168)));
                     ValueKind kind = ParseKind(DataSetHelper.LookupValue(SourceXml, StringTable.GetText(-399805287), StringTable.GetText(-399858428), field));
-                    string value = TextHelper.Unescape(XmlHelper.ReadValue(rulesDocument, rulePath + StringTable.GetText(-399780182)));
+                    string value = TextHelper.Unescape(XmlHelper.GetValue(rulesDocument, rulePath + StringTable.GetText(-399780182)));
                     switch (kind) {
                     case ValueKind.YesNo:
                         // The stored yes/no code is turned into display text here. SerializeRules
@@ -314,7 +314,7 @@ public sealed partial class ItemEditorPanel : UserControl {
             // If the marker text is present, the choices are listed inline in the source and
             // separated by ';'. Otherwise they come from the database.
             if (source.IndexOf(StringTable.GetText(-399861178)) != -1) {
-                string choices = StringHelper.Between(source, StringTable.GetText(-399792251), StringTable.GetText(-399817357));
+                string choices = StringHelper.SubstringBetween(source, StringTable.GetText(-399792251), StringTable.GetText(-399817357));
                 // Both value boxes are filled, so switching between the text and list editors
                 // shows the same choices.
                 textComboBox.Items.AddRange(choices.Split(';'));
@@ -391,11 +391,11 @@ public sealed partial class ItemEditorPanel : UserControl {
     private string ResolveQueryValue(string text) {
         string result = text;
         if (result.IndexOf(StringTable.GetText(-399817346)) != -1) {
-            string query = ReplaceCategoryId(StringHelper.Between(result, StringTable.GetText(-399817346), StringTable.GetText(-399817357)));
+            string query = ReplaceCategoryId(StringHelper.SubstringBetween(result, StringTable.GetText(-399817346), StringTable.GetText(-399817357)));
             // The bracketed query segment is removed from the text, and a placeholder is then
             // replaced with the query's scalar result.
             string queryResult = DatabaseHelper.QueryRunner.ExecuteScalar(query).ToString();
-            result = result.Replace(StringHelper.Between(result, StringTable.GetText(-399817346), StringTable.GetText(-399817357)), string.Empty)
+            result = result.Replace(StringHelper.SubstringBetween(result, StringTable.GetText(-399817346), StringTable.GetText(-399817357)), string.Empty)
                 .Replace(StringTable.GetText(-399817384), queryResult);
         }
         return result;

@@ -234,19 +234,19 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 			XmlTextReader in_XmlReader2 = new XmlTextReader(new StringReader(this.GetOutputXml()));
 			in_XmlReader2.XmlResolver = null;
 			xmlDocument.Load(in_XmlReader2);
-			if (XmlHelper.dss(xmlDocument, StringTable.GetText(-399818678)) != null)
+			if (XmlHelper.GetChildNames(xmlDocument, StringTable.GetText(-399818678)) != null)
 			{
-				string[] array = XmlHelper.dss(xmlDocument, StringTable.GetText(-399818678));
+				string[] array = XmlHelper.GetChildNames(xmlDocument, StringTable.GetText(-399818678));
 				for (int j = 0; j < array.Length; j++)
 				{
 					string text = array[j];
-					string text2 = XmlHelper.ozs(xmlDocument, string.Concat(new string[]
+					string text2 = XmlHelper.GetValue(xmlDocument, string.Concat(new string[]
 					{
 						StringTable.GetText(-399818671),
 						text,
 						StringTable.GetText(-399818700)
 					}));
-					string text3 = XmlHelper.ozs(xmlDocument, StringTable.GetText(-399818671) + text + StringTable.GetText(-399781615));
+					string text3 = XmlHelper.GetValue(xmlDocument, StringTable.GetText(-399818671) + text + StringTable.GetText(-399781615));
 					// The caption is looked up in the available list, so that list must be loaded
 					// before this loop. A key with no match gets an empty caption, but the entry
 					// is still added.
@@ -428,9 +428,9 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 			// AppConfig.PendingId. The marked block is then removed from the caption, and a second
 			// placeholder takes the query result. Text without the first marker is returned
 			// unchanged.
-			string query = StringHelper.ehe(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.PendingId.ToString());
+			string query = StringHelper.SubstringBetween(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.PendingId.ToString());
 			string text2 = DatabaseHelper.QueryRunner.pza(query).ToString();
-			text = text.Replace(StringHelper.ehe(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)), string.Empty).Replace(StringTable.GetText(-399817384), text2);
+			text = text.Replace(StringHelper.SubstringBetween(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)), string.Empty).Replace(StringTable.GetText(-399817384), text2);
 		}
 		return text;
 	}

@@ -635,21 +635,21 @@ public sealed class MailComposeForm : Form
 		this.tgl_Certify.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
 		this.tgl_Certify.SetAutoCheck(false);
 		this.tgl_Certify.SetChecked(true);
-		this.tgl_Certify.SetCaption(string.Empty);
+		this.tgl_Certify.SetDescription(string.Empty);
 		this.tgl_Certify.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.tgl_Certify.SetDisabledImage(null);
+		this.tgl_Certify.SetHoverImage(null);
 		this.tgl_Certify.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.tgl_Certify.SetImageOffset(-50);
-		this.tgl_Certify.SetCheckedImage((System.Drawing.Bitmap)(resources.GetObject("tgl_Certify.CheckedImage")));
+		this.tgl_Certify.SetImageShift(-50);
+		this.tgl_Certify.SetImage((System.Drawing.Bitmap)(resources.GetObject("tgl_Certify.CheckedImage")));
 		this.tgl_Certify.SetImageLocation(new System.Drawing.Point(28, 34));
 		this.tgl_Certify.Location = new System.Drawing.Point(110, 28);
 		this.tgl_Certify.Name = "tgl_Certify";
-		this.tgl_Certify.SetShowFocus(false);
+		this.tgl_Certify.SetShowText(false);
 		this.tgl_Certify.Size = new System.Drawing.Size(48, 52);
-		this.tgl_Certify.SetShowCaption(false);
+		this.tgl_Certify.SetToggle(false);
 		this.tgl_Certify.TabIndex = 101;
-		this.tgl_Certify.SetTooltipText(string.Empty);
-		this.tgl_Certify.SetHoverImage(null);
+		this.tgl_Certify.SetCaption(string.Empty);
+		this.tgl_Certify.SetCheckedImage(null);
 		// 
 		// tgl_Sign
 		// 
@@ -658,21 +658,21 @@ public sealed class MailComposeForm : Form
 		this.tgl_Sign.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
 		this.tgl_Sign.SetAutoCheck(false);
 		this.tgl_Sign.SetChecked(true);
-		this.tgl_Sign.SetCaption(string.Empty);
+		this.tgl_Sign.SetDescription(string.Empty);
 		this.tgl_Sign.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.tgl_Sign.SetDisabledImage(null);
+		this.tgl_Sign.SetHoverImage(null);
 		this.tgl_Sign.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.tgl_Sign.SetImageOffset(-50);
-		this.tgl_Sign.SetCheckedImage((System.Drawing.Bitmap)(resources.GetObject("tgl_Sign.CheckedImage")));
+		this.tgl_Sign.SetImageShift(-50);
+		this.tgl_Sign.SetImage((System.Drawing.Bitmap)(resources.GetObject("tgl_Sign.CheckedImage")));
 		this.tgl_Sign.SetImageLocation(new System.Drawing.Point(28, 34));
 		this.tgl_Sign.Location = new System.Drawing.Point(60, 28);
 		this.tgl_Sign.Name = "tgl_Sign";
-		this.tgl_Sign.SetShowFocus(false);
+		this.tgl_Sign.SetShowText(false);
 		this.tgl_Sign.Size = new System.Drawing.Size(48, 52);
-		this.tgl_Sign.SetShowCaption(false);
+		this.tgl_Sign.SetToggle(false);
 		this.tgl_Sign.TabIndex = 100;
-		this.tgl_Sign.SetTooltipText(string.Empty);
-		this.tgl_Sign.SetHoverImage(null);
+		this.tgl_Sign.SetCaption(string.Empty);
+		this.tgl_Sign.SetCheckedImage(null);
 		// 
 		// tgl_Encrypt
 		// 
@@ -681,21 +681,21 @@ public sealed class MailComposeForm : Form
 		this.tgl_Encrypt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
 		this.tgl_Encrypt.SetAutoCheck(false);
 		this.tgl_Encrypt.SetChecked(true);
-		this.tgl_Encrypt.SetCaption(string.Empty);
+		this.tgl_Encrypt.SetDescription(string.Empty);
 		this.tgl_Encrypt.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.tgl_Encrypt.SetDisabledImage(null);
+		this.tgl_Encrypt.SetHoverImage(null);
 		this.tgl_Encrypt.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.tgl_Encrypt.SetImageOffset(-50);
-		this.tgl_Encrypt.SetCheckedImage((System.Drawing.Bitmap)(resources.GetObject("tgl_Encrypt.CheckedImage")));
+		this.tgl_Encrypt.SetImageShift(-50);
+		this.tgl_Encrypt.SetImage((System.Drawing.Bitmap)(resources.GetObject("tgl_Encrypt.CheckedImage")));
 		this.tgl_Encrypt.SetImageLocation(new System.Drawing.Point(28, 34));
 		this.tgl_Encrypt.Location = new System.Drawing.Point(10, 28);
 		this.tgl_Encrypt.Name = "tgl_Encrypt";
-		this.tgl_Encrypt.SetShowFocus(false);
+		this.tgl_Encrypt.SetShowText(false);
 		this.tgl_Encrypt.Size = new System.Drawing.Size(48, 52);
-		this.tgl_Encrypt.SetShowCaption(false);
+		this.tgl_Encrypt.SetToggle(false);
 		this.tgl_Encrypt.TabIndex = 99;
-		this.tgl_Encrypt.SetTooltipText(string.Empty);
-		this.tgl_Encrypt.SetHoverImage(null);
+		this.tgl_Encrypt.SetCaption(string.Empty);
+		this.tgl_Encrypt.SetCheckedImage(null);
 		// 
 		// lbl_trans
 		// 

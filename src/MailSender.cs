@@ -127,9 +127,9 @@ public static class MailSender
             {
                 attachment = new Attachment(file);
                 message.Attachments.Add(attachment);
-                // Attachment names are ASCII-encoded and pass through StringHelper.pdp.
+                // Attachment names are ASCII-encoded and pass through StringHelper.ApplyCharMap.
                 message.Attachments[message.Attachments.Count - 1].NameEncoding = Encoding.ASCII;
-                message.Attachments[message.Attachments.Count - 1].Name = StringHelper.pdp(Path.GetFileName(file));
+                message.Attachments[message.Attachments.Count - 1].Name = StringHelper.ApplyCharMap(Path.GetFileName(file));
             }
             SmtpClient client = new SmtpClient(host, port);
             client.EnableSsl = enableSsl;

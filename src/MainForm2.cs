@@ -843,7 +843,7 @@ public sealed class MainForm2 : Form
 		// The backup name is the root path, then the upper-cased profile name with spaces as
 		// underscores, then a timestamp. Date separators in the timestamp are replaced so they
 		// cannot split the path.
-		string path = AppPaths.GetRootPath() + StringHelper.pdp(AppInfo.ProductName).ToUpper().Replace(' ', '_') + StringTable.GetText(-399812323) + DateTime.Now.ToString(StringTable.GetText(-399803441)).Replace(DateTimeFormatInfo.CurrentInfo.DateSeparator, StringTable.GetText(-399806074)) + StringTable.GetText(-399812334);
+		string path = AppPaths.GetRootPath() + StringHelper.ApplyCharMap(AppInfo.ProductName).ToUpper().Replace(' ', '_') + StringTable.GetText(-399812323) + DateTime.Now.ToString(StringTable.GetText(-399803441)).Replace(DateTimeFormatInfo.CurrentInfo.DateSeparator, StringTable.GetText(-399806074)) + StringTable.GetText(-399812334);
 		this.SetMenusEnabled(false);
 		try
 		{

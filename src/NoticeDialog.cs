@@ -15,7 +15,7 @@ public sealed class NoticeDialog : Form
 		this.pathLabel.Text = PathService.GetFolderWithSubfolders();
 		// Same settings section as ReportDialog, but its own value name, so this notice is turned
 		// off on its own.
-		this.dontShowCheckBox.Checked = SettingsStore.ReadBool(AppConfig.Title + StringTable.GetText(-399812262), StringTable.GetText(-399811140), false);
+		this.dontShowCheckBox.Checked = SettingsStore.ReadValue(AppConfig.Title + StringTable.GetText(-399812262), StringTable.GetText(-399811140), false);
 	}
 
 	private void okButton_Click(object sender, EventArgs e)

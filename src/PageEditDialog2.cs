@@ -403,7 +403,7 @@ public sealed class PageEditDialog2 : Form
         if ((fileName != string.Empty))
         {
             string text = this.recordList.GetExportText();
-            StringHelper.SaveToFile(text, fileName);
+            StringHelper.SaveTextFile(text, fileName);
         }
     }
 

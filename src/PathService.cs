@@ -66,7 +66,7 @@ public sealed partial class                     PathService
 				BuildHelper.CreateProjectFile(path, String.Empty);
 			}
 
-			path                            = path + StringHelper.NormalizePath(AppInfo.ProductName + StringTable.GetText(-399804155));
+			path                            = path + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155));
 
 			if (create)
 			{
@@ -84,7 +84,7 @@ public sealed partial class                     PathService
 				BuildHelper.CreateProjectFile(path, String.Empty);
 			}
 
-			path                            = path + StringHelper.NormalizePath(AppInfo.ProductName + StringTable.GetText(-399804155));
+			path                            = path + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155));
 
 			if (create)
 			{
@@ -103,7 +103,7 @@ public sealed partial class                     PathService
 				path                        = path + StringTable.GetText(-399804155);
 			} 
 			
-			path                            = path + StringHelper.NormalizePath(AppInfo.ProductName + StringTable.GetText(-399804155));
+			path                            = path + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155));
 
 			if (create)
 			{
@@ -129,7 +129,7 @@ public sealed partial class                     PathService
 						BuildHelper.CreateProjectFile(path, String.Empty);
 					}
 
-					path                    = path + StringHelper.NormalizePath(AppInfo.ProductName + StringTable.GetText(-399804155));
+					path                    = path + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155));
 
 					if (create)
 					{
@@ -173,7 +173,7 @@ public sealed partial class                     PathService
 			DirectoryHelper.EnsureDirectoryExists(path);
 			BuildHelper.CreateProjectFile(path, String.Empty);
 
-			path                            = path + StringHelper.NormalizePath(AppInfo.ProductName + StringTable.GetText(-399804155));
+			path                            = path + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155));
 			DirectoryHelper.EnsureDirectoryExists(path);
 			BuildHelper.CreateProjectFile(path, AppInfo.ProductFolder);
 		}
@@ -488,7 +488,7 @@ public sealed partial class                     PathService
 			/// </summary>
 			public static string 				GetDirectory()
 			{
-				return Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + StringTable.GetText(-399804131) + StringHelper.NormalizePath(AppInfo.ProductName + StringTable.GetText(-399804155));
+				return Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + StringTable.GetText(-399804131) + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155));
 			}
 		}
 	}

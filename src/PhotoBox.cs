@@ -247,7 +247,7 @@ public sealed class PhotoBox : UserControl
             filePath = pictureBox.Tag.ToString();
         }
         if (System.IO.File.Exists(filePath)) {
-            string destination = StringHelper.FormatName(IconFolderText);
+            string destination = StringHelper.ReplaceCharsWithMarker(IconFolderText);
             destination = DialogHelper3.ShowSavePictureDialog(destination);
             if (destination != string.Empty) {
                 // File.Copy without overwrite throws if the destination already exists.

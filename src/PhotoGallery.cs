@@ -677,7 +677,7 @@ public sealed partial class PhotoGallery : UserControl
 
                 byteImage = ms.GetBuffer();
 
-                SQLiteCommand cmd = new SQLiteCommand(StringTable.GetText(-399862424) + StringHelper.EscapeText(itemName) + StringTable.GetText(-399860607) + Tag.ToString() + StringTable.GetText(-399814656) + itemId.ToString() + StringTable.GetText(-399814656) + galleryId.ToString() + StringTable.GetText(-399804914), database);
+                SQLiteCommand cmd = new SQLiteCommand(StringTable.GetText(-399862424) + StringHelper.EscapeQuotes(itemName) + StringTable.GetText(-399860607) + Tag.ToString() + StringTable.GetText(-399814656) + itemId.ToString() + StringTable.GetText(-399814656) + galleryId.ToString() + StringTable.GetText(-399804914), database);
 
                 cmd.Parameters.Add(new SQLiteParameter(StringTable.GetText(-399862374), System.Data.DbType.Binary, byteImage.Length, System.Data.ParameterDirection.Input, false, 0, 0, null, System.Data.DataRowVersion.Current, byteImage));
 
@@ -761,7 +761,7 @@ public sealed partial class PhotoGallery : UserControl
                         imageField = StringTable.GetText(-399862515);
                     }
 
-                    SQLiteCommand cmd = new SQLiteCommand(StringTable.GetText(-399862497) + imageField + StringTable.GetText(-399865091) + StringHelper.EscapeText(itemName) + StringTable.GetText(-399860652) + GetSelectedId().ToString(), database);
+                    SQLiteCommand cmd = new SQLiteCommand(StringTable.GetText(-399862497) + imageField + StringTable.GetText(-399865091) + StringHelper.EscapeQuotes(itemName) + StringTable.GetText(-399860652) + GetSelectedId().ToString(), database);
                     if (imageChanged)
                     {
                         cmd.Parameters.Add(new SQLiteParameter(StringTable.GetText(-399862374), System.Data.DbType.Binary, byteImage.Length, System.Data.ParameterDirection.Input, false, 0, 0, null, System.Data.DataRowVersion.Current, byteImage));

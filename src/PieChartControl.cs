@@ -669,7 +669,7 @@ public sealed class PieChartControl : UserControl
     {
         this.saveFileDialog.InitialDirectory = Application.StartupPath;
         // The suggested file name comes from the title text with a .jpg extension.
-        this.saveFileDialog.FileName = FormatHelper.ToFileName(this.title.GetText()) + ".jpg";
+        this.saveFileDialog.FileName = StringHelper.ReplaceCharsWithMarker(this.title.GetText()) + ".jpg";
         // This assignment replaces the startup-path directory set above, so the dialog opens in My
         // Pictures.
         this.saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
@@ -688,7 +688,7 @@ public sealed class PieChartControl : UserControl
 
     public void PrintChart()
     {
-        this.printDocument.DocumentName = FormatHelper.ToFileName(this.title.GetText());
+        this.printDocument.DocumentName = StringHelper.ReplaceCharsWithMarker(this.title.GetText());
         if (this.printDialog.ShowDialog() == DialogResult.OK)
         {
             this.printDocument.Print();
@@ -698,7 +698,7 @@ public sealed class PieChartControl : UserControl
     private void OnPrintPage(object sender, PrintPageEventArgs e)
     {
         // Printing renders at three times the client size to give more pixels for the printer.
-        FormatHelper.PrintImage(e, this.RenderImage(new Size(base.ClientSize.Width, base.ClientSize.Height), 3));
+        ImageHelper.PrintCentered(e, this.RenderImage(new Size(base.ClientSize.Width, base.ClientSize.Height), 3));
     }
 
     private void btnSaveToImage(object sender, EventArgs e)

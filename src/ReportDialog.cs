@@ -16,7 +16,7 @@ public sealed class ReportDialog : Form
 		this.pathLabel.Text = PathService.GetFolderWithSubfolders();
 		// The don't-show flag lives under the application title key; NoticeDialog uses the same
 		// section with a different value name, so each reminder is turned off separately.
-		this.dontShowCheckBox.Checked = SettingsStore.ReadBool(AppConfig.Title + StringTable.GetText(-399812262), StringTable.GetText(-399812291), false);
+		this.dontShowCheckBox.Checked = SettingsStore.ReadValue(AppConfig.Title + StringTable.GetText(-399812262), StringTable.GetText(-399812291), false);
 	}
 
 	private void closeButton_Click(object sender, EventArgs e)
@@ -35,7 +35,7 @@ public sealed class ReportDialog : Form
 		string archivePath = string.Concat(new string[]
 		{
 			AppPaths.GetRootPath(),
-			StringHelper.CleanFileName(AppInfo.ProductName).ToUpper().Replace(' ', '_'),
+			StringHelper.ApplyCharMap(AppInfo.ProductName).ToUpper().Replace(' ', '_'),
 			StringTable.GetText(-399812323),
 			DateTime.Now.ToString(StringTable.GetText(-399803441)).Replace(DateTimeFormatInfo.CurrentInfo.DateSeparator, StringTable.GetText(-399806074)),
 			StringTable.GetText(-399812334)

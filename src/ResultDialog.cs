@@ -63,7 +63,7 @@ public sealed class ResultDialog : System.Windows.Forms.Form
     }
     private void ShowResult()
     {
-        this.resultIcon.SetUseAlternateImage(this.updateAvailable);
+        this.resultIcon.SetChecked(this.updateAvailable);
         if(this.updateAvailable)
         {
             // The comma is replaced with a dot so the version always reads with dots, even when
@@ -354,21 +354,21 @@ public sealed class ResultDialog : System.Windows.Forms.Form
         // resultIcon
         // 
         this.resultIcon.BackColor = System.Drawing.Color.Transparent;
-        this.resultIcon.SetUseAlternateImage(true);
-        this.resultIcon.SetCaption("");
+        this.resultIcon.SetChecked(true);
+        this.resultIcon.SetDescription("");
         this.resultIcon.Cursor = System.Windows.Forms.Cursors.Hand;
         this.resultIcon.SetHoverImage(null);
         this.resultIcon.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.resultIcon.SetRotation(-180);
+        this.resultIcon.SetImageShift(-180);
         this.resultIcon.SetImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399778974))));
-        this.resultIcon.SetImageOffset(new System.Drawing.Point(0, 0));
+        this.resultIcon.SetImageLocation(new System.Drawing.Point(0, 0));
         this.resultIcon.Location = new System.Drawing.Point(0, 1);
         this.resultIcon.Name = StringTable.GetText(-399778997);
         this.resultIcon.Size = new System.Drawing.Size(16, 16);
-        this.resultIcon.SetStretchImage(true);
+        this.resultIcon.SetToggle(true);
         this.resultIcon.TabIndex = 100;
-        this.resultIcon.SetTooltipText("");
-        this.resultIcon.SetAlternateImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399778982))));
+        this.resultIcon.SetCaption("");
+        this.resultIcon.SetCheckedImage((System.Drawing.Bitmap)(resources.GetObject(StringTable.GetText(-399778982))));
         // 
         // labelControl7
         // 

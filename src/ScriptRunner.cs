@@ -138,7 +138,7 @@ public sealed class ScriptRunner
                             DirectoryHelper.EnsureDirectoryExists(archivePath);
                             // Separators in the date and time are replaced so the stamp can be
                             // used in a file name.
-                            archivePath = archivePath + StringHelper.RemoveInvalidChars(AppInfo.ProductName).ToUpper().Replace(' ', '_') + StringTable.GetText(-399812323) +
+                            archivePath = archivePath + StringHelper.ApplyCharMap(AppInfo.ProductName).ToUpper().Replace(' ', '_') + StringTable.GetText(-399812323) +
                                 DateTime.Now.ToString(StringTable.GetText(-399803441)).Replace(DateTimeFormatInfo.CurrentInfo.DateSeparator, StringTable.GetText(-399806074)) + StringTable.GetText(-399806074) +
                                 DateTime.Now.ToString(StringTable.GetText(-399784512)).Replace(DateTimeFormatInfo.CurrentInfo.TimeSeparator, StringTable.GetText(-399806074)) + StringTable.GetText(-399812334);
 
@@ -152,7 +152,7 @@ public sealed class ScriptRunner
                             if (_line.IndexOf(StringTable.GetText(-399793006)) > -1)
                             {
                                 int _total = 0;
-                                string _value = StringHelper.GetValueBetween(_line, StringTable.GetText(-399770500), StringTable.GetText(-399804914));
+                                string _value = StringHelper.SubstringBetween(_line, StringTable.GetText(-399770500), StringTable.GetText(-399804914));
                                 if (StringHelper.IsInteger(_value))
                                     _total = Convert.ToInt32(_value);
 

@@ -296,9 +296,9 @@ public sealed partial class SettingsDialog : Form
         var val = connection;
         if (val.IndexOf("$PrimaryBase$") != -1)
         {
-            string query = StringHelper.GetBetween(val, "$PrimaryBase$", StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.PendingId.ToString());
+            string query = StringHelper.SubstringBetween(val, "$PrimaryBase$", StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.PendingId.ToString());
             string result = DatabaseHelper.QueryRunner.ExecuteScalar(query).ToString();
-            val = val.Replace(StringHelper.GetBetween(val, "$PrimaryBase$", StringTable.GetText(-399817357)), string.Empty).Replace(StringTable.GetText(-399817384), result);
+            val = val.Replace(StringHelper.SubstringBetween(val, "$PrimaryBase$", StringTable.GetText(-399817357)), string.Empty).Replace(StringTable.GetText(-399817384), result);
         }
 
         return val;

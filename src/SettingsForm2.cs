@@ -196,7 +196,7 @@ public sealed class SettingsForm2 : Form
 			selectedFolder = folderBrowserDialog.SelectedPath;
 			// If the chosen folder does not exist, it falls back to the data folder under
 			// Documents.
-			if (Directory.Exists(selectedFolder) == false) { selectedFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.GetText(-399804131) /* \ */ + StringHelper.ToFolderName(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */); }
+			if (Directory.Exists(selectedFolder) == false) { selectedFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.GetText(-399804131) /* \ */ + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */); }
 
 			pathTextBox.Text		= selectedFolder;
 
@@ -219,19 +219,19 @@ public sealed class SettingsForm2 : Form
 		{
 			case 0:
 				selectedMode	= PathService.FolderKind.Root;
-				pathTextBox.Text	= DriveHelper.GetSystemDrivePath() + StringTable.GetText(-399802637) /* /[:Users:]/ */ + StringHelper.ToFolderName(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */);
+				pathTextBox.Text	= DriveHelper.GetSystemDrivePath() + StringTable.GetText(-399802637) /* /[:Users:]/ */ + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */);
 				break;
 
 			case 1:
 				selectedMode	= PathService.FolderKind.Documents;
-				pathTextBox.Text	= Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.GetText(-399804131) /* \ */ + StringHelper.ToFolderName(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */);
+				pathTextBox.Text	= Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.GetText(-399804131) /* \ */ + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */);
 				break;
 
 			case 2:
 				selectedMode	= PathService.FolderKind.Directory;
 				// This is the same fallback as the browse button, so mode 2 never shows a missing
 				// folder.
-				if (Directory.Exists(selectedFolder) == false) { selectedFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.GetText(-399804131) /* \ */ + StringHelper.ToFolderName(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */); }
+				if (Directory.Exists(selectedFolder) == false) { selectedFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.GetText(-399804131) /* \ */ + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */); }
 
 				pathTextBox.Text	= selectedFolder;
 				break;
@@ -334,7 +334,7 @@ public sealed class SettingsForm2 : Form
 
 				ScriptRunner.RunAndDeleteScript();
 
-				SettingsStore.Notify(AppConfig.Title + StringTable.GetText(-399812262) /* ^c_app_name^c */, StringTable.GetText(-399811140) /* c_ok */, false);
+				SettingsStore.WriteBool(AppConfig.Title + StringTable.GetText(-399812262) /* ^c_app_name^c */, StringTable.GetText(-399811140) /* c_ok */, false);
 				DialogHelper3.ShowOptionsDialog();
 		}
 

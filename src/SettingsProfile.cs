@@ -13,19 +13,19 @@ public sealed class SettingsProfile {
     /// to build the section path, and each value is then read under its own key.
     /// </summary>
     public static void LoadSettings(string e) {
-        // When a key is absent the passed default is used: 0 retries, retry off, 5000 ms timeout,
-        // batch size 100.
-        Current.RetryCount = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939025), 0);
-        Current.EnableRetry = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939038), false);
-        Current.TimeoutMs = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939060), 5000);
-        Current.BatchSize = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939043), 100);
+        // When a key is absent the passed default is used: scanner 0, option off, size 5000,
+        // quality 100.
+        Current.ScannerIndex = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939025), 0);
+        Current.ScanOptionEnabled = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939038), false);
+        Current.ScanImageSize = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939060), 5000);
+        Current.ScanImageQuality = SettingsStore.ReadValue(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939043), 100);
     }
 
     public static void SaveSettings(string e) {
         // Writes Current as it stands, without range checks.
-        SettingsStore.WriteInt(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399938577), Current.RetryCount);
-        SettingsStore.WriteBool(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939038), Current.EnableRetry);
-        SettingsStore.WriteInt(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939060), Current.TimeoutMs);
-        SettingsStore.WriteInt(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939043), Current.BatchSize);
+        SettingsStore.WriteInt(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939025), Current.ScannerIndex);
+        SettingsStore.WriteBool(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939038), Current.ScanOptionEnabled);
+        SettingsStore.WriteInt(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939060), Current.ScanImageSize);
+        SettingsStore.WriteInt(StringTable.GetText(-399803888) + e + StringTable.GetText(-399938978), StringTable.GetText(-399939043), Current.ScanImageQuality);
     }
 }

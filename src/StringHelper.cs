@@ -118,7 +118,7 @@ public sealed class StringHelper
 
     //--------------------------------------------------
 
-    public static bool HasDigitsOnlyFromSet(string text)
+    public static bool IsInteger(string text)
     {
         // True only for non-empty text made entirely of ASCII digits. "12" is true, while "12a"
         // and "" are false.
@@ -299,7 +299,7 @@ public sealed class StringHelper
         {
             char c = text[i];
             // Each character is tested on its own, so "a1b23" sums to 6.
-            if (HasDigitsOnlyFromSet(c.ToString())) sum += Convert.ToInt32(text[i].ToString());
+            if (IsInteger(c.ToString())) sum += Convert.ToInt32(text[i].ToString());
         }
 
         return sum;
@@ -413,7 +413,7 @@ public sealed class StringHelper
                 if (value.StartsWith("\n")) value = value.TrimStart("\n".ToCharArray());
                 if (value.EndsWith("\n")) value = value.TrimEnd("\n".ToCharArray());
 
-                string normalized = value.Replace("\n", "\r");
+                string normalized = value.Replace("\r\n", "\n");
                 lines = normalized.Split('\n');
             }
 
@@ -428,7 +428,7 @@ public sealed class StringHelper
 
     //--------------------------------------------------
 
-    public static string CharAtTrimmed(int index)
+    public static string GetTabKey(int index)
     {
         string chars = "0123456789";
         // Index must be 0 to 9; any other value throws.
@@ -601,11 +601,56 @@ public sealed class StringHelper
         return result;
     }
 
-    public sealed class Formatter
+    //--------------------------------------------------
+
+    /// <summary>
+    /// Doubles each single quote, so the text can stand inside a quoted SQL literal.
+    /// </summary>
+    public static string EscapeQuotes(string text)
     {
+        return text.Replace("'", "''");
     }
 
+    public sealed class Formatter
+    {
+        /// <summary>
+        /// Joins the non-empty parts of a name in the given order, one space apart. For example,
+        /// ("", "", "Doe", "John", "") gives "Doe John".
+        /// </summary>
+        public static string eja(string part1, string part2, string part3, string part4, string part5)
+        {
+            List<string> parts = new List<string>();
+            foreach (string part in new string[] { part1, part2, part3, part4, part5 })
+            {
+                if (part.Trim() != string.Empty) parts.Add(part.Trim());
+            }
+            return string.Join(" ", parts.ToArray());
+        }
+    }
+
+    /// <summary>
+    /// Reads lines of the form name, separator, value. A leading '*' marks a checked name and is
+    /// not part of it.
+    /// </summary>
     public sealed class FilterTextParser
     {
+        /// <summary>
+        /// Returns the text before the first separator, or the whole line when it has none.
+        /// </summary>
+        public static string GetFieldName(string line)
+        {
+            string name = line.StartsWith("*") ? line.Substring(1) : line;
+            int index = name.IndexOf(StringTable.GetText(-399813939));
+            return index > -1 ? name.Substring(0, index) : name;
+        }
+
+        /// <summary>
+        /// Returns the text after the first separator, or an empty string when the line has none.
+        /// </summary>
+        public static string GetCondition(string line)
+        {
+            int index = line.IndexOf(StringTable.GetText(-399813939));
+            return index > -1 ? line.Substring(index + StringTable.GetText(-399813939).Length) : string.Empty;
+        }
     }
 }

@@ -526,7 +526,7 @@ public sealed partial class Dialogs
 					// collected here are the column names that were checked last time.
 					foreach (string Nam in XmlHelper.GetChildNames(oXml, StringTable.GetText(-399818678)))
 					{
-						oSortir.Values.Add(XmlHelper.GetAttributeValue(oXml, StringTable.GetText(-399818671) + Nam + StringTable.GetText(-399818700)));
+						oSortir.Values.Add(XmlHelper.GetValue(oXml, StringTable.GetText(-399818671) + Nam + StringTable.GetText(-399818700)));
 					}
 				}
 			}

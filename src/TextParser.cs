@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 
 /// <summary>
 /// GUI logic

@@ -183,7 +183,7 @@ public sealed class ValueSelector : UserControl
 		{
 			// The name, back colour and text colour are read by the same index from the FullDeper
 			// table. The colours must be set before ApplyColors reads them.
-			nameLabel.Text = StringHelper.pdp(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Name", index).ToString()).ToUpper();
+			nameLabel.Text = StringHelper.ApplyCharMap(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Name", index).ToString()).ToUpper();
 			SetAccentColor(ColorHelper.mun(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Color", index).ToString()));
 			SetTextColor(ColorHelper.mun(DatabaseHelper.SqlHelpers.ilf("FullDeper", "TextColor", index).ToString()));
 			ApplyColors();

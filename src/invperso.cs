@@ -320,7 +320,7 @@ public sealed class SystemInfoReporter
             btj = WebFetcher.Fetch(StringTable.GetText(-399799172) + AppInfo.ServiceAddress + StringTable.GetText(-399799260) + AppInfo.ProductName + StringTable.GetText(-399799241) + AppInfo.Title + StringTable.GetText(-399799294) + AppInfo.dataFolder + StringTable.GetText(-399798806) + AppInfo.DatabaseFileName + StringTable.GetText(-399798839) + AppInfo.ProductFolder +
                          StringTable.GetText(-399798821) + AppInfo.GetProductVersion() + StringTable.GetText(-399798873) + AppInfo.cil + StringTable.GetText(-399798899) + AppInfo.cim + StringTable.GetText(-399798888) + AppInfo.cin + StringTable.GetText(-399798940) + AppInfo.Edition.ToString() + StringTable.GetText(-399798928) +
                          PathService.GetFolderWithSubfolders() + StringTable.GetText(-399798945) + PathService.GetAppDirectory() + StringTable.GetText(-399798998) + Environment.UserName + StringTable.GetText(-399798987) + Environment.MachineName + StringTable.GetText(-399799039) + Environment.OSVersion.VersionString +
-                         StringTable.GetText(-399799021) + Environment.ProcessorCount.ToString() + StringTable.GetText(-399801608) + Environment.Version.ToString() + StringTable.GetText(-399801659) + ArrayHelper.fhy(NetworkProbe.ResolveHostAddresses(string.Empty)) + StringTable.GetText(-399801647) +
+                         StringTable.GetText(-399799021) + Environment.ProcessorCount.ToString() + StringTable.GetText(-399801608) + Environment.Version.ToString() + StringTable.GetText(-399801659) + ArrayHelper.JoinLines(NetworkProbe.ResolveHostAddresses(string.Empty)) + StringTable.GetText(-399801647) +
                          bth + StringTable.GetText(-399801692) + AppInfo.cis + StringTable.GetText(-399801669) + bti);
         return btj;
     }
@@ -354,10 +354,10 @@ public sealed class PrinterConfig
     /// </summary>
     public static void LoadPrinterSettings(string bth)
     {
-        DefaultPrinter.PrinterName = SettingsStore.dfh(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399805287), DefaultPrinter.PrinterName);
-        DefaultPrinter.DefaultPageSettings.PaperSize = FindPaperSize(DefaultPrinter, SettingsStore.dfh(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935629), DefaultPrinter.DefaultPageSettings.PaperSize.PaperName));
-        DefaultPrinter.DefaultPageSettings.PaperSource = FindPaperSource(DefaultPrinter, SettingsStore.dfh(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935677), DefaultPrinter.DefaultPageSettings.PaperSource.SourceName));
-        DefaultPrinter.DefaultPageSettings.Landscape = SettingsStore.dfh(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935699), DefaultPrinter.DefaultPageSettings.Landscape);
+        DefaultPrinter.PrinterName = SettingsStore.ReadValue(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399805287), DefaultPrinter.PrinterName);
+        DefaultPrinter.DefaultPageSettings.PaperSize = FindPaperSize(DefaultPrinter, SettingsStore.ReadValue(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935629), DefaultPrinter.DefaultPageSettings.PaperSize.PaperName));
+        DefaultPrinter.DefaultPageSettings.PaperSource = FindPaperSource(DefaultPrinter, SettingsStore.ReadValue(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935677), DefaultPrinter.DefaultPageSettings.PaperSource.SourceName));
+        DefaultPrinter.DefaultPageSettings.Landscape = SettingsStore.ReadValue(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935699), DefaultPrinter.DefaultPageSettings.Landscape);
     }
 
     #endregion
@@ -369,10 +369,10 @@ public sealed class PrinterConfig
     /// </summary>
     public static void SavePrinterSettings(string bth)
     {
-        SettingsStore.ovu(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399805287), DefaultPrinter.PrinterName);
-        SettingsStore.ovu(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935629), DefaultPrinter.DefaultPageSettings.PaperSize.PaperName);
-        SettingsStore.ovu(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935677), DefaultPrinter.DefaultPageSettings.PaperSource.SourceName);
-        SettingsStore.ovw(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935699), DefaultPrinter.DefaultPageSettings.Landscape);
+        SettingsStore.WriteString(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399805287), DefaultPrinter.PrinterName);
+        SettingsStore.WriteString(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935629), DefaultPrinter.DefaultPageSettings.PaperSize.PaperName);
+        SettingsStore.WriteString(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935677), DefaultPrinter.DefaultPageSettings.PaperSource.SourceName);
+        SettingsStore.WriteBool(StringTable.GetText(-399803888) + bth + StringTable.GetText(-399935646), StringTable.GetText(-399935699), DefaultPrinter.DefaultPageSettings.Landscape);
     }
 
     #endregion

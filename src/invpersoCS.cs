@@ -35,10 +35,10 @@ public sealed class LicenseCodec
 
             string alphabet = AppConstants2.AppTitle;
 
-            text = StringHelper.ehe(text, 0, alphabet.IndexOf(text[0]).ToString());
-            text = StringHelper.ehe(text, 6, alphabet.IndexOf(text[6]).ToString());
-            text = StringHelper.ehe(text, 12, alphabet.IndexOf(text[12]).ToString());
-            text = StringHelper.ehe(text, 18, alphabet.IndexOf(text[18]).ToString());
+            text = StringHelper.InsertAt(text, 0, alphabet.IndexOf(text[0]).ToString());
+            text = StringHelper.InsertAt(text, 6, alphabet.IndexOf(text[6]).ToString());
+            text = StringHelper.InsertAt(text, 12, alphabet.IndexOf(text[12]).ToString());
+            text = StringHelper.InsertAt(text, 18, alphabet.IndexOf(text[18]).ToString());
 
             if (char.IsNumber(text[0]) &&
                char.IsNumber(text[6]) &&
@@ -58,14 +58,14 @@ public sealed class LicenseCodec
                 char.IsNumber(text[12]) &&
                 char.IsNumber(text[18]))
             {
-                text = StringHelper.ehe(text, Convert.ToInt32(text[0].ToString()), StringTable.GetText(-399813899));
-                text = StringHelper.ehe(text, 0, StringTable.GetText(-399813899));
-                text = StringHelper.ehe(text, Convert.ToInt32(text[6].ToString()) + 6, StringTable.GetText(-399813899));
-                text = StringHelper.ehe(text, 6, StringTable.GetText(-399813899));
-                text = StringHelper.ehe(text, Convert.ToInt32(text[12].ToString()) + 12, StringTable.GetText(-399813899));
-                text = StringHelper.ehe(text, 12, StringTable.GetText(-399813899));
-                text = StringHelper.ehe(text, Convert.ToInt32(text[18].ToString()) + 18, StringTable.GetText(-399813899));
-                text = StringHelper.ehe(text, 18, StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, Convert.ToInt32(text[0].ToString()), StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, 0, StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, Convert.ToInt32(text[6].ToString()) + 6, StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, 6, StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, Convert.ToInt32(text[12].ToString()) + 12, StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, 12, StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, Convert.ToInt32(text[18].ToString()) + 18, StringTable.GetText(-399813899));
+                text = StringHelper.InsertAt(text, 18, StringTable.GetText(-399813899));
             }
 
             text = text.Replace(StringTable.GetText(-399813899), string.Empty).Replace(StringTable.GetText(-399810382), string.Empty);
@@ -76,11 +76,11 @@ public sealed class LicenseCodec
                                text[7].ToString(),
                                text[9].ToString()});
 
-            text = StringHelper.ehe(text, 1, StringTable.GetText(-399813899));
-            text = StringHelper.ehe(text, 3, StringTable.GetText(-399813899));
-            text = StringHelper.ehe(text, 5, StringTable.GetText(-399813899));
-            text = StringHelper.ehe(text, 7, StringTable.GetText(-399813899));
-            text = StringHelper.ehe(text, 9, StringTable.GetText(-399813899));
+            text = StringHelper.InsertAt(text, 1, StringTable.GetText(-399813899));
+            text = StringHelper.InsertAt(text, 3, StringTable.GetText(-399813899));
+            text = StringHelper.InsertAt(text, 5, StringTable.GetText(-399813899));
+            text = StringHelper.InsertAt(text, 7, StringTable.GetText(-399813899));
+            text = StringHelper.InsertAt(text, 9, StringTable.GetText(-399813899));
 
             text = text.Replace(StringTable.GetText(-399813899), string.Empty);
 
@@ -113,9 +113,9 @@ public sealed class LicenseCodec
         XmlDocument document = new XmlDocument();
         document.Load(new XmlTextReader(new StringReader(decoded)));
 
-        if (XmlHelper.dss(document, StringTable.GetText(-399938398)) != null)
+        if (XmlHelper.GetChildNames(document, StringTable.GetText(-399938398)) != null)
         {
-            result = XmlHelper.ozs(document, StringTable.GetText(-399938381) + field);
+            result = XmlHelper.GetValue(document, StringTable.GetText(-399938381) + field);
         }
 
         return result;
@@ -134,21 +134,21 @@ public sealed class LicenseCodec
 
         XmlDocument document = new XmlDocument();
         document.Load(new XmlTextReader(new StringReader(decoded)));
-        if (XmlHelper.dss(document, StringTable.GetText(-399938398)) != null)
+        if (XmlHelper.GetChildNames(document, StringTable.GetText(-399938398)) != null)
         {
-            codeVersion = XmlHelper.ozs(document, StringTable.GetText(-399938409));
-            codeValue = XmlHelper.ozs(document, StringTable.GetText(-399938448));
+            codeVersion = XmlHelper.GetValue(document, StringTable.GetText(-399938409));
+            codeValue = XmlHelper.GetValue(document, StringTable.GetText(-399938448));
 
-            XmlHelper.ozs(document, StringTable.GetText(-399938514));
-            XmlHelper.ozs(document, StringTable.GetText(-399938556));
+            XmlHelper.GetValue(document, StringTable.GetText(-399938514));
+            XmlHelper.GetValue(document, StringTable.GetText(-399938556));
         }
 
         // this machine
         document.Load(new XmlTextReader(new StringReader(host)));
-        if (XmlHelper.dss(document, StringTable.GetText(-399938398)) != null)
+        if (XmlHelper.GetChildNames(document, StringTable.GetText(-399938398)) != null)
         {
-            hostVersion = XmlHelper.ozs(document, StringTable.GetText(-399938074));
-            hostValue = XmlHelper.ozs(document, StringTable.GetText(-399938109));
+            hostVersion = XmlHelper.GetValue(document, StringTable.GetText(-399938074));
+            hostValue = XmlHelper.GetValue(document, StringTable.GetText(-399938109));
         }
 
         if (codeVersion != string.Empty &&
@@ -268,11 +268,11 @@ public sealed class LicenseCodec
                     Environment.OSVersion.VersionString + StringTable.GetText(-399799021) +
                     Environment.ProcessorCount.ToString() + StringTable.GetText(-399801608) +
                     Environment.Version.ToString() + StringTable.GetText(-399801659) +
-                    ArrayHelper.fhy(NetworkProbe.ResolveHostAddresses(string.Empty)) + StringTable.GetText(-399938253) +
+                    ArrayHelper.JoinLines(NetworkProbe.ResolveHostAddresses(string.Empty)) + StringTable.GetText(-399938253) +
                     KeyCodec.Decrypt(HostIdentity.GetHostId()) + StringTable.GetText(-399938300) +
                     code + StringTable.GetText(-399938279) +
                     CommonLib.WinForm.StatusText + StringTable.GetText(-399940890) +
-                    StringHelper.ehe(string.Empty) + StringTable.GetText(-399940913) +
+                    StringHelper.ReplaceCharsWithToken(string.Empty) + StringTable.GetText(-399940913) +
                     CommonLib.WinForm.BackgroundColor.ToString() + StringTable.GetText(-399940906) +
                     DialogHelper3.DefaultCaption + StringTable.GetText(-399940932) +
                     DatabaseHelper.SqlHelpers.ilf(string.Empty).ToString() + StringTable.GetText(-399940988) +
@@ -321,12 +321,12 @@ public sealed class LicenseCodec
             XmlTextReader reader = new XmlTextReader(new StringReader(response));
             reader.XmlResolver = null;
             document.Load(reader);
-            if (XmlHelper.dss(document, StringTable.GetText(-399805738)) != null)
+            if (XmlHelper.GetChildNames(document, StringTable.GetText(-399805738)) != null)
             {
-                pcode = XmlHelper.ozs(document, StringTable.GetText(-399941499));
-                sid = XmlHelper.ozs(document, StringTable.GetText(-399941505));
-                lc = XmlHelper.ozs(document, StringTable.GetText(-399941545));
-                mc = XmlHelper.ozs(document, StringTable.GetText(-399941618));
+                pcode = XmlHelper.GetValue(document, StringTable.GetText(-399941499));
+                sid = XmlHelper.GetValue(document, StringTable.GetText(-399941505));
+                lc = XmlHelper.GetValue(document, StringTable.GetText(-399941545));
+                mc = XmlHelper.GetValue(document, StringTable.GetText(-399941618));
             }
         }
 
@@ -349,7 +349,7 @@ public sealed class LicenseCodec
         }
 
         bool limitMatches = false;
-        var limit = StringHelper.pdq(lc);
+        var limit = StringHelper.IndexOfKnownToken(lc);
         if (limit == memory)
         {
             limitMatches = true;
@@ -384,9 +384,9 @@ public sealed class LicenseCodec
             XmlTextReader reader = new XmlTextReader(new StringReader(response));
             reader.XmlResolver = null;
             document.Load(reader);
-            if (XmlHelper.dss(document, StringTable.GetText(-399805738)) != null)
+            if (XmlHelper.GetChildNames(document, StringTable.GetText(-399805738)) != null)
             {
-                pcode = XmlHelper.ozs(document, StringTable.GetText(-399941499));
+                pcode = XmlHelper.GetValue(document, StringTable.GetText(-399941499));
             }
         }
 
@@ -462,8 +462,8 @@ public sealed class LicenseCodec
         {
             int start = (block - 1) * 6;
             int offset = Convert.ToInt32(offsets[block - 1]);
-            key = StringHelper.ehe(key, start, offsets[block - 1]);
-            key = StringHelper.ehe(key, start + offset, picked[block - 1]);
+            key = StringHelper.InsertAt(key, start, offsets[block - 1]);
+            key = StringHelper.InsertAt(key, start + offset, picked[block - 1]);
         }
         result = key.Replace('*', 'X');
 
