@@ -202,7 +202,7 @@ public sealed class FramedPanel2 : Panel
       // Top+Height. With the defaults (50,5,5,5) on 100x100, that gives (50,5,40,80).
       if (Text != String.Empty)
       {
-         TextPainter.DrawShadowedText(e.Graphics, this.Text, this.GetTextFont(), this.GetTextColor(), this.GetTextShadowColor(), GetTextShadowOffset(), new Rectangle(GetTextBounds().Left, GetTextBounds().Top, Width - (GetCornerSize()+GetTextBounds().Left+GetTextBounds().Width), Height - (GetCornerSize()+GetTextBounds().Top+GetTextBounds().Bottom)), GetTextAlignment(), GetTextRenderingHint(), GetTextTrimming());
+         TextPainter.DrawText(e.Graphics, this.Text, this.GetTextFont(), this.GetTextColor(), this.GetTextShadowColor(), GetTextShadowOffset(), new Rectangle(GetTextBounds().Left, GetTextBounds().Top, Width - (GetCornerSize()+GetTextBounds().Left+GetTextBounds().Width), Height - (GetCornerSize()+GetTextBounds().Top+GetTextBounds().Bottom)), GetTextAlignment(), GetTextRenderingHint(), GetTextTrimming());
       }
 
       //Se dibuja la imagen al interior del diseño.
@@ -352,17 +352,17 @@ public sealed partial class ArchiveDialogs
             if (!ModifClients)
             {
                frmProgress.Text = "Realizando copias de seguridad...";
-               frmProgress.HeaderPanel.Visible = true;
-               frmProgress.TitleLabel.Visible = true;
-               frmProgress.ElapsedLabel.Visible = false;
-               frmProgress.ProgressPanel.Visible = true;
-               frmProgress.SecondaryProgressBar.Visible = false;
-               frmProgress.CancelButton.Visible = false;
-               frmProgress.StatusLabel.Visible = true;
-               frmProgress.DetailsPanel.Visible = false;
-               frmProgress.MainProgressBar.Minimum = 0;
-               frmProgress.MainProgressBar.Maximum = inGPath.Length;
-               frmProgress.MainProgressBar.Value = 0;
+               frmProgress.jfy.Visible = true;
+               frmProgress.jfu.Visible = true;
+               frmProgress.jfv.Visible = false;
+               frmProgress.jfz.Visible = true;
+               frmProgress.jga.Visible = false;
+               frmProgress.jft.Visible = false;
+               frmProgress.jfw.Visible = true;
+               frmProgress.jfx.Visible = false;
+               frmProgress.jfr.Minimum = 0;
+               frmProgress.jfr.Maximum = inGPath.Length;
+               frmProgress.jfr.Value = 0;
                frmProgress.Show();
                frmProgress.Refresh();
             }
@@ -381,8 +381,8 @@ public sealed partial class ArchiveDialogs
                if(!ModifClients)
                {
                   // The value is capped at Maximum, so a longer list than expected cannot throw.
-                  if (frmProgress.MainProgressBar.Value < frmProgress.MainProgressBar.Maximum)
-                     frmProgress.MainProgressBar.Value = frmProgress.MainProgressBar.Value + 1;
+                  if (frmProgress.jfr.Value < frmProgress.jfr.Maximum)
+                     frmProgress.jfr.Value = frmProgress.jfr.Value + 1;
                }
                System.Windows.Forms.Application.DoEvents();
             }
@@ -464,17 +464,17 @@ public sealed partial class ArchiveDialogs
             string[] inPath = CollectFiles(AppPaths.GetBasePath(), true);
             ProgressForm frmProgress = new ProgressForm();
             frmProgress.Text = "Realizando copia de seguridad...";
-            frmProgress.HeaderPanel.Visible = true;
-            frmProgress.TitleLabel.Visible = true;
-            frmProgress.ElapsedLabel.Visible = false;
-            frmProgress.ProgressPanel.Visible = true;
-            frmProgress.SecondaryProgressBar.Visible = false;
-            frmProgress.CancelButton.Visible = false;
-            frmProgress.StatusLabel.Visible = true;
-            frmProgress.DetailsPanel.Visible = false;
-            frmProgress.MainProgressBar.Minimum = 0;
-            frmProgress.MainProgressBar.Maximum = inPath.Length;
-            frmProgress.MainProgressBar.Value = 0;
+            frmProgress.jfy.Visible = true;
+            frmProgress.jfu.Visible = true;
+            frmProgress.jfv.Visible = false;
+            frmProgress.jfz.Visible = true;
+            frmProgress.jga.Visible = false;
+            frmProgress.jft.Visible = false;
+            frmProgress.jfw.Visible = true;
+            frmProgress.jfx.Visible = false;
+            frmProgress.jfr.Minimum = 0;
+            frmProgress.jfr.Maximum = inPath.Length;
+            frmProgress.jfr.Value = 0;
             frmProgress.Show();
             frmProgress.Refresh();
 
@@ -494,9 +494,9 @@ public sealed partial class ArchiveDialogs
             // later files are copied to the same folder.
             foreach (string inGoticaRes in inPath)
             {
-               if (frmProgress.MainProgressBar.Value < frmProgress.MainProgressBar.Maximum)
-                  frmProgress.MainProgressBar.Value = frmProgress.MainProgressBar.Value + 1;
-               frmProgress.StatusLabel.Text = "Copiando Documento: " + Path.GetFileName(inGoticaRes);
+               if (frmProgress.jfr.Value < frmProgress.jfr.Maximum)
+                  frmProgress.jfr.Value = frmProgress.jfr.Value + 1;
+               frmProgress.jfw.Text = "Copiando Documento: " + Path.GetFileName(inGoticaRes);
                System.Windows.Forms.Application.DoEvents();
                if (Path.GetExtension(inGoticaRes).ToUpper() == ".EXE")
                   sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp";
@@ -545,16 +545,16 @@ public sealed partial class ArchiveDialogs
                   string[] inGoticaRes = CollectFiles(AppPaths.GetRootPath() + @"\@tmp\", false);
 
                   frmProgress.Text = "Cargando Información";
-                  frmProgress.MainProgressBar.Minimum = 0;
-                  frmProgress.MainProgressBar.Maximum = inGoticaRes.Length;
-                  frmProgress.MainProgressBar.Value = 0;
+                  frmProgress.jfr.Minimum = 0;
+                  frmProgress.jfr.Maximum = inGoticaRes.Length;
+                  frmProgress.jfr.Value = 0;
                   frmProgress.Show();
 
                   foreach (string inGChar in inGoticaRes)
                   {
-                     if (frmProgress.MainProgressBar.Value < frmProgress.MainProgressBar.Maximum)
-                        frmProgress.MainProgressBar.Value = frmProgress.MainProgressBar.Value + 1;
-                     frmProgress.StatusLabel.Text = "Copiando Documento: " + Path.GetFileName(inGChar);
+                     if (frmProgress.jfr.Value < frmProgress.jfr.Maximum)
+                        frmProgress.jfr.Value = frmProgress.jfr.Value + 1;
+                     frmProgress.jfw.Text = "Copiando Documento: " + Path.GetFileName(inGChar);
 
                      System.Windows.Forms.Application.DoEvents();
 

@@ -298,11 +298,11 @@ public sealed partial class AnimatedImageButton : UserControl
 		if (this.IsBandVisible())
 		{
 			Rectangle rectangle = new Rectangle(0, this.Height - this.GetBandHeight(), this.Width, this.GetBandHeight());
-			TextPainter.mvq(e.Graphics, rectangle, this.GetCornerRadius(), new SolidBrush(this.GetBandColor()), BorderFlags.all);
-			TextPainter.mvq(e.Graphics, rectangle, this.GetCornerRadius(), new Pen(this.GetBandBorderColor(), (float)this.GetBandBorderWidth()), BorderFlags.all);
+			TextPainter.FillRoundedRect(e.Graphics, rectangle, this.GetCornerRadius(), new SolidBrush(this.GetBandColor()), BorderFlags.All);
+			TextPainter.DrawRoundedRect(e.Graphics, rectangle, this.GetCornerRadius(), new Pen(this.GetBandBorderColor(), (float)this.GetBandBorderWidth()), BorderFlags.All);
 			// Hover uses the hover font and colour. Otherwise the control's own font is used, with
 			// Silver text when disabled.
-			TextPainter.mvq(e.Graphics, this.Text, (this.state == ButtonState.Hover) ? this.GetFont() : this.Font, (this.state == ButtonState.Hover) ? this.GetHoverForeColor() : (this.Enabled ? this.ForeColor : Color.Silver), this.GetShadowColor(), this.GetShadowOffset(), rectangle, this.GetTextAlignment(), this.GetTextRenderingHint(), this.GetTextTrimming());
+			TextPainter.DrawText(e.Graphics, this.Text, (this.state == ButtonState.Hover) ? this.GetFont() : this.Font, (this.state == ButtonState.Hover) ? this.GetHoverForeColor() : (this.Enabled ? this.ForeColor : Color.Silver), this.GetShadowColor(), this.GetShadowOffset(), rectangle, this.GetTextAlignment(), this.GetTextRenderingHint(), this.GetTextTrimming());
 		}
 		if (this.GetImage() != null)
 		{

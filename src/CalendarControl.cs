@@ -1061,7 +1061,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 		Rectangle R5Img = new Rectangle(0, 0, 0, 0);
 
 		System.Drawing.Drawing2D.LinearGradientBrush brshHeader = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(0, 0, this.Width, HeaderHeight), HeaderStartColor, HeaderEndColor, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
-		TextPainter.DrawRect(g, new Rectangle(0, 0, this.Width, HeaderHeight), brshHeader, HeaderStartColor, 1);
+		TextPainter.DrawRectangle(g, new Rectangle(0, 0, this.Width, HeaderHeight), brshHeader, HeaderStartColor, 1);
 
 		string hd = DateUtil.GetMonthName(Month, 0);
 		if (UppercaseHeader == true)
@@ -1121,7 +1121,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 					}
 				}
 			}
-			TextPainter.DrawRect(g, new Rectangle(rrDay.Left, rrDay.Top + 1, rrDay.Width, rrDay.Height - 1), colRowLinear, colRowLinear, 1);
+			TextPainter.DrawRectangle(g, new Rectangle(rrDay.Left, rrDay.Top + 1, rrDay.Width, rrDay.Height - 1), colRowLinear, colRowLinear, 1);
 
 			// Badge
 			if (ShowBadge == true && SelectedBadge != null)
@@ -1144,7 +1144,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 		// Fill the remaining area below the days
 		if (dayHeightTotalHeight < this.Height)
 		{
-			TextPainter.DrawRect(g, new Rectangle(0, dayHeightTotalHeight, this.Width, this.Height - dayHeightTotalHeight), DayBackColor, DayBackColor, 1);
+			TextPainter.DrawRectangle(g, new Rectangle(0, dayHeightTotalHeight, this.Width, this.Height - dayHeightTotalHeight), DayBackColor, DayBackColor, 1);
 		}
 
 

@@ -38,6 +38,28 @@ public sealed partial class DataAccess
 			juy(true);
 			return;
 		}
+
+		private void juy(string sql)
+		{
+			adapter.SelectCommand.CommandText = sql;
+			commandBuilder.DataAdapter = adapter;
+			return;
+		}
+
+		private void juy(bool disposing)
+		{
+			if (!disposed)
+			{
+				if (disposing)
+				{
+					adapter.Dispose();
+					commandBuilder.Dispose();
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
+			return;
+		}
 	}
 
 	public sealed class ConnectionHolder
@@ -49,6 +71,24 @@ public sealed partial class DataAccess
 
 		public ConnectionHolder()
 		{
+			return;
+		}
+
+		public static void jvl()
+		{
+			connection.Open();
+			return;
+		}
+
+		public static void jvm()
+		{
+			connection.Close();
+			return;
+		}
+
+		public static void SaveRecord()
+		{
+			jvm();
 			return;
 		}
 	}
@@ -79,6 +119,23 @@ public sealed partial class DataAccess
 		public void Dispose()
 		{
 			jvq(true);
+			return;
+		}
+
+		private void jvq(bool disposing)
+		{
+			if (!disposed)
+			{
+				if (disposing)
+				{
+					if (reader != null)
+					{
+						reader.Dispose();
+					}
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
 			return;
 		}
 	}
@@ -138,6 +195,82 @@ public sealed partial class DataAccess
 			jwc(true);
 			return;
 		}
+
+		/// <summary>
+		/// Runs the buffered statement lines and loads the rows; the first row becomes current.
+		/// </summary>
+		public void jwc()
+		{
+			adapter.SelectCommand.CommandText = buffer.ToString();
+			commandBuilder.DataAdapter = adapter;
+			commandBuilder.RefreshSchema();
+			dataSet.Tables.Clear();
+			adapter.Fill(dataSet);
+			position = 0;
+			return;
+		}
+
+		/// <summary>
+		/// A column of the current row.
+		/// </summary>
+		public object jwc(string column)
+		{
+			return dataSet.Tables[0].Rows[position][column];
+		}
+
+		public void jwd()
+		{
+			dataSet.Tables.Clear();
+			position = -1;
+			return;
+		}
+
+		public int qcp()
+		{
+			return dataSet.Tables.Count > 0 ? dataSet.Tables[0].Rows.Count : 0;
+		}
+
+		public void jwi()
+		{
+			position = qcp() - 1;
+			return;
+		}
+
+		/// <summary>
+		/// Appends an empty row and makes it current.
+		/// </summary>
+		public void jwj()
+		{
+			DataTable table = dataSet.Tables[0];
+			table.Rows.Add(table.NewRow());
+			position = table.Rows.Count - 1;
+			return;
+		}
+
+		/// <summary>
+		/// Writes the added, changed and deleted rows to the database.
+		/// </summary>
+		public void jwm()
+		{
+			adapter.Update(dataSet.Tables[0]);
+			return;
+		}
+
+		private void jwc(bool disposing)
+		{
+			if (!disposed)
+			{
+				if (disposing)
+				{
+					adapter.Dispose();
+					commandBuilder.Dispose();
+					dataSet.Dispose();
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
+			return;
+		}
 	}
 
 	public sealed partial class DataReaderHolder : IDisposable
@@ -164,6 +297,23 @@ public sealed partial class DataAccess
 		public void Dispose()
 		{
 			jwq(true);
+			return;
+		}
+
+		private void jwq(bool disposing)
+		{
+			if (!disposed)
+			{
+				if (disposing)
+				{
+					if (reader != null)
+					{
+						reader.Dispose();
+					}
+					GC.SuppressFinalize(this);
+				}
+				disposed = true;
+			}
 			return;
 		}
 	}

@@ -1483,8 +1483,8 @@ public sealed class DateClockControl : UserControl
             rA2 = new Rectangle(midHeight - 1, 0, r.Width - midHeight + 1, r.Height);
             // The left half rounds only its top corners and only when topEdge is set. The right
             // half rounds only its bottom corners and only when bottomEdge is set.
-            TextPainter.mvq(e, rA1, radius, new LinearGradientBrush(rA1, initColor, endColor, e2), (topEdge ? BorderFlags.Top : BorderFlags.None));
-            TextPainter.mvq(e, rA2, radius, new LinearGradientBrush(rA2, initColor2, endColor2, e2), (bottomEdge ? BorderFlags.Bottom : BorderFlags.None));
+            TextPainter.FillRoundedRect(e, rA1, radius, new LinearGradientBrush(rA1, initColor, endColor, e2), (topEdge ? BorderFlags.Top : BorderFlags.None));
+            TextPainter.FillRoundedRect(e, rA2, radius, new LinearGradientBrush(rA2, initColor2, endColor2, e2), (bottomEdge ? BorderFlags.Bottom : BorderFlags.None));
             //*************************
             BorderFlags border = BorderFlags.All;
             if (topEdge && !bottomEdge)
@@ -1516,7 +1516,7 @@ public sealed class DateClockControl : UserControl
                 if (radius > 0)
                 {
                     Rectangle rInner = new Rectangle(0, 0, r.Width, r.Height);
-                    TextPainter.mvq(e, rInner, radius, new Pen(new LinearGradientBrush(rInner, initColor, endColor, e2), outerBorder), border);
+                    TextPainter.DrawRoundedRect(e, rInner, radius, new Pen(new LinearGradientBrush(rInner, initColor, endColor, e2), outerBorder), border);
                 }
                 else
                 {
@@ -1540,7 +1540,7 @@ public sealed class DateClockControl : UserControl
                 // The inner outline sits outerBorder pixels inside on every side. If outerBorder*2
                 // is at least the width or height, the rectangle's size becomes zero or negative.
                 Rectangle rInner2 = new Rectangle(outerBorder, outerBorder, r.Width - (outerBorder * 2), r.Height - (outerBorder * 2));
-                TextPainter.mvq(e, rInner2, radius, new Pen(new LinearGradientBrush(rInner2, initColor2, endColor2, e2), innerBorder2), border);
+                TextPainter.DrawRoundedRect(e, rInner2, radius, new Pen(new LinearGradientBrush(rInner2, initColor2, endColor2, e2), innerBorder2), border);
             }
         }
     }

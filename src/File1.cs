@@ -63,7 +63,7 @@ public sealed class ImageTileListView: ListView
       // Podpis
       Rectangle rectangle = new Rectangle(e.Bounds.Left + 3, e.Bounds.Top + 50, e.Bounds.Width - 6, 38);
       // The shadow is darker on the selected tile: its alpha is 40 there and 20 elsewhere.
-      TextPainter.mvq(e.Graphics, e.Item.Text, new Font(StringTable.GetText(-399803699), 8, FontStyle.Bold), (isSelected? Color.SteelBlue: Color.Black), System.Drawing.Color.FromArgb(isSelected? 40: 20, 0, 0, 0), 1, rectangle, ContentAlignment.MiddleCenter, textRenderingHint, StringTrimming.EllipsisCharacter);
+      TextPainter.DrawText(e.Graphics, e.Item.Text, new Font(StringTable.GetText(-399803699), 8, FontStyle.Bold), (isSelected? Color.SteelBlue: Color.Black), System.Drawing.Color.FromArgb(isSelected? 40: 20, 0, 0, 0), 1, rectangle, ContentAlignment.MiddleCenter, textRenderingHint, StringTrimming.EllipsisCharacter);
     }
 
     ResumeLayout(false);

@@ -276,14 +276,14 @@ public sealed class GradientListControl : UserControl
             if (GetItems().ikl(itemIndex).ikf() != string.Empty)
             {
                 // The first text uses a different colour when the item is selected.
-                TextPainter.mvq(e.Graphics, GetItems().ikl(itemIndex).ikf(), GetItems().ikl(itemIndex).pyh(), ItemIsSelected ? GetItems().ikl(itemIndex).pyn() : GetItems().ikl(itemIndex).pyj(), GetItems().ikl(itemIndex).ikg(), GetItems().ikl(itemIndex).pyk(), new Rectangle(itemRectangle.Left + GetItems().ikl(itemIndex).pyg().Left, itemRectangle.Top + GetItems().ikl(itemIndex).pyg().Top, GetItems().ikl(itemIndex).pyg().Width, GetItems().ikl(itemIndex).pyg().Height), GetItems().ikl(itemIndex).pyi(), GetTextRenderingHint(), GetStringTrimming());
+                TextPainter.DrawText(e.Graphics, GetItems().ikl(itemIndex).ikf(), GetItems().ikl(itemIndex).pyh(), ItemIsSelected ? GetItems().ikl(itemIndex).pyn() : GetItems().ikl(itemIndex).pyj(), GetItems().ikl(itemIndex).ikg(), GetItems().ikl(itemIndex).pyk(), new Rectangle(itemRectangle.Left + GetItems().ikl(itemIndex).pyg().Left, itemRectangle.Top + GetItems().ikl(itemIndex).pyg().Top, GetItems().ikl(itemIndex).pyg().Width, GetItems().ikl(itemIndex).pyg().Height), GetItems().ikl(itemIndex).pyi(), GetTextRenderingHint(), GetStringTrimming());
 
             }
 
 
             if (GetItems().ikl(itemIndex).pys() != string.Empty)
             {
-                TextPainter.mvq(e.Graphics, GetItems().ikl(itemIndex).pys(), GetItems().ikl(itemIndex).pyp(), ItemIsSelected ? GetItems().ikl(itemIndex).iki() : GetItems().ikl(itemIndex).ikh(), GetItems().ikl(itemIndex).ikj(), GetItems().ikl(itemIndex).pyr(), new Rectangle(itemRectangle.Left + GetItems().ikl(itemIndex).pyo().Left, itemRectangle.Top + GetItems().ikl(itemIndex).pyo().Top, GetItems().ikl(itemIndex).pyo().Width, GetItems().ikl(itemIndex).pyo().Height), GetItems().ikl(itemIndex).pyq(), GetTextRenderingHint(), GetStringTrimming());
+                TextPainter.DrawText(e.Graphics, GetItems().ikl(itemIndex).pys(), GetItems().ikl(itemIndex).pyp(), ItemIsSelected ? GetItems().ikl(itemIndex).iki() : GetItems().ikl(itemIndex).ikh(), GetItems().ikl(itemIndex).ikj(), GetItems().ikl(itemIndex).pyr(), new Rectangle(itemRectangle.Left + GetItems().ikl(itemIndex).pyo().Left, itemRectangle.Top + GetItems().ikl(itemIndex).pyo().Top, GetItems().ikl(itemIndex).pyo().Width, GetItems().ikl(itemIndex).pyo().Height), GetItems().ikl(itemIndex).pyq(), GetTextRenderingHint(), GetStringTrimming());
             }
 
         }
@@ -292,8 +292,8 @@ public sealed class GradientListControl : UserControl
     private void PaintItemBackground(PaintEventArgs e, Rectangle rec, Color couleurdessus, Color couleurdessous, Color couleurcontout)
     {
 
-        TextPainter.mvq(e.Graphics, rec, 5, new LinearGradientBrush(rec, couleurdessus, couleurdessous, LinearGradientMode.Vertical), (BorderFlags)5);
-        TextPainter.mvq(e.Graphics, rec, 5, new Pen(couleurcontout), (BorderFlags)5);
+        TextPainter.FillRoundedRect(e.Graphics, rec, 5, new LinearGradientBrush(rec, couleurdessus, couleurdessous, LinearGradientMode.Vertical), (BorderFlags)5);
+        TextPainter.DrawRoundedRect(e.Graphics, rec, 5, new Pen(couleurcontout), (BorderFlags)5);
 
     }
     #endregion

@@ -655,10 +655,10 @@ public sealed partial class GradientPanel : Panel
 
             case FillMode.Rounded:
                 // The corner radius is fixed at 10 here; the cornerRadius value is not used.
-                TextPainter.DrawRoundedRectangle(e, rectangle, 10, new SolidBrush(GetFillColor()), BorderFlags.All);
+                TextPainter.FillRoundedRect(e, rectangle, 10, new SolidBrush(GetFillColor()), BorderFlags.All);
                 if (GetShowOutline())
                 {
-                    TextPainter.DrawRoundedRectangle(e, rectangle, 10, new Pen(GetOutlineColor()), BorderFlags.All);
+                    TextPainter.DrawRoundedRect(e, rectangle, 10, new Pen(GetOutlineColor()), BorderFlags.All);
                 }
                 break;
         }

@@ -488,25 +488,25 @@ public sealed partial class IconListControl : UserControl
         if (showFirstLabel)
         {
             // Header labels use the secondary hint, not the primary one.
-            TextPainter.mvq(e.Graphics, firstLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
+            TextPainter.DrawText(e.Graphics, firstLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
             x += iconSize.Width;
         }
 
         if (showSecondLabel)
         {
-            TextPainter.mvq(e.Graphics, secondLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
+            TextPainter.DrawText(e.Graphics, secondLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
             x += iconSize.Width;
         }
 
         if (showThirdLabel)
         {
-            TextPainter.mvq(e.Graphics, thirdLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
+            TextPainter.DrawText(e.Graphics, thirdLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
             x += iconSize.Width;
         }
 
         if (showFourthLabel)
         {
-            TextPainter.mvq(e.Graphics, fourthLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
+            TextPainter.DrawText(e.Graphics, fourthLabelText, primaryFont, primaryForeColor, primaryShadowColor, primaryShadowOffset, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), System.Drawing.ContentAlignment.MiddleCenter, secondaryTextHint, System.Drawing.StringTrimming.None);
             x += iconSize.Width;
         }
 
@@ -523,7 +523,7 @@ public sealed partial class IconListControl : UserControl
                 // Each row resets x so its cells line up under the header columns; hidden columns
                 // are skipped in both places the same way.
                 x = 0;
-                TextPainter.mvq(e.Graphics, items[i].ono(), secondaryFont, secondaryForeColor, secondaryShadowColor, secondaryShadowOffset, new System.Drawing.Rectangle(x, y, itemWidth, itemHeight), System.Drawing.ContentAlignment.MiddleLeft, secondaryTextHint, System.Drawing.StringTrimming.None);
+                TextPainter.DrawText(e.Graphics, items[i].ono(), secondaryFont, secondaryForeColor, secondaryShadowColor, secondaryShadowOffset, new System.Drawing.Rectangle(x, y, itemWidth, itemHeight), System.Drawing.ContentAlignment.MiddleLeft, secondaryTextHint, System.Drawing.StringTrimming.None);
                 x += itemWidth;
                 if (showFirstLabel)
                 {

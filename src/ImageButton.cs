@@ -588,7 +588,7 @@ public sealed class ImageButton : UserControl
 		{
 			backColor = this.GetPressedBackColor();
 		}
-		TextPainter.mvq(e.Graphics, new Rectangle(0, 0, base.Width, base.Height), new SolidBrush(backColor), backColor, 0);
+		TextPainter.DrawRectangle(e.Graphics, new Rectangle(0, 0, base.Width, base.Height), new SolidBrush(backColor), backColor, 0);
 		e.Graphics.SmoothingMode = this.GetSmoothingMode();
 		// The image slot size comes from the last non-null image of normal, hover and pressed, so
 		// a set pressed image decides the slot for every state. A Width of -1 in the matching size
@@ -846,10 +846,10 @@ public sealed class ImageButton : UserControl
 			rectangle = new Rectangle(rectangle.Left + this.GetPressedContentOffset().X, rectangle.Top + this.GetPressedContentOffset().Y, rectangle.Width, rectangle.Height);
 			break;
 		}
-		TextPainter.mvq(e.Graphics, this.Text, this.Font, color, this.GetImageShadowColor(), this.GetTextShadowOffset(), rectangle, contentAlignment, this.GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
+		TextPainter.DrawText(e.Graphics, this.Text, this.Font, color, this.GetImageShadowColor(), this.GetTextShadowOffset(), rectangle, contentAlignment, this.GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
 		// The secondary label is drawn at the fixed GetTextBounds rectangle, independent of the
 		// layout computed above.
-		TextPainter.mvq(e.Graphics, this.GetSecondaryText(), this.GetSecondaryFont(), this.GetHoverBackColor(), this.GetSecondaryShadowColor(), this.GetTextOutlineWidth(), this.GetTextBounds(), this.GetSecondaryTextAlignment(), this.GetSecondaryTextRenderingHint(), StringTrimming.EllipsisCharacter);
+		TextPainter.DrawText(e.Graphics, this.GetSecondaryText(), this.GetSecondaryFont(), this.GetHoverBackColor(), this.GetSecondaryShadowColor(), this.GetTextOutlineWidth(), this.GetTextBounds(), this.GetSecondaryTextAlignment(), this.GetSecondaryTextRenderingHint(), StringTrimming.EllipsisCharacter);
 		e.Graphics.SmoothingMode = SmoothingMode.None;
 		// The normal border is the fallback. Hover and pressed replace every edge setting at once,
 		// not edge by edge.

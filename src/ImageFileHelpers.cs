@@ -59,7 +59,7 @@ public sealed class ImageFileHelpers
 		// throws if the destination already exists.
 		if (ArchiveChecker.myx(source))
 		{
-			ArchiveExtractor.mvd(source, destination);
+			ZipHelper.ExtractToFile(source, destination, false);
 		}
 		else
 		{

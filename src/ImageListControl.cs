@@ -508,19 +508,19 @@ public sealed class ImageListControl : UserControl
 		}
 		if (Items().juu(index).jur() != string.Empty)
 		{
-			TextPainter.mvq(e.Graphics, Items().juu(index).jur(), TitleFont(), (!selected) ? TitleColor() : TitleHighlightColor(), ShadowColor(), TitleShadowWidth(), new Rectangle(itemBounds.Left + TitleBounds().Left, itemBounds.Top + TitleBounds().Top, TitleBounds().Width, TitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
+			TextPainter.DrawText(e.Graphics, Items().juu(index).jur(), TitleFont(), (!selected) ? TitleColor() : TitleHighlightColor(), ShadowColor(), TitleShadowWidth(), new Rectangle(itemBounds.Left + TitleBounds().Left, itemBounds.Top + TitleBounds().Top, TitleBounds().Width, TitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
 		}
 		if (Items().juu(index).jus() != string.Empty)
 		{
-			TextPainter.mvq(e.Graphics, Items().juu(index).jus(), SubtitleFont(), (!selected) ? SubtitleColor() : SubtitleHighlightColor(), SubtitleShadowColor(), SubtitleShadowWidth(), new Rectangle(itemBounds.Left + SubtitleBounds().Left, itemBounds.Top + SubtitleBounds().Top, SubtitleBounds().Width, SubtitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
+			TextPainter.DrawText(e.Graphics, Items().juu(index).jus(), SubtitleFont(), (!selected) ? SubtitleColor() : SubtitleHighlightColor(), SubtitleShadowColor(), SubtitleShadowWidth(), new Rectangle(itemBounds.Left + SubtitleBounds().Left, itemBounds.Top + SubtitleBounds().Top, SubtitleBounds().Width, SubtitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
 		}
 		return;
 	}
 
 	private void DrawItemBackground(PaintEventArgs e, Rectangle bounds, Color topColor, Color bottomColor, Color borderColor)
 	{
-		TextPainter.mvq(e.Graphics, bounds, 5, new LinearGradientBrush(bounds, topColor, bottomColor, LinearGradientMode.Vertical), BorderFlags.All);
-		TextPainter.mvq(e.Graphics, bounds, 5, new System.Drawing.Pen(borderColor), BorderFlags.All);
+		TextPainter.FillRoundedRect(e.Graphics, bounds, 5, new LinearGradientBrush(bounds, topColor, bottomColor, LinearGradientMode.Vertical), BorderFlags.All);
+		TextPainter.DrawRoundedRect(e.Graphics, bounds, 5, new System.Drawing.Pen(borderColor), BorderFlags.All);
 		return;
 	}
 

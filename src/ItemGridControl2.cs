@@ -637,7 +637,7 @@ public sealed class ItemGridControl2 : UserControl
                 string text2 = text + ((text != string.Empty) ? " " : string.Empty) + arg + ((text != string.Empty) ? "." : string.Empty);
                 // The text starts 50px into the cell, clear of the 40px photo drawn at offset 5,
                 // and ellipsis trimming keeps long names on one line.
-                TextPainter.mvq(e.Graphics, text2, new Font("Arial", 10f, FontStyle.Bold), foreColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 50, e.CellBounds.Top + 3, base.Width - 60, 30), ContentAlignment.MiddleLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+                TextPainter.DrawText(e.Graphics, text2, new Font("Arial", 10f, FontStyle.Bold), foreColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 50, e.CellBounds.Top + 3, base.Width - 60, 30), ContentAlignment.MiddleLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
             }
             // User level shows the place line. Every other level shows the album count.
             if (AccessLevel() == CodeTables.OwnershipKinds.OwnershipKind.User)
@@ -648,7 +648,7 @@ public sealed class ItemGridControl2 : UserControl
                     {
                         e.Graphics.DrawImage(UserStatusIcon(), e.CellBounds.Left + 52, e.CellBounds.Top + 35, 10, 10);
                     }
-                    TextPainter.mvq(e.Graphics, gridView.Rows[e.RowIndex].Cells["lieu_personnel"].Value.ToString(), new Font("Arial", 8f, FontStyle.Italic), foreColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 65, e.CellBounds.Top + 33, base.Width - 65, 15), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+                    TextPainter.DrawText(e.Graphics, gridView.Rows[e.RowIndex].Cells["lieu_personnel"].Value.ToString(), new Font("Arial", 8f, FontStyle.Italic), foreColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 65, e.CellBounds.Top + 33, base.Width - 65, 15), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
                 }
             }
             else if (gridView.Rows[e.RowIndex].Cells["nombrealbum_personnel"].Value != DBNull.Value)
@@ -657,7 +657,7 @@ public sealed class ItemGridControl2 : UserControl
                 {
                     e.Graphics.DrawImage(OwnerStatusIcon(), e.CellBounds.Left + 52, e.CellBounds.Top + 35, 10, 10);
                 }
-                TextPainter.mvq(e.Graphics, ((AccessLevel() == CodeTables.OwnershipKinds.OwnershipKind.User) ? "Compte : " : "Comptes : ") + Convert.ToInt32(gridView.Rows[e.RowIndex].Cells["nombrealbum_personnel"].Value) + " albums", new Font("Arial", 8f, FontStyle.Regular), foreColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 65, e.CellBounds.Top + 33, base.Width - 65, 15), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+                TextPainter.DrawText(e.Graphics, ((AccessLevel() == CodeTables.OwnershipKinds.OwnershipKind.User) ? "Compte : " : "Comptes : ") + Convert.ToInt32(gridView.Rows[e.RowIndex].Cells["nombrealbum_personnel"].Value) + " albums", new Font("Arial", 8f, FontStyle.Regular), foreColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 65, e.CellBounds.Top + 33, base.Width - 65, 15), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
             }
             // Marking the cell handled stops the grid from painting its default content over the
             // custom drawing.

@@ -562,7 +562,7 @@ public sealed partial class ItemGridControl3 : UserControl
                     // but keeps the fixed position of the lines after it.
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399806817)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399806817)].Value.ToString(),
@@ -579,7 +579,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399870418)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399870418)].Value.ToString(),
@@ -596,7 +596,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399805287)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399805287)].Value.ToString(),
@@ -628,7 +628,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399772646)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399772646)].Value.ToString(),
@@ -647,7 +647,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399772181)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399772181)].Value.ToString(),
@@ -686,7 +686,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     // Drawn without a DBNull check, because cityLine is never null; it is at worst
                     // empty.
-                    TextPainter.mvq
+                    TextPainter.DrawText
                     (
                         e.Graphics,
                         cityLine.ToString().Trim(),
@@ -719,7 +719,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872108)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872108)].Value.ToString(),
@@ -743,7 +743,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872149)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872149)].Value.ToString(),
@@ -767,7 +767,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872130)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872130)].Value.ToString(),
@@ -800,7 +800,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872459)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872459)].Value.ToString(),
@@ -824,7 +824,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872144)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872144)].Value.ToString(),
@@ -848,7 +848,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872185)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399872185)].Value.ToString(),
@@ -875,7 +875,7 @@ public sealed partial class ItemGridControl3 : UserControl
                     // margins. Long text is cut off with an ellipsis.
                     if (grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399823517)].Value != DBNull.Value)
                     {
-                        TextPainter.mvq
+                        TextPainter.DrawText
                         (
                             e.Graphics,
                             grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399823517)].Value.ToString(),

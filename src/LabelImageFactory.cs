@@ -137,8 +137,8 @@ public sealed class LabelImageFactory
 			}
 			// Only the outer corners of each half are rounded. The edges where the halves meet
 			// stay square so they join.
-			TextPainter.mvq(graphics, topRect, cornerRadius, new LinearGradientBrush(topRect, topStart, topEnd, gradientMode), (roundTop ? BorderFlags.Top : BorderFlags.None));
-			TextPainter.mvq(graphics, bottomRect, cornerRadius, new LinearGradientBrush(bottomRect, bottomStart, bottomEnd, gradientMode), (roundBottom ? BorderFlags.Bottom : BorderFlags.None));
+			TextPainter.FillRoundedRect(graphics, topRect, cornerRadius, new LinearGradientBrush(topRect, topStart, topEnd, gradientMode), (roundTop ? BorderFlags.Top : BorderFlags.None));
+			TextPainter.FillRoundedRect(graphics, bottomRect, cornerRadius, new LinearGradientBrush(bottomRect, bottomStart, bottomEnd, gradientMode), (roundBottom ? BorderFlags.Bottom : BorderFlags.None));
 		}
 		// This list also includes state Gradient, so borders can be drawn without the gradient
 		// fill.
@@ -248,7 +248,7 @@ public sealed class LabelImageFactory
 				if (cornerRadius > 0)
 				{
 					Rectangle borderRect = new Rectangle(0, 0, ((int) size.Width), ((int) size.Height));
-					TextPainter.mvq(graphics, borderRect, cornerRadius, new Pen(new LinearGradientBrush(borderRect, borderStart, borderEnd, gradientMode), ((float) borderWidth)), borderFlags);
+					TextPainter.DrawRoundedRect(graphics, borderRect, cornerRadius, new Pen(new LinearGradientBrush(borderRect, borderStart, borderEnd, gradientMode), ((float) borderWidth)), borderFlags);
 				}
 				else
 				{
@@ -270,7 +270,7 @@ public sealed class LabelImageFactory
 				// The inner border sits just inside the outer one. For 100x40 with borderWidth 2,
 				// it is at (2,2) and measures 96x36.
 				Rectangle innerRect = new Rectangle(borderWidth, borderWidth, (((int) size.Width) - (borderWidth * 2)), (((int) size.Height) - (borderWidth * 2)));
-				TextPainter.mvq(graphics, innerRect, cornerRadius, new Pen(new LinearGradientBrush(innerRect, innerStart, innerEnd, LinearGradientMode.Vertical), ((float) innerWidth)), borderFlags);
+				TextPainter.DrawRoundedRect(graphics, innerRect, cornerRadius, new Pen(new LinearGradientBrush(innerRect, innerStart, innerEnd, LinearGradientMode.Vertical), ((float) innerWidth)), borderFlags);
 			}
 		}
 		SizeF imageSize = new SizeF(0f, 0f);
@@ -540,7 +540,7 @@ public sealed class LabelImageFactory
 		// neither line is drawn here.
 		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
 		{
-			TextPainter.mvq(graphics, text, font, textColor, shadowColor, shadowDepth, textRect, textAlignment, textRenderingHint, System.Drawing.StringTrimming.EllipsisCharacter);
+			TextPainter.DrawText(graphics, text, font, textColor, shadowColor, shadowDepth, textRect, textAlignment, textRenderingHint, System.Drawing.StringTrimming.EllipsisCharacter);
 		}
 		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
 		{
@@ -650,8 +650,8 @@ public sealed class LabelImageFactory
 				topRect = new Rectangle(0, 0, splitPosition + 1, ((int) size.Height));
 				bottomRect = new Rectangle(splitPosition - 1, 0, (((int) size.Width) - splitPosition) + 1, ((int) size.Height));
 			}
-			TextPainter.mvq(graphics, topRect, cornerRadius, new LinearGradientBrush(topRect, topStart, topEnd, gradientMode), (roundTop ? BorderFlags.Top : BorderFlags.None));
-			TextPainter.mvq(graphics, bottomRect, cornerRadius, new LinearGradientBrush(bottomRect, bottomStart, bottomEnd, gradientMode), (roundBottom ? BorderFlags.Bottom : BorderFlags.None));
+			TextPainter.FillRoundedRect(graphics, topRect, cornerRadius, new LinearGradientBrush(topRect, topStart, topEnd, gradientMode), (roundTop ? BorderFlags.Top : BorderFlags.None));
+			TextPainter.FillRoundedRect(graphics, bottomRect, cornerRadius, new LinearGradientBrush(bottomRect, bottomStart, bottomEnd, gradientMode), (roundBottom ? BorderFlags.Bottom : BorderFlags.None));
 		}
 		if (((((state == ButtonState.Copperlicht | state == ButtonState.Gradient) | (style == GradientStyle2.Basic & (layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2))) | style == GradientStyle2.AdvancedHorizontal)))
 		{
@@ -751,7 +751,7 @@ public sealed class LabelImageFactory
 				if (cornerRadius > 0)
 				{
 					Rectangle borderRect = new Rectangle(0, 0, ((int) size.Width), ((int) size.Height));
-					TextPainter.mvq(graphics, borderRect, cornerRadius, new Pen(new LinearGradientBrush(borderRect, borderStart, borderEnd, gradientMode), ((float) borderWidth)), borderFlags);
+					TextPainter.DrawRoundedRect(graphics, borderRect, cornerRadius, new Pen(new LinearGradientBrush(borderRect, borderStart, borderEnd, gradientMode), ((float) borderWidth)), borderFlags);
 				}
 				else
 				{
@@ -771,7 +771,7 @@ public sealed class LabelImageFactory
 			if (innerWidth > 0)
 			{
 				Rectangle innerRect = new Rectangle(borderWidth, borderWidth, (((int) size.Width) - (borderWidth * 2)), (((int) size.Height) - (borderWidth * 2)));
-				TextPainter.mvq(graphics, innerRect, cornerRadius, new Pen(new LinearGradientBrush(innerRect, innerStart, innerEnd, LinearGradientMode.Vertical), ((float) innerWidth)), borderFlags);
+				TextPainter.DrawRoundedRect(graphics, innerRect, cornerRadius, new Pen(new LinearGradientBrush(innerRect, innerStart, innerEnd, LinearGradientMode.Vertical), ((float) innerWidth)), borderFlags);
 			}
 		}
 		SizeF imageSize = new SizeF(0f, 0f);
@@ -1008,7 +1008,7 @@ public sealed class LabelImageFactory
 		// Text is skipped when hover is enabled with a state other than Original.
 		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
 		{
-			TextPainter.mvq(graphics, text, font, textColor, shadowColor, shadowDepth, textRect, textAlignment, textRenderingHint, System.Drawing.StringTrimming.EllipsisCharacter);
+			TextPainter.DrawText(graphics, text, font, textColor, shadowColor, shadowDepth, textRect, textAlignment, textRenderingHint, System.Drawing.StringTrimming.EllipsisCharacter);
 		}
 		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
 		{

@@ -511,7 +511,7 @@ public sealed partial class RecordGridControl : UserControl
 
                     // The type label takes the bottom 14 px of the cell, 40 px wide. For a 42 px
                     // row it starts at top + 28.
-                    TextPainter.mvq(e.Graphics, PlannerData.SectionTypes.jfi(kind), new Font("Segoe UI", 6, FontStyle.Regular), Color.Black, Color.FromArgb(60, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + (e.CellBounds.Height - 14), 40, 15), ContentAlignment.MiddleCenter, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisWord);
+                    TextPainter.DrawText(e.Graphics, PlannerData.SectionTypes.jfi(kind), new Font("Segoe UI", 6, FontStyle.Regular), Color.Black, Color.FromArgb(60, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + (e.CellBounds.Height - 14), 40, 15), ContentAlignment.MiddleCenter, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisWord);
 
                     string text = string.Empty;
                     if (grid.Rows[e.RowIndex].Cells["txt_nombre"].Value != null && grid.Rows[e.RowIndex].Cells["txt_nombre"].Value != DBNull.Value)
@@ -519,7 +519,7 @@ public sealed partial class RecordGridControl : UserControl
                         text = grid.Rows[e.RowIndex].Cells["txt_nombre"].Value.ToString();
                     }
                     // The name text starts 35 px in, right of the icon drawn at left + 5.
-                    TextPainter.mvq(e.Graphics, text, new Font(GetBodyFont().Name, GetBodyFont().Size, FontStyle.Bold), Color.Black, Color.FromArgb(60, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 35, e.CellBounds.Top + 5, e.CellBounds.Width - 35, e.CellBounds.Height), ContentAlignment.MiddleCenter, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisWord);
+                    TextPainter.DrawText(e.Graphics, text, new Font(GetBodyFont().Name, GetBodyFont().Size, FontStyle.Bold), Color.Black, Color.FromArgb(60, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + 35, e.CellBounds.Top + 5, e.CellBounds.Width - 35, e.CellBounds.Height), ContentAlignment.MiddleCenter, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisWord);
 
                     // Suppresses default painting so the cell value is not drawn a second time
                     // over the custom content.

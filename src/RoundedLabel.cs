@@ -22,7 +22,7 @@ using System.Drawing.Drawing2D;
     private StringTrimming textTrimming = StringTrimming.EllipsisCharacter;
     private Color textShadowColor = Color.FromArgb(50, 0, 0, 0);
     private int textShadowOffset = 1;
-    private BorderFlags shape = BorderFlags.Rectangle;
+    private BorderFlags shape = BorderFlags.None;
 
     public RoundedLabel() {
       InitializeComponent();
@@ -159,9 +159,9 @@ using System.Drawing.Drawing2D;
         // The full client area is used for fill, outline and text alike.
         Rectangle r = new Rectangle(0, 0, this.Width, this.Height);
         // Fill goes first so the outline and text are drawn over it.
-        TextPainter.mvq(e.Graphics, r, GetCornerRadius(), new SolidBrush(GetFillColor()), GetShape());
-        TextPainter.mvq(e.Graphics, r, GetCornerRadius(), new Pen(GetShadowColor()), GetShape());
-        TextPainter.mvq(e.Graphics, Text, this.Font, this.ForeColor, GetTextShadowColor(), GetTextShadowOffset(), new Rectangle(0, 0, this.Width, this.Height), ContentAlignment.MiddleCenter, GetTextRenderingHint(), GetTextTrimming());
+        TextPainter.FillRoundedRect(e.Graphics, r, GetCornerRadius(), new SolidBrush(GetFillColor()), GetShape());
+        TextPainter.DrawRoundedRect(e.Graphics, r, GetCornerRadius(), new Pen(GetShadowColor()), GetShape());
+        TextPainter.DrawText(e.Graphics, Text, this.Font, this.ForeColor, GetTextShadowColor(), GetTextShadowOffset(), new Rectangle(0, 0, this.Width, this.Height), ContentAlignment.MiddleCenter, GetTextRenderingHint(), GetTextTrimming());
         this.ResumeLayout(true);
     }
   }

@@ -1403,13 +1403,13 @@ public sealed partial class ScheduleGrid : UserControl
 
 			if (titleHeight > 0)
 			{
-				TextPainter.DrawShadowText(g, items[index].titleText, GetItemTitleFont(), items[index].textColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(bounds.Left + 16, bounds.Top + 2, textWidth, titleHeight), ContentAlignment.TopLeft,
+				TextPainter.DrawText(g, items[index].titleText, GetItemTitleFont(), items[index].textColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(bounds.Left + 16, bounds.Top + 2, textWidth, titleHeight), ContentAlignment.TopLeft,
 					TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 			}
 
 			if (subtitleHeight > 0)
 			{
-				TextPainter.DrawShadowText(g, items[index].subtitleText, GetItemTextFont(), items[index].textColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(bounds.Left + 16, bounds.Top + 2 + titleHeight, textWidth, subtitleHeight),
+				TextPainter.DrawText(g, items[index].subtitleText, GetItemTextFont(), items[index].textColor, Color.FromArgb(30, 0, 0, 0), 1, new Rectangle(bounds.Left + 16, bounds.Top + 2 + titleHeight, textWidth, subtitleHeight),
 					ContentAlignment.TopLeft, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 			}
 		}
@@ -1459,7 +1459,7 @@ public sealed partial class ScheduleGrid : UserControl
 			// get the background fill.
 			if (GetShowHourLabels() && hour >= GetHeaderHeight() && hour < GetRowOffset())
 			{
-				TextPainter.FillPanel(g, new Rectangle(0, y, Width, GetHourHeight()), new SolidBrush(GetBackgroundColor()), GetBackgroundColor(), 1);
+				TextPainter.DrawRectangle(g, new Rectangle(0, y, Width, GetHourHeight()), new SolidBrush(GetBackgroundColor()), GetBackgroundColor(), 1);
 			}
 
 			// The top edge, the start hour and the rows past the end or past 24 get no grid line.
@@ -1487,7 +1487,7 @@ public sealed partial class ScheduleGrid : UserControl
 			{
 				if (GetShowHourText())
 				{
-					TextPainter.DrawShadowText(g, hour.ToString(StringTable.GetText(-399803724)), GetHeaderFont(), GetHeaderTextColor(), GetHeaderShadowColor(), GetHeaderShadowOffset(), new Point(GetLabelLeft() + 2, textY), ContentAlignment.MiddleRight,
+					TextPainter.DrawText(g, hour.ToString(StringTable.GetText(-399803724)), GetHeaderFont(), GetHeaderTextColor(), GetHeaderShadowColor(), GetHeaderShadowOffset(), new Point(GetLabelLeft() + 2, textY), ContentAlignment.MiddleRight,
 						TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 				}
 
@@ -1499,7 +1499,7 @@ public sealed partial class ScheduleGrid : UserControl
 
 				if (GetShowMinuteText())
 				{
-					TextPainter.DrawShadowText(g, StringTable.GetText(-399952629), GetMinuteFont(), GetMinuteTextColor(), GetMinuteShadowColor(), GetMinuteShadowOffset(), new Point(GetSeparatorStart(), y + GetHourHeight() / 2), ContentAlignment.MiddleRight,
+					TextPainter.DrawText(g, StringTable.GetText(-399952629), GetMinuteFont(), GetMinuteTextColor(), GetMinuteShadowColor(), GetMinuteShadowOffset(), new Point(GetSeparatorStart(), y + GetHourHeight() / 2), ContentAlignment.MiddleRight,
 						TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 				}
 			}
@@ -1513,7 +1513,7 @@ public sealed partial class ScheduleGrid : UserControl
 	{
 		TextPainter.FillRoundedRect(g, bounds, 2, new SolidBrush(backColor), flags);
 		TextPainter.DrawRoundedRect(g, bounds, 2, new Pen(backColor), flags);
-		TextPainter.DrawShadowText(g, YToTime(y).ToShortString(), font, textColor, Color.FromArgb(0, 0, 0, 0), 0, new Rectangle(bounds.Left - 5, bounds.Top, bounds.Width + 10, bounds.Height), ContentAlignment.MiddleCenter,
+		TextPainter.DrawText(g, YToTime(y).ToShortString(), font, textColor, Color.FromArgb(0, 0, 0, 0), 0, new Rectangle(bounds.Left - 5, bounds.Top, bounds.Width + 10, bounds.Height), ContentAlignment.MiddleCenter,
 			TextRenderingHint.ClearTypeGridFit, StringTrimming.None);
 	}
 

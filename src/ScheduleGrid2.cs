@@ -870,16 +870,16 @@ public sealed class ScheduleGrid2 : UserControl
         // The shaded band runs from shadeStartHour to shadeEndHour, measured in whole
         // PixelsPerHour from StartHour.
         if (this.showShading)
-            TextPainter.mvq(e.Graphics, new Rectangle(0, (this.shadeStartHour - this.StartHour()) * this.PixelsPerHour(), this.Width, (this.shadeEndHour - this.StartHour() - (this.shadeStartHour - this.StartHour())) * this.PixelsPerHour()), new SolidBrush(this.shadeColor), this.shadeColor, 1);
+            TextPainter.DrawRectangle(e.Graphics, new Rectangle(0, (this.shadeStartHour - this.StartHour()) * this.PixelsPerHour(), this.Width, (this.shadeEndHour - this.StartHour() - (this.shadeStartHour - this.StartHour())) * this.PixelsPerHour()), new SolidBrush(this.shadeColor), this.shadeColor, 1);
 
         if (this.ViewMode() == Widgets.ColorStyle.Vertical)
         {
             // The selected period is drawn as a 3 px bar at the content's left edge, starting at
             // CursorTime and ReferenceTime long.
-            TextPainter.mvq(e.Graphics, new Rectangle(this.contentLeft, this.TimeToY(this.CursorTime()), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), ColorHelper.mun(this.barColor, -10), 1);
+            TextPainter.DrawRectangle(e.Graphics, new Rectangle(this.contentLeft, this.TimeToY(this.CursorTime()), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), ColorHelper.mun(this.barColor, -10), 1);
 
             if (this.isMouseOver)
-                TextPainter.mvq(e.Graphics, new Rectangle(Width - 3, this.ClampY(this.mouseLocation.Y - (int)((float)this.TimeToHeight(this.ReferenceTime()) / 2)), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), ColorHelper.mun(this.barColor, -10), 1);
+                TextPainter.DrawRectangle(e.Graphics, new Rectangle(Width - 3, this.ClampY(this.mouseLocation.Y - (int)((float)this.TimeToHeight(this.ReferenceTime()) / 2)), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), ColorHelper.mun(this.barColor, -10), 1);
 
             int
                 y = 0,
@@ -904,7 +904,7 @@ public sealed class ScheduleGrid2 : UserControl
                 {
                     // The first label is shifted down so it is not cut off at the top edge.
                     if (labelHeight < this.PixelsPerHour() || (startEven && NumberChecks.IsEven(i)) || (!startEven && !NumberChecks.IsEven(i)))
-                        TextPainter.mvq(e.Graphics, i.ToString(StringTable.GetText(-399803724)), LabelFont(), this.LabelColor(), this.LabelShadowColor(), this.LabelShadowOffset(), new Point(0, y - labelHeight / 2 + ((i == this.StartHour()) ? labelHeight / 2 - 1 : 0) - ((i == this.EndHour()) ? labelHeight / 2 - 2 : 0)), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+                        TextPainter.DrawText(e.Graphics, i.ToString(StringTable.GetText(-399803724)), LabelFont(), this.LabelColor(), this.LabelShadowColor(), this.LabelShadowOffset(), new Point(0, y - labelHeight / 2 + ((i == this.StartHour()) ? labelHeight / 2 - 1 : 0) - ((i == this.EndHour()) ? labelHeight / 2 - 2 : 0)), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
                 }
 
                 y += this.PixelsPerHour();
@@ -925,7 +925,7 @@ public sealed class ScheduleGrid2 : UserControl
                 // The closing label sits above the last line. At 24 it shows the string without
                 // the hour number.
                 if (labelHeight < this.PixelsPerHour() || (startEven && NumberChecks.IsEven(this.EndHour())) || (!startEven && !NumberChecks.IsEven(this.EndHour())))
-                    TextPainter.mvq(e.Graphics, this.EndHour() != 24 ? this.EndHour().ToString(StringTable.GetText(-399803724)) : StringTable.GetText(-399803724), LabelFont(), this.LabelColor(), this.LabelShadowColor(), this.LabelShadowOffset(), new Point(0, y - labelHeight), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+                    TextPainter.DrawText(e.Graphics, this.EndHour() != 24 ? this.EndHour().ToString(StringTable.GetText(-399803724)) : StringTable.GetText(-399803724), LabelFont(), this.LabelColor(), this.LabelShadowColor(), this.LabelShadowOffset(), new Point(0, y - labelHeight), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
             }
 
             if (!this.DesignMode && this.Interactive())

@@ -161,17 +161,17 @@ public sealed class ScriptRunner
                                 if (_total > 0)
                                 {
                                     _form.Text = StringTable.GetText(-399793025);
-                                    _form.TitleLabel.Visible = true;
-                                    _form.CaptionLabel.Visible = true;
-                                    _form.FileLabel.Visible = false;
-                                    _form.CountLabel.Visible = true;
-                                    _form.DetailLabel.Visible = false;
-                                    _form.StatusLabel.Visible = false;
-                                    _form.OkButton.Visible = false;
-                                    _form.StopButton.Visible = false;
-                                    _form.ProgressBar.Minimum = 0;
-                                    _form.ProgressBar.Maximum = _total;
-                                    _form.ProgressBar.Value = 0;
+                                    _form.jfy.Visible = true;
+                                    _form.jfu.Visible = true;
+                                    _form.jfv.Visible = false;
+                                    _form.jfz.Visible = true;
+                                    _form.jga.Visible = false;
+                                    _form.jft.Visible = false;
+                                    _form.jfw.Visible = false;
+                                    _form.jfx.Visible = false;
+                                    _form.jfr.Minimum = 0;
+                                    _form.jfr.Maximum = _total;
+                                    _form.jfr.Value = 0;
                                     _form.Show();
                                     _form.Refresh();
                                 }
@@ -182,7 +182,7 @@ public sealed class ScriptRunner
                                 Application.DoEvents();
                                 // No check against Maximum; more steps than the declared total
                                 // make the assignment throw.
-                                _form.ProgressBar.Value = _form.ProgressBar.Value + 1;
+                                _form.jfr.Value = _form.jfr.Value + 1;
                                 _form.Refresh();
                                 Application.DoEvents();
                             }

@@ -87,12 +87,12 @@ public sealed class SearchTextBox : System.Windows.Forms.UserControl
 
         // The fill is drawn before the outline so it cannot cover the border. Both use a radius of
         // 8.
-        TextPainter.mvq(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), 8, new SolidBrush(Color.White), BorderFlags.All);
+        TextPainter.FillRoundedRect(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), 8, new SolidBrush(Color.White), BorderFlags.All);
 
         {
             Color borderColor = Color.Gainsboro;
             if (isHovered) borderColor = Color.LightSteelBlue;
-            TextPainter.mvq(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), 8, new Pen(borderColor), BorderFlags.All);
+            TextPainter.DrawRoundedRect(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), 8, new Pen(borderColor), BorderFlags.All);
         }
 
         this.ResumeLayout(true);

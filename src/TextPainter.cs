@@ -77,6 +77,14 @@ public static class TextPainter
 		}
 	}
 
+	public static void DrawRectangle(Graphics g, Rectangle rect, Color fillColor, Color borderColor, int borderWidth)
+	{
+		using (SolidBrush brush = new SolidBrush(fillColor))
+		{
+			TextPainter.DrawRectangle(g, rect, brush, borderColor, borderWidth);
+		}
+	}
+
 	public static void DrawRoundedRect(Graphics g, Rectangle rect, int radius, Pen pen, BorderFlags corners)
 	{
 		using (GraphicsPath path = TextPainter.CreateRoundedPath(new Rectangle(rect.X, rect.Y, rect.Width - 1, rect.Height - 1), radius, corners))

@@ -708,7 +708,7 @@ public sealed partial class TimeScheduleControl : UserControl
 		{
 			if (ShowRangeBand() && num2 >= RangeStartHour() && num2 < RangeEndHour())
 			{
-				TextPainter.FillRoundedRectangle(pGraphics, new Rectangle(0, num, this.Width, HourHeight()), new SolidBrush(RangeBandColor()), RangeBandColor(), 1);
+				TextPainter.DrawRectangle(pGraphics, new Rectangle(0, num, this.Width, HourHeight()), new SolidBrush(RangeBandColor()), RangeBandColor(), 1);
 			}
 
 			// No hour line is drawn at the very top edge, at StartHour, at EndHour + 1 or at 24. A

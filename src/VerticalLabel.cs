@@ -71,10 +71,10 @@ public sealed class VerticalLabel : System.Windows.Forms.UserControl {
         System.Drawing.Rectangle bounds = new System.Drawing.Rectangle(0, 0, bitmapWidth, bitmapHeight);
         // Fill and border both use BorderFlags.Right, which after rotation is the top edge of the
         // control.
-        TextPainter.DrawRoundedRectangle(graphics, bounds, GetCornerRadius(), new System.Drawing.SolidBrush(GetFillColor()), BorderFlags.Right);
+        TextPainter.FillRoundedRect(graphics, bounds, GetCornerRadius(), new System.Drawing.SolidBrush(GetFillColor()), BorderFlags.Right);
         // The border is the fill colour with its channels shifted by -10, so it follows
         // SetFillColor.
-        TextPainter.DrawRoundedRectangle(graphics, bounds, GetCornerRadius(), new System.Drawing.Pen(DrawingHelper.AdjustColorChannels(GetFillColor(), -10)), BorderFlags.Right);
+        TextPainter.DrawRoundedRect(graphics, bounds, GetCornerRadius(), new System.Drawing.Pen(DrawingHelper.AdjustColorChannels(GetFillColor(), -10)), BorderFlags.Right);
         System.Drawing.SizeF textSize = graphics.MeasureString(Text, this.Font);
         // The centre position comes from the unscaled font, while drawing uses the DPI-scaled
         // font, so at other DPI the text may sit off-centre.

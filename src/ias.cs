@@ -555,7 +555,7 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
         if (IsMonthHeaderShown())
         {
             locY += GetMonthHeaderPadding().Top;
-            TextPainter.MiniText(e.Graphics,
+            TextPainter.DrawText(e.Graphics,
                 DateUtil.GetMonthName(GetDisplayDate().Month, -1),
                 // the text font to use
                 GetMonthFont(),
@@ -589,7 +589,7 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
             {
                 // draw a mini text for the specified
                 // day name using styles specified
-                TextPainter.MiniText(e.Graphics,
+                TextPainter.DrawText(e.Graphics,
                     DateUtil.GetWeekdayName(i, 1),
                     // the text font to use
                     (i == 7) ? GetWeekendFont() : GetWeekdayFont(),
@@ -649,7 +649,7 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
                     e.Graphics.DrawImage(GetMarkerImage(), new Rectangle(locX, locY, GetMarkerImage().Width, GetMarkerImage().Height));
                 }
 
-                TextPainter.MiniText(e.Graphics,
+                TextPainter.DrawText(e.Graphics,
                     // text value
                     i.ToString(),
                     // the text font to use
@@ -674,7 +674,7 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
                 if (i == GetDisplayDate().Day)
                 {
 
-                    TextPainter.DrawRoundedRectangle(e.Graphics, new Rectangle(locX, locY, GetDayCellSize().Width, GetDayCellSize().Height), 3, new Pen(Color.FromArgb(245, 245, 245), 1), BorderFlags.All);
+                    TextPainter.DrawRoundedRect(e.Graphics, new Rectangle(locX, locY, GetDayCellSize().Width, GetDayCellSize().Height), 3, new Pen(Color.FromArgb(245, 245, 245), 1), BorderFlags.All);
 
 
                 }
@@ -682,7 +682,7 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
                 if (i == m_Hit)
                 {
 
-                    TextPainter.DrawRoundedRectangle(e.Graphics, new Rectangle(locX, locY, GetDayCellSize().Width, GetDayCellSize().Height), 3, new Pen(Color.Gray, 1), BorderFlags.All);
+                    TextPainter.DrawRoundedRect(e.Graphics, new Rectangle(locX, locY, GetDayCellSize().Width, GetDayCellSize().Height), 3, new Pen(Color.Gray, 1), BorderFlags.All);
 
 
                 }

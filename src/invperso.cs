@@ -693,7 +693,7 @@ public sealed class ImageGalleryView : UserControl
         // The title box starts 100 px down, is inset 15 px on each side and is 38 px tall, so it
         // sits below the 90x100 image area.
         Rectangle outRect = new Rectangle(e.Bounds.Left + 15, e.Bounds.Top + 100, e.Bounds.Width - 30, 38);
-        TextPainter.mvq(e.Graphics, items[e.ItemIndex].Title, font, color, Color.FromArgb(20, 0, 0, 0), 1, outRect, GfxLib.TTextAligment.Center, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+        TextPainter.DrawText(e.Graphics, items[e.ItemIndex].Title, font, color, Color.FromArgb(20, 0, 0, 0), 1, outRect, GfxLib.TTextAligment.Center, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 
         ResumeLayout(false);
     }

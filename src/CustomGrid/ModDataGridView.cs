@@ -197,7 +197,7 @@ namespace CustomGrid
 				// Data rows (index 0 and up) use the cell style's own alignment, inset 2 pixels at
 				// the top and bottom and 2 at the right. Header rows fall through to the switch
 				// below.
-				TextPainter.DrawShadowedText(e.Graphics, text, font, color, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + 2, e.CellBounds.Width - 2, e.CellBounds.Height - 4), AlignmentConverter.ToContentAlignment(e.CellStyle.Alignment), textRenderingHint, stringTrimming);
+				TextPainter.DrawText(e.Graphics, text, font, color, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + 2, e.CellBounds.Width - 2, e.CellBounds.Height - 4), AlignmentConverter.ToContentAlignment(e.CellStyle.Alignment), textRenderingHint, stringTrimming);
 				return;
 			}
 
@@ -208,7 +208,7 @@ namespace CustomGrid
 			case GridLayoutMode.Normal:
 				break;
 			case GridLayoutMode.Note:
-				TextPainter.DrawShadowedText(e.Graphics, text, font, Color.Black, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + 2, e.CellBounds.Width - 2, e.CellBounds.Height - 4), ContentAlignment.MiddleCenter, textRenderingHint, stringTrimming);
+				TextPainter.DrawText(e.Graphics, text, font, Color.Black, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + 2, e.CellBounds.Width - 2, e.CellBounds.Height - 4), ContentAlignment.MiddleCenter, textRenderingHint, stringTrimming);
 				break;
 			default:
 				break;

@@ -1018,13 +1018,13 @@ namespace MiscCtrl
             switch (Position)
             {
                 case HighlightStyle.Full:
-                    TextPainter.Draw(g, rZone, new SolidBrush(Col), Col, 0);
+                    TextPainter.DrawRectangle(g, rZone, new SolidBrush(Col), Col, 0);
                     break;
                 case HighlightStyle.Left:
-                    TextPainter.Draw(g, new Rectangle(rZone.X, rZone.Y, this.GetHighlightWidth(), rZone.Height), new SolidBrush(Col), Col, 0);
+                    TextPainter.DrawRectangle(g, new Rectangle(rZone.X, rZone.Y, this.GetHighlightWidth(), rZone.Height), new SolidBrush(Col), Col, 0);
                     break;
                 case HighlightStyle.Right:
-                    TextPainter.Draw(g, new Rectangle(rZone.X + rZone.Width - this.GetHighlightWidth(), rZone.Y, this.GetHighlightWidth(), rZone.Height), new SolidBrush(Col), Col, 0);
+                    TextPainter.DrawRectangle(g, new Rectangle(rZone.X + rZone.Width - this.GetHighlightWidth(), rZone.Y, this.GetHighlightWidth(), rZone.Height), new SolidBrush(Col), Col, 0);
                     break;
             }
             g.SmoothingMode = SmoothingMode.HighQuality;
@@ -1082,7 +1082,7 @@ namespace MiscCtrl
                     // Same as in DrawSelectionFrame: hard edges for the background fill, then
                     // smoothing is restored.
                     e.Graphics.SmoothingMode = SmoothingMode.None;
-                    TextPainter.Draw(e.Graphics, rZone, new SolidBrush(aBack), aBack, 0);
+                    TextPainter.DrawRectangle(e.Graphics, rZone, new SolidBrush(aBack), aBack, 0);
                     e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
                     //------ Mouse over
                     if (i == this._MouseOverRow)
@@ -1181,7 +1181,7 @@ namespace MiscCtrl
                     }
                     // The comment is the displayed caption. The text is used as a lookup key, by
                     // FindIndexByText and ReplaceItemText.
-                    TextPainter.Draw(e.Graphics, this.GetEntries()[i].GetComment(), aFont, aCol, System.Drawing.Color.FromArgb(0, 0, 0, 0), 0, rString, ContentAlignment.MiddleLeft, this.GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
+                    TextPainter.DrawText(e.Graphics, this.GetEntries()[i].GetComment(), aFont, aCol, System.Drawing.Color.FromArgb(0, 0, 0, 0), 0, rString, ContentAlignment.MiddleLeft, this.GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
                     //----------------
                     StartHeight += this.GetItemHeight();
                 }
@@ -1190,7 +1190,7 @@ namespace MiscCtrl
                 {
                     e.Graphics.SmoothingMode = SmoothingMode.None;
                     // Scroller
-                    TextPainter.Draw(e.Graphics, this.GetScrollBarRect(), new SolidBrush(this.GetScrollBarColor()), this.GetScrollBarColor(), 0);
+                    TextPainter.DrawRectangle(e.Graphics, this.GetScrollBarRect(), new SolidBrush(this.GetScrollBarColor()), this.GetScrollBarColor(), 0);
                     // Row over
                     if (this._ScrollMouseOverRow != -1)
                     {
@@ -1200,7 +1200,7 @@ namespace MiscCtrl
                             this.GetScrollBarRect().Width,
                             this.GetScrollThumbHeight()
                             );
-                        TextPainter.Draw(e.Graphics, RowOverOnScroll, new SolidBrush(this.GetScrollHoverColor()), this.GetScrollHoverColor(), 0);
+                        TextPainter.DrawRectangle(e.Graphics, RowOverOnScroll, new SolidBrush(this.GetScrollHoverColor()), this.GetScrollHoverColor(), 0);
                     }
                     // Thumb
                     Rectangle rSide = new Rectangle(
@@ -1210,7 +1210,7 @@ namespace MiscCtrl
                         (int)(this.GetRowDisplayable() * this.GetScrollUnitHeight())
                         );
 
-                    TextPainter.Draw(e.Graphics, rSide, new SolidBrush(this.GetScrollThumbColor()), this.GetScrollThumbColor(), 0);
+                    TextPainter.DrawRectangle(e.Graphics, rSide, new SolidBrush(this.GetScrollThumbColor()), this.GetScrollThumbColor(), 0);
 
                     e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
                 }

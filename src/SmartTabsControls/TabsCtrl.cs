@@ -1093,7 +1093,7 @@ namespace SmartTabsControls
                 {
                     e.SmoothingMode = SmoothingMode.None;
 
-                    TextPainter.FillRoundRect(e, new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Height - this.BottomShadowHeight(), this.HeaderBounds().Width, this.BottomShadowHeight()), new SolidBrush(this.FlatProperties().ShadowBackColor()), this.FlatProperties().ShadowBackColor(), 1);
+                    TextPainter.DrawRectangle(e, new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Height - this.BottomShadowHeight(), this.HeaderBounds().Width, this.BottomShadowHeight()), new SolidBrush(this.FlatProperties().ShadowBackColor()), this.FlatProperties().ShadowBackColor(), 1);
 
                     e.SmoothingMode = SmoothingMode.HighQuality;
                 }
@@ -1267,7 +1267,7 @@ namespace SmartTabsControls
             if (index == this.CurrentTabIndex() && this.FlatProperties().AutoSelectedTabBackColor())
             {
                 e.SmoothingMode = SmoothingMode.None;
-                TextPainter.FillRoundRect(e, new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 2), new SolidBrush(ColorHelper.ChangeBrightness(this.FlatProperties().TabsColor(), -10)), ColorHelper.ChangeBrightness(this.FlatProperties().TabsColor(), -10), 1);
+                TextPainter.DrawRectangle(e, new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 2), new SolidBrush(ColorHelper.ChangeBrightness(this.FlatProperties().TabsColor(), -10)), ColorHelper.ChangeBrightness(this.FlatProperties().TabsColor(), -10), 1);
                 e.SmoothingMode = SmoothingMode.HighQuality;
             }
 
@@ -1288,12 +1288,12 @@ namespace SmartTabsControls
                 // With Bottom alignment the highlight line moves to the bottom edge of the tab. It
                 // stays inside the tab by 1 pixel.
                 TabsCtrl.TabPosition2 Align = TabPosition(); if (Align == TabsCtrl.TabPosition2.Bottom) { nTabsPosColor.Y = r.Top + r.Height - 1 - this.FlatProperties().SelectedTabLineWidth(); }
-                TextPainter.FillRoundRect(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().SelectedTabLineWidth()), new SolidBrush(this.FlatProperties().SelectedTabLineColor()), ColorHelper.ChangeBrightness(this.FlatProperties().SelectedTabLineColor(), -5), 1);
+                TextPainter.DrawRectangle(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().SelectedTabLineWidth()), new SolidBrush(this.FlatProperties().SelectedTabLineColor()), ColorHelper.ChangeBrightness(this.FlatProperties().SelectedTabLineColor(), -5), 1);
             }
             else if (index == _IndexOfMouseAtPagesTab)
             {
                 TabsCtrl.TabPosition2 Align = TabPosition(); if (Align == TabsCtrl.TabPosition2.Bottom) { nTabsPosColor.Y = r.Top + r.Height - 1 - this.FlatProperties().OverTabLineWidth(); }
-                TextPainter.FillRoundRect(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().OverTabLineWidth()), new SolidBrush(this.FlatProperties().OverTabLineColor()), this.FlatProperties().OverTabLineColor(), 1);
+                TextPainter.DrawRectangle(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().OverTabLineWidth()), new SolidBrush(this.FlatProperties().OverTabLineColor()), this.FlatProperties().OverTabLineColor(), 1);
             }
 
             e.SmoothingMode = SmoothingMode.HighQuality;

@@ -737,7 +737,7 @@ namespace SmartTabsControls
                     GraphicsPath pPath3 = GetPath(TabIndex, 0, 0);
                     e.Graphics.FillPath(new SolidBrush(_BackColor), pPath3);
                     e.Graphics.DrawPath(new Pen(ColorChageLevel(_BackColor, -20)), pPath3);
-                    TextPainter.DrawHintText(e.Graphics, GetTabs().GetTab(TabIndex).GetTabText(), GetTabs().GetTab(TabIndex).GetTabFont(), GetTabs().GetTab(TabIndex).GetTabTextColor(), GetFillColor(), GetThickness(), new Rectangle(r.Left + 5, r.Top + 2, r.Width, r.Height - 4), GfxLib.TTextAligment.Center, GetTextRenderingHint(), GetStringTrimming());
+                    TextPainter.DrawText(e.Graphics, GetTabs().GetTab(TabIndex).GetTabText(), GetTabs().GetTab(TabIndex).GetTabFont(), GetTabs().GetTab(TabIndex).GetTabTextColor(), GetFillColor(), GetThickness(), new Rectangle(r.Left + 5, r.Top + 2, r.Width, r.Height - 4), GfxLib.TTextAligment.Center, GetTextRenderingHint(), GetStringTrimming());
                 }
             }
         }
@@ -837,7 +837,7 @@ namespace SmartTabsControls
                     // Anti-aliasing is turned off for the underline so that it stays a crisp
                     // one-pixel band, and is turned back on afterwards.
                     e.SmoothingMode = SmoothingMode.None;
-                    TextPainter.DrawHintText(e, new Rectangle(Header.Left, BottomY, Header.Width, Shadow.GetBottomImage().Height), new SolidBrush(GetLineColor()), GetLineColor(), 1);
+                    TextPainter.DrawRectangle(e, new Rectangle(Header.Left, BottomY, Header.Width, Shadow.GetBottomImage().Height), new SolidBrush(GetLineColor()), GetLineColor(), 1);
                     e.SmoothingMode = SmoothingMode.HighQuality;
                 }
                 if (Shadow.GetBottomLeftImage() != null)
@@ -958,7 +958,7 @@ namespace SmartTabsControls
                     if ((EachTabIndex == GetActiveIndex()) && (GetFlatProperties().GetAutoSelectedTabBackColor()))
                     {
                         e.SmoothingMode = SmoothingMode.None;
-                        TextPainter.DrawHintText(e, new Rectangle(ButtonRect.Left, ButtonRect.Top, ButtonRect.Width - 1, ButtonRect.Height - 1), new SolidBrush(ColorHelper.ChangeLevel(GetFlatProperties().GetTabsColor(), -10)), ColorHelper.ChangeLevel(GetFlatProperties().GetTabsColor(), -10), 1);
+                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top, ButtonRect.Width - 1, ButtonRect.Height - 1), new SolidBrush(ColorHelper.ChangeLevel(GetFlatProperties().GetTabsColor(), -10)), ColorHelper.ChangeLevel(GetFlatProperties().GetTabsColor(), -10), 1);
                         e.SmoothingMode = SmoothingMode.HighQuality;
                     }
                     // Each grip dot sits GripSpace pixels below the previous one, starting at
@@ -971,11 +971,11 @@ namespace SmartTabsControls
                     e.SmoothingMode = SmoothingMode.None;
                     if (EachTabIndex == GetActiveIndex())
                     {
-                        TextPainter.DrawHintText(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetSelectedTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetSelectedTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetSelectedTabLineColor()), ColorHelper.ChangeLevel(GetFlatProperties().GetSelectedTabLineColor(), -5), 1);
+                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetSelectedTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetSelectedTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetSelectedTabLineColor()), ColorHelper.ChangeLevel(GetFlatProperties().GetSelectedTabLineColor(), -5), 1);
                     }
                     else if (EachTabIndex == _TabsPanelsOverEnter)
                     {
-                        TextPainter.DrawHintText(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetOverTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetOverTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetOverTabLineColor()), GetFlatProperties().GetOverTabLineColor(), 1);
+                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetOverTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetOverTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetOverTabLineColor()), GetFlatProperties().GetOverTabLineColor(), 1);
                     }
                     e.SmoothingMode = SmoothingMode.HighQuality;
                     // A caption is drawn only when its text is not empty, so a tab with no second
@@ -1000,7 +1000,7 @@ namespace SmartTabsControls
                         {
                             myColor = GetFlatProperties().GetOverTabTextColor();
                         }
-                        TextPainter.DrawHintText(e, GetTabs().GetTab(EachTabIndex).GetTabText(), myFont, myColor, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabTextBound().Left + ButtonRect.Left, GetFlatProperties().GetTabTextBound().Top + ButtonRect.Top, GetFlatProperties().GetTabTextBound().Width + 10, GetFlatProperties().GetTabTextBound().Height), GetFlatProperties().GetTabTextAlignment(), GetTextRenderingHint(), GetStringTrimming());
+                        TextPainter.DrawText(e, GetTabs().GetTab(EachTabIndex).GetTabText(), myFont, myColor, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabTextBound().Left + ButtonRect.Left, GetFlatProperties().GetTabTextBound().Top + ButtonRect.Top, GetFlatProperties().GetTabTextBound().Width + 10, GetFlatProperties().GetTabTextBound().Height), GetFlatProperties().GetTabTextAlignment(), GetTextRenderingHint(), GetStringTrimming());
                     }
                     if (!(GetTabs().GetTab(EachTabIndex).GetTabText2() == string.Empty))
                     {
@@ -1022,7 +1022,7 @@ namespace SmartTabsControls
                         {
                             _TabText2Color = GetFlatProperties().GetOverTabText2Color();
                         }
-                        TextPainter.DrawHintText(e, GetTabs().GetTab(EachTabIndex).GetTabText2(), myFont, _TabText2Color, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabText2Bound().Left + ButtonRect.Left, GetFlatProperties().GetTabText2Bound().Top + ButtonRect.Top, GetFlatProperties().GetTabText2Bound().Width + 10, GetFlatProperties().GetTabText2Bound().Height), GetFlatProperties().GetTabText2Alignment(), GetTextRenderingHint(), GetStringTrimming());
+                        TextPainter.DrawText(e, GetTabs().GetTab(EachTabIndex).GetTabText2(), myFont, _TabText2Color, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabText2Bound().Left + ButtonRect.Left, GetFlatProperties().GetTabText2Bound().Top + ButtonRect.Top, GetFlatProperties().GetTabText2Bound().Width + 10, GetFlatProperties().GetTabText2Bound().Height), GetFlatProperties().GetTabText2Alignment(), GetTextRenderingHint(), GetStringTrimming());
                     }
                 }
             }
@@ -1039,7 +1039,7 @@ namespace SmartTabsControls
                 Paint_Borders(e);
                 if (GetShowText())
                 {
-                    TextPainter.DrawHintText(e, Text, GetTabFont(), GetTextColor(), GetShadowColor(), GetShadowOffset(), GetTextBounds(), GetTextAlignment(), GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
+                    TextPainter.DrawText(e, Text, GetTabFont(), GetTextColor(), GetShadowColor(), GetShadowOffset(), GetTextBounds(), GetTextAlignment(), GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
                 }
                 Paint_Shadows(e);
                 for (int i = 0; i < GetTabCount(); i++)
