@@ -709,8 +709,8 @@ public sealed class BadgeHelper
         DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399808943), id, AppConfig.PendingId);
         DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399814215), id, tabName);
         DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399823517), id, strLabel);
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399890329), id, ColorHelper.mun(firstColor));
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399832324), id, ColorHelper.mun(lastColor));
+        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399890329), id, ColorHelper.ToText(firstColor));
+        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399832324), id, ColorHelper.ToText(lastColor));
     }
 
     public static string LoadLabel(int objid)

@@ -83,7 +83,7 @@ public sealed partial class DateWidgetForm : System.Windows.Forms.Form
 		Rectangle rect = new Rectangle(0, 0, base.Width, base.Height);
 		// Corner radius 0 with RoundAllCorners; the gradient runs top to bottom from BackColor
 		// brightened by 50 down to BackColor shifted by -1.
-		TextPainter.FillRoundedRect(e.Graphics, rect, 0, new LinearGradientBrush(rect, Color.FromArgb(255, ColorHelper.ChangeBrightness(this.BackColor, 50)), Color.FromArgb(255, ColorHelper.ChangeBrightness(this.BackColor, -1)), LinearGradientMode.Vertical), BorderFlags.All);
+		TextPainter.FillRoundedRect(e.Graphics, rect, 0, new LinearGradientBrush(rect, Color.FromArgb(255, DrawingHelper.AdjustColorChannels(this.BackColor, 50)), Color.FromArgb(255, DrawingHelper.AdjustColorChannels(this.BackColor, -1)), LinearGradientMode.Vertical), BorderFlags.All);
 	}
 
 	/// <summary>

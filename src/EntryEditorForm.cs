@@ -185,8 +185,8 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         {
             nameTextBox.Text = DatabaseHelper.SqlHelpers.GetValue(StringTable.GetText(-399784452), StringTable.GetText(-399814215), id).ToString();
             descriptionTextBox.Text = DatabaseHelper.SqlHelpers.GetValue(StringTable.GetText(-399784452), StringTable.GetText(-399823517), id).ToString();
-            previewPanel.BackColor = ColorHelper.ParseColor(DatabaseHelper.SqlHelpers.GetValue(StringTable.GetText(-399784452), StringTable.GetText(-399890329), id).ToString());
-            previewLabel.ForeColor = ColorHelper.ParseColor(DatabaseHelper.SqlHelpers.GetValue(StringTable.GetText(-399784452), StringTable.GetText(-399832324), id).ToString());
+            previewPanel.BackColor = ColorHelper.FromText(DatabaseHelper.SqlHelpers.GetValue(StringTable.GetText(-399784452), StringTable.GetText(-399890329), id).ToString());
+            previewLabel.ForeColor = ColorHelper.FromText(DatabaseHelper.SqlHelpers.GetValue(StringTable.GetText(-399784452), StringTable.GetText(-399832324), id).ToString());
         }
         else
         {
@@ -219,8 +219,8 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
                     DatabaseHelper.SqlHelpers.SetValue(StringTable.GetText(-399784452), StringTable.GetText(-399814215), entryId, (object)nameTextBox.Text);
                     DatabaseHelper.SqlHelpers.SetValue(StringTable.GetText(-399784452), StringTable.GetText(-399823517), entryId, (object)descriptionTextBox.Text);
                     DatabaseHelper.SqlHelpers.SetValue(StringTable.GetText(-399784452), StringTable.GetText(-399832413), entryId, (object)System.DateTime.Now);
-                    DatabaseHelper.SqlHelpers.SetValue(StringTable.GetText(-399784452), StringTable.GetText(-399890329), entryId, (object)ColorHelper.FormatColor(previewPanel.BackColor));
-                    DatabaseHelper.SqlHelpers.SetValue(StringTable.GetText(-399784452), StringTable.GetText(-399832324), entryId, (object)ColorHelper.FormatColor(previewLabel.ForeColor));
+                    DatabaseHelper.SqlHelpers.SetValue(StringTable.GetText(-399784452), StringTable.GetText(-399890329), entryId, (object)ColorHelper.ToText(previewPanel.BackColor));
+                    DatabaseHelper.SqlHelpers.SetValue(StringTable.GetText(-399784452), StringTable.GetText(-399832324), entryId, (object)ColorHelper.ToText(previewLabel.ForeColor));
                     // After a save, SelectedIndex holds the real row id, so a later save updates
                     // that row instead of inserting another.
                     SelectedIndex = entryId;

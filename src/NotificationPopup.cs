@@ -167,7 +167,7 @@ public sealed class NotificationPopup : Form {
         // The gradient runs top to bottom, from BackColor brightened by 50 to BackColor shifted by
         // -1.
         Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
-        TextPainter.FillRoundedRect(graphics, rect, 0, new LinearGradientBrush(rect, Color.FromArgb(255, ColorHelper.ChangeBrightness(this.BackColor, 50)), Color.FromArgb(255, ColorHelper.ChangeBrightness(this.BackColor, -1)), LinearGradientMode.Vertical), BorderFlags.Top | BorderFlags.Bottom);
+        TextPainter.FillRoundedRect(graphics, rect, 0, new LinearGradientBrush(rect, Color.FromArgb(255, DrawingHelper.AdjustColorChannels(this.BackColor, 50)), Color.FromArgb(255, DrawingHelper.AdjustColorChannels(this.BackColor, -1)), LinearGradientMode.Vertical), BorderFlags.Top | BorderFlags.Bottom);
         int pos = 0;
         // Labels are right-aligned in the first 70 px, and values start at x = 70 and use the rest
         // of the width.

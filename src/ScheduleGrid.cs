@@ -1255,8 +1255,8 @@ public sealed partial class ScheduleGrid : UserControl
 
 	void DrawGripDot(Graphics g, Point location, Color color)
 	{
-		g.FillEllipse(new SolidBrush(ColorHelper.AdjustBrightness(color, -20)), new Rectangle(location.X - 1, location.Y - 1, 3, 3));
-		g.FillEllipse(new SolidBrush(ColorHelper.AdjustBrightness(color, 20)), new Rectangle(location.X, location.Y, 3, 3));
+		g.FillEllipse(new SolidBrush(DrawingHelper.AdjustColorChannels(color, -20)), new Rectangle(location.X - 1, location.Y - 1, 3, 3));
+		g.FillEllipse(new SolidBrush(DrawingHelper.AdjustColorChannels(color, 20)), new Rectangle(location.X, location.Y, 3, 3));
 	}
 
 	void DrawShadowLine(Graphics g, Point from, Point to)
@@ -1316,9 +1316,9 @@ public sealed partial class ScheduleGrid : UserControl
 			int radius = 3;
 			TextPainter.DrawRoundedRect(g, new Rectangle(bounds.Left + 2, bounds.Top + 2, bounds.Width, bounds.Height), radius, new Pen(Color.FromArgb(30, Color.Black)), BorderFlags.Left);
 			TextPainter.DrawRoundedRect(g, new Rectangle(bounds.Left + 1, bounds.Top + 1, bounds.Width, bounds.Height), radius, new Pen(Color.FromArgb(80, Color.Black)), BorderFlags.Left);
-			TextPainter.FillRoundedRect(g, bounds, radius, new LinearGradientBrush(bounds, Color.FromArgb(255, ColorHelper.AdjustBrightness(items[index].backColor, 30)), Color.FromArgb(255, ColorHelper.AdjustBrightness(items[index].backColor, -1)), LinearGradientMode.Vertical),
+			TextPainter.FillRoundedRect(g, bounds, radius, new LinearGradientBrush(bounds, Color.FromArgb(255, DrawingHelper.AdjustColorChannels(items[index].backColor, 30)), Color.FromArgb(255, DrawingHelper.AdjustColorChannels(items[index].backColor, -1)), LinearGradientMode.Vertical),
 				BorderFlags.Left);
-			Color borderColor = ColorHelper.AdjustBrightness(items[index].backColor, -10);
+			Color borderColor = DrawingHelper.AdjustColorChannels(items[index].backColor, -10);
 			int borderWidth = 1;
 			if (items[index].id == selectedItemId)
 			{
@@ -2185,13 +2185,13 @@ public sealed partial class ScheduleGrid : UserControl
 				Color backColor = Color.Gainsboro;
 				if (row[StringTable.GetText(-399890329)] != DBNull.Value)
 				{
-					backColor = ColorHelper.ParseColor(row[StringTable.GetText(-399890329)].ToString());
+					backColor = ColorHelper.FromText(row[StringTable.GetText(-399890329)].ToString());
 				}
 
 				Color textColor = Color.Black;
 				if (row[StringTable.GetText(-399832324)] != DBNull.Value)
 				{
-					textColor = ColorHelper.ParseColor(row[StringTable.GetText(-399832324)].ToString());
+					textColor = ColorHelper.FromText(row[StringTable.GetText(-399832324)].ToString());
 				}
 
 				int categoryId = 0;

@@ -876,10 +876,10 @@ public sealed class ScheduleGrid2 : UserControl
         {
             // The selected period is drawn as a 3 px bar at the content's left edge, starting at
             // CursorTime and ReferenceTime long.
-            TextPainter.DrawRectangle(e.Graphics, new Rectangle(this.contentLeft, this.TimeToY(this.CursorTime()), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), ColorHelper.mun(this.barColor, -10), 1);
+            TextPainter.DrawRectangle(e.Graphics, new Rectangle(this.contentLeft, this.TimeToY(this.CursorTime()), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), DrawingHelper.AdjustColorChannels(this.barColor, -10), 1);
 
             if (this.isMouseOver)
-                TextPainter.DrawRectangle(e.Graphics, new Rectangle(Width - 3, this.ClampY(this.mouseLocation.Y - (int)((float)this.TimeToHeight(this.ReferenceTime()) / 2)), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), ColorHelper.mun(this.barColor, -10), 1);
+                TextPainter.DrawRectangle(e.Graphics, new Rectangle(Width - 3, this.ClampY(this.mouseLocation.Y - (int)((float)this.TimeToHeight(this.ReferenceTime()) / 2)), 3, this.TimeToHeight(this.ReferenceTime())), new SolidBrush(this.barColor), DrawingHelper.AdjustColorChannels(this.barColor, -10), 1);
 
             int
                 y = 0,

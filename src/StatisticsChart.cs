@@ -63,7 +63,7 @@ public sealed class StatisticsChart : UserControl
     public void SetTitle(string value)
     {
         title = value;
-        Graphique12Mois.TitleOptions.Text = title;
+        Graphique12Mois.TitleOptions.SetText(title);
     }
 
     public int GetIndex()
@@ -131,12 +131,12 @@ public sealed class StatisticsChart : UserControl
                 // connection for later commands.
                 reader.Close();
                 command.Dispose();
-                Graphique12Mois.XAxisOptions.Options.Visible = false;
-                Graphique12Mois.XAxisOptions.Labels.Visible = false;
-                Graphique12Mois.XAxisOptions.AxisType = ChartCtrl.TAxisType.Date;
-                Graphique12Mois.YAxisOptions.Options.Visible = false;
-                Graphique12Mois.YAxisOptions.Labels.Visible = false;
-                Graphique12Mois.YAxisOptions.AxisType = AppConstants.ConstantsHolder.DefaultAxisType();
+                Graphique12Mois.XAxisOptions.GetTitle().SetVisible(false);
+                Graphique12Mois.XAxisOptions.GetScale().SetVisible(false);
+                Graphique12Mois.XAxisOptions.SetAxisKind(ChartCtrl.TAxisType.Date);
+                Graphique12Mois.YAxisOptions.GetTitle().SetVisible(false);
+                Graphique12Mois.YAxisOptions.GetScale().SetVisible(false);
+                Graphique12Mois.YAxisOptions.SetAxisKind(AppConstants.ConstantsHolder.DefaultAxisType());
                 // Clears the old series first so repeated loads replace the line instead of
                 // stacking new ones on top.
                 Graphique12Mois.ClearSeries();
@@ -271,10 +271,10 @@ public sealed class StatisticsChart : UserControl
         // Graphique12Mois
         // 
         Graphique12Mois.BackColor = Color.WhiteSmoke;
-        Graphique12Mois.BackgroundOptions.SwitchColor = Color.FromArgb(240, 240, 255);
-        Graphique12Mois.BackgroundOptions.MainColor = Color.FromArgb(128, 128, 255);
-        Graphique12Mois.BackgroundOptions.Mode = LinearGradientMode.ForwardDiagonal;
-        Graphique12Mois.BackgroundOptions.Visible = false;
+        Graphique12Mois.BackgroundOptions.SetColor1(Color.FromArgb(240, 240, 255));
+        Graphique12Mois.BackgroundOptions.SetColor2(Color.FromArgb(128, 128, 255));
+        Graphique12Mois.BackgroundOptions.SetGradientMode(LinearGradientMode.ForwardDiagonal);
+        Graphique12Mois.BackgroundOptions.SetTransparent(false);
         Graphique12Mois.DataSource = ChartAlignment.None;
         Graphique12Mois.PlotPadding = new Padding(0, 0, 5, 10);
         Graphique12Mois.Dock = DockStyle.Fill;
@@ -282,23 +282,23 @@ public sealed class StatisticsChart : UserControl
         // 
         // Graphique12Mois.LegendOptions
         // 
-        Graphique12Mois.LegendOptions.GradientColor = Color.FromArgb(20, 255, 255, 255);
-        Graphique12Mois.LegendOptions.LineSize = 1;
-        Graphique12Mois.LegendOptions.LineColor = Color.FromArgb(30, 0, 0, 0);
-        Graphique12Mois.LegendOptions.BorderColor = Color.FromArgb(30, 0, 0, 0);
-        Graphique12Mois.LegendOptions.LinePointStyle = LinearGradientMode.Vertical;
-        Graphique12Mois.LegendOptions.Font = new Font("MS Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        Graphique12Mois.LegendOptions.LinePointSize = 5;
-        Graphique12Mois.LegendOptions.FillOpacity = 50;
-        Graphique12Mois.LegendOptions.Margin = new Padding(0);
-        Graphique12Mois.LegendOptions.YPosition = ChartCtrl.TPosition.Right;
-        Graphique12Mois.LegendOptions.FontColor = Color.FromArgb(0, 0, 0);
-        Graphique12Mois.LegendOptions.ValueFormat = StringTable.GetText(-399806317);
-        Graphique12Mois.LegendOptions.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
-        Graphique12Mois.LegendOptions.SelectedDataBackColor = Color.FromArgb(50, 0, 0, 0);
-        Graphique12Mois.LegendOptions.LineBackground = 1;
-        Graphique12Mois.LegendOptions.Trimming = StringTrimming.EllipsisCharacter;
-        Graphique12Mois.LegendOptions.ToolTips = false;
+        Graphique12Mois.LegendOptions.SetBackgroundBorderColor(Color.FromArgb(20, 255, 255, 255));
+        Graphique12Mois.LegendOptions.SetBackgroundBorderWidth(1);
+        Graphique12Mois.LegendOptions.SetBackgroundColor1(Color.FromArgb(30, 0, 0, 0));
+        Graphique12Mois.LegendOptions.SetBackgroundColor2(Color.FromArgb(30, 0, 0, 0));
+        Graphique12Mois.LegendOptions.SetBackgroundGradientMode(LinearGradientMode.Vertical);
+        Graphique12Mois.LegendOptions.SetFont(new Font("MS Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        Graphique12Mois.LegendOptions.SetGraphMargin(5);
+        Graphique12Mois.LegendOptions.SetItemWidth(50);
+        Graphique12Mois.LegendOptions.SetMargin(new Padding(0));
+        Graphique12Mois.LegendOptions.SetPosition(ChartCtrl.TPosition.Right);
+        Graphique12Mois.LegendOptions.SetTextColor(Color.FromArgb(0, 0, 0));
+        Graphique12Mois.LegendOptions.SetTextFormat(StringTable.GetText(-399806317));
+        Graphique12Mois.LegendOptions.SetTextRendering(TextRenderingHint.AntiAliasGridFit);
+        Graphique12Mois.LegendOptions.SetTextShadowColor(Color.FromArgb(50, 0, 0, 0));
+        Graphique12Mois.LegendOptions.SetTextShadowDepth(1);
+        Graphique12Mois.LegendOptions.SetTextTrimming(StringTrimming.EllipsisCharacter);
+        Graphique12Mois.LegendOptions.SetVisible(false);
         Graphique12Mois.Location = new Point(0, 0);
         Graphique12Mois.Margin = new Padding(0);
         Graphique12Mois.Name = "Graphique12Mois";
@@ -306,73 +306,73 @@ public sealed class StatisticsChart : UserControl
         Graphique12Mois.Size = new Size(851, 284);
         Graphique12Mois.TabIndex = 236;
         Graphique12Mois.TabStop = false;
-        Graphique12Mois.TitleOptions.Alignment = GfxLib.TTextAligment.Center;
-        Graphique12Mois.TitleOptions.Font = new Font("MS Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        Graphique12Mois.TitleOptions.TopPanelSize = 5;
-        Graphique12Mois.TitleOptions.Margin = new Padding(0);
-        Graphique12Mois.TitleOptions.BorderColor = Color.FromArgb(70, 0, 0, 0);
-        Graphique12Mois.TitleOptions.BorderSize = 1;
-        Graphique12Mois.TitleOptions.Text = "Portefeuille 12 Mois précédents";
-        Graphique12Mois.TitleOptions.TextColor = Color.RoyalBlue;
-        Graphique12Mois.TitleOptions.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
-        Graphique12Mois.TitleOptions.Trimming = StringTrimming.EllipsisCharacter;
-        Graphique12Mois.TitleOptions.Visible = true;
-        Graphique12Mois.XAxisOptions.Interval = 1d;
-        Graphique12Mois.XAxisOptions.NumberFormat = "Numeric";
-        Graphique12Mois.XAxisOptions.MinorInterval = 1d;
-        Graphique12Mois.XAxisOptions.Scale = 1d;
+        Graphique12Mois.TitleOptions.SetAlignment(GfxLib.TTextAligment.Center);
+        Graphique12Mois.TitleOptions.SetFont(new Font("MS Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        Graphique12Mois.TitleOptions.SetGraphMargin(5);
+        Graphique12Mois.TitleOptions.SetMargin(new Padding(0));
+        Graphique12Mois.TitleOptions.SetShadowColor(Color.FromArgb(70, 0, 0, 0));
+        Graphique12Mois.TitleOptions.SetShadowDepth(1);
+        Graphique12Mois.TitleOptions.SetText("Portefeuille 12 Mois précédents");
+        Graphique12Mois.TitleOptions.SetTextColor(Color.RoyalBlue);
+        Graphique12Mois.TitleOptions.SetTextRendering(TextRenderingHint.AntiAliasGridFit);
+        Graphique12Mois.TitleOptions.SetTextTrimming(StringTrimming.EllipsisCharacter);
+        Graphique12Mois.TitleOptions.SetVisible(true);
+        Graphique12Mois.XAxisOptions.SetBase(1d);
+        Graphique12Mois.XAxisOptions.SetFormat("Numeric");
+        Graphique12Mois.XAxisOptions.SetMax(1d);
+        Graphique12Mois.XAxisOptions.SetMin(1d);
         // 
         // Graphique12Mois.XAxisOptions.Labels
         // 
-        Graphique12Mois.XAxisOptions.Labels.Alignment = GfxLib.TTextAligment.Center;
-        Graphique12Mois.XAxisOptions.Labels.Font = new Font("MS Sans Serif", 8f, FontStyle.Bold);
-        Graphique12Mois.XAxisOptions.Labels.ShadowColor = Color.FromArgb(30, 0, 0, 0);
-        Graphique12Mois.XAxisOptions.Labels.ShadowSize = 0;
-        Graphique12Mois.XAxisOptions.Labels.TextColor = Color.Black;
-        Graphique12Mois.XAxisOptions.Labels.Visible = true;
-        Graphique12Mois.XAxisOptions.RenderingOption = TextRenderingHint.ClearTypeGridFit;
-        Graphique12Mois.XAxisOptions.Trimming = StringTrimming.EllipsisCharacter;
+        Graphique12Mois.XAxisOptions.GetScale().SetAlignment(GfxLib.TTextAligment.Center);
+        Graphique12Mois.XAxisOptions.GetScale().SetFont(new Font("MS Sans Serif", 8f, FontStyle.Bold));
+        Graphique12Mois.XAxisOptions.GetScale().SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        Graphique12Mois.XAxisOptions.GetScale().SetShadowDepth(0);
+        Graphique12Mois.XAxisOptions.GetScale().SetTextColor(Color.Black);
+        Graphique12Mois.XAxisOptions.GetScale().SetVisible(true);
+        Graphique12Mois.XAxisOptions.SetTextRendering(TextRenderingHint.ClearTypeGridFit);
+        Graphique12Mois.XAxisOptions.SetTextTrimming(StringTrimming.EllipsisCharacter);
         // 
         // Graphique12Mois.XAxisOptions.Options
         // 
-        Graphique12Mois.XAxisOptions.Options.Alignment = GfxLib.TTextAligment.Center;
-        Graphique12Mois.XAxisOptions.Options.Font = new Font("MS Sans Serif", 16f);
-        Graphique12Mois.XAxisOptions.Options.GradientPixels = 10;
-        Graphique12Mois.XAxisOptions.Options.Margin = new Padding(0);
-        Graphique12Mois.XAxisOptions.Options.ShadowColor = Color.FromArgb(30, 0, 0, 0);
-        Graphique12Mois.XAxisOptions.Options.ShadowSize = 1;
-        Graphique12Mois.XAxisOptions.Options.Text = "#";
-        Graphique12Mois.XAxisOptions.Options.TextColor = Color.Navy;
-        Graphique12Mois.XAxisOptions.Options.Visible = false;
-        Graphique12Mois.XAxisOptions.AxisType = ChartCtrl.TAxisType.Numeric;
-        Graphique12Mois.YAxisOptions.Interval = 1d;
-        Graphique12Mois.YAxisOptions.NumberFormat = "Numeric";
-        Graphique12Mois.YAxisOptions.MinorInterval = 1d;
-        Graphique12Mois.YAxisOptions.Scale = 1d;
+        Graphique12Mois.XAxisOptions.GetTitle().SetAlignment(GfxLib.TTextAligment.Center);
+        Graphique12Mois.XAxisOptions.GetTitle().SetFont(new Font("MS Sans Serif", 16f));
+        Graphique12Mois.XAxisOptions.GetTitle().SetGraphMargin(10);
+        Graphique12Mois.XAxisOptions.GetTitle().SetMargin(new Padding(0));
+        Graphique12Mois.XAxisOptions.GetTitle().SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        Graphique12Mois.XAxisOptions.GetTitle().SetShadowDepth(1);
+        Graphique12Mois.XAxisOptions.GetTitle().SetText("#");
+        Graphique12Mois.XAxisOptions.GetTitle().SetTextColor(Color.Navy);
+        Graphique12Mois.XAxisOptions.GetTitle().SetVisible(false);
+        Graphique12Mois.XAxisOptions.SetAxisKind(ChartCtrl.TAxisType.Numeric);
+        Graphique12Mois.YAxisOptions.SetBase(1d);
+        Graphique12Mois.YAxisOptions.SetFormat("Numeric");
+        Graphique12Mois.YAxisOptions.SetMax(1d);
+        Graphique12Mois.YAxisOptions.SetMin(1d);
         // 
         // Graphique12Mois.YAxisOptions.Labels
         // 
-        Graphique12Mois.YAxisOptions.Labels.Alignment = GfxLib.TTextAligment.Center;
-        Graphique12Mois.YAxisOptions.Labels.Font = new Font("MS Sans Serif", 6f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        Graphique12Mois.YAxisOptions.Labels.ShadowColor = Color.FromArgb(30, 0, 0, 0);
-        Graphique12Mois.YAxisOptions.Labels.ShadowSize = 0;
-        Graphique12Mois.YAxisOptions.Labels.TextColor = Color.Black;
-        Graphique12Mois.YAxisOptions.Labels.Visible = true;
-        Graphique12Mois.YAxisOptions.RenderingOption = TextRenderingHint.ClearTypeGridFit;
-        Graphique12Mois.YAxisOptions.Trimming = StringTrimming.EllipsisCharacter;
+        Graphique12Mois.YAxisOptions.GetScale().SetAlignment(GfxLib.TTextAligment.Center);
+        Graphique12Mois.YAxisOptions.GetScale().SetFont(new Font("MS Sans Serif", 6f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        Graphique12Mois.YAxisOptions.GetScale().SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        Graphique12Mois.YAxisOptions.GetScale().SetShadowDepth(0);
+        Graphique12Mois.YAxisOptions.GetScale().SetTextColor(Color.Black);
+        Graphique12Mois.YAxisOptions.GetScale().SetVisible(true);
+        Graphique12Mois.YAxisOptions.SetTextRendering(TextRenderingHint.ClearTypeGridFit);
+        Graphique12Mois.YAxisOptions.SetTextTrimming(StringTrimming.EllipsisCharacter);
         // 
         // Graphique12Mois.YAxisOptions.Options
         // 
-        Graphique12Mois.YAxisOptions.Options.Alignment = GfxLib.TTextAligment.Center;
-        Graphique12Mois.YAxisOptions.Options.Font = new Font("MS Sans Serif", 16f);
-        Graphique12Mois.YAxisOptions.Options.GradientPixels = 10;
-        Graphique12Mois.YAxisOptions.Options.Margin = new Padding(0);
-        Graphique12Mois.YAxisOptions.Options.ShadowColor = Color.FromArgb(30, 0, 0, 0);
-        Graphique12Mois.YAxisOptions.Options.ShadowSize = 1;
-        Graphique12Mois.YAxisOptions.Options.Text = "#";
-        Graphique12Mois.YAxisOptions.Options.TextColor = Color.Navy;
-        Graphique12Mois.YAxisOptions.Options.Visible = false;
-        Graphique12Mois.YAxisOptions.AxisType = ChartCtrl.TAxisType.Numeric;
+        Graphique12Mois.YAxisOptions.GetTitle().SetAlignment(GfxLib.TTextAligment.Center);
+        Graphique12Mois.YAxisOptions.GetTitle().SetFont(new Font("MS Sans Serif", 16f));
+        Graphique12Mois.YAxisOptions.GetTitle().SetGraphMargin(10);
+        Graphique12Mois.YAxisOptions.GetTitle().SetMargin(new Padding(0));
+        Graphique12Mois.YAxisOptions.GetTitle().SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        Graphique12Mois.YAxisOptions.GetTitle().SetShadowDepth(1);
+        Graphique12Mois.YAxisOptions.GetTitle().SetText("#");
+        Graphique12Mois.YAxisOptions.GetTitle().SetTextColor(Color.Navy);
+        Graphique12Mois.YAxisOptions.GetTitle().SetVisible(false);
+        Graphique12Mois.YAxisOptions.SetAxisKind(ChartCtrl.TAxisType.Numeric);
         // 
         // StatsEvo
         // 

@@ -186,7 +186,7 @@ public sealed class TagPicker : UserControl
                 // Rows whose id column is null are skipped because Convert.ToInt32 cannot
                 // represent them as an item value.
                 if (!object.Equals(sqLiteDataReader[StringTable.GetText(-399807019)], DBNull.Value))
-                    this.itemComboBox.AddItem(Convert.ToInt32(sqLiteDataReader[StringTable.GetText(-399807019)]), sqLiteDataReader[StringTable.GetText(-399814215)].ToString(), ColorHelper.ParseColor(sqLiteDataReader[StringTable.GetText(-399832324)].ToString()), ColorHelper.ParseColor(sqLiteDataReader[StringTable.GetText(-399832372)].ToString()));
+                    this.itemComboBox.AddItem(Convert.ToInt32(sqLiteDataReader[StringTable.GetText(-399807019)]), sqLiteDataReader[StringTable.GetText(-399814215)].ToString(), ColorHelper.FromText(sqLiteDataReader[StringTable.GetText(-399832324)].ToString()), ColorHelper.FromText(sqLiteDataReader[StringTable.GetText(-399832372)].ToString()));
             }
         }
         // Reader and command are closed only on the normal path; an exception while reading leaves

@@ -688,7 +688,7 @@ public sealed partial class TimeScheduleControl : UserControl
 						path.PathPoints[1].Y = path.PathPoints[1].Y - 1f;
 						path.PathPoints[2].X = path.PathPoints[2].X - 1f;
 						path.PathPoints[2].Y = path.PathPoints[2].Y - 1f;
-						pGraphics.FillPath(new SolidBrush(ColorHelper.Lighten(CurrentTimeColor(), 20)), path);
+						pGraphics.FillPath(new SolidBrush(DrawingHelper.AdjustColorChannels(CurrentTimeColor(), 20)), path);
 						pGraphics.DrawPath(new Pen(CurrentTimeColor(), 1), path);
 					}
 				}

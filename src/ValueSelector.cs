@@ -184,8 +184,8 @@ public sealed class ValueSelector : UserControl
 			// The name, back colour and text colour are read by the same index from the FullDeper
 			// table. The colours must be set before ApplyColors reads them.
 			nameLabel.Text = StringHelper.ApplyCharMap(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Name", index).ToString()).ToUpper();
-			SetAccentColor(ColorHelper.mun(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Color", index).ToString()));
-			SetTextColor(ColorHelper.mun(DatabaseHelper.SqlHelpers.ilf("FullDeper", "TextColor", index).ToString()));
+			SetAccentColor(ColorHelper.FromText(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Color", index).ToString()));
+			SetTextColor(ColorHelper.FromText(DatabaseHelper.SqlHelpers.ilf("FullDeper", "TextColor", index).ToString()));
 			ApplyColors();
 		}
 	}

@@ -1267,7 +1267,7 @@ namespace SmartTabsControls
             if (index == this.CurrentTabIndex() && this.FlatProperties().AutoSelectedTabBackColor())
             {
                 e.SmoothingMode = SmoothingMode.None;
-                TextPainter.DrawRectangle(e, new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 2), new SolidBrush(ColorHelper.ChangeBrightness(this.FlatProperties().TabsColor(), -10)), ColorHelper.ChangeBrightness(this.FlatProperties().TabsColor(), -10), 1);
+                TextPainter.DrawRectangle(e, new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 2), new SolidBrush(DrawingHelper.AdjustColorChannels(this.FlatProperties().TabsColor(), -10)), DrawingHelper.AdjustColorChannels(this.FlatProperties().TabsColor(), -10), 1);
                 e.SmoothingMode = SmoothingMode.HighQuality;
             }
 
@@ -1288,7 +1288,7 @@ namespace SmartTabsControls
                 // With Bottom alignment the highlight line moves to the bottom edge of the tab. It
                 // stays inside the tab by 1 pixel.
                 TabsCtrl.TabPosition2 Align = TabPosition(); if (Align == TabsCtrl.TabPosition2.Bottom) { nTabsPosColor.Y = r.Top + r.Height - 1 - this.FlatProperties().SelectedTabLineWidth(); }
-                TextPainter.DrawRectangle(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().SelectedTabLineWidth()), new SolidBrush(this.FlatProperties().SelectedTabLineColor()), ColorHelper.ChangeBrightness(this.FlatProperties().SelectedTabLineColor(), -5), 1);
+                TextPainter.DrawRectangle(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().SelectedTabLineWidth()), new SolidBrush(this.FlatProperties().SelectedTabLineColor()), DrawingHelper.AdjustColorChannels(this.FlatProperties().SelectedTabLineColor(), -5), 1);
             }
             else if (index == _IndexOfMouseAtPagesTab)
             {

@@ -958,7 +958,7 @@ namespace SmartTabsControls
                     if ((EachTabIndex == GetActiveIndex()) && (GetFlatProperties().GetAutoSelectedTabBackColor()))
                     {
                         e.SmoothingMode = SmoothingMode.None;
-                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top, ButtonRect.Width - 1, ButtonRect.Height - 1), new SolidBrush(ColorHelper.ChangeLevel(GetFlatProperties().GetTabsColor(), -10)), ColorHelper.ChangeLevel(GetFlatProperties().GetTabsColor(), -10), 1);
+                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top, ButtonRect.Width - 1, ButtonRect.Height - 1), new SolidBrush(DrawingHelper.AdjustColorChannels(GetFlatProperties().GetTabsColor(), -10)), DrawingHelper.AdjustColorChannels(GetFlatProperties().GetTabsColor(), -10), 1);
                         e.SmoothingMode = SmoothingMode.HighQuality;
                     }
                     // Each grip dot sits GripSpace pixels below the previous one, starting at
@@ -971,7 +971,7 @@ namespace SmartTabsControls
                     e.SmoothingMode = SmoothingMode.None;
                     if (EachTabIndex == GetActiveIndex())
                     {
-                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetSelectedTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetSelectedTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetSelectedTabLineColor()), ColorHelper.ChangeLevel(GetFlatProperties().GetSelectedTabLineColor(), -5), 1);
+                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetSelectedTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetSelectedTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetSelectedTabLineColor()), DrawingHelper.AdjustColorChannels(GetFlatProperties().GetSelectedTabLineColor(), -5), 1);
                     }
                     else if (EachTabIndex == _TabsPanelsOverEnter)
                     {
