@@ -206,7 +206,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         // 
         // productPanel
         // 
-        this.productPanel.SetButtonStyle(ButtonStyle.Panel);
+        this.productPanel.SetButtonStyle(ButtonStyle.MiddleLeft);
         this.productPanel.BackColor = Color.Transparent;
         this.productPanel.SetHighlightColor(Color.FromArgb(200, 255, 255, 255));
         this.productPanel.SetHoverHighlightColor(Color.FromArgb(200, 255, 255, 255));
@@ -229,7 +229,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.productPanel.Location = new Point(37, 335);
         this.productPanel.Margin = new Padding(0);
         this.productPanel.Name = StringTable.GetText(-399809617);
-        this.productPanel.SetShadowMode(ImageLayout3.Tile);
+        this.productPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.productPanel.Size = new Size(271, 51);
         this.productPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.productPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -336,7 +336,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         // 
         // secondaryButton
         // 
-        this.secondaryButton.SetButtonStyle(ButtonStyle.Rounded);
+        this.secondaryButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.secondaryButton.BackColor = Color.Transparent;
         this.secondaryButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.secondaryButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -349,7 +349,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.secondaryButton.SetHoverTopColor(Color.FromArgb(204, 217, 255));
         this.secondaryButton.SetCompositingQuality(CompositingQuality.HighQuality);
         this.secondaryButton.SetCornerRadius(8);
-        this.secondaryButton.SetGlowMode(ButtonState.Hover);
+        this.secondaryButton.SetGlowMode(ButtonState.Pressed);
         this.secondaryButton.Font = new Font(StringTable.GetText(-399803699), 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
         this.secondaryButton.ForeColor = Color.Green;
         this.secondaryButton.SetTextHighlightColor(Color.FromArgb(255, 255, 230));
@@ -360,8 +360,8 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.secondaryButton.Location = new Point(27, 240);
         this.secondaryButton.Margin = new Padding(6, 5, 6, 5);
         this.secondaryButton.Name = StringTable.GetText(-399808235);
-        this.secondaryButton.SetShadowMode(ImageLayout3.Tile);
-        this.secondaryButton.SetFocusState(ImageLayout2.Stretch);
+        this.secondaryButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.secondaryButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.secondaryButton.Size = new Size(310, 60);
         this.secondaryButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.secondaryButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -386,7 +386,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         // 
         // startupButton
         // 
-        this.startupButton.SetButtonStyle(ButtonStyle.Rounded);
+        this.startupButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.startupButton.BackColor = Color.Transparent;
         this.startupButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.startupButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -399,7 +399,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.startupButton.SetHoverTopColor(Color.FromArgb(204, 217, 255));
         this.startupButton.SetCompositingQuality(CompositingQuality.HighQuality);
         this.startupButton.SetCornerRadius(8);
-        this.startupButton.SetGlowMode(ButtonState.Hover);
+        this.startupButton.SetGlowMode(ButtonState.Pressed);
         this.startupButton.Font = new Font(StringTable.GetText(-399803699), 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
         this.startupButton.ForeColor = Color.Green;
         this.startupButton.SetTextHighlightColor(Color.FromArgb(255, 255, 230));
@@ -410,8 +410,8 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.startupButton.Location = new Point(27, 85);
         this.startupButton.Margin = new Padding(6, 5, 6, 5);
         this.startupButton.Name = StringTable.GetText(-399773405);
-        this.startupButton.SetShadowMode(ImageLayout3.Tile);
-        this.startupButton.SetFocusState(ImageLayout2.Stretch);
+        this.startupButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.startupButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.startupButton.Size = new Size(310, 60);
         this.startupButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.startupButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -465,7 +465,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         // 
         // settingsButton
         // 
-        this.settingsButton.SetButtonStyle(ButtonStyle.Rounded);
+        this.settingsButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.settingsButton.BackColor = Color.Transparent;
         this.settingsButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.settingsButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -478,7 +478,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.settingsButton.SetHoverTopColor(Color.FromArgb(204, 217, 255));
         this.settingsButton.SetCompositingQuality(CompositingQuality.HighQuality);
         this.settingsButton.SetCornerRadius(8);
-        this.settingsButton.SetGlowMode(ButtonState.Hover);
+        this.settingsButton.SetGlowMode(ButtonState.Pressed);
         this.settingsButton.Font = new Font(StringTable.GetText(-399803699), 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
         this.settingsButton.ForeColor = Color.Green;
         this.settingsButton.SetTextHighlightColor(Color.FromArgb(255, 255, 230));
@@ -489,8 +489,8 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.settingsButton.Location = new Point(27, 162);
         this.settingsButton.Margin = new Padding(6, 5, 6, 5);
         this.settingsButton.Name = StringTable.GetText(-399771978);
-        this.settingsButton.SetShadowMode(ImageLayout3.Tile);
-        this.settingsButton.SetFocusState(ImageLayout2.Stretch);
+        this.settingsButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.settingsButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.settingsButton.Size = new Size(310, 60);
         this.settingsButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.settingsButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -573,7 +573,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         // 
         // okButton
         // 
-        this.okButton.SetButtonStyle(ButtonStyle.Emphasis);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleRight);
         this.okButton.BackColor = Color.Transparent;
         this.okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -586,7 +586,7 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.okButton.SetHoverTopColor(Color.FromArgb(204, 217, 255));
         this.okButton.SetCompositingQuality(CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(8);
-        this.okButton.SetGlowMode(ButtonState.Hover);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.Font = new Font(StringTable.GetText(-399803699), 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
         this.okButton.SetTextHighlightColor(Color.FromArgb(255, 255, 230));
         this.okButton.SetNormalImage((Bitmap)resources.GetObject(StringTable.GetText(-399770319)));
@@ -596,8 +596,8 @@ public sealed class AboutDialog : System.Windows.Forms.Form
         this.okButton.Location = new Point(405, 227);
         this.okButton.Margin = new Padding(6, 5, 6, 5);
         this.okButton.Name = StringTable.GetText(-399770340);
-        this.okButton.SetShadowMode(ImageLayout3.Tile);
-        this.okButton.SetFocusState(ImageLayout2.Stretch);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Size = new Size(363, 60);
         this.okButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.okButton.SetIconAlignment(ButtonBorderStyle.None);

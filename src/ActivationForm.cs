@@ -353,8 +353,8 @@ public sealed class ActivationForm : Form
         this.stationLabel.SetTextShadowColor(System.Drawing.Color.FromArgb(30, 0, 0, 0));
         this.stationLabel.SetTextShadowOffset(1);
         this.stationLabel.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
-        this.keepStationButton.SetButtonStyle(ButtonStyle.Glass);
-        this.keepStationButton.SetToggleMode(GlowButton.ToggleMode.None);
+        this.keepStationButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.keepStationButton.SetToggleMode(GlowButton.ToggleMode.Toggle);
         this.keepStationButton.BackColor = System.Drawing.Color.Transparent;
         this.keepStationButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.keepStationButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -370,7 +370,7 @@ public sealed class ActivationForm : Form
         this.keepStationButton.SetTooltipText(string.Empty);
         this.keepStationButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.keepStationButton.SetCornerRadius(8);
-        this.keepStationButton.SetGlowMode(ButtonState.Normal);
+        this.keepStationButton.SetGlowMode(ButtonState.Pressed);
         this.keepStationButton.SetHoverImage(null);
         this.keepStationButton.Font = new System.Drawing.Font("Verdana", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.keepStationButton.SetTextHighlightColor(System.Drawing.Color.FromArgb(255, 255, 230));
@@ -381,8 +381,8 @@ public sealed class ActivationForm : Form
         this.keepStationButton.Location = new System.Drawing.Point(31, 293);
         this.keepStationButton.Margin = new System.Windows.Forms.Padding(6, 5, 6, 5);
         this.keepStationButton.Name = "aakGarderPoste";
-        this.keepStationButton.SetShadowMode(ImageLayout3.Center);
-        this.keepStationButton.SetFocusState(ImageLayout2.Stretch);
+        this.keepStationButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.keepStationButton.SetFocusState(ImageLayout2.Gradient);
         this.keepStationButton.Size = new System.Drawing.Size(363, 60);
         this.keepStationButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.keepStationButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -464,8 +464,8 @@ public sealed class ActivationForm : Form
         this.footerPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.footerPanel.TabIndex = 197;
         this.footerPanel.SetPrimaryColor(System.Drawing.Color.White);
-        this.testerButton.SetButtonStyle(ButtonStyle.Glass);
-        this.testerButton.SetToggleMode(GlowButton.ToggleMode.Push);
+        this.testerButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.testerButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.testerButton.BackColor = System.Drawing.Color.Transparent;
         this.testerButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.testerButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -482,7 +482,7 @@ public sealed class ActivationForm : Form
         this.testerButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.testerButton.SetCornerRadius(8);
         this.testerButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.testerButton.SetGlowMode(ButtonState.Normal);
+        this.testerButton.SetGlowMode(ButtonState.Pressed);
         this.testerButton.SetHoverImage(null);
         this.testerButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.testerButton.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -494,8 +494,8 @@ public sealed class ActivationForm : Form
         this.testerButton.Location = new System.Drawing.Point(146, 5);
         this.testerButton.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.testerButton.Name = "aaaTesteur";
-        this.testerButton.SetShadowMode(ImageLayout3.Center);
-        this.testerButton.SetFocusState(ImageLayout2.Center);
+        this.testerButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.testerButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.testerButton.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.testerButton.Size = new System.Drawing.Size(86, 20);
         this.testerButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -530,8 +530,8 @@ public sealed class ActivationForm : Form
         this.spacerPanel.Size = new System.Drawing.Size(10, 20);
         this.spacerPanel.TabIndex = 36;
         this.spacerPanel.Visible = false;
-        this.helpButton.SetButtonStyle(ButtonStyle.Glass);
-        this.helpButton.SetToggleMode(GlowButton.ToggleMode.Push);
+        this.helpButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.helpButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.helpButton.BackColor = System.Drawing.Color.Transparent;
         this.helpButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.helpButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -548,7 +548,7 @@ public sealed class ActivationForm : Form
         this.helpButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.helpButton.SetCornerRadius(8);
         this.helpButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.helpButton.SetGlowMode(ButtonState.Normal);
+        this.helpButton.SetGlowMode(ButtonState.Pressed);
         this.helpButton.SetHoverImage(null);
         this.helpButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.helpButton.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -560,8 +560,8 @@ public sealed class ActivationForm : Form
         this.helpButton.Location = new System.Drawing.Point(242, 5);
         this.helpButton.Margin = new System.Windows.Forms.Padding(0);
         this.helpButton.Name = "aazLogoPeltario";
-        this.helpButton.SetShadowMode(ImageLayout3.Center);
-        this.helpButton.SetFocusState(ImageLayout2.Center);
+        this.helpButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.helpButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.helpButton.Size = new System.Drawing.Size(86, 20);
         this.helpButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.helpButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -587,8 +587,8 @@ public sealed class ActivationForm : Form
         this.helpButton.SetAlternateTooltipText(string.Empty);
         this.helpButton.SetPressedImage(null);
         this.helpButton.Visible = false;
-        this.cancelButton.SetButtonStyle(ButtonStyle.Glass);
-        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.Push);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -605,7 +605,7 @@ public sealed class ActivationForm : Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(8);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Normal);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage(null);
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -617,8 +617,8 @@ public sealed class ActivationForm : Form
         this.cancelButton.Location = new System.Drawing.Point(328, 5);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = "aazLogoElnenia";
-        this.cancelButton.SetShadowMode(ImageLayout3.Center);
-        this.cancelButton.SetFocusState(ImageLayout2.Center);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

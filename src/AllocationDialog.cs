@@ -359,7 +359,7 @@ public sealed class AllocationDialog : Form {
 		// 
 		// refFlashInfo
 		// 
-		this.refFlashInfo.SetButtonStyle(ButtonStyle.Glass);
+		this.refFlashInfo.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.refFlashInfo.BackColor = Color.Transparent;
 		this.refFlashInfo.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.refFlashInfo.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -383,7 +383,7 @@ public sealed class AllocationDialog : Form {
 		this.refFlashInfo.Location = new Point(0, 0);
 		this.refFlashInfo.Margin = new Padding(0);
 		this.refFlashInfo.Name = StringTable.GetText(-399809617);
-		this.refFlashInfo.SetShadowMode(ImageLayout3.Center);
+		this.refFlashInfo.SetShadowMode(ImageLayout3.Horizontal);
 		this.refFlashInfo.Size = new Size(680, 20);
 		this.refFlashInfo.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.refFlashInfo.SetIconAlignment(ButtonBorderStyle.None);
@@ -405,7 +405,7 @@ public sealed class AllocationDialog : Form {
 		// 
 		// refBtnOk
 		// 
-		this.refBtnOk.SetButtonStyle(ButtonStyle.Glass);
+		this.refBtnOk.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.refBtnOk.BackColor = Color.Transparent;
 		this.refBtnOk.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.refBtnOk.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -422,7 +422,7 @@ public sealed class AllocationDialog : Form {
 		this.refBtnOk.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.refBtnOk.SetCornerRadius(0);
 		this.refBtnOk.Cursor = Cursors.Hand;
-		this.refBtnOk.SetGlowMode(ButtonState.Normal);
+		this.refBtnOk.SetGlowMode(ButtonState.Pressed);
 		this.refBtnOk.SetHoverImage(null);
 		this.refBtnOk.Dock = DockStyle.Right;
 		this.refBtnOk.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -434,8 +434,8 @@ public sealed class AllocationDialog : Form {
 		this.refBtnOk.Location = new Point(680, 0);
 		this.refBtnOk.Margin = new Padding(0);
 		this.refBtnOk.Name = StringTable.GetText(-399809861);
-		this.refBtnOk.SetShadowMode(ImageLayout3.Center);
-		this.refBtnOk.SetFocusState(ImageLayout2.Center);
+		this.refBtnOk.SetShadowMode(ImageLayout3.Horizontal);
+		this.refBtnOk.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.refBtnOk.Size = new Size(86, 20);
 		this.refBtnOk.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.refBtnOk.SetIconAlignment(ButtonBorderStyle.None);
@@ -464,7 +464,7 @@ public sealed class AllocationDialog : Form {
 		// 
 		// refBtnCancel
 		// 
-		this.refBtnCancel.SetButtonStyle(ButtonStyle.Glass);
+		this.refBtnCancel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.refBtnCancel.BackColor = Color.Transparent;
 		this.refBtnCancel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.refBtnCancel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -481,7 +481,7 @@ public sealed class AllocationDialog : Form {
 		this.refBtnCancel.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.refBtnCancel.SetCornerRadius(0);
 		this.refBtnCancel.Cursor = Cursors.Hand;
-		this.refBtnCancel.SetGlowMode(ButtonState.Normal);
+		this.refBtnCancel.SetGlowMode(ButtonState.Pressed);
 		this.refBtnCancel.SetHoverImage(null);
 		this.refBtnCancel.Dock = DockStyle.Right;
 		this.refBtnCancel.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -493,8 +493,8 @@ public sealed class AllocationDialog : Form {
 		this.refBtnCancel.Location = new Point(766, 0);
 		this.refBtnCancel.Margin = new Padding(0);
 		this.refBtnCancel.Name = StringTable.GetText(-399809935);
-		this.refBtnCancel.SetShadowMode(ImageLayout3.Center);
-		this.refBtnCancel.SetFocusState(ImageLayout2.Center);
+		this.refBtnCancel.SetShadowMode(ImageLayout3.Horizontal);
+		this.refBtnCancel.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.refBtnCancel.Size = new Size(86, 20);
 		this.refBtnCancel.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.refBtnCancel.SetIconAlignment(ButtonBorderStyle.None);
@@ -594,7 +594,7 @@ public sealed class AllocationDialog : Form {
 		// 
 		// refBtnPercent
 		// 
-		this.refBtnPercent.SetButtonStyle(ButtonStyle.Office);
+		this.refBtnPercent.SetButtonStyle(ButtonStyle.MiddleLeft);
 		this.refBtnPercent.BackColor = Color.Transparent;
 		this.refBtnPercent.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.refBtnPercent.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -611,7 +611,7 @@ public sealed class AllocationDialog : Form {
 		this.refBtnPercent.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.refBtnPercent.SetCornerRadius(5);
 		this.refBtnPercent.Cursor = Cursors.Hand;
-		this.refBtnPercent.SetGlowMode(ButtonState.Normal);
+		this.refBtnPercent.SetGlowMode(ButtonState.Pressed);
 		this.refBtnPercent.SetHoverImage(null);
 		this.refBtnPercent.Font = new Font(StringTable.GetText(-399803699), 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
 		this.refBtnPercent.ForeColor = Color.Green;
@@ -623,8 +623,8 @@ public sealed class AllocationDialog : Form {
 		this.refBtnPercent.Location = new Point(33, 311);
 		this.refBtnPercent.Margin = new Padding(6, 5, 6, 5);
 		this.refBtnPercent.Name = StringTable.GetText(-399882971);
-		this.refBtnPercent.SetShadowMode(ImageLayout3.Center);
-		this.refBtnPercent.SetFocusState(ImageLayout2.Center);
+		this.refBtnPercent.SetShadowMode(ImageLayout3.Horizontal);
+		this.refBtnPercent.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.refBtnPercent.Size = new Size(295, 40);
 		this.refBtnPercent.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.refBtnPercent.SetIconAlignment(ButtonBorderStyle.None);

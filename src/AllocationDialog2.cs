@@ -498,7 +498,7 @@ public sealed class AllocationDialog2 : Form
         this.headerLabel.asi(System.Drawing.Color.FromArgb(30, 0, 0, 0));
         this.headerLabel.asi(1);
         this.headerLabel.asi(System.Drawing.StringTrimming.EllipsisCharacter);
-        this.rowCountPanel.SetButtonStyle(ButtonStyle.Glass);
+        this.rowCountPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.rowCountPanel.BackColor = System.Drawing.Color.Transparent;
         this.rowCountPanel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.rowCountPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -522,7 +522,7 @@ public sealed class AllocationDialog2 : Form
         this.rowCountPanel.Location = new System.Drawing.Point(0, 0);
         this.rowCountPanel.Margin = new System.Windows.Forms.Padding(0);
         this.rowCountPanel.Name = StringTable.GetText(-399809617);
-        this.rowCountPanel.SetShadowMode(ImageLayout3.Center);
+        this.rowCountPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.rowCountPanel.Size = new System.Drawing.Size(208, 20);
         this.rowCountPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.rowCountPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -541,7 +541,7 @@ public sealed class AllocationDialog2 : Form
         this.rowCountPanel.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
         this.rowCountPanel.SetBackMidColor(System.Drawing.Color.LightGray);
         this.rowCountPanel.SetShowBorder(true);
-        this.okButton.SetButtonStyle(ButtonStyle.Glass);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -556,7 +556,7 @@ public sealed class AllocationDialog2 : Form
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(0);
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.okButton.SetGlowMode(ButtonState.Hover);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.okButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -567,8 +567,8 @@ public sealed class AllocationDialog2 : Form
         this.okButton.Location = new System.Drawing.Point(208, 0);
         this.okButton.Margin = new System.Windows.Forms.Padding(0);
         this.okButton.Name = StringTable.GetText(-399809861);
-        this.okButton.SetShadowMode(ImageLayout3.Center);
-        this.okButton.SetFocusState(ImageLayout2.Center);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Size = new System.Drawing.Size(86, 20);
         this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -592,7 +592,7 @@ public sealed class AllocationDialog2 : Form
         this.okButton.SetGradientMidColor(System.Drawing.Color.LightGray);
         this.okButton.SetAnimateHover(true);
         this.okButton.Click += new System.EventHandler(this.OnOkClick);
-        this.cancelButton.SetButtonStyle(ButtonStyle.Glass);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -607,7 +607,7 @@ public sealed class AllocationDialog2 : Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(0);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Hover);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.cancelButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -618,8 +618,8 @@ public sealed class AllocationDialog2 : Form
         this.cancelButton.Location = new System.Drawing.Point(294, 0);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Center);
-        this.cancelButton.SetFocusState(ImageLayout2.Center);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

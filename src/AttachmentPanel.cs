@@ -1101,8 +1101,8 @@ public sealed class AttachmentPanel : UserControl
         //
         // pan_SideButtons
         //
-        pan_SideButtons.SetButtonStyle(ButtonStyle.Glass);
-        pan_SideButtons.SetPanelState(FlashPanel.PanelState.Normal);
+        pan_SideButtons.SetButtonStyle(ButtonStyle.MiddleCenter);
+        pan_SideButtons.SetPanelState(FlashPanel.PanelState.Dessin);
         pan_SideButtons.BackColor = Color.Silver;
         pan_SideButtons.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         pan_SideButtons.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1130,7 +1130,7 @@ public sealed class AttachmentPanel : UserControl
         pan_SideButtons.SetHoverAnimationInterval(700);
         pan_SideButtons.Location = new Point(0, 0);
         pan_SideButtons.Name = StringTable.GetText(-399781345);
-        pan_SideButtons.SetShadowMode(ImageLayout3.None);
+        pan_SideButtons.SetShadowMode(ImageLayout3.Horizontal);
         pan_SideButtons.Size = new Size(25, 278);
         pan_SideButtons.SetSmoothingMode(SmoothingMode.AntiAlias);
         pan_SideButtons.SetIconAlignment(ButtonBorderStyle.None);
@@ -1152,7 +1152,7 @@ public sealed class AttachmentPanel : UserControl
         //
         // btn_SideExtra
         //
-        btn_SideExtra.SetButtonStyle(ButtonStyle.Glass);
+        btn_SideExtra.SetButtonStyle(ButtonStyle.MiddleCenter);
         btn_SideExtra.SetToggleMode(GlowButton.ToggleMode.None);
         btn_SideExtra.BackColor = Color.Transparent;
         btn_SideExtra.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1169,7 +1169,7 @@ public sealed class AttachmentPanel : UserControl
         btn_SideExtra.SetTooltipText(string.Empty);
         btn_SideExtra.SetCompositingQuality(CompositingQuality.HighQuality);
         btn_SideExtra.SetCornerRadius(0);
-        btn_SideExtra.SetGlowMode(ButtonState.Inner);
+        btn_SideExtra.SetGlowMode(ButtonState.Pressed);
         btn_SideExtra.SetHoverImage(null);
         btn_SideExtra.Dock = DockStyle.Top;
         btn_SideExtra.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1180,8 +1180,8 @@ public sealed class AttachmentPanel : UserControl
         btn_SideExtra.SetPulseInterval(700);
         btn_SideExtra.Location = new Point(0, 130);
         btn_SideExtra.Name = StringTable.GetText(-399861783);
-        btn_SideExtra.SetShadowMode(ImageLayout3.None);
-        btn_SideExtra.SetFocusState(ImageLayout2.Center);
+        btn_SideExtra.SetShadowMode(ImageLayout3.Horizontal);
+        btn_SideExtra.SetFocusState(ImageLayout2.GradientAndGlow);
         btn_SideExtra.Size = new Size(25, 30);
         btn_SideExtra.SetSmoothingMode(SmoothingMode.AntiAlias);
         btn_SideExtra.SetIconAlignment(ButtonBorderStyle.None);
@@ -1207,7 +1207,7 @@ public sealed class AttachmentPanel : UserControl
         //
         // btn_SideSave
         //
-        btn_SideSave.SetButtonStyle(ButtonStyle.Glass);
+        btn_SideSave.SetButtonStyle(ButtonStyle.MiddleCenter);
         btn_SideSave.SetToggleMode(GlowButton.ToggleMode.None);
         btn_SideSave.BackColor = Color.Transparent;
         btn_SideSave.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1224,7 +1224,7 @@ public sealed class AttachmentPanel : UserControl
         btn_SideSave.SetTooltipText(string.Empty);
         btn_SideSave.SetCompositingQuality(CompositingQuality.HighQuality);
         btn_SideSave.SetCornerRadius(0);
-        btn_SideSave.SetGlowMode(ButtonState.Inner);
+        btn_SideSave.SetGlowMode(ButtonState.Pressed);
         btn_SideSave.SetHoverImage(null);
         btn_SideSave.Dock = DockStyle.Top;
         btn_SideSave.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1235,8 +1235,8 @@ public sealed class AttachmentPanel : UserControl
         btn_SideSave.SetPulseInterval(700);
         btn_SideSave.Location = new Point(0, 100);
         btn_SideSave.Name = StringTable.GetText(-399861794);
-        btn_SideSave.SetShadowMode(ImageLayout3.None);
-        btn_SideSave.SetFocusState(ImageLayout2.Center);
+        btn_SideSave.SetShadowMode(ImageLayout3.Horizontal);
+        btn_SideSave.SetFocusState(ImageLayout2.GradientAndGlow);
         btn_SideSave.Size = new Size(25, 30);
         btn_SideSave.SetSmoothingMode(SmoothingMode.AntiAlias);
         btn_SideSave.SetIconAlignment(ButtonBorderStyle.None);
@@ -1263,7 +1263,7 @@ public sealed class AttachmentPanel : UserControl
         //
         // btn_SideOpen
         //
-        btn_SideOpen.SetButtonStyle(ButtonStyle.Glass);
+        btn_SideOpen.SetButtonStyle(ButtonStyle.MiddleCenter);
         btn_SideOpen.SetToggleMode(GlowButton.ToggleMode.None);
         btn_SideOpen.BackColor = Color.Transparent;
         btn_SideOpen.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1280,7 +1280,7 @@ public sealed class AttachmentPanel : UserControl
         btn_SideOpen.SetTooltipText(string.Empty);
         btn_SideOpen.SetCompositingQuality(CompositingQuality.HighQuality);
         btn_SideOpen.SetCornerRadius(0);
-        btn_SideOpen.SetGlowMode(ButtonState.Inner);
+        btn_SideOpen.SetGlowMode(ButtonState.Pressed);
         btn_SideOpen.SetHoverImage(null);
         btn_SideOpen.Dock = DockStyle.Top;
         btn_SideOpen.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1291,8 +1291,8 @@ public sealed class AttachmentPanel : UserControl
         btn_SideOpen.SetPulseInterval(700);
         btn_SideOpen.Location = new Point(0, 70);
         btn_SideOpen.Name = StringTable.GetText(-399861875);
-        btn_SideOpen.SetShadowMode(ImageLayout3.None);
-        btn_SideOpen.SetFocusState(ImageLayout2.Center);
+        btn_SideOpen.SetShadowMode(ImageLayout3.Horizontal);
+        btn_SideOpen.SetFocusState(ImageLayout2.GradientAndGlow);
         btn_SideOpen.Size = new Size(25, 30);
         btn_SideOpen.SetSmoothingMode(SmoothingMode.AntiAlias);
         btn_SideOpen.SetIconAlignment(ButtonBorderStyle.None);
@@ -1328,7 +1328,7 @@ public sealed class AttachmentPanel : UserControl
         //
         // btn_SideDelete
         //
-        btn_SideDelete.SetButtonStyle(ButtonStyle.Glass);
+        btn_SideDelete.SetButtonStyle(ButtonStyle.MiddleCenter);
         btn_SideDelete.SetToggleMode(GlowButton.ToggleMode.None);
         btn_SideDelete.BackColor = Color.Transparent;
         btn_SideDelete.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1345,7 +1345,7 @@ public sealed class AttachmentPanel : UserControl
         btn_SideDelete.SetTooltipText(string.Empty);
         btn_SideDelete.SetCompositingQuality(CompositingQuality.HighQuality);
         btn_SideDelete.SetCornerRadius(0);
-        btn_SideDelete.SetGlowMode(ButtonState.Inner);
+        btn_SideDelete.SetGlowMode(ButtonState.Pressed);
         btn_SideDelete.SetHoverImage(null);
         btn_SideDelete.Dock = DockStyle.Top;
         btn_SideDelete.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1356,8 +1356,8 @@ public sealed class AttachmentPanel : UserControl
         btn_SideDelete.SetPulseInterval(700);
         btn_SideDelete.Location = new Point(0, 30);
         btn_SideDelete.Name = StringTable.GetText(-399861918);
-        btn_SideDelete.SetShadowMode(ImageLayout3.None);
-        btn_SideDelete.SetFocusState(ImageLayout2.Center);
+        btn_SideDelete.SetShadowMode(ImageLayout3.Horizontal);
+        btn_SideDelete.SetFocusState(ImageLayout2.GradientAndGlow);
         btn_SideDelete.Size = new Size(25, 30);
         btn_SideDelete.SetSmoothingMode(SmoothingMode.AntiAlias);
         btn_SideDelete.SetIconAlignment(ButtonBorderStyle.None);
@@ -1384,7 +1384,7 @@ public sealed class AttachmentPanel : UserControl
         //
         // btn_SideAdd
         //
-        btn_SideAdd.SetButtonStyle(ButtonStyle.Glass);
+        btn_SideAdd.SetButtonStyle(ButtonStyle.MiddleCenter);
         btn_SideAdd.SetToggleMode(GlowButton.ToggleMode.None);
         btn_SideAdd.BackColor = Color.Transparent;
         btn_SideAdd.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1401,7 +1401,7 @@ public sealed class AttachmentPanel : UserControl
         btn_SideAdd.SetTooltipText(string.Empty);
         btn_SideAdd.SetCompositingQuality(CompositingQuality.HighQuality);
         btn_SideAdd.SetCornerRadius(0);
-        btn_SideAdd.SetGlowMode(ButtonState.Inner);
+        btn_SideAdd.SetGlowMode(ButtonState.Pressed);
         btn_SideAdd.SetHoverImage(null);
         btn_SideAdd.Dock = DockStyle.Top;
         btn_SideAdd.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1412,8 +1412,8 @@ public sealed class AttachmentPanel : UserControl
         btn_SideAdd.SetPulseInterval(700);
         btn_SideAdd.Location = new Point(0, 0);
         btn_SideAdd.Name = StringTable.GetText(-399861933);
-        btn_SideAdd.SetShadowMode(ImageLayout3.None);
-        btn_SideAdd.SetFocusState(ImageLayout2.Center);
+        btn_SideAdd.SetShadowMode(ImageLayout3.Horizontal);
+        btn_SideAdd.SetFocusState(ImageLayout2.GradientAndGlow);
         btn_SideAdd.Size = new Size(25, 30);
         btn_SideAdd.SetSmoothingMode(SmoothingMode.AntiAlias);
         btn_SideAdd.SetIconAlignment(ButtonBorderStyle.None);

@@ -183,7 +183,7 @@ public sealed partial class Calendar2
 			public static bool operator ==(ScheduleItem left, ScheduleItem right)
 			{
 				bool result = false;
-				if (left.Source.ToValue() == right.Source.ToValue() && left.Target.ToValue() == right.Target.ToValue() && left.Title == right.Title && left.Notes == right.Notes && left.Priority == right.Priority && left.Sequence == right.Sequence && left.IsActive == right.IsActive && left.IsLocked == right.IsLocked && left.Level == right.Level && left.Rank == right.Rank && left.IsRecurring == right.IsRecurring && left.Due == right.Due && left.Count == right.Count && left.Total == right.Total && left.IsDone == right.IsDone)
+				if (left.Source.GetTotalMinutes() == right.Source.GetTotalMinutes() && left.Target.GetTotalMinutes() == right.Target.GetTotalMinutes() && left.Title == right.Title && left.Notes == right.Notes && left.Priority == right.Priority && left.Sequence == right.Sequence && left.IsActive == right.IsActive && left.IsLocked == right.IsLocked && left.Level == right.Level && left.Rank == right.Rank && left.IsRecurring == right.IsRecurring && left.Due == right.Due && left.Count == right.Count && left.Total == right.Total && left.IsDone == right.IsDone)
 				{
 					result = true;
 				}
@@ -193,7 +193,7 @@ public sealed partial class Calendar2
 			public static bool operator !=(ScheduleItem left, ScheduleItem right)
 			{
 				bool result = false;
-				if (left.Source.ToValue() != right.Source.ToValue() || left.Target.ToValue() != right.Target.ToValue() || left.Title != right.Title || left.Notes != right.Notes || left.Priority != right.Priority || left.Sequence != right.Sequence || left.IsActive != right.IsActive || left.IsLocked != right.IsLocked || left.Level != right.Level || left.Rank != right.Rank || left.IsRecurring != right.IsRecurring || left.Due != right.Due || left.Count != right.Count || left.Total != right.Total || left.IsDone != right.IsDone)
+				if (left.Source.GetTotalMinutes() != right.Source.GetTotalMinutes() || left.Target.GetTotalMinutes() != right.Target.GetTotalMinutes() || left.Title != right.Title || left.Notes != right.Notes || left.Priority != right.Priority || left.Sequence != right.Sequence || left.IsActive != right.IsActive || left.IsLocked != right.IsLocked || left.Level != right.Level || left.Rank != right.Rank || left.IsRecurring != right.IsRecurring || left.Due != right.Due || left.Count != right.Count || left.Total != right.Total || left.IsDone != right.IsDone)
 				{
 					result = true;
 				}

@@ -1570,7 +1570,7 @@ public sealed class CalendarBar : UserControl
 		this.calendar1.BigDayShadowOffset = 0;
 		this.calendar1.Year = 2013;
 		this.calendar1.DateSelected += new global::CalendarControl.DateSelectedHandler(this.OnDateSelected);
-		this.headerPanel.SetButtonStyle(global::ButtonStyle.Glass);
+		this.headerPanel.SetButtonStyle(global::ButtonStyle.MiddleCenter);
 		this.headerPanel.BackColor = global::System.Drawing.Color.Transparent;
 		this.headerPanel.SetHighlightColor(global::System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.headerPanel.SetHoverHighlightColor(global::System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1607,7 +1607,7 @@ public sealed class CalendarBar : UserControl
 		this.headerPanel.Location = new global::System.Drawing.Point(0, 0);
 		this.headerPanel.Margin = new global::System.Windows.Forms.Padding(0);
 		this.headerPanel.Name = StringTable.GetText(-399819956);
-		this.headerPanel.SetShadowMode(global::ImageLayout3.Stretch);
+		this.headerPanel.SetShadowMode(global::ImageLayout3.Horizontal);
 		this.headerPanel.Padding = new global::System.Windows.Forms.Padding(5, 0, 10, 0);
 		this.headerPanel.Size = new global::System.Drawing.Size(1000, 32);
 		this.headerPanel.SetSmoothingMode(global::System.Drawing.Drawing2D.SmoothingMode.AntiAlias);

@@ -1409,8 +1409,8 @@ public sealed class ChartEditorForm : Form {
     // 
     // groupBox1
     // 
-    this.groupBox1.SetButtonStyle(ButtonStyle.Custom);
-    this.groupBox1.SetPanelState(FlashPanel.PanelState.Normal);
+    this.groupBox1.SetButtonStyle(ButtonStyle.MiddleCenter);
+    this.groupBox1.SetPanelState(FlashPanel.PanelState.Dessin);
     this.groupBox1.BackColor = Color.Transparent;
     this.groupBox1.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
     this.groupBox1.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1435,7 +1435,7 @@ public sealed class ChartEditorForm : Form {
     this.groupBox1.Location = new Point(200, 0);
     this.groupBox1.Margin = new Padding(0);
     this.groupBox1.Name = StringTable.GetText(-399809617);
-    this.groupBox1.SetShadowMode(ImageLayout3.Center);
+    this.groupBox1.SetShadowMode(ImageLayout3.Horizontal);
     this.groupBox1.Size = new Size(698, 20);
     this.groupBox1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.groupBox1.SetIconAlignment(ButtonBorderStyle.None);
@@ -1472,8 +1472,8 @@ public sealed class ChartEditorForm : Form {
     // 
     // toolStrip1
     // 
-    this.toolStrip1.SetButtonStyle(ButtonStyle.Custom);
-    this.toolStrip1.SetPanelState(FlashPanel.PanelState.Normal);
+    this.toolStrip1.SetButtonStyle(ButtonStyle.MiddleCenter);
+    this.toolStrip1.SetPanelState(FlashPanel.PanelState.Dessin);
     this.toolStrip1.BackColor = Color.Transparent;
     this.toolStrip1.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
     this.toolStrip1.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1496,7 +1496,7 @@ public sealed class ChartEditorForm : Form {
     this.toolStrip1.Location = new Point(0, 0);
     this.toolStrip1.Margin = new Padding(0);
     this.toolStrip1.Name = StringTable.GetText(-399822083);
-    this.toolStrip1.SetShadowMode(ImageLayout3.Center);
+    this.toolStrip1.SetShadowMode(ImageLayout3.Horizontal);
     this.toolStrip1.Size = new Size(5, 20);
     this.toolStrip1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.toolStrip1.SetIconAlignment(ButtonBorderStyle.None);
@@ -1518,7 +1518,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // printButton
     // 
-    this.printButton.SetButtonStyle(ButtonStyle.Custom);
+    this.printButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.printButton.SetToggleMode(GlowButton.ToggleMode.None);
     this.printButton.BackColor = Color.Transparent;
     this.printButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1536,7 +1536,7 @@ public sealed class ChartEditorForm : Form {
     this.printButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.printButton.SetCornerRadius(0);
     this.printButton.Cursor = Cursors.Hand;
-    this.printButton.SetGlowMode(ButtonState.Hover);
+    this.printButton.SetGlowMode(ButtonState.Pressed);
     this.printButton.SetHoverImage((Bitmap) null);
     this.printButton.Dock = DockStyle.Left;
     this.printButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -1548,8 +1548,8 @@ public sealed class ChartEditorForm : Form {
     this.printButton.Location = new Point(175, 0);
     this.printButton.Margin = new Padding(0);
     this.printButton.Name = StringTable.GetText(-399822120);
-    this.printButton.SetShadowMode(ImageLayout3.Center);
-    this.printButton.SetFocusState(ImageLayout2.Center);
+    this.printButton.SetShadowMode(ImageLayout3.Horizontal);
+    this.printButton.SetFocusState(ImageLayout2.GradientAndGlow);
     this.printButton.Size = new Size(25, 20);
     this.printButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.printButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1578,7 +1578,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // saveButton
     // 
-    this.saveButton.SetButtonStyle(ButtonStyle.Custom);
+    this.saveButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.saveButton.SetToggleMode(GlowButton.ToggleMode.None);
     this.saveButton.BackColor = Color.Transparent;
     this.saveButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1596,7 +1596,7 @@ public sealed class ChartEditorForm : Form {
     this.saveButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.saveButton.SetCornerRadius(0);
     this.saveButton.Cursor = Cursors.Hand;
-    this.saveButton.SetGlowMode(ButtonState.Hover);
+    this.saveButton.SetGlowMode(ButtonState.Pressed);
     this.saveButton.SetHoverImage((Bitmap) null);
     this.saveButton.Dock = DockStyle.Left;
     this.saveButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -1608,8 +1608,8 @@ public sealed class ChartEditorForm : Form {
     this.saveButton.Location = new Point(150, 0);
     this.saveButton.Margin = new Padding(0);
     this.saveButton.Name = StringTable.GetText(-399822202);
-    this.saveButton.SetShadowMode(ImageLayout3.Center);
-    this.saveButton.SetFocusState(ImageLayout2.Center);
+    this.saveButton.SetShadowMode(ImageLayout3.Horizontal);
+    this.saveButton.SetFocusState(ImageLayout2.GradientAndGlow);
     this.saveButton.Size = new Size(25, 20);
     this.saveButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.saveButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1638,8 +1638,8 @@ public sealed class ChartEditorForm : Form {
     // 
     // groupBox3
     // 
-    this.groupBox3.SetButtonStyle(ButtonStyle.Custom);
-    this.groupBox3.SetPanelState(FlashPanel.PanelState.Normal);
+    this.groupBox3.SetButtonStyle(ButtonStyle.MiddleCenter);
+    this.groupBox3.SetPanelState(FlashPanel.PanelState.Dessin);
     this.groupBox3.BackColor = Color.Transparent;
     this.groupBox3.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
     this.groupBox3.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1662,7 +1662,7 @@ public sealed class ChartEditorForm : Form {
     this.groupBox3.Location = new Point(145, 0);
     this.groupBox3.Margin = new Padding(0);
     this.groupBox3.Name = StringTable.GetText(-399822234);
-    this.groupBox3.SetShadowMode(ImageLayout3.Center);
+    this.groupBox3.SetShadowMode(ImageLayout3.Horizontal);
     this.groupBox3.Size = new Size(5, 20);
     this.groupBox3.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.groupBox3.SetIconAlignment(ButtonBorderStyle.None);
@@ -1684,7 +1684,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // downButton
     // 
-    this.downButton.SetButtonStyle(ButtonStyle.Custom);
+    this.downButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.downButton.SetToggleMode(GlowButton.ToggleMode.None);
     this.downButton.BackColor = Color.Transparent;
     this.downButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1702,7 +1702,7 @@ public sealed class ChartEditorForm : Form {
     this.downButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.downButton.SetCornerRadius(0);
     this.downButton.Cursor = Cursors.Hand;
-    this.downButton.SetGlowMode(ButtonState.Hover);
+    this.downButton.SetGlowMode(ButtonState.Pressed);
     this.downButton.SetHoverImage((Bitmap) null);
     this.downButton.Dock = DockStyle.Left;
     this.downButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -1714,8 +1714,8 @@ public sealed class ChartEditorForm : Form {
     this.downButton.Location = new Point(120, 0);
     this.downButton.Margin = new Padding(0);
     this.downButton.Name = StringTable.GetText(-399811958);
-    this.downButton.SetShadowMode(ImageLayout3.Center);
-    this.downButton.SetFocusState(ImageLayout2.Center);
+    this.downButton.SetShadowMode(ImageLayout3.Horizontal);
+    this.downButton.SetFocusState(ImageLayout2.GradientAndGlow);
     this.downButton.Size = new Size(25, 20);
     this.downButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.downButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1744,7 +1744,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // upButton
     // 
-    this.upButton.SetButtonStyle(ButtonStyle.Custom);
+    this.upButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.upButton.SetToggleMode(GlowButton.ToggleMode.None);
     this.upButton.BackColor = Color.Transparent;
     this.upButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1762,7 +1762,7 @@ public sealed class ChartEditorForm : Form {
     this.upButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.upButton.SetCornerRadius(0);
     this.upButton.Cursor = Cursors.Hand;
-    this.upButton.SetGlowMode(ButtonState.Hover);
+    this.upButton.SetGlowMode(ButtonState.Pressed);
     this.upButton.SetHoverImage((Bitmap) null);
     this.upButton.Dock = DockStyle.Left;
     this.upButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -1774,8 +1774,8 @@ public sealed class ChartEditorForm : Form {
     this.upButton.Location = new Point(95, 0);
     this.upButton.Margin = new Padding(0);
     this.upButton.Name = StringTable.GetText(-399811996);
-    this.upButton.SetShadowMode(ImageLayout3.Center);
-    this.upButton.SetFocusState(ImageLayout2.Center);
+    this.upButton.SetShadowMode(ImageLayout3.Horizontal);
+    this.upButton.SetFocusState(ImageLayout2.GradientAndGlow);
     this.upButton.Size = new Size(25, 20);
     this.upButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.upButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1804,8 +1804,8 @@ public sealed class ChartEditorForm : Form {
     // 
     // groupBox2
     // 
-    this.groupBox2.SetButtonStyle(ButtonStyle.Custom);
-    this.groupBox2.SetPanelState(FlashPanel.PanelState.Normal);
+    this.groupBox2.SetButtonStyle(ButtonStyle.MiddleCenter);
+    this.groupBox2.SetPanelState(FlashPanel.PanelState.Dessin);
     this.groupBox2.BackColor = Color.Transparent;
     this.groupBox2.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
     this.groupBox2.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1828,7 +1828,7 @@ public sealed class ChartEditorForm : Form {
     this.groupBox2.Location = new Point(90, 0);
     this.groupBox2.Margin = new Padding(0);
     this.groupBox2.Name = StringTable.GetText(-399822217);
-    this.groupBox2.SetShadowMode(ImageLayout3.Center);
+    this.groupBox2.SetShadowMode(ImageLayout3.Horizontal);
     this.groupBox2.Size = new Size(5, 20);
     this.groupBox2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.groupBox2.SetIconAlignment(ButtonBorderStyle.None);
@@ -1850,7 +1850,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // deleteButton
     // 
-    this.deleteButton.SetButtonStyle(ButtonStyle.Custom);
+    this.deleteButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.deleteButton.SetToggleMode(GlowButton.ToggleMode.None);
     this.deleteButton.BackColor = Color.Transparent;
     this.deleteButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1868,7 +1868,7 @@ public sealed class ChartEditorForm : Form {
     this.deleteButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.deleteButton.SetCornerRadius(0);
     this.deleteButton.Cursor = Cursors.Hand;
-    this.deleteButton.SetGlowMode(ButtonState.Hover);
+    this.deleteButton.SetGlowMode(ButtonState.Pressed);
     this.deleteButton.SetHoverImage((Bitmap) null);
     this.deleteButton.Dock = DockStyle.Left;
     this.deleteButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -1880,8 +1880,8 @@ public sealed class ChartEditorForm : Form {
     this.deleteButton.Location = new Point(60, 0);
     this.deleteButton.Margin = new Padding(0);
     this.deleteButton.Name = StringTable.GetText(-399812015);
-    this.deleteButton.SetShadowMode(ImageLayout3.Center);
-    this.deleteButton.SetFocusState(ImageLayout2.Center);
+    this.deleteButton.SetShadowMode(ImageLayout3.Horizontal);
+    this.deleteButton.SetFocusState(ImageLayout2.GradientAndGlow);
     this.deleteButton.Size = new Size(30, 20);
     this.deleteButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.deleteButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1910,7 +1910,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // renameButton
     // 
-    this.renameButton.SetButtonStyle(ButtonStyle.Custom);
+    this.renameButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.renameButton.SetToggleMode(GlowButton.ToggleMode.None);
     this.renameButton.BackColor = Color.Transparent;
     this.renameButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1928,7 +1928,7 @@ public sealed class ChartEditorForm : Form {
     this.renameButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.renameButton.SetCornerRadius(0);
     this.renameButton.Cursor = Cursors.Hand;
-    this.renameButton.SetGlowMode(ButtonState.Hover);
+    this.renameButton.SetGlowMode(ButtonState.Pressed);
     this.renameButton.SetHoverImage((Bitmap) null);
     this.renameButton.Dock = DockStyle.Left;
     this.renameButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -1940,8 +1940,8 @@ public sealed class ChartEditorForm : Form {
     this.renameButton.Location = new Point(30, 0);
     this.renameButton.Margin = new Padding(0);
     this.renameButton.Name = StringTable.GetText(-399812065);
-    this.renameButton.SetShadowMode(ImageLayout3.Center);
-    this.renameButton.SetFocusState(ImageLayout2.Center);
+    this.renameButton.SetShadowMode(ImageLayout3.Horizontal);
+    this.renameButton.SetFocusState(ImageLayout2.GradientAndGlow);
     this.renameButton.Size = new Size(30, 20);
     this.renameButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.renameButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1970,7 +1970,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // addItemButton
     // 
-    this.addItemButton.SetButtonStyle(ButtonStyle.Custom);
+    this.addItemButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.addItemButton.SetToggleMode(GlowButton.ToggleMode.None);
     this.addItemButton.BackColor = Color.Transparent;
     this.addItemButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1988,7 +1988,7 @@ public sealed class ChartEditorForm : Form {
     this.addItemButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.addItemButton.SetCornerRadius(0);
     this.addItemButton.Cursor = Cursors.Hand;
-    this.addItemButton.SetGlowMode(ButtonState.Hover);
+    this.addItemButton.SetGlowMode(ButtonState.Pressed);
     this.addItemButton.SetHoverImage((Bitmap) null);
     this.addItemButton.Dock = DockStyle.Left;
     this.addItemButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -2000,8 +2000,8 @@ public sealed class ChartEditorForm : Form {
     this.addItemButton.Location = new Point(0, 0);
     this.addItemButton.Margin = new Padding(0);
     this.addItemButton.Name = StringTable.GetText(-399811639);
-    this.addItemButton.SetShadowMode(ImageLayout3.Center);
-    this.addItemButton.SetFocusState(ImageLayout2.Center);
+    this.addItemButton.SetShadowMode(ImageLayout3.Horizontal);
+    this.addItemButton.SetFocusState(ImageLayout2.GradientAndGlow);
     this.addItemButton.Size = new Size(30, 20);
     this.addItemButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.addItemButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2030,7 +2030,7 @@ public sealed class ChartEditorForm : Form {
     // 
     // button2
     // 
-    this.button2.SetButtonStyle(ButtonStyle.Custom);
+    this.button2.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.button2.SetToggleMode(GlowButton.ToggleMode.None);
     this.button2.BackColor = Color.Transparent;
     this.button2.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2048,7 +2048,7 @@ public sealed class ChartEditorForm : Form {
     this.button2.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.button2.SetCornerRadius(0);
     this.button2.Cursor = Cursors.Hand;
-    this.button2.SetGlowMode(ButtonState.Hover);
+    this.button2.SetGlowMode(ButtonState.Pressed);
     this.button2.SetHoverImage((Bitmap) null);
     this.button2.Dock = DockStyle.Right;
     this.button2.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte) (0)));
@@ -2060,8 +2060,8 @@ public sealed class ChartEditorForm : Form {
     this.button2.Location = new Point(898, 0);
     this.button2.Margin = new Padding(0);
     this.button2.Name = StringTable.GetText(-399809988);
-    this.button2.SetShadowMode(ImageLayout3.Center);
-    this.button2.SetFocusState(ImageLayout2.Center);
+    this.button2.SetShadowMode(ImageLayout3.Horizontal);
+    this.button2.SetFocusState(ImageLayout2.GradientAndGlow);
     this.button2.Size = new Size(86, 20);
     this.button2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.button2.SetIconAlignment(ButtonBorderStyle.None);

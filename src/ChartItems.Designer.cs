@@ -74,6 +74,116 @@ public sealed class ChartItems
 			subCaptionShadowDepth = 1;
 			imageBounds = new Rectangle(26, 3, 48, 48);
 		}
+
+		public bool pym()
+		{
+			return selected;
+		}
+
+		public Point pyf()
+		{
+			return location;
+		}
+
+		public Size pye()
+		{
+			return itemSize;
+		}
+
+		public Image pyl()
+		{
+			return image;
+		}
+
+		public Rectangle pyt()
+		{
+			return imageBounds;
+		}
+
+		public string ike()
+		{
+			return name;
+		}
+
+		public string ikf()
+		{
+			return caption;
+		}
+
+		public Rectangle pyg()
+		{
+			return captionBounds;
+		}
+
+		public Font pyh()
+		{
+			return captionFont;
+		}
+
+		public ContentAlignment pyi()
+		{
+			return captionAlignment;
+		}
+
+		public Color pyj()
+		{
+			return captionColor;
+		}
+
+		public Color pyn()
+		{
+			return captionHighlightColor;
+		}
+
+		public Color ikg()
+		{
+			return captionShadowColor;
+		}
+
+		public int pyk()
+		{
+			return captionShadowDepth;
+		}
+
+		public string pys()
+		{
+			return subCaption;
+		}
+
+		public Rectangle pyo()
+		{
+			return subCaptionBounds;
+		}
+
+		public Font pyp()
+		{
+			return subCaptionFont;
+		}
+
+		public ContentAlignment pyq()
+		{
+			return subCaptionAlignment;
+		}
+
+		public Color ikh()
+		{
+			return subCaptionColor;
+		}
+
+		public Color iki()
+		{
+			return subCaptionHighlightColor;
+		}
+
+		public Color ikj()
+		{
+			return subCaptionShadowColor;
+		}
+
+		public int pyr()
+		{
+			return subCaptionShadowDepth;
+		}
 	}
 
 	[DefaultMember("Item")]
@@ -84,6 +194,11 @@ public sealed class ChartItems
 		public ChartItemCollection(GradientListControl e)
 		{
 			owner = e;
+		}
+
+		public ChartItemStyle ikl(int index)
+		{
+			return (ChartItemStyle)List[index];
 		}
 	}
 }

@@ -272,8 +272,8 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		//
 		//Pb0
 		//
-		this._Pb0.SetButtonStyle(ButtonStyle.Rounded);
-		this._Pb0.SetToggleMode(GlowButton.ToggleMode.Normal);
+		this._Pb0.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this._Pb0.SetToggleMode(GlowButton.ToggleMode.None);
 		this._Pb0.BackColor = System.Drawing.Color.Transparent;
 		this._Pb0.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this._Pb0.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -290,7 +290,7 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		this._Pb0.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this._Pb0.SetCornerRadius(8);
 		this._Pb0.Cursor = System.Windows.Forms.Cursors.Hand;
-		this._Pb0.SetGlowMode(ButtonState.Glow);
+		this._Pb0.SetGlowMode(ButtonState.Pressed);
 		this._Pb0.SetHoverImage(null);
 		this._Pb0.Dock = System.Windows.Forms.DockStyle.Right;
 		this._Pb0.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -302,8 +302,8 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		this._Pb0.Location = new System.Drawing.Point(188, 5);
 		this._Pb0.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this._Pb0.Name = "_Pb0";
-		this._Pb0.SetShadowMode(ImageLayout3.Center);
-		this._Pb0.SetFocusState(ImageLayout2.Stretch);
+		this._Pb0.SetShadowMode(ImageLayout3.Horizontal);
+		this._Pb0.SetFocusState(ImageLayout2.GradientAndGlow);
 		this._Pb0.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this._Pb0.Size = new System.Drawing.Size(86, 20);
 		this._Pb0.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -343,8 +343,8 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		//
 		//Pb1
 		//
-		this._Pb1.SetButtonStyle(ButtonStyle.Rounded);
-		this._Pb1.SetToggleMode(GlowButton.ToggleMode.Normal);
+		this._Pb1.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this._Pb1.SetToggleMode(GlowButton.ToggleMode.None);
 		this._Pb1.BackColor = System.Drawing.Color.Transparent;
 		this._Pb1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this._Pb1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -361,7 +361,7 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		this._Pb1.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this._Pb1.SetCornerRadius(8);
 		this._Pb1.Cursor = System.Windows.Forms.Cursors.Hand;
-		this._Pb1.SetGlowMode(ButtonState.Glow);
+		this._Pb1.SetGlowMode(ButtonState.Pressed);
 		this._Pb1.SetHoverImage(null);
 		this._Pb1.Dock = System.Windows.Forms.DockStyle.Right;
 		this._Pb1.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -373,8 +373,8 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		this._Pb1.Location = new System.Drawing.Point(284, 5);
 		this._Pb1.Margin = new System.Windows.Forms.Padding(0);
 		this._Pb1.Name = "_Pb1";
-		this._Pb1.SetShadowMode(ImageLayout3.Center);
-		this._Pb1.SetFocusState(ImageLayout2.Stretch);
+		this._Pb1.SetShadowMode(ImageLayout3.Horizontal);
+		this._Pb1.SetFocusState(ImageLayout2.GradientAndGlow);
 		this._Pb1.Size = new System.Drawing.Size(86, 20);
 		this._Pb1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this._Pb1.SetIconAlignment(ButtonBorderStyle.None);

@@ -707,7 +707,7 @@ public sealed class CriteriaEditorForm : Form
 			131072
 		}));
 		this.decimalTextBox.TextChanged += new EventHandler(this.Value_Changed);
-		this.statusPanel.SetButtonStyle(ButtonStyle.Gradient);
+		this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.statusPanel.BackColor = Color.Transparent;
 		this.statusPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.statusPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -729,7 +729,7 @@ public sealed class CriteriaEditorForm : Form
 		this.statusPanel.Location = new Point(60, 0);
 		this.statusPanel.Margin = new Padding(0);
 		this.statusPanel.Name = StringTable.GetText(-399809617);
-		this.statusPanel.SetShadowMode(ImageLayout3.Tile);
+		this.statusPanel.SetShadowMode(ImageLayout3.Horizontal);
 		this.statusPanel.Size = new Size(536, 20);
 		this.statusPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -747,7 +747,7 @@ public sealed class CriteriaEditorForm : Form
 		this.statusPanel.SetShadowBlur(0);
 		this.statusPanel.SetBackTopColor(Color.WhiteSmoke);
 		this.statusPanel.SetBackMidColor(Color.LightGray);
-		this.secondToolButton.SetButtonStyle(ButtonStyle.Gradient);
+		this.secondToolButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.secondToolButton.BackColor = Color.Transparent;
 		this.secondToolButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.secondToolButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -761,7 +761,7 @@ public sealed class CriteriaEditorForm : Form
 		this.secondToolButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.secondToolButton.SetCornerRadius(0);
 		this.secondToolButton.Cursor = Cursors.Hand;
-		this.secondToolButton.SetGlowMode(ButtonState.Glow);
+		this.secondToolButton.SetGlowMode(ButtonState.Pressed);
 		this.secondToolButton.Dock = DockStyle.Left;
 		this.secondToolButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		this.secondToolButton.SetTextHighlightColor(Color.AliceBlue);
@@ -772,8 +772,8 @@ public sealed class CriteriaEditorForm : Form
 		this.secondToolButton.Location = new Point(30, 0);
 		this.secondToolButton.Margin = new Padding(0);
 		this.secondToolButton.Name = StringTable.GetText(-399812727);
-		this.secondToolButton.SetShadowMode(ImageLayout3.Tile);
-		this.secondToolButton.SetFocusState(ImageLayout2.Tile);
+		this.secondToolButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.secondToolButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.secondToolButton.Size = new Size(30, 20);
 		this.secondToolButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.secondToolButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -797,7 +797,7 @@ public sealed class CriteriaEditorForm : Form
 		this.secondToolButton.SetGradientMidColor(Color.LightGray);
 		this.secondToolButton.Visible = false;
 		this.secondToolButton.Click += new EventHandler(this.secondToolButton_Click);
-		this.firstToolButton.SetButtonStyle(ButtonStyle.Gradient);
+		this.firstToolButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.firstToolButton.BackColor = Color.Transparent;
 		this.firstToolButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.firstToolButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -811,7 +811,7 @@ public sealed class CriteriaEditorForm : Form
 		this.firstToolButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.firstToolButton.SetCornerRadius(0);
 		this.firstToolButton.Cursor = Cursors.Hand;
-		this.firstToolButton.SetGlowMode(ButtonState.Glow);
+		this.firstToolButton.SetGlowMode(ButtonState.Pressed);
 		this.firstToolButton.Dock = DockStyle.Left;
 		this.firstToolButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		this.firstToolButton.SetTextHighlightColor(Color.AliceBlue);
@@ -822,8 +822,8 @@ public sealed class CriteriaEditorForm : Form
 		this.firstToolButton.Location = new Point(0, 0);
 		this.firstToolButton.Margin = new Padding(0);
 		this.firstToolButton.Name = StringTable.GetText(-399812691);
-		this.firstToolButton.SetShadowMode(ImageLayout3.Tile);
-		this.firstToolButton.SetFocusState(ImageLayout2.Tile);
+		this.firstToolButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.firstToolButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.firstToolButton.Size = new Size(30, 20);
 		this.firstToolButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.firstToolButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -847,7 +847,7 @@ public sealed class CriteriaEditorForm : Form
 		this.firstToolButton.SetGradientMidColor(Color.LightGray);
 		this.firstToolButton.Visible = false;
 		this.firstToolButton.Click += new EventHandler(this.firstToolButton_Click);
-		this.okButton.SetButtonStyle(ButtonStyle.Gradient);
+		this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.okButton.BackColor = Color.Transparent;
 		this.okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -861,7 +861,7 @@ public sealed class CriteriaEditorForm : Form
 		this.okButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.okButton.SetCornerRadius(0);
 		this.okButton.Cursor = Cursors.Hand;
-		this.okButton.SetGlowMode(ButtonState.Glow);
+		this.okButton.SetGlowMode(ButtonState.Pressed);
 		this.okButton.Dock = DockStyle.Right;
 		this.okButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		this.okButton.SetTextHighlightColor(Color.AliceBlue);
@@ -872,8 +872,8 @@ public sealed class CriteriaEditorForm : Form
 		this.okButton.Location = new Point(596, 0);
 		this.okButton.Margin = new Padding(0);
 		this.okButton.Name = StringTable.GetText(-399809861);
-		this.okButton.SetShadowMode(ImageLayout3.Tile);
-		this.okButton.SetFocusState(ImageLayout2.Tile);
+		this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.okButton.Size = new Size(86, 20);
 		this.okButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -896,7 +896,7 @@ public sealed class CriteriaEditorForm : Form
 		this.okButton.SetGradientTopColor(Color.WhiteSmoke);
 		this.okButton.SetGradientMidColor(Color.LightGray);
 		this.okButton.Click += new EventHandler(this.okButton_Click);
-		this.cancelButton.SetButtonStyle(ButtonStyle.Gradient);
+		this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.cancelButton.BackColor = Color.Transparent;
 		this.cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -910,7 +910,7 @@ public sealed class CriteriaEditorForm : Form
 		this.cancelButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.cancelButton.SetCornerRadius(0);
 		this.cancelButton.Cursor = Cursors.Hand;
-		this.cancelButton.SetGlowMode(ButtonState.Glow);
+		this.cancelButton.SetGlowMode(ButtonState.Pressed);
 		this.cancelButton.Dock = DockStyle.Right;
 		this.cancelButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		this.cancelButton.SetTextHighlightColor(Color.AliceBlue);
@@ -921,8 +921,8 @@ public sealed class CriteriaEditorForm : Form
 		this.cancelButton.Location = new Point(682, 0);
 		this.cancelButton.Margin = new Padding(0);
 		this.cancelButton.Name = StringTable.GetText(-399809935);
-		this.cancelButton.SetShadowMode(ImageLayout3.Tile);
-		this.cancelButton.SetFocusState(ImageLayout2.Tile);
+		this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.cancelButton.Size = new Size(86, 20);
 		this.cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

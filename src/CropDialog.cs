@@ -80,7 +80,7 @@ sealed public class CropDialog : Form
         cancelButton = new GlowButton();
         bottomPanel.SuspendLayout();
         SuspendLayout();
-        zoomButton.SetButtonStyle(ButtonStyle.RoundedBevel);
+        zoomButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         zoomButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         zoomButton.SetToggleMode(GlowButton.ToggleMode.None);
         zoomButton.BackColor = Color.Transparent;
@@ -99,7 +99,7 @@ sealed public class CropDialog : Form
         zoomButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         zoomButton.SetCornerRadius(8);
         zoomButton.Cursor = Cursors.Hand;
-        zoomButton.SetGlowMode(ButtonState.Raised);
+        zoomButton.SetGlowMode(ButtonState.Hover);
         zoomButton.SetHoverImage(null);
         zoomButton.Font = new Font("Tahoma", 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
         zoomButton.ForeColor = Color.Green;
@@ -111,8 +111,8 @@ sealed public class CropDialog : Form
         zoomButton.Location = new Point(448, 6);
         zoomButton.Margin = new Padding(6, 5, 6, 5);
         zoomButton.Name = "BtnAceptar";
-        zoomButton.SetShadowMode(ImageLayout3.Tile);
-        zoomButton.SetFocusState(ImageLayout2.Center);
+        zoomButton.SetShadowMode(ImageLayout3.Horizontal);
+        zoomButton.SetFocusState(ImageLayout2.GradientAndGlow);
         zoomButton.Size = new Size(30, 30);
         zoomButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.HighQuality);
         zoomButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -136,7 +136,7 @@ sealed public class CropDialog : Form
         zoomButton.SetAnimateHover(true);
         zoomButton.SetAlternateTooltipText("");
         zoomButton.SetPressedImage(null);
-        eraserButton.SetButtonStyle(ButtonStyle.RoundedBevel);
+        eraserButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         eraserButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         eraserButton.SetToggleMode(GlowButton.ToggleMode.None);
         eraserButton.BackColor = Color.Transparent;
@@ -155,7 +155,7 @@ sealed public class CropDialog : Form
         eraserButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         eraserButton.SetCornerRadius(8);
         eraserButton.Cursor = Cursors.Hand;
-        eraserButton.SetGlowMode(ButtonState.Raised);
+        eraserButton.SetGlowMode(ButtonState.Hover);
         eraserButton.SetHoverImage(null);
         eraserButton.Font = new Font("Tahoma", 12.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
         eraserButton.ForeColor = Color.Green;
@@ -167,8 +167,8 @@ sealed public class CropDialog : Form
         eraserButton.Location = new Point(480, 6);
         eraserButton.Margin = new Padding(6, 5, 6, 5);
         eraserButton.Name = "BtnEraser";
-        eraserButton.SetShadowMode(ImageLayout3.Tile);
-        eraserButton.SetFocusState(ImageLayout2.Center);
+        eraserButton.SetShadowMode(ImageLayout3.Horizontal);
+        eraserButton.SetFocusState(ImageLayout2.GradientAndGlow);
         eraserButton.Size = new Size(30, 30);
         eraserButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.HighQuality);
         eraserButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -262,7 +262,7 @@ sealed public class CropDialog : Form
         bottomPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         bottomPanel.TabIndex = 213;
         bottomPanel.SetPrimaryColor(Color.White);
-        okButton.SetButtonStyle(ButtonStyle.RoundedBevel);
+        okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         okButton.SetToggleMode(GlowButton.ToggleMode.Toggle);
         okButton.BackColor = Color.Transparent;
         okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -280,7 +280,7 @@ sealed public class CropDialog : Form
         okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         okButton.SetCornerRadius(8);
         okButton.Cursor = Cursors.Hand;
-        okButton.SetGlowMode(ButtonState.Flat);
+        okButton.SetGlowMode(ButtonState.Pressed);
         okButton.SetHoverImage(null);
         okButton.Dock = DockStyle.Right;
         okButton.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -292,8 +292,8 @@ sealed public class CropDialog : Form
         okButton.Location = new Point(328, 5);
         okButton.Margin = new Padding(10, 0, 10, 0);
         okButton.Name = "BtnConfirmar";
-        okButton.SetShadowMode(ImageLayout3.Tile);
-        okButton.SetFocusState(ImageLayout2.Center);
+        okButton.SetShadowMode(ImageLayout3.Horizontal);
+        okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         okButton.Padding = new Padding(10, 0, 10, 0);
         okButton.Size = new Size(86, 20);
         okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -327,7 +327,7 @@ sealed public class CropDialog : Form
         spacerPanel.Name = "Label1";
         spacerPanel.Size = new Size(10, 20);
         spacerPanel.TabIndex = 36;
-        cancelButton.SetButtonStyle(ButtonStyle.RoundedBevel);
+        cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         cancelButton.SetToggleMode(GlowButton.ToggleMode.Toggle);
         cancelButton.BackColor = Color.Transparent;
         cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -345,7 +345,7 @@ sealed public class CropDialog : Form
         cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         cancelButton.SetCornerRadius(8);
         cancelButton.Cursor = Cursors.Hand;
-        cancelButton.SetGlowMode(ButtonState.Flat);
+        cancelButton.SetGlowMode(ButtonState.Pressed);
         cancelButton.SetHoverImage(null);
         cancelButton.Dock = DockStyle.Right;
         cancelButton.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -357,8 +357,8 @@ sealed public class CropDialog : Form
         cancelButton.Location = new Point(424, 5);
         cancelButton.Margin = new Padding(0);
         cancelButton.Name = "awe2";
-        cancelButton.SetShadowMode(ImageLayout3.Tile);
-        cancelButton.SetFocusState(ImageLayout2.Center);
+        cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         cancelButton.Size = new Size(86, 20);
         cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         cancelButton.SetIconAlignment(ButtonBorderStyle.None);

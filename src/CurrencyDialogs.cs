@@ -52,5 +52,19 @@ public sealed class CurrencyDialogs
         public ReservedOptions()
         {
         }
+        /// <summary>
+        /// The table of the stored queries, as FileFormatter and ChartIdHelper name it.
+        /// </summary>
+        public static string drb()
+        {
+            return StringTable.GetText(-399819193);
+        }
+        /// <summary>
+        /// The table of the stored charts.
+        /// </summary>
+        public static string drc()
+        {
+            return StringTable.GetText(-399819222);
+        }
     }
 }

@@ -52,8 +52,8 @@ public sealed partial class DataAccess
 			{
 				if (disposing)
 				{
-					adapter.Dispose();
 					commandBuilder.Dispose();
+					adapter.Dispose();
 					GC.SuppressFinalize(this);
 				}
 				disposed = true;
@@ -262,8 +262,8 @@ public sealed partial class DataAccess
 			{
 				if (disposing)
 				{
-					adapter.Dispose();
 					commandBuilder.Dispose();
+					adapter.Dispose();
 					dataSet.Dispose();
 					GC.SuppressFinalize(this);
 				}

@@ -308,7 +308,7 @@ public sealed class DataGridPanel : UserControl
 		this.headerPanel.SuspendLayout();
 		((ISupportInitialize)this.grid).BeginInit();
 		base.SuspendLayout();
-		this.colorButton.SetButtonStyle(ButtonStyle.None);
+		this.colorButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.colorButton.BackColor = Color.Transparent;
 		this.colorButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.colorButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -325,7 +325,7 @@ public sealed class DataGridPanel : UserControl
 		this.colorButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.colorButton.SetCornerRadius(0);
 		this.colorButton.Cursor = Cursors.Hand;
-		this.colorButton.SetGlowMode(ButtonState.Normal);
+		this.colorButton.SetGlowMode(ButtonState.Pressed);
 		this.colorButton.SetHoverImage(null);
 		this.colorButton.Dock = DockStyle.Right;
 		this.colorButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -338,7 +338,7 @@ public sealed class DataGridPanel : UserControl
 		this.colorButton.Margin = new Padding(0);
 		this.colorButton.Name = StringTable.GetText(-399963878);
 		this.colorButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.colorButton.SetFocusState(ImageLayout2.Neither);
+		this.colorButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.colorButton.Size = new Size(19, 19);
 		this.colorButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.colorButton.SetIconAlignment(ButtonBorderStyle.None);

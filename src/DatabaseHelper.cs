@@ -67,8 +67,8 @@ public sealed partial class DatabaseHelper
 			{
 				if (e)
 				{
-					adapter.Dispose();
 					commandBuilder.Dispose();
+					adapter.Dispose();
 					GC.SuppressFinalize(this);
 				}
 				disposed = true;
@@ -784,8 +784,8 @@ public sealed partial class DatabaseHelper
 			{
 				if (e)
 				{
-					Adapter.Dispose();
 					commandBuilder.Dispose();
+					Adapter.Dispose();
 					Results.Dispose();
 					GC.SuppressFinalize(this);
 				}
@@ -849,8 +849,8 @@ public sealed partial class DatabaseHelper
 			{
 				if (e)
 				{
-					Adapter.Dispose();
 					commandBuilder.Dispose();
+					Adapter.Dispose();
 					Results.Dispose();
 					GC.SuppressFinalize(this);
 				}

@@ -628,7 +628,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			// 
 			// LookUpButtonSearch
 			// 
-			this.searchButton.SetButtonStyle(ButtonStyle.Rounded);
+			this.searchButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 			this.searchButton.BackColor = System.Drawing.Color.Transparent;
 			this.searchButton.SetHighlightColor(System.Drawing.Color.FromArgb(254, 255, 255, 255));
 			this.searchButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(254, 255, 255, 255));
@@ -645,7 +645,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.searchButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 			this.searchButton.SetCornerRadius(0);
 			this.searchButton.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.searchButton.SetGlowMode(ButtonState.Pressed);
+			this.searchButton.SetGlowMode(ButtonState.Hover);
 			this.searchButton.SetHoverImage(null);
 			this.searchButton.Dock = DockStyle.Right;
 			this.searchButton.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -657,8 +657,8 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.searchButton.Location = new System.Drawing.Point(240, 0);
 			this.searchButton.Margin = new System.Windows.Forms.Padding(0);
 			this.searchButton.Name = "LookUpButtonSearch";
-			this.searchButton.SetShadowMode(ImageLayout3.Tile);
-			this.searchButton.SetFocusState(ImageLayout2.Center);
+			this.searchButton.SetShadowMode(ImageLayout3.Horizontal);
+			this.searchButton.SetFocusState(ImageLayout2.Gradient);
 			this.searchButton.Size = new System.Drawing.Size(25, 22);
 			this.searchButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 			this.searchButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -687,7 +687,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			// 
 			// LookUpButtonDelete
 			// 
-			this.previousButton.SetButtonStyle(ButtonStyle.Rounded);
+			this.previousButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 			this.previousButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.previousButton.BackColor = System.Drawing.Color.Transparent;
 			this.previousButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -705,7 +705,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.previousButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 			this.previousButton.SetCornerRadius(2);
 			this.previousButton.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.previousButton.SetGlowMode(ButtonState.Hover);
+			this.previousButton.SetGlowMode(ButtonState.Pressed);
 			this.previousButton.SetHoverImage(null);
 			this.previousButton.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.previousButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -716,8 +716,8 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.previousButton.Location = new System.Drawing.Point(275, 35);
 			this.previousButton.Margin = new System.Windows.Forms.Padding(0);
 			this.previousButton.Name = "LookUpButtonDelete";
-			this.previousButton.SetShadowMode(ImageLayout3.Tile);
-			this.previousButton.SetFocusState(ImageLayout2.Tile);
+			this.previousButton.SetShadowMode(ImageLayout3.Horizontal);
+			this.previousButton.SetFocusState(ImageLayout2.GradientAndGlow);
 			this.previousButton.Size = new System.Drawing.Size(25, 22);
 			this.previousButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 			this.previousButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -746,7 +746,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			// 
 			// LookUpButtonPreview
 			// 
-			this.nextButton.SetButtonStyle(ButtonStyle.Rounded);
+			this.nextButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 			this.nextButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.nextButton.BackColor = System.Drawing.Color.Transparent;
 			this.nextButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -764,7 +764,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.nextButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 			this.nextButton.SetCornerRadius(2);
 			this.nextButton.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.nextButton.SetGlowMode(ButtonState.Hover);
+			this.nextButton.SetGlowMode(ButtonState.Pressed);
 			this.nextButton.SetHoverImage(null);
 			this.nextButton.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nextButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -775,8 +775,8 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.nextButton.Location = new System.Drawing.Point(300, 35);
 			this.nextButton.Margin = new System.Windows.Forms.Padding(0);
 			this.nextButton.Name = "LookUpButtonPreview";
-			this.nextButton.SetShadowMode(ImageLayout3.Tile);
-			this.nextButton.SetFocusState(ImageLayout2.Tile);
+			this.nextButton.SetShadowMode(ImageLayout3.Horizontal);
+			this.nextButton.SetFocusState(ImageLayout2.GradientAndGlow);
 			this.nextButton.Size = new System.Drawing.Size(25, 22);
 			this.nextButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 			this.nextButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -805,7 +805,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			// 
 			// deleteButton
 			// 
-			this.deleteButton.SetButtonStyle(ButtonStyle.Rounded);
+			this.deleteButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 			this.deleteButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.deleteButton.BackColor = System.Drawing.Color.Transparent;
 			this.deleteButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -823,7 +823,7 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.deleteButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 			this.deleteButton.SetCornerRadius(2);
 			this.deleteButton.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.deleteButton.SetGlowMode(ButtonState.Hover);
+			this.deleteButton.SetGlowMode(ButtonState.Pressed);
 			this.deleteButton.SetHoverImage(null);
 			this.deleteButton.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.deleteButton.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -835,8 +835,8 @@ public sealed class DateRangePicker2 : System.Windows.Forms.UserControl
 			this.deleteButton.Location = new System.Drawing.Point(325, 35);
 			this.deleteButton.Margin = new System.Windows.Forms.Padding(0);
 			this.deleteButton.Name = StringTable.GetText(-399812015);
-			this.deleteButton.SetShadowMode(ImageLayout3.Tile);
-			this.deleteButton.SetFocusState(ImageLayout2.Tile);
+			this.deleteButton.SetShadowMode(ImageLayout3.Horizontal);
+			this.deleteButton.SetFocusState(ImageLayout2.GradientAndGlow);
 			this.deleteButton.Size = new System.Drawing.Size(25, 22);
 			this.deleteButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 			this.deleteButton.SetIconAlignment(ButtonBorderStyle.None);

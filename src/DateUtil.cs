@@ -704,6 +704,46 @@ public sealed class DateUtil {
             // Only hours and minutes are written; seconds are left out.
             return this.Hours.ToString(StringTable.GetText(-399803724)) + StringTable.GetText(-399777923) + this.Minutes.ToString(StringTable.GetText(-399803724));
         }
+
+        /// <summary>
+        /// Nombre total de minutes (les secondes ne comptent pas)
+        /// </summary>
+        public int GetTotalMinutes() {
+            return this.Hours * 60 + this.Minutes;
+        }
+
+        /// <summary>
+        /// Affecte l'heure à partir d'un nombre de minutes
+        /// </summary>
+        public void SetTotalMinutes(int Minutes) {
+            this.Hours = Convert.ToInt32(Minutes / 60);
+            this.Minutes = Minutes - (this.Hours * 60);
+            this.Seconds = 0;
+        }
+
+        public void Set(int Heures, int Minutes, int Secondes) {
+            this.Hours = Heures;
+            this.Minutes = Minutes;
+            this.Seconds = Secondes;
+        }
+
+        public void Set(DateUtil.TimeOfDay Source) {
+            this.Set(Source.Hours, Source.Minutes, Source.Seconds);
+        }
+
+        /// <summary>
+        /// Ajoute des minutes (négatives pour reculer)
+        /// </summary>
+        public void AddMinutes(int Minutes) {
+            this.SetTotalMinutes(this.GetTotalMinutes() + Minutes);
+        }
+
+        /// <summary>
+        /// Durée de Debut à Fin
+        /// </summary>
+        public static DateUtil.TimeOfDay Between(DateUtil.TimeOfDay Debut, DateUtil.TimeOfDay Fin) {
+            return new DateUtil.TimeOfDay(Fin.GetTotalMinutes() - Debut.GetTotalMinutes());
+        }
         #endregion
     }
 
@@ -764,12 +804,49 @@ public sealed class DateUtil {
             { StringTable.GetText(-399780468),StringTable.GetText(-399780480),StringTable.GetText(-399780854),StringTable.GetText(-399780458),StringTable.GetText(-399780502),StringTable.GetText(-399780481),StringTable.GetText(-399780493),StringTable.GetText(-399780406),StringTable.GetText(-399780537),StringTable.GetText(-399780522),StringTable.GetText(-399780572),StringTable.GetText(-399780556)}
         };
         #endregion
+
+        /// <summary>
+        /// Nom français d'un mois (1 à 12), vide sinon
+        /// </summary>
+        public static string Translate(int Mois) {
+            return (Mois >= 1 && Mois <= 12) ? MonthNames[(int)AppConstants.Language.French, Mois - 1] : string.Empty;
+        }
+
+        /// <summary>
+        /// Numéro (1 à 12) d'un nom français de mois, 0 si inconnu
+        /// </summary>
+        public static int Translate(string Nom) {
+            for (int i = 0; i < 12; i++) {
+                if (MonthNames[(int)AppConstants.Language.French, i] == Nom) {
+                    return i + 1;
+                }
+            }
+            return 0;
+        }
     }
 
     /// <summary>
     /// Sous-classe regroupant les conversions de jours
     /// </summary>
     public sealed class DateFormats {
+        /// <summary>
+        /// Nom d'un jour (1 = lundi ... 7 = dimanche), vide sinon
+        /// </summary>
+        public static string Translate(int Jour) {
+            return DateUtil.GetWeekdayName(Jour, 0);
+        }
+
+        /// <summary>
+        /// Numéro (1 à 7) d'un nom de jour, 0 si inconnu
+        /// </summary>
+        public static int Translate(string Nom) {
+            for (int i = 1; i <= 7; i++) {
+                if (DateUtil.GetWeekdayName(i, 0) == Nom) {
+                    return i;
+                }
+            }
+            return 0;
+        }
     }
     #endregion
 }

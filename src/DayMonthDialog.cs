@@ -251,7 +251,7 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.warningLabel.asi(1);
         this.warningLabel.asi(System.Drawing.StringTrimming.EllipsisCharacter);
         this.warningLabel.Visible = false;
-        this.statusPanel.SetButtonStyle(ButtonStyle.Custom);
+        this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.statusPanel.BackColor = System.Drawing.Color.Transparent;
         this.statusPanel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.statusPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -275,7 +275,7 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.statusPanel.Location = new System.Drawing.Point(0, 0);
         this.statusPanel.Margin = new System.Windows.Forms.Padding(0);
         this.statusPanel.Name = StringTable.GetText(-399809617);
-        this.statusPanel.SetShadowMode(ImageLayout3.Tile);
+        this.statusPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.statusPanel.Size = new System.Drawing.Size(143, 20);
         this.statusPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -294,7 +294,7 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.statusPanel.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
         this.statusPanel.SetBackMidColor(System.Drawing.Color.LightGray);
         this.statusPanel.SetShowBorder(true);
-        this.okButton.SetButtonStyle(ButtonStyle.Custom);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -311,7 +311,7 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(0);
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.okButton.SetGlowMode(ButtonState.Hover);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.SetHoverImage(null);
         this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -323,8 +323,8 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.okButton.Location = new System.Drawing.Point(143, 0);
         this.okButton.Margin = new System.Windows.Forms.Padding(0);
         this.okButton.Name = StringTable.GetText(-399809861);
-        this.okButton.SetShadowMode(ImageLayout3.Tile);
-        this.okButton.SetFocusState(ImageLayout2.Tile);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Size = new System.Drawing.Size(86, 20);
         this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -350,7 +350,7 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.okButton.SetAlternateTooltipText(string.Empty);
         this.okButton.SetPressedImage(null);
         this.okButton.Click += new System.EventHandler(this.okButton_Click);
-        this.cancelButton.SetButtonStyle(ButtonStyle.Custom);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -367,7 +367,7 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(0);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Hover);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage(null);
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -379,8 +379,8 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
         this.cancelButton.Location = new System.Drawing.Point(229, 0);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Tile);
-        this.cancelButton.SetFocusState(ImageLayout2.Tile);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 public sealed partial class DividerControl : UserControl
 {
-	private ImageLayout3 orientation = ImageLayout3.anm;
+	private ImageLayout3 orientation = ImageLayout3.Vertical;
 
 	private int startOffset = 1;
 
@@ -18,7 +18,20 @@ public sealed partial class DividerControl : UserControl
 
 	private Color highlightColor = Color.FromArgb(50, 255, 255, 255);
 
-	private DividerControl.LineAlignment alignment = DividerControl.LineAlignment.anr;
+	private DividerControl.LineAlignment alignment = DividerControl.LineAlignment.Center;
+
+	/// <summary>
+	/// Left, Center and Right place a vertical line; Top, Middle and Bottom a horizontal one.
+	/// </summary>
+	public enum LineAlignment
+	{
+		Left,
+		Center,
+		Right,
+		Top,
+		Middle,
+		Bottom
+	}
 
 	private CompositingQuality compositingQuality = CompositingQuality.HighQuality;
 
@@ -167,19 +180,19 @@ public sealed partial class DividerControl : UserControl
 		this.SuspendLayout();
 		switch (this.GetOrientation())
 		{
-		case ImageLayout3.anm:
+		case ImageLayout3.Vertical:
 		{
 			int num = 0;
 			DividerControl.LineAlignment lineAlignment = this.GetAlignment();
 			switch (lineAlignment)
 			{
-			case DividerControl.LineAlignment.anq:
+			case DividerControl.LineAlignment.Left:
 				num = 0;
 				break;
-			case DividerControl.LineAlignment.anr:
+			case DividerControl.LineAlignment.Center:
 				num = this.Width / 2;
 				break;
-			case DividerControl.LineAlignment.ans:
+			case DividerControl.LineAlignment.Right:
 				num = this.Width - 2;
 				break;
 			}
@@ -187,19 +200,19 @@ public sealed partial class DividerControl : UserControl
 			e.Graphics.DrawLine(new Pen(this.GetHighlightColor(), 1f), new Point(num + 1, this.GetStartOffset()), new Point(num + 1, this.Height - this.GetEndOffset()));
 			break;
 		}
-		case ImageLayout3.ano:
+		case ImageLayout3.Horizontal:
 		{
 			int num2 = 0;
 			DividerControl.LineAlignment lineAlignment = this.GetAlignment();
 			switch (lineAlignment)
 			{
-			case DividerControl.LineAlignment.ant:
+			case DividerControl.LineAlignment.Top:
 				num2 = 0;
 				break;
-			case DividerControl.LineAlignment.anu:
+			case DividerControl.LineAlignment.Middle:
 				num2 = this.Height / 2;
 				break;
-			case DividerControl.LineAlignment.anv:
+			case DividerControl.LineAlignment.Bottom:
 				num2 = this.Height - 2;
 				break;
 			}

@@ -598,7 +598,7 @@ public sealed partial class DualListPicker : UserControl
 				// 
 				// removeAllButton
 				// 
-				this.removeAllButton.SetButtonStyle(ButtonStyle.Custom);
+				this.removeAllButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 				this.removeAllButton.BackColor = System.Drawing.Color.Transparent;
 				this.removeAllButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 				this.removeAllButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -615,7 +615,7 @@ public sealed partial class DualListPicker : UserControl
 				this.removeAllButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 				this.removeAllButton.SetCornerRadius(2);
 				this.removeAllButton.Cursor = System.Windows.Forms.Cursors.Hand;
-				this.removeAllButton.SetGlowMode(ButtonState.Normal);
+				this.removeAllButton.SetGlowMode(ButtonState.Pressed);
 				this.removeAllButton.SetHoverImage(null);
 				this.removeAllButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 				this.removeAllButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -626,8 +626,8 @@ public sealed partial class DualListPicker : UserControl
 				this.removeAllButton.Location = new System.Drawing.Point(312, 107);
 				this.removeAllButton.Margin = new System.Windows.Forms.Padding(0);
 				this.removeAllButton.Name = StringTable.GetText(-399866375);
-				this.removeAllButton.SetShadowMode(ImageLayout3.Center);
-				this.removeAllButton.SetFocusState(ImageLayout2.Center);
+				this.removeAllButton.SetShadowMode(ImageLayout3.Horizontal);
+				this.removeAllButton.SetFocusState(ImageLayout2.GradientAndGlow);
 				this.removeAllButton.Size = new System.Drawing.Size(50, 22);
 				this.removeAllButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 				this.removeAllButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -656,7 +656,7 @@ public sealed partial class DualListPicker : UserControl
 				// 
 				// removeButton
 				// 
-				this.removeButton.SetButtonStyle(ButtonStyle.Custom);
+				this.removeButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 				this.removeButton.BackColor = System.Drawing.Color.Transparent;
 				this.removeButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 				this.removeButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -673,7 +673,7 @@ public sealed partial class DualListPicker : UserControl
 				this.removeButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 				this.removeButton.SetCornerRadius(2);
 				this.removeButton.Cursor = System.Windows.Forms.Cursors.Hand;
-				this.removeButton.SetGlowMode(ButtonState.Normal);
+				this.removeButton.SetGlowMode(ButtonState.Pressed);
 				this.removeButton.SetHoverImage(null);
 				this.removeButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 				this.removeButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -684,8 +684,8 @@ public sealed partial class DualListPicker : UserControl
 				this.removeButton.Location = new System.Drawing.Point(312, 74);
 				this.removeButton.Margin = new System.Windows.Forms.Padding(0);
 				this.removeButton.Name = StringTable.GetText(-399826165);
-				this.removeButton.SetShadowMode(ImageLayout3.Center);
-				this.removeButton.SetFocusState(ImageLayout2.Center);
+				this.removeButton.SetShadowMode(ImageLayout3.Horizontal);
+				this.removeButton.SetFocusState(ImageLayout2.GradientAndGlow);
 				this.removeButton.Size = new System.Drawing.Size(50, 22);
 				this.removeButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 				this.removeButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -714,7 +714,7 @@ public sealed partial class DualListPicker : UserControl
 				// 
 				// addButton
 				// 
-				this.addButton.SetButtonStyle(ButtonStyle.Custom);
+				this.addButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 				this.addButton.BackColor = System.Drawing.Color.Transparent;
 				this.addButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 				this.addButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -731,7 +731,7 @@ public sealed partial class DualListPicker : UserControl
 				this.addButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 				this.addButton.SetCornerRadius(2);
 				this.addButton.Cursor = System.Windows.Forms.Cursors.Hand;
-				this.addButton.SetGlowMode(ButtonState.Normal);
+				this.addButton.SetGlowMode(ButtonState.Pressed);
 				this.addButton.SetHoverImage(null);
 				this.addButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 				this.addButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -742,8 +742,8 @@ public sealed partial class DualListPicker : UserControl
 				this.addButton.Location = new System.Drawing.Point(312, 40);
 				this.addButton.Margin = new System.Windows.Forms.Padding(0);
 				this.addButton.Name = StringTable.GetText(-399811639);
-				this.addButton.SetShadowMode(ImageLayout3.Center);
-				this.addButton.SetFocusState(ImageLayout2.Center);
+				this.addButton.SetShadowMode(ImageLayout3.Horizontal);
+				this.addButton.SetFocusState(ImageLayout2.GradientAndGlow);
 				this.addButton.Size = new System.Drawing.Size(50, 22);
 				this.addButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 				this.addButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -772,7 +772,7 @@ public sealed partial class DualListPicker : UserControl
 				// 
 				// moveUpButton
 				// 
-				this.moveUpButton.SetButtonStyle(ButtonStyle.Custom);
+				this.moveUpButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 				this.moveUpButton.BackColor = System.Drawing.Color.Transparent;
 				this.moveUpButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 				this.moveUpButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -789,7 +789,7 @@ public sealed partial class DualListPicker : UserControl
 				this.moveUpButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 				this.moveUpButton.SetCornerRadius(2);
 				this.moveUpButton.Cursor = System.Windows.Forms.Cursors.Hand;
-				this.moveUpButton.SetGlowMode(ButtonState.Normal);
+				this.moveUpButton.SetGlowMode(ButtonState.Pressed);
 				this.moveUpButton.SetHoverImage(null);
 				this.moveUpButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 				this.moveUpButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -800,8 +800,8 @@ public sealed partial class DualListPicker : UserControl
 				this.moveUpButton.Location = new System.Drawing.Point(575, 7);
 				this.moveUpButton.Margin = new System.Windows.Forms.Padding(0);
 				this.moveUpButton.Name = StringTable.GetText(-399811996);
-				this.moveUpButton.SetShadowMode(ImageLayout3.Center);
-				this.moveUpButton.SetFocusState(ImageLayout2.Center);
+				this.moveUpButton.SetShadowMode(ImageLayout3.Horizontal);
+				this.moveUpButton.SetFocusState(ImageLayout2.GradientAndGlow);
 				this.moveUpButton.Size = new System.Drawing.Size(18, 16);
 				this.moveUpButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 				this.moveUpButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -830,7 +830,7 @@ public sealed partial class DualListPicker : UserControl
 				// 
 				// moveDownButton
 				// 
-				this.moveDownButton.SetButtonStyle(ButtonStyle.Custom);
+				this.moveDownButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 				this.moveDownButton.BackColor = System.Drawing.Color.Transparent;
 				this.moveDownButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 				this.moveDownButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -847,7 +847,7 @@ public sealed partial class DualListPicker : UserControl
 				this.moveDownButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 				this.moveDownButton.SetCornerRadius(2);
 				this.moveDownButton.Cursor = System.Windows.Forms.Cursors.Hand;
-				this.moveDownButton.SetGlowMode(ButtonState.Normal);
+				this.moveDownButton.SetGlowMode(ButtonState.Pressed);
 				this.moveDownButton.SetHoverImage(null);
 				this.moveDownButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 				this.moveDownButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -858,8 +858,8 @@ public sealed partial class DualListPicker : UserControl
 				this.moveDownButton.Location = new System.Drawing.Point(594, 7);
 				this.moveDownButton.Margin = new System.Windows.Forms.Padding(0);
 				this.moveDownButton.Name = StringTable.GetText(-399811958);
-				this.moveDownButton.SetShadowMode(ImageLayout3.Center);
-				this.moveDownButton.SetFocusState(ImageLayout2.Center);
+				this.moveDownButton.SetShadowMode(ImageLayout3.Horizontal);
+				this.moveDownButton.SetFocusState(ImageLayout2.GradientAndGlow);
 				this.moveDownButton.Size = new System.Drawing.Size(18, 16);
 				this.moveDownButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 				this.moveDownButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -99,7 +99,7 @@ public sealed class EntryDialog : Form
         this.bottomPanel.Name = StringTable.GetText(-399809854);
         this.bottomPanel.Size = new Size(0x105, 20);
         this.bottomPanel.TabIndex = 0x11;
-        this.flashPanel.SetButtonStyle(ButtonStyle.Flat);
+        this.flashPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.flashPanel.BackColor = Color.Transparent;
         this.flashPanel.SetHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
         this.flashPanel.SetHoverHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
@@ -122,7 +122,7 @@ public sealed class EntryDialog : Form
         this.flashPanel.Location = new Point(0, 0);
         this.flashPanel.Margin = new Padding(0);
         this.flashPanel.Name = StringTable.GetText(-399809617);
-        this.flashPanel.SetShadowMode(ImageLayout3.Tile);
+        this.flashPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.flashPanel.Size = new Size(0x59, 20);
         this.flashPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.flashPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -141,7 +141,7 @@ public sealed class EntryDialog : Form
         this.flashPanel.SetBackTopColor(Color.WhiteSmoke);
         this.flashPanel.SetBackMidColor(Color.LightGray);
         this.flashPanel.SetShowBorder(true);
-        this.acceptButton.SetButtonStyle(ButtonStyle.Flat);
+        this.acceptButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.acceptButton.BackColor = Color.Transparent;
         this.acceptButton.SetHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
         this.acceptButton.SetHoverHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
@@ -156,7 +156,7 @@ public sealed class EntryDialog : Form
         this.acceptButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.acceptButton.SetCornerRadius(0);
         this.acceptButton.Cursor = Cursors.Hand;
-        this.acceptButton.SetGlowMode(ButtonState.Hover);
+        this.acceptButton.SetGlowMode(ButtonState.Pressed);
         this.acceptButton.Dock = DockStyle.Right;
         this.acceptButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.acceptButton.SetTextHighlightColor(Color.AliceBlue);
@@ -167,8 +167,8 @@ public sealed class EntryDialog : Form
         this.acceptButton.Location = new Point(0x59, 0);
         this.acceptButton.Margin = new Padding(0);
         this.acceptButton.Name = StringTable.GetText(-399809861);
-        this.acceptButton.SetShadowMode(ImageLayout3.Tile);
-        this.acceptButton.SetFocusState(ImageLayout2.Tile);
+        this.acceptButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.acceptButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.acceptButton.Size = new Size(0x56, 20);
         this.acceptButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.acceptButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -192,7 +192,7 @@ public sealed class EntryDialog : Form
         this.acceptButton.SetGradientMidColor(Color.LightGray);
         this.acceptButton.SetAnimateHover(true);
         this.acceptButton.Click += new EventHandler(this.AcceptButton_Click);
-        this.cancelButton.SetButtonStyle(ButtonStyle.Flat);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.cancelButton.BackColor = Color.Transparent;
         this.cancelButton.SetHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
         this.cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
@@ -207,7 +207,7 @@ public sealed class EntryDialog : Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(0);
         this.cancelButton.Cursor = Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Hover);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.Dock = DockStyle.Right;
         this.cancelButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.cancelButton.SetTextHighlightColor(Color.AliceBlue);
@@ -218,8 +218,8 @@ public sealed class EntryDialog : Form
         this.cancelButton.Location = new Point(0xaf, 0);
         this.cancelButton.Margin = new Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Tile);
-        this.cancelButton.SetFocusState(ImageLayout2.Tile);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new Size(0x56, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

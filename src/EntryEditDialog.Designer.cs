@@ -62,7 +62,7 @@ public sealed partial class EntryEditDialog
             // 
             // requestNumberLbl
             // 
-            this.requestNumberLbl.SetButtonStyle(ButtonStyle.Custom);
+            this.requestNumberLbl.SetButtonStyle(ButtonStyle.MiddleCenter);
             this.requestNumberLbl.BackColor = System.Drawing.Color.Transparent;
             this.requestNumberLbl.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
             this.requestNumberLbl.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -86,7 +86,7 @@ public sealed partial class EntryEditDialog
             this.requestNumberLbl.Location = new System.Drawing.Point(86, 0);
             this.requestNumberLbl.Margin = new System.Windows.Forms.Padding(0);
             this.requestNumberLbl.Name = StringTable.GetText(-399809617);
-            this.requestNumberLbl.SetShadowMode(ImageLayout3.Center);
+            this.requestNumberLbl.SetShadowMode(ImageLayout3.Horizontal);
             this.requestNumberLbl.Size = new System.Drawing.Size(13, 20);
             this.requestNumberLbl.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
             this.requestNumberLbl.SetIconAlignment(ButtonBorderStyle.None);
@@ -108,7 +108,7 @@ public sealed partial class EntryEditDialog
             // 
             // _extraBtn
             // 
-            this._extraBtn.SetButtonStyle(ButtonStyle.Custom);
+            this._extraBtn.SetButtonStyle(ButtonStyle.MiddleCenter);
             this._extraBtn.BackColor = System.Drawing.Color.Transparent;
             this._extraBtn.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
             this._extraBtn.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -125,7 +125,7 @@ public sealed partial class EntryEditDialog
             this._extraBtn.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
             this._extraBtn.SetCornerRadius(0);
             this._extraBtn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this._extraBtn.SetGlowMode(ButtonState.Normal);
+            this._extraBtn.SetGlowMode(ButtonState.Pressed);
             this._extraBtn.SetHoverImage((System.Drawing.Bitmap)null);
             this._extraBtn.Dock = System.Windows.Forms.DockStyle.Left;
             this._extraBtn.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -137,8 +137,8 @@ public sealed partial class EntryEditDialog
             this._extraBtn.Location = new System.Drawing.Point(0, 0);
             this._extraBtn.Margin = new System.Windows.Forms.Padding(0);
             this._extraBtn.Name = StringTable.GetText(-399822120);
-            this._extraBtn.SetShadowMode(ImageLayout3.Center);
-            this._extraBtn.SetFocusState(ImageLayout2.Center);
+            this._extraBtn.SetShadowMode(ImageLayout3.Horizontal);
+            this._extraBtn.SetFocusState(ImageLayout2.GradientAndGlow);
             this._extraBtn.Size = new System.Drawing.Size(86, 20);
             this._extraBtn.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
             this._extraBtn.SetIconAlignment(ButtonBorderStyle.None);
@@ -167,7 +167,7 @@ public sealed partial class EntryEditDialog
             // 
             // _ok
             // 
-            this._ok.SetButtonStyle(ButtonStyle.Custom);
+            this._ok.SetButtonStyle(ButtonStyle.MiddleCenter);
             this._ok.BackColor = System.Drawing.Color.Transparent;
             this._ok.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
             this._ok.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -184,7 +184,7 @@ public sealed partial class EntryEditDialog
             this._ok.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
             this._ok.SetCornerRadius(0);
             this._ok.Cursor = System.Windows.Forms.Cursors.Hand;
-            this._ok.SetGlowMode(ButtonState.Normal);
+            this._ok.SetGlowMode(ButtonState.Pressed);
             this._ok.SetHoverImage((System.Drawing.Bitmap)null);
             this._ok.Dock = System.Windows.Forms.DockStyle.Right;
             this._ok.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -196,8 +196,8 @@ public sealed partial class EntryEditDialog
             this._ok.Location = new System.Drawing.Point(99, 0);
             this._ok.Margin = new System.Windows.Forms.Padding(0);
             this._ok.Name = StringTable.GetText(-399809861);
-            this._ok.SetShadowMode(ImageLayout3.Center);
-            this._ok.SetFocusState(ImageLayout2.Center);
+            this._ok.SetShadowMode(ImageLayout3.Horizontal);
+            this._ok.SetFocusState(ImageLayout2.GradientAndGlow);
             this._ok.Size = new System.Drawing.Size(86, 20);
             this._ok.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
             this._ok.SetIconAlignment(ButtonBorderStyle.None);
@@ -226,7 +226,7 @@ public sealed partial class EntryEditDialog
             // 
             // _cancel
             // 
-            this._cancel.SetButtonStyle(ButtonStyle.Custom);
+            this._cancel.SetButtonStyle(ButtonStyle.MiddleCenter);
             this._cancel.BackColor = System.Drawing.Color.Transparent;
             this._cancel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
             this._cancel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -243,7 +243,7 @@ public sealed partial class EntryEditDialog
             this._cancel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
             this._cancel.SetCornerRadius(0);
             this._cancel.Cursor = System.Windows.Forms.Cursors.Hand;
-            this._cancel.SetGlowMode(ButtonState.Normal);
+            this._cancel.SetGlowMode(ButtonState.Pressed);
             this._cancel.SetHoverImage((System.Drawing.Bitmap)null);
             this._cancel.Dock = System.Windows.Forms.DockStyle.Right;
             this._cancel.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -255,8 +255,8 @@ public sealed partial class EntryEditDialog
             this._cancel.Location = new System.Drawing.Point(185, 0);
             this._cancel.Margin = new System.Windows.Forms.Padding(0);
             this._cancel.Name = StringTable.GetText(-399809935);
-            this._cancel.SetShadowMode(ImageLayout3.Center);
-            this._cancel.SetFocusState(ImageLayout2.Center);
+            this._cancel.SetShadowMode(ImageLayout3.Horizontal);
+            this._cancel.SetFocusState(ImageLayout2.GradientAndGlow);
             this._cancel.Size = new System.Drawing.Size(86, 20);
             this._cancel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
             this._cancel.SetIconAlignment(ButtonBorderStyle.None);

@@ -600,8 +600,8 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// statusPanel
 		//
-		statusPanel.SetButtonStyle(ButtonStyle.Flat);
-		statusPanel.SetPanelState(FlashPanel.PanelState.Normal);
+		statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
+		statusPanel.SetPanelState(FlashPanel.PanelState.Dessin);
 		statusPanel.BackColor=Color.Transparent;
 		statusPanel.SetHighlightColor(Color.FromArgb(100,255,255,255));
 		statusPanel.SetHoverHighlightColor(Color.FromArgb(100,255,255,255));
@@ -624,7 +624,7 @@ public sealed class EntryEditorForm2 : Form
 		statusPanel.Location=new Point(90,0);
 		statusPanel.Margin=new Padding(0);
 		statusPanel.Name=StringTable.GetText(-399809617);
-		statusPanel.SetShadowMode(ImageLayout3.Center);
+		statusPanel.SetShadowMode(ImageLayout3.Horizontal);
 		statusPanel.Size=new Size(646,20);
 		statusPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
 		statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -646,7 +646,7 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// exportButton
 		//
-		exportButton.SetButtonStyle(ButtonStyle.Flat);
+		exportButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		exportButton.SetToggleMode(GlowButton.ToggleMode.None);
 		exportButton.BackColor=Color.Transparent;
 		exportButton.SetHighlightColor(Color.FromArgb(100,255,255,255));
@@ -664,7 +664,7 @@ public sealed class EntryEditorForm2 : Form
 		exportButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		exportButton.SetCornerRadius(0);
 		exportButton.Cursor=Cursors.Hand;
-		exportButton.SetGlowMode(ButtonState.Hover);
+		exportButton.SetGlowMode(ButtonState.Pressed);
 		exportButton.SetHoverImage(null);
 		exportButton.Dock=DockStyle.Left;
 		exportButton.Font=new Font(StringTable.GetText(-399803699),8.25f,FontStyle.Regular,GraphicsUnit.Point,0);
@@ -676,8 +676,8 @@ public sealed class EntryEditorForm2 : Form
 		exportButton.Location=new Point(60,0);
 		exportButton.Margin=new Padding(0);
 		exportButton.Name=StringTable.GetText(-399822202);
-		exportButton.SetShadowMode(ImageLayout3.Center);
-		exportButton.SetFocusState(ImageLayout2.Center);
+		exportButton.SetShadowMode(ImageLayout3.Horizontal);
+		exportButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		exportButton.Size=new Size(30,20);
 		exportButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		exportButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -706,7 +706,7 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// menuButton
 		//
-		menuButton.SetButtonStyle(ButtonStyle.Flat);
+		menuButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		menuButton.SetToggleMode(GlowButton.ToggleMode.None);
 		menuButton.BackColor=Color.Transparent;
 		menuButton.SetHighlightColor(Color.FromArgb(100,255,255,255));
@@ -724,7 +724,7 @@ public sealed class EntryEditorForm2 : Form
 		menuButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		menuButton.SetCornerRadius(0);
 		menuButton.Cursor=Cursors.Hand;
-		menuButton.SetGlowMode(ButtonState.Hover);
+		menuButton.SetGlowMode(ButtonState.Pressed);
 		menuButton.SetHoverImage(null);
 		menuButton.Dock=DockStyle.Left;
 		menuButton.Font=new Font(StringTable.GetText(-399803699),8.25f,FontStyle.Regular,GraphicsUnit.Point,0);
@@ -736,8 +736,8 @@ public sealed class EntryEditorForm2 : Form
 		menuButton.Location=new Point(30,0);
 		menuButton.Margin=new Padding(0);
 		menuButton.Name=StringTable.GetText(-399822120);
-		menuButton.SetShadowMode(ImageLayout3.Center);
-		menuButton.SetFocusState(ImageLayout2.Center);
+		menuButton.SetShadowMode(ImageLayout3.Horizontal);
+		menuButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		menuButton.Size=new Size(30,20);
 		menuButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		menuButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -765,7 +765,7 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// resetButton
 		//
-		resetButton.SetButtonStyle(ButtonStyle.Flat);
+		resetButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		resetButton.SetToggleMode(GlowButton.ToggleMode.None);
 		resetButton.BackColor=Color.Transparent;
 		resetButton.SetHighlightColor(Color.FromArgb(100,255,255,255));
@@ -783,7 +783,7 @@ public sealed class EntryEditorForm2 : Form
 		resetButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		resetButton.SetCornerRadius(0);
 		resetButton.Cursor=Cursors.Hand;
-		resetButton.SetGlowMode(ButtonState.Hover);
+		resetButton.SetGlowMode(ButtonState.Pressed);
 		resetButton.SetHoverImage(null);
 		resetButton.Dock=DockStyle.Left;
 		resetButton.Font=new Font(StringTable.GetText(-399803699),8.25f,FontStyle.Regular,GraphicsUnit.Point,0);
@@ -795,8 +795,8 @@ public sealed class EntryEditorForm2 : Form
 		resetButton.Location=new Point(0,0);
 		resetButton.Margin=new Padding(0);
 		resetButton.Name=StringTable.GetText(-399774212);
-		resetButton.SetShadowMode(ImageLayout3.Center);
-		resetButton.SetFocusState(ImageLayout2.Center);
+		resetButton.SetShadowMode(ImageLayout3.Horizontal);
+		resetButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		resetButton.Size=new Size(30,20);
 		resetButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		resetButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -825,7 +825,7 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// applyButton
 		//
-		applyButton.SetButtonStyle(ButtonStyle.Flat);
+		applyButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		applyButton.SetToggleMode(GlowButton.ToggleMode.None);
 		applyButton.BackColor=Color.Transparent;
 		applyButton.SetHighlightColor(Color.FromArgb(100,255,255,255));
@@ -843,7 +843,7 @@ public sealed class EntryEditorForm2 : Form
 		applyButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		applyButton.SetCornerRadius(0);
 		applyButton.Cursor=Cursors.Hand;
-		applyButton.SetGlowMode(ButtonState.Hover);
+		applyButton.SetGlowMode(ButtonState.Pressed);
 		applyButton.SetHoverImage(null);
 		applyButton.Dock=DockStyle.Right;
 		applyButton.Font=new Font(StringTable.GetText(-399803699),8.25f,FontStyle.Regular,GraphicsUnit.Point,0);
@@ -855,8 +855,8 @@ public sealed class EntryEditorForm2 : Form
 		applyButton.Location=new Point(736,0);
 		applyButton.Margin=new Padding(0);
 		applyButton.Name=StringTable.GetText(-399809988);
-		applyButton.SetShadowMode(ImageLayout3.Center);
-		applyButton.SetFocusState(ImageLayout2.Center);
+		applyButton.SetShadowMode(ImageLayout3.Horizontal);
+		applyButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		applyButton.Size=new Size(86,20);
 		applyButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		applyButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -886,7 +886,7 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// selectButton
 		//
-		selectButton.SetButtonStyle(ButtonStyle.Flat);
+		selectButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		selectButton.SetToggleMode(GlowButton.ToggleMode.None);
 		selectButton.BackColor=Color.Transparent;
 		selectButton.SetHighlightColor(Color.FromArgb(100,255,255,255));
@@ -904,7 +904,7 @@ public sealed class EntryEditorForm2 : Form
 		selectButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		selectButton.SetCornerRadius(0);
 		selectButton.Cursor=Cursors.Hand;
-		selectButton.SetGlowMode(ButtonState.Hover);
+		selectButton.SetGlowMode(ButtonState.Pressed);
 		selectButton.SetHoverImage(null);
 		selectButton.Dock=DockStyle.Right;
 		selectButton.Font=new Font(StringTable.GetText(-399803699),8.25f,FontStyle.Regular,GraphicsUnit.Point,0);
@@ -916,8 +916,8 @@ public sealed class EntryEditorForm2 : Form
 		selectButton.Location=new Point(822,0);
 		selectButton.Margin=new Padding(0);
 		selectButton.Name=StringTable.GetText(-399809861);
-		selectButton.SetShadowMode(ImageLayout3.Center);
-		selectButton.SetFocusState(ImageLayout2.Center);
+		selectButton.SetShadowMode(ImageLayout3.Horizontal);
+		selectButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		selectButton.Size=new Size(86,20);
 		selectButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		selectButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -946,7 +946,7 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// cancelButton
 		//
-		cancelButton.SetButtonStyle(ButtonStyle.Flat);
+		cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
 		cancelButton.BackColor=Color.Transparent;
 		cancelButton.SetHighlightColor(Color.FromArgb(100,255,255,255));
@@ -964,7 +964,7 @@ public sealed class EntryEditorForm2 : Form
 		cancelButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		cancelButton.SetCornerRadius(0);
 		cancelButton.Cursor=Cursors.Hand;
-		cancelButton.SetGlowMode(ButtonState.Hover);
+		cancelButton.SetGlowMode(ButtonState.Pressed);
 		cancelButton.SetHoverImage(null);
 		cancelButton.Dock=DockStyle.Right;
 		cancelButton.Font=new Font(StringTable.GetText(-399803699),8.25f,FontStyle.Regular,GraphicsUnit.Point,0);
@@ -976,8 +976,8 @@ public sealed class EntryEditorForm2 : Form
 		cancelButton.Location=new Point(908,0);
 		cancelButton.Margin=new Padding(0);
 		cancelButton.Name=StringTable.GetText(-399809935);
-		cancelButton.SetShadowMode(ImageLayout3.Center);
-		cancelButton.SetFocusState(ImageLayout2.Center);
+		cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		cancelButton.Size=new Size(86,20);
 		cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		cancelButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1021,7 +1021,7 @@ public sealed class EntryEditorForm2 : Form
 		//
 		// previewButton
 		//
-		previewButton.SetButtonStyle(ButtonStyle.Glass);
+		previewButton.SetButtonStyle(ButtonStyle.MiddleLeft);
 		previewButton.SetToggleMode(GlowButton.ToggleMode.None);
 		previewButton.BackColor=Color.Transparent;
 		previewButton.SetHighlightColor(Color.FromArgb(100,255,255,255));
@@ -1039,7 +1039,7 @@ public sealed class EntryEditorForm2 : Form
 		previewButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		previewButton.SetCornerRadius(12);
 		previewButton.Cursor=Cursors.Hand;
-		previewButton.SetGlowMode(ButtonState.Hover);
+		previewButton.SetGlowMode(ButtonState.Pressed);
 		previewButton.SetHoverImage(null);
 		previewButton.Enabled=false;
 		previewButton.Font=new Font(StringTable.GetText(-399803699),11.25f,FontStyle.Bold,GraphicsUnit.Point,0);
@@ -1052,8 +1052,8 @@ public sealed class EntryEditorForm2 : Form
 		previewButton.Location=new Point(35,162);
 		previewButton.Margin=new Padding(5);
 		previewButton.Name=StringTable.GetText(-399830447);
-		previewButton.SetShadowMode(ImageLayout3.Center);
-		previewButton.SetFocusState(ImageLayout2.Center);
+		previewButton.SetShadowMode(ImageLayout3.Horizontal);
+		previewButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		previewButton.Size=new Size(120,30);
 		previewButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		previewButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -39,5 +39,20 @@ public sealed partial class EntryModels
             this.SetValue(text);
             this.SetIndex(index);
         }
+
+        public void SetValue(int value)
+        {
+            this.number = value;
+        }
+
+        public void SetValue(string value)
+        {
+            this.text = value;
+        }
+
+        public void SetIndex(int value)
+        {
+            this.index = value;
+        }
     }
 }

@@ -528,8 +528,8 @@ public sealed class ExportForm : Form
         // 
         // buttonFlat3
         // 
-        this.exportButton.SetButtonStyle(ButtonStyle.Flat);
-        this.exportButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+        this.exportButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.exportButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.exportButton.BackColor = Color.Transparent;
         this.exportButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.exportButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -546,7 +546,7 @@ public sealed class ExportForm : Form
         this.exportButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.exportButton.SetCornerRadius(8);
         this.exportButton.Cursor = Cursors.Hand;
-        this.exportButton.SetGlowMode(ButtonState.Normal);
+        this.exportButton.SetGlowMode(ButtonState.Pressed);
         this.exportButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.exportButton.Dock = DockStyle.Right;
         this.exportButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -558,8 +558,8 @@ public sealed class ExportForm : Form
         this.exportButton.Location = new System.Drawing.Point(297, 5);
         this.exportButton.Margin = new Padding(10, 0, 10, 0);
         this.exportButton.Name = StringTable.GetText(-399809861);
-        this.exportButton.SetShadowMode(ImageLayout3.Soft);
-        this.exportButton.SetFocusState(ImageLayout2.Dotted);
+        this.exportButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.exportButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.exportButton.Padding = new Padding(10, 0, 10, 0);
         this.exportButton.Size = new System.Drawing.Size(86, 20);
         this.exportButton.SetSmoothingMode(SmoothingMode.AntiAlias);
@@ -599,8 +599,8 @@ public sealed class ExportForm : Form
         // 
         // buttonFlat4
         // 
-        this.cancelButton.SetButtonStyle(ButtonStyle.Flat);
-        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.cancelButton.BackColor = Color.Transparent;
         this.cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -617,7 +617,7 @@ public sealed class ExportForm : Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(8);
         this.cancelButton.Cursor = Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Normal);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.cancelButton.Dock = DockStyle.Right;
         this.cancelButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -629,8 +629,8 @@ public sealed class ExportForm : Form
         this.cancelButton.Location = new System.Drawing.Point(393, 5);
         this.cancelButton.Margin = new Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Soft);
-        this.cancelButton.SetFocusState(ImageLayout2.Dotted);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -659,8 +659,8 @@ public sealed class ExportForm : Form
         // 
         // buttonFlat5
         // 
-        this.importButton.SetButtonStyle(ButtonStyle.Flat);
-        this.importButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+        this.importButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.importButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.importButton.BackColor = Color.Transparent;
         this.importButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.importButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -677,7 +677,7 @@ public sealed class ExportForm : Form
         this.importButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.importButton.SetCornerRadius(8);
         this.importButton.Cursor = Cursors.Hand;
-        this.importButton.SetGlowMode(ButtonState.Normal);
+        this.importButton.SetGlowMode(ButtonState.Pressed);
         this.importButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.importButton.Dock = DockStyle.Right;
         this.importButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -689,8 +689,8 @@ public sealed class ExportForm : Form
         this.importButton.Location = new System.Drawing.Point(479, 5);
         this.importButton.Margin = new Padding(0);
         this.importButton.Name = StringTable.GetText(-399809988);
-        this.importButton.SetShadowMode(ImageLayout3.Soft);
-        this.importButton.SetFocusState(ImageLayout2.Dotted);
+        this.importButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.importButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.importButton.Size = new System.Drawing.Size(86, 20);
         this.importButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.importButton.SetIconAlignment(ButtonBorderStyle.None);

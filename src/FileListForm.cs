@@ -545,7 +545,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         downButton.UseVisualStyleBackColor = true;
         downButton.Click += MoveSelectedUp_Click;
         saveFileDialog.FileOk += SaveFileDialog_FileOk;
-        removeGlowButton.SetButtonStyle (ButtonStyle.cqp);
+        removeGlowButton.SetButtonStyle (ButtonStyle.MiddleCenter);
         removeGlowButton.BackColor = Color.Transparent;
         removeGlowButton.SetHighlightColor (Color.FromArgb (100, 255, 255, 255));
         removeGlowButton.SetHoverHighlightColor (Color.FromArgb (100, 255, 255, 255));
@@ -559,7 +559,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         removeGlowButton.SetCompositingQuality (CompositingQuality.HighQuality);
         removeGlowButton.SetCornerRadius (12);
         removeGlowButton.Cursor = Cursors.Hand;
-        removeGlowButton.SetGlowMode (ButtonState.cov);
+        removeGlowButton.SetGlowMode (ButtonState.Pressed);
         removeGlowButton.Font = new System.Drawing.Font (StringTable.GetText (-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) (0));
         removeGlowButton.SetTextHighlightColor (Color.AliceBlue);
         removeGlowButton.SetNormalImage ((Bitmap) resources.GetObject (StringTable.GetText (-399826717)));
@@ -569,8 +569,8 @@ public sealed class FileListForm : System.Windows.Forms.Form
         removeGlowButton.Location = new Point (244, 130);
         removeGlowButton.Margin = new Padding (0);
         removeGlowButton.Name = StringTable.GetText (-399826741);
-        removeGlowButton.SetShadowMode (ImageLayout3.cso);
-        removeGlowButton.SetFocusState (ImageLayout2.cld);
+        removeGlowButton.SetShadowMode (ImageLayout3.Horizontal);
+        removeGlowButton.SetFocusState (ImageLayout2.GradientAndGlow);
         removeGlowButton.Size = new Size (87, 24);
         removeGlowButton.SetSmoothingMode (SmoothingMode.AntiAlias);
         removeGlowButton.SetIconAlignment (default (ButtonBorderStyle));
@@ -589,7 +589,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         removeGlowButton.SetGradientMidColor (Color.LightGray);
         removeGlowButton.Visible = false;
         removeGlowButton.Click += RemoveField_Click;
-        addGlowButton.SetButtonStyle (ButtonStyle.cqp);
+        addGlowButton.SetButtonStyle (ButtonStyle.MiddleCenter);
         addGlowButton.BackColor = Color.Transparent;
         addGlowButton.SetHighlightColor (Color.FromArgb (100, 255, 255, 255));
         addGlowButton.SetHoverHighlightColor (Color.FromArgb (100, 255, 255, 255));
@@ -603,7 +603,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         addGlowButton.SetCompositingQuality (CompositingQuality.HighQuality);
         addGlowButton.SetCornerRadius (12);
         addGlowButton.Cursor = Cursors.Hand;
-        addGlowButton.SetGlowMode (ButtonState.cov);
+        addGlowButton.SetGlowMode (ButtonState.Pressed);
         addGlowButton.Font = new System.Drawing.Font (StringTable.GetText (-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) (0));
         addGlowButton.SetTextHighlightColor (Color.AliceBlue);
         addGlowButton.SetNormalImage ((Bitmap) resources.GetObject (StringTable.GetText (-399826731)));
@@ -613,8 +613,8 @@ public sealed class FileListForm : System.Windows.Forms.Form
         addGlowButton.Location = new Point (244, 170);
         addGlowButton.Margin = new Padding (0);
         addGlowButton.Name = StringTable.GetText (-399826784);
-        addGlowButton.SetShadowMode (ImageLayout3.cso);
-        addGlowButton.SetFocusState (ImageLayout2.cld);
+        addGlowButton.SetShadowMode (ImageLayout3.Horizontal);
+        addGlowButton.SetFocusState (ImageLayout2.GradientAndGlow);
         addGlowButton.Size = new Size (87, 24);
         addGlowButton.SetSmoothingMode (SmoothingMode.AntiAlias);
         addGlowButton.SetIconAlignment (default (ButtonBorderStyle));
@@ -633,7 +633,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         addGlowButton.SetGradientMidColor (Color.LightGray);
         addGlowButton.Visible = false;
         addGlowButton.Click += AddField_Click;
-        flashPanel.SetButtonStyle (ButtonStyle.cqp);
+        flashPanel.SetButtonStyle (ButtonStyle.MiddleCenter);
         flashPanel.BackColor = Color.Transparent;
         flashPanel.SetHighlightColor (Color.FromArgb (100, 255, 255, 255));
         flashPanel.SetHoverHighlightColor (Color.FromArgb (100, 255, 255, 255));
@@ -653,7 +653,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         flashPanel.Location = new Point (60, 0);
         flashPanel.Margin = new Padding (0);
         flashPanel.Name = StringTable.GetText (-399809617);
-        flashPanel.SetShadowMode (ImageLayout3.cso);
+        flashPanel.SetShadowMode (ImageLayout3.Horizontal);
         flashPanel.Size = new Size (343, 20);
         flashPanel.SetSmoothingMode (SmoothingMode.AntiAlias);
         flashPanel.SetIconAlignment (default (ButtonBorderStyle));
@@ -669,7 +669,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         flashPanel.SetShadowBlur (0);
         flashPanel.SetBackTopColor (Color.WhiteSmoke);
         flashPanel.SetBackMidColor (Color.LightGray);
-        exportButton.SetButtonStyle (ButtonStyle.cqp);
+        exportButton.SetButtonStyle (ButtonStyle.MiddleCenter);
         exportButton.BackColor = Color.Transparent;
         exportButton.SetHighlightColor (Color.FromArgb (100, 255, 255, 255));
         exportButton.SetHoverHighlightColor (Color.FromArgb (100, 255, 255, 255));
@@ -683,7 +683,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         exportButton.SetCompositingQuality (CompositingQuality.HighQuality);
         exportButton.SetCornerRadius (0);
         exportButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        exportButton.SetGlowMode (ButtonState.cov);
+        exportButton.SetGlowMode (ButtonState.Pressed);
         exportButton.Dock = System.Windows.Forms.DockStyle.Left;
         exportButton.Font = new System.Drawing.Font (StringTable.GetText (-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) (0));
         exportButton.SetTextHighlightColor (Color.AliceBlue);
@@ -694,8 +694,8 @@ public sealed class FileListForm : System.Windows.Forms.Form
         exportButton.Location = new Point (30, 0);
         exportButton.Margin = new Padding (0);
         exportButton.Name = StringTable.GetText (-399812727);
-        exportButton.SetShadowMode (ImageLayout3.cso);
-        exportButton.SetFocusState (ImageLayout2.cld);
+        exportButton.SetShadowMode (ImageLayout3.Horizontal);
+        exportButton.SetFocusState (ImageLayout2.GradientAndGlow);
         exportButton.Size = new Size (30, 20);
         exportButton.SetSmoothingMode (SmoothingMode.AntiAlias);
         exportButton.SetIconAlignment (default (ButtonBorderStyle));
@@ -714,7 +714,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         exportButton.SetGradientTopColor (Color.WhiteSmoke);
         exportButton.SetGradientMidColor (Color.LightGray);
         exportButton.Click += ExportStructure_Click;
-        importButton.SetButtonStyle (ButtonStyle.cqp);
+        importButton.SetButtonStyle (ButtonStyle.MiddleCenter);
         importButton.BackColor = Color.Transparent;
         importButton.SetHighlightColor (Color.FromArgb (100, 255, 255, 255));
         importButton.SetHoverHighlightColor (Color.FromArgb (100, 255, 255, 255));
@@ -728,7 +728,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         importButton.SetCompositingQuality (CompositingQuality.HighQuality);
         importButton.SetCornerRadius (0);
         importButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        importButton.SetGlowMode (ButtonState.cov);
+        importButton.SetGlowMode (ButtonState.Pressed);
         importButton.Dock = System.Windows.Forms.DockStyle.Left;
         importButton.Font = new System.Drawing.Font (StringTable.GetText (-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) (0));
         importButton.SetTextHighlightColor (Color.AliceBlue);
@@ -739,8 +739,8 @@ public sealed class FileListForm : System.Windows.Forms.Form
         importButton.Location = new Point (0, 0);
         importButton.Margin = new Padding (0);
         importButton.Name = StringTable.GetText (-399812691);
-        importButton.SetShadowMode (ImageLayout3.cso);
-        importButton.SetFocusState (ImageLayout2.cld);
+        importButton.SetShadowMode (ImageLayout3.Horizontal);
+        importButton.SetFocusState (ImageLayout2.GradientAndGlow);
         importButton.Size = new Size (30, 20);
         importButton.SetSmoothingMode (SmoothingMode.AntiAlias);
         importButton.SetIconAlignment (default (ButtonBorderStyle));
@@ -759,7 +759,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         importButton.SetGradientTopColor (Color.WhiteSmoke);
         importButton.SetGradientMidColor (Color.LightGray);
         importButton.Click += ImportStructure_Click;
-        continueButton.SetButtonStyle (ButtonStyle.cqp);
+        continueButton.SetButtonStyle (ButtonStyle.MiddleCenter);
         continueButton.BackColor = Color.Transparent;
         continueButton.SetHighlightColor (Color.FromArgb (100, 255, 255, 255));
         continueButton.SetHoverHighlightColor (Color.FromArgb (100, 255, 255, 255));
@@ -773,7 +773,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         continueButton.SetCompositingQuality (CompositingQuality.HighQuality);
         continueButton.SetCornerRadius (0);
         continueButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        continueButton.SetGlowMode (ButtonState.cov);
+        continueButton.SetGlowMode (ButtonState.Pressed);
         continueButton.Dock = System.Windows.Forms.DockStyle.Right;
         continueButton.Font = new System.Drawing.Font (StringTable.GetText (-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) (0));
         continueButton.SetTextHighlightColor (Color.AliceBlue);
@@ -784,8 +784,8 @@ public sealed class FileListForm : System.Windows.Forms.Form
         continueButton.Location = new Point (403, 0);
         continueButton.Margin = new Padding (0);
         continueButton.Name = StringTable.GetText (-399809861);
-        continueButton.SetShadowMode (ImageLayout3.cso);
-        continueButton.SetFocusState (ImageLayout2.cld);
+        continueButton.SetShadowMode (ImageLayout3.Horizontal);
+        continueButton.SetFocusState (ImageLayout2.GradientAndGlow);
         continueButton.Size = new Size (86, 20);
         continueButton.SetSmoothingMode (SmoothingMode.AntiAlias);
         continueButton.SetIconAlignment (default (ButtonBorderStyle));
@@ -804,7 +804,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         continueButton.SetGradientTopColor (Color.WhiteSmoke);
         continueButton.SetGradientMidColor (Color.LightGray);
         continueButton.Click += ContinueButton_Click;
-        returnButton.SetButtonStyle (ButtonStyle.cqp);
+        returnButton.SetButtonStyle (ButtonStyle.MiddleCenter);
         returnButton.BackColor = Color.Transparent;
         returnButton.SetHighlightColor (Color.FromArgb (100, 255, 255, 255));
         returnButton.SetHoverHighlightColor (Color.FromArgb (100, 255, 255, 255));
@@ -818,7 +818,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         returnButton.SetCompositingQuality (CompositingQuality.HighQuality);
         returnButton.SetCornerRadius (0);
         returnButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        returnButton.SetGlowMode (ButtonState.cov);
+        returnButton.SetGlowMode (ButtonState.Pressed);
         returnButton.Dock = System.Windows.Forms.DockStyle.Right;
         returnButton.Font = new System.Drawing.Font (StringTable.GetText (-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte) (0));
         returnButton.SetTextHighlightColor (Color.AliceBlue);
@@ -829,8 +829,8 @@ public sealed class FileListForm : System.Windows.Forms.Form
         returnButton.Location = new Point (489, 0);
         returnButton.Margin = new Padding (0);
         returnButton.Name = StringTable.GetText (-399809935);
-        returnButton.SetShadowMode (ImageLayout3.cso);
-        returnButton.SetFocusState (ImageLayout2.cld);
+        returnButton.SetShadowMode (ImageLayout3.Horizontal);
+        returnButton.SetFocusState (ImageLayout2.GradientAndGlow);
         returnButton.Size = new Size (86, 20);
         returnButton.SetSmoothingMode (SmoothingMode.AntiAlias);
         returnButton.SetIconAlignment (default (ButtonBorderStyle));

@@ -281,8 +281,8 @@ public sealed class FilterPopupForm : Form
             // 
             // Button3
             // 
-            this.Button3.SetButtonStyle(ButtonStyle.Flat);
-            this.Button3.SetToggleMode(GlowButton.ToggleMode.Off);
+            this.Button3.SetButtonStyle(ButtonStyle.MiddleCenter);
+            this.Button3.SetToggleMode(GlowButton.ToggleMode.None);
             this.Button3.BackColor = System.Drawing.Color.Transparent;
             this.Button3.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
             this.Button3.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -299,7 +299,7 @@ public sealed class FilterPopupForm : Form
             this.Button3.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
             this.Button3.SetCornerRadius(8);
             this.Button3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Button3.SetGlowMode(ButtonState.Normal);
+            this.Button3.SetGlowMode(ButtonState.Pressed);
             this.Button3.SetHoverImage(null);
             this.Button3.Dock = System.Windows.Forms.DockStyle.Right;
             this.Button3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -311,8 +311,8 @@ public sealed class FilterPopupForm : Form
             this.Button3.Location = new System.Drawing.Point(75, 5);
             this.Button3.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
             this.Button3.Name = "Button3";
-            this.Button3.SetShadowMode(ImageLayout3.Left);
-            this.Button3.SetFocusState(ImageLayout2.Center);
+            this.Button3.SetShadowMode(ImageLayout3.Horizontal);
+            this.Button3.SetFocusState(ImageLayout2.GradientAndGlow);
             this.Button3.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
             this.Button3.Size = new System.Drawing.Size(86, 20);
             this.Button3.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -352,8 +352,8 @@ public sealed class FilterPopupForm : Form
             // 
             // Button2
             // 
-            this.Button2.SetButtonStyle(ButtonStyle.Flat);
-            this.Button2.SetToggleMode(GlowButton.ToggleMode.Off);
+            this.Button2.SetButtonStyle(ButtonStyle.MiddleCenter);
+            this.Button2.SetToggleMode(GlowButton.ToggleMode.None);
             this.Button2.BackColor = System.Drawing.Color.Transparent;
             this.Button2.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
             this.Button2.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -370,7 +370,7 @@ public sealed class FilterPopupForm : Form
             this.Button2.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
             this.Button2.SetCornerRadius(8);
             this.Button2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Button2.SetGlowMode(ButtonState.Normal);
+            this.Button2.SetGlowMode(ButtonState.Pressed);
             this.Button2.SetHoverImage(null);
             this.Button2.Dock = System.Windows.Forms.DockStyle.Right;
             this.Button2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -382,8 +382,8 @@ public sealed class FilterPopupForm : Form
             this.Button2.Location = new System.Drawing.Point(171, 5);
             this.Button2.Margin = new System.Windows.Forms.Padding(0);
             this.Button2.Name = "Button2";
-            this.Button2.SetShadowMode(ImageLayout3.Left);
-            this.Button2.SetFocusState(ImageLayout2.Center);
+            this.Button2.SetShadowMode(ImageLayout3.Horizontal);
+            this.Button2.SetFocusState(ImageLayout2.GradientAndGlow);
             this.Button2.Size = new System.Drawing.Size(86, 20);
             this.Button2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
             this.Button2.SetIconAlignment(ButtonBorderStyle.None);

@@ -51,9 +51,9 @@ public sealed partial class FlashPanel : System.Windows.Forms.Panel
     private int imageOffsetX = 0;
     private TextImageRelation textImageLayout = TextImageRelation.ImageBeforeText;
     private ButtonBorderStyle iconAlignment;
-    private ButtonStyle buttonStyle = ButtonStyle.Toolbar;
+    private ButtonStyle buttonStyle = ButtonStyle.MiddleCenter;
     private Bitmap normalImage;
-    private ImageLayout3 shadowMode = ImageLayout3.None;
+    private ImageLayout3 shadowMode = ImageLayout3.Horizontal;
     private CompositingQuality compositingQuality = CompositingQuality.HighQuality;
     private SmoothingMode smoothingMode = SmoothingMode.AntiAlias;
     private System.Drawing.Text.TextRenderingHint textRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
@@ -392,6 +392,14 @@ public sealed partial class FlashPanel : System.Windows.Forms.Panel
         this.showShadow = value;
         this.Refresh();
     }
+    /// <summary>
+    /// Dessin paints the whole label image, Libre only the back colour.
+    /// </summary>
+    public enum PanelState
+    {
+        Dessin,
+        Libre
+    }
     private FlashPanel.PanelState panelState;
     public FlashPanel.PanelState GetPanelState()
     {
@@ -422,8 +430,8 @@ public sealed partial class FlashPanel : System.Windows.Forms.Panel
             case FlashPanel.PanelState.Dessin:
             {
                 // -1 is passed as the glow alpha, the same value the button uses when no fade has
-                // run, with fixed low glow and focus.
-                Image image = LabelImageFactory.CreateLabelImage(new SizeF(this.Width, this.Height), this.Text, this.Font, GetShadowColor(), GetShadowBlur(), this.GetNormalImage(), this.Enabled, this.GetShowBorder(), this.GetShowShadow(), this.GetContentPadding(), this.GetBorderWidth(), this.GetHoverBorderWidth(), this.GetImageOffsetX(), this.GetTextPadding(), this.BackColor, this.ForeColor, System.Drawing.Color.White, this.GetBackTopColor(), GetBackMidColor(), GetBackBottomColor(), GetHoverTopColor(), GetBorderColor(), GetHoverBorderColor(), GetHighlightColor(), GetHoverHighlightColor(), this.mouseState, this.GetTextImageLayout(), this.GetButtonStyle(), this.GetShadowMode(), this.GetSecondaryText(), this.GetTextFont(), GetTextColor(), GetShadowOffset(), GetShadowColor(), GetShadowBlur(), ButtonState.Low, ImageLayout2.Low, GetCompositingQuality(), GetSmoothingMode(), GetTextRenderingHint(), -(1), this.GetAnimating(), this.animationState, this.GetHoverAnimating(), this.hoverAnimationState);
+                // run, with the default glow mode and look.
+                Image image = LabelImageFactory.CreateLabelImage(new SizeF(this.Width, this.Height), this.Text, this.Font, GetShadowColor(), GetShadowBlur(), this.GetNormalImage(), this.Enabled, this.GetShowBorder(), this.GetShowShadow(), this.GetContentPadding(), this.GetBorderWidth(), this.GetHoverBorderWidth(), this.GetImageOffsetX(), this.GetTextPadding(), this.BackColor, this.ForeColor, System.Drawing.Color.White, this.GetBackTopColor(), GetBackMidColor(), GetBackBottomColor(), GetHoverTopColor(), GetBorderColor(), GetHoverBorderColor(), GetHighlightColor(), GetHoverHighlightColor(), this.mouseState, this.GetTextImageLayout(), this.GetButtonStyle(), this.GetShadowMode(), this.GetSecondaryText(), this.GetTextFont(), GetTextColor(), GetShadowOffset(), GetShadowColor(), GetShadowBlur(), ButtonState.Pressed, ImageLayout2.GradientAndGlow, GetCompositingQuality(), GetSmoothingMode(), GetTextRenderingHint(), -(1), this.GetAnimating(), this.animationState, this.GetHoverAnimating(), this.hoverAnimationState);
                 // The image is built every paint and never disposed here.
                 e.Graphics.DrawImage(image, 0, 0, this.Width, this.Height);
                 break;

@@ -1118,8 +1118,8 @@ public sealed class FolderPickerForm : Form
         // 
         // okButton
         // 
-        okButton.SetButtonStyle(ButtonStyle.Rounded);
-        okButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+        okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        okButton.SetToggleMode(GlowButton.ToggleMode.None);
         okButton.BackColor = Color.Transparent;
         okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1148,8 +1148,8 @@ public sealed class FolderPickerForm : Form
         okButton.Location = new Point(398, 5);
         okButton.Margin = new Padding(10, 0, 10, 0);
         okButton.Name = StringTable.GetText(-399809861);
-        okButton.SetShadowMode(ImageLayout3.Tile);
-        okButton.SetFocusState(ImageLayout2.Center);
+        okButton.SetShadowMode(ImageLayout3.Horizontal);
+        okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         okButton.Padding = new Padding(10, 0, 10, 0);
         okButton.Size = new Size(86, 20);
         okButton.SetSmoothingMode(SmoothingMode.AntiAlias);
@@ -1189,8 +1189,8 @@ public sealed class FolderPickerForm : Form
         // 
         // cancelButton
         // 
-        cancelButton.SetButtonStyle(ButtonStyle.Rounded);
-        cancelButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+        cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
         cancelButton.BackColor = Color.Transparent;
         cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1219,8 +1219,8 @@ public sealed class FolderPickerForm : Form
         cancelButton.Location = new Point(494, 5);
         cancelButton.Margin = new Padding(0);
         cancelButton.Name = StringTable.GetText(-399809935);
-        cancelButton.SetShadowMode(ImageLayout3.Tile);
-        cancelButton.SetFocusState(ImageLayout2.Center);
+        cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         cancelButton.Size = new Size(86, 20);
         cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         cancelButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1249,7 +1249,7 @@ public sealed class FolderPickerForm : Form
         // 
         // divider
         // 
-        divider.SetAlignment(DividerControl.LineAlignment.Near);
+        divider.SetAlignment(DividerControl.LineAlignment.Center);
         divider.BackColor = Color.Transparent;
         divider.SetEndOffset(1);
         divider.SetShadowColor(Color.FromArgb(50, 0, 0, 0));
@@ -1260,7 +1260,7 @@ public sealed class FolderPickerForm : Form
         divider.SetLeftOffset(1);
         divider.Location = new Point(85, 5);
         divider.Name = StringTable.GetText(-399811973);
-        divider.SetOrientation(ImageLayout3.None);
+        divider.SetOrientation(ImageLayout3.Vertical);
         divider.SetRightOffset(1);
         divider.Size = new Size(8, 20);
         divider.SetSmoothingMode(SmoothingMode.AntiAlias);

@@ -69,13 +69,13 @@ public sealed partial class GlowButton : System.Windows.Forms.UserControl
     private int imageOffsetX = 0;
     private ButtonBorderStyle iconAlignment;
     private TextImageRelation textImageLayout = TextImageRelation.ImageBeforeText;
-    private ButtonStyle buttonStyle = ButtonStyle.Toolbar;
+    private ButtonStyle buttonStyle = ButtonStyle.MiddleCenter;
     private Bitmap normalImage;
     private Bitmap hoverImage;
     private Bitmap pressedImage;
-    private ImageLayout3 shadowMode = ImageLayout3.None;
-    private ButtonState glowMode = ButtonState.Low;
-    private ImageLayout2 focusState = ImageLayout2.Low;
+    private ImageLayout3 shadowMode = ImageLayout3.Horizontal;
+    private ButtonState glowMode = ButtonState.Pressed;
+    private ImageLayout2 focusState = ImageLayout2.GradientAndGlow;
     private CompositingQuality compositingQuality = CompositingQuality.HighQuality;
     private SmoothingMode smoothingMode = SmoothingMode.AntiAlias;
     private System.Drawing.Text.TextRenderingHint textRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
@@ -517,15 +517,15 @@ public sealed partial class GlowButton : System.Windows.Forms.UserControl
         this.UpdateToolTip();
     }
     /// <summary>
-    /// Reading the mode in OutLook also forces medium glow, medium focus and radius 8 without a
+    /// Reading the mode in OutLook also forces glow mode Hover, the Gradient look and radius 8 without a
     /// repaint, so these values change only once the getter has been called.
     /// </summary>
     public GlowButton.ToggleMode GetToggleMode()
     {
         if (this.toggleMode == GlowButton.ToggleMode.OutLook)
         {
-            this.glowMode = ButtonState.Medium;
-            this.focusState = ImageLayout2.Medium;
+            this.glowMode = ButtonState.Hover;
+            this.focusState = ImageLayout2.Gradient;
             this.cornerRadius = 8;
         }
         return this.toggleMode;
@@ -699,6 +699,15 @@ public sealed partial class GlowButton : System.Windows.Forms.UserControl
                 this.toolTip.SetToolTip(this, this.GetAlternateTooltipText());
             }
         }
+    }
+    /// <summary>
+    /// OutLook is a preset: reading it sets the glow mode, the look and the corner radius.
+    /// </summary>
+    public enum ToggleMode
+    {
+        Toggle,
+        None,
+        OutLook
     }
     public delegate void ClickHandler(object p0, System.EventArgs p1);
     private System.Windows.Forms.ToolTip toolTip = new System.Windows.Forms.ToolTip();

@@ -684,7 +684,7 @@ public sealed class ImagePicker : UserControl
         plantCameraMenuItem.Text = StringTable.GetText(-399805686);
         plantCameraMenuItem.Visible = false;
         plantCameraMenuItem.Click += PlantCamera_Click;
-        captureButton.SetButtonStyle(ButtonStyle.Rounded);
+        captureButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         captureButton.BackColor = Color.Transparent;
         captureButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         captureButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -699,7 +699,7 @@ public sealed class ImagePicker : UserControl
         captureButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         captureButton.SetCornerRadius(5);
         captureButton.Cursor = Cursors.Hand;
-        captureButton.SetGlowMode(ButtonState.Normal);
+        captureButton.SetGlowMode(ButtonState.Pressed);
         captureButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         captureButton.SetTextHighlightColor(Color.AliceBlue);
         captureButton.SetNormalImage((Bitmap)resources.GetObject(StringTable.GetText(-399778054)));
@@ -709,8 +709,8 @@ public sealed class ImagePicker : UserControl
         captureButton.Location = new Point(49, 135);
         captureButton.Margin = new Padding(0);
         captureButton.Name = StringTable.GetText(-399778111);
-        captureButton.SetShadowMode(ImageLayout3.Center);
-        captureButton.SetFocusState(ImageLayout2.Zoom);
+        captureButton.SetShadowMode(ImageLayout3.Horizontal);
+        captureButton.SetFocusState(ImageLayout2.GradientAndGlow);
         captureButton.Size = new Size(30, 20);
         captureButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         captureButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -734,7 +734,7 @@ public sealed class ImagePicker : UserControl
         captureButton.SetGradientMidColor(Color.Gainsboro);
         captureButton.SetAnimateHover(true);
         captureButton.Click += CaptureImage_Click;
-        deleteButton.SetButtonStyle(ButtonStyle.Rounded);
+        deleteButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         deleteButton.BackColor = Color.Transparent;
         deleteButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         deleteButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -749,7 +749,7 @@ public sealed class ImagePicker : UserControl
         deleteButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         deleteButton.SetCornerRadius(5);
         deleteButton.Cursor = Cursors.Hand;
-        deleteButton.SetGlowMode(ButtonState.Normal);
+        deleteButton.SetGlowMode(ButtonState.Pressed);
         deleteButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         deleteButton.SetTextHighlightColor(Color.AliceBlue);
         deleteButton.SetNormalImage((Bitmap)resources.GetObject(StringTable.GetText(-399812024)));
@@ -759,8 +759,8 @@ public sealed class ImagePicker : UserControl
         deleteButton.Location = new Point(87, 135);
         deleteButton.Margin = new Padding(0);
         deleteButton.Name = StringTable.GetText(-399812015);
-        deleteButton.SetShadowMode(ImageLayout3.Center);
-        deleteButton.SetFocusState(ImageLayout2.Zoom);
+        deleteButton.SetShadowMode(ImageLayout3.Horizontal);
+        deleteButton.SetFocusState(ImageLayout2.GradientAndGlow);
         deleteButton.Size = new Size(30, 20);
         deleteButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         deleteButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -784,7 +784,7 @@ public sealed class ImagePicker : UserControl
         deleteButton.SetGradientMidColor(Color.Gainsboro);
         deleteButton.SetAnimateHover(true);
         deleteButton.Click += DeleteImage_Click;
-        openButton.SetButtonStyle(ButtonStyle.Rounded);
+        openButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         openButton.BackColor = Color.Transparent;
         openButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         openButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -799,7 +799,7 @@ public sealed class ImagePicker : UserControl
         openButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         openButton.SetCornerRadius(5);
         openButton.Cursor = Cursors.Hand;
-        openButton.SetGlowMode(ButtonState.Normal);
+        openButton.SetGlowMode(ButtonState.Pressed);
         openButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         openButton.SetTextHighlightColor(Color.AliceBlue);
         openButton.SetNormalImage((Bitmap)resources.GetObject(StringTable.GetText(-399889824)));
@@ -809,8 +809,8 @@ public sealed class ImagePicker : UserControl
         openButton.Location = new Point(13, 135);
         openButton.Margin = new Padding(0);
         openButton.Name = StringTable.GetText(-399889847);
-        openButton.SetShadowMode(ImageLayout3.Center);
-        openButton.SetFocusState(ImageLayout2.Zoom);
+        openButton.SetShadowMode(ImageLayout3.Horizontal);
+        openButton.SetFocusState(ImageLayout2.GradientAndGlow);
         openButton.Size = new Size(30, 20);
         openButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         openButton.SetIconAlignment(ButtonBorderStyle.None);

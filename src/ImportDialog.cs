@@ -374,7 +374,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		// 
 		// lblStatus
 		// 
-		this.statusPanel.SetButtonStyle(ButtonStyle.Custom);
+		this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.statusPanel.BackColor = System.Drawing.Color.Transparent;
 		this.statusPanel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.statusPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -396,7 +396,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.statusPanel.Location = new System.Drawing.Point(0, 0);
 		this.statusPanel.Margin = new System.Windows.Forms.Padding(0);
 		this.statusPanel.Name = StringTable.GetText(-399809617);
-		this.statusPanel.SetShadowMode(ImageLayout3.Center);
+		this.statusPanel.SetShadowMode(ImageLayout3.Horizontal);
 		this.statusPanel.Size = new System.Drawing.Size(500, 20);
 		this.statusPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -418,7 +418,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		// 
 		// btnAdminPwd
 		// 
-		this.okButton.SetButtonStyle(ButtonStyle.Custom);
+		this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.okButton.BackColor = System.Drawing.Color.Transparent;
 		this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -432,7 +432,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.okButton.SetCornerRadius(0);
 		this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.okButton.SetGlowMode(ButtonState.Normal);
+		this.okButton.SetGlowMode(ButtonState.Pressed);
 		this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
 		this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
 		this.okButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -443,8 +443,8 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.okButton.Location = new System.Drawing.Point(500, 0);
 		this.okButton.Margin = new System.Windows.Forms.Padding(0);
 		this.okButton.Name = StringTable.GetText(-399809861);
-		this.okButton.SetShadowMode(ImageLayout3.Center);
-		this.okButton.SetFocusState(ImageLayout2.Center);
+		this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.okButton.Size = new System.Drawing.Size(86, 20);
 		this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -471,7 +471,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		// 
 		// btnCancel
 		// 
-		this.cancelButton.SetButtonStyle(ButtonStyle.Custom);
+		this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.cancelButton.BackColor = System.Drawing.Color.Transparent;
 		this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -485,7 +485,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.cancelButton.SetCornerRadius(0);
 		this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.cancelButton.SetGlowMode(ButtonState.Normal);
+		this.cancelButton.SetGlowMode(ButtonState.Pressed);
 		this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
 		this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
 		this.cancelButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -496,8 +496,8 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.cancelButton.Location = new System.Drawing.Point(586, 0);
 		this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
 		this.cancelButton.Name = StringTable.GetText(-399809935);
-		this.cancelButton.SetShadowMode(ImageLayout3.Center);
-		this.cancelButton.SetFocusState(ImageLayout2.Center);
+		this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.cancelButton.Size = new System.Drawing.Size(86, 20);
 		this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -112,7 +112,7 @@ public sealed class InfoDialog : Form
 	/// </summary>
 	private void UpdateFormStatus()
 	{
-		if ((ttInvPerso.OrderField() != null) && (MarkupBuilder.BlankMarkerOne.ReadSetting(theSessionUID, ttInvPerso.OrderField(), false) != string.Empty))
+		if ((ttInvPerso.OrderField() != null) && (MarkupBuilder.BlankMarkerOne.ExtractValue(theSessionUID, ttInvPerso.OrderField(), false) != string.Empty))
 		{
 			btnCancel.SetPulsing(true);
 			return;
@@ -317,8 +317,8 @@ public sealed class InfoDialog : Form
 		// 
 		// lblAllCategory
 		// 
-		this.lblAllCategory.SetButtonStyle(ButtonStyle.Flat);
-		this.lblAllCategory.SetPanelState(FlashPanel.PanelState.Normal);
+		this.lblAllCategory.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.lblAllCategory.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.lblAllCategory.BackColor = System.Drawing.Color.Transparent;
 		this.lblAllCategory.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.lblAllCategory.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -341,7 +341,7 @@ public sealed class InfoDialog : Form
 		this.lblAllCategory.Location = new System.Drawing.Point(540, 0);
 		this.lblAllCategory.Margin = new Padding(0);
 		this.lblAllCategory.Name = StringTable.GetText(-399809617);
-		this.lblAllCategory.SetShadowMode(ImageLayout3.Center);
+		this.lblAllCategory.SetShadowMode(ImageLayout3.Horizontal);
 		this.lblAllCategory.Size = new System.Drawing.Size(166, 20);
 		this.lblAllCategory.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblAllCategory.SetIconAlignment(ButtonBorderStyle.None);
@@ -363,8 +363,8 @@ public sealed class InfoDialog : Form
 		// 
 		// lblRecordlist
 		// 
-		this.lblRecordlist.SetButtonStyle(ButtonStyle.Flat);
-		this.lblRecordlist.SetPanelState(FlashPanel.PanelState.Normal);
+		this.lblRecordlist.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.lblRecordlist.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.lblRecordlist.BackColor = System.Drawing.Color.Transparent;
 		this.lblRecordlist.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.lblRecordlist.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -387,7 +387,7 @@ public sealed class InfoDialog : Form
 		this.lblRecordlist.Location = new System.Drawing.Point(530, 0);
 		this.lblRecordlist.Margin = new Padding(0);
 		this.lblRecordlist.Name = StringTable.GetText(-399895356);
-		this.lblRecordlist.SetShadowMode(ImageLayout3.Center);
+		this.lblRecordlist.SetShadowMode(ImageLayout3.Horizontal);
 		this.lblRecordlist.Size = new System.Drawing.Size(10, 20);
 		this.lblRecordlist.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblRecordlist.SetIconAlignment(ButtonBorderStyle.None);
@@ -422,7 +422,7 @@ public sealed class InfoDialog : Form
 		// 
 		// lblSearchBy
 		// 
-		this.lblSearchBy.SetButtonStyle(ButtonStyle.Flat);
+		this.lblSearchBy.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.lblSearchBy.SetToggleMode(GlowButton.ToggleMode.None);
 		this.lblSearchBy.BackColor = System.Drawing.Color.Transparent;
 		this.lblSearchBy.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -440,7 +440,7 @@ public sealed class InfoDialog : Form
 		this.lblSearchBy.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.lblSearchBy.SetCornerRadius(0);
 		this.lblSearchBy.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.lblSearchBy.SetGlowMode(ButtonState.Normal);
+		this.lblSearchBy.SetGlowMode(ButtonState.Pressed);
 		this.lblSearchBy.SetHoverImage((System.Drawing.Bitmap)null);
 		this.lblSearchBy.Dock = DockStyle.Left;
 		this.lblSearchBy.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -452,8 +452,8 @@ public sealed class InfoDialog : Form
 		this.lblSearchBy.Location = new System.Drawing.Point(220, 0);
 		this.lblSearchBy.Margin = new Padding(0);
 		this.lblSearchBy.Name = StringTable.GetText(-399830447);
-		this.lblSearchBy.SetShadowMode(ImageLayout3.Center);
-		this.lblSearchBy.SetFocusState(ImageLayout2.Center);
+		this.lblSearchBy.SetShadowMode(ImageLayout3.Horizontal);
+		this.lblSearchBy.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.lblSearchBy.Size = new System.Drawing.Size(95, 20);
 		this.lblSearchBy.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblSearchBy.SetIconAlignment(ButtonBorderStyle.None);
@@ -483,8 +483,8 @@ public sealed class InfoDialog : Form
 		// 
 		// lblSearchMarker
 		// 
-		this.lblSearchMarker.SetButtonStyle(ButtonStyle.Flat);
-		this.lblSearchMarker.SetPanelState(FlashPanel.PanelState.Normal);
+		this.lblSearchMarker.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.lblSearchMarker.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.lblSearchMarker.BackColor = System.Drawing.Color.Transparent;
 		this.lblSearchMarker.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.lblSearchMarker.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -507,7 +507,7 @@ public sealed class InfoDialog : Form
 		this.lblSearchMarker.Location = new System.Drawing.Point(215, 0);
 		this.lblSearchMarker.Margin = new Padding(0);
 		this.lblSearchMarker.Name = StringTable.GetText(-399781363);
-		this.lblSearchMarker.SetShadowMode(ImageLayout3.Center);
+		this.lblSearchMarker.SetShadowMode(ImageLayout3.Horizontal);
 		this.lblSearchMarker.Size = new System.Drawing.Size(5, 20);
 		this.lblSearchMarker.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblSearchMarker.SetIconAlignment(ButtonBorderStyle.None);
@@ -529,7 +529,7 @@ public sealed class InfoDialog : Form
 		// 
 		// lblPrintA4
 		// 
-		this.lblPrintA4.SetButtonStyle(ButtonStyle.Flat);
+		this.lblPrintA4.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.lblPrintA4.SetToggleMode(GlowButton.ToggleMode.None);
 		this.lblPrintA4.BackColor = System.Drawing.Color.Transparent;
 		this.lblPrintA4.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -547,7 +547,7 @@ public sealed class InfoDialog : Form
 		this.lblPrintA4.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.lblPrintA4.SetCornerRadius(0);
 		this.lblPrintA4.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.lblPrintA4.SetGlowMode(ButtonState.Normal);
+		this.lblPrintA4.SetGlowMode(ButtonState.Pressed);
 		this.lblPrintA4.SetHoverImage((System.Drawing.Bitmap)null);
 		this.lblPrintA4.Dock = DockStyle.Left;
 		this.lblPrintA4.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -559,8 +559,8 @@ public sealed class InfoDialog : Form
 		this.lblPrintA4.Location = new System.Drawing.Point(185, 0);
 		this.lblPrintA4.Margin = new Padding(0);
 		this.lblPrintA4.Name = StringTable.GetText(-399822120);
-		this.lblPrintA4.SetShadowMode(ImageLayout3.Center);
-		this.lblPrintA4.SetFocusState(ImageLayout2.Center);
+		this.lblPrintA4.SetShadowMode(ImageLayout3.Horizontal);
+		this.lblPrintA4.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.lblPrintA4.Size = new System.Drawing.Size(30, 20);
 		this.lblPrintA4.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblPrintA4.SetIconAlignment(ButtonBorderStyle.None);
@@ -589,7 +589,7 @@ public sealed class InfoDialog : Form
 		// 
 		// btnPrintA4
 		// 
-		this.btnPrintA4.SetButtonStyle(ButtonStyle.Flat);
+		this.btnPrintA4.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnPrintA4.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnPrintA4.BackColor = System.Drawing.Color.Transparent;
 		this.btnPrintA4.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -607,7 +607,7 @@ public sealed class InfoDialog : Form
 		this.btnPrintA4.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnPrintA4.SetCornerRadius(0);
 		this.btnPrintA4.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnPrintA4.SetGlowMode(ButtonState.Normal);
+		this.btnPrintA4.SetGlowMode(ButtonState.Pressed);
 		this.btnPrintA4.SetHoverImage((System.Drawing.Bitmap)null);
 		this.btnPrintA4.Dock = DockStyle.Left;
 		this.btnPrintA4.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -619,8 +619,8 @@ public sealed class InfoDialog : Form
 		this.btnPrintA4.Location = new System.Drawing.Point(155, 0);
 		this.btnPrintA4.Margin = new Padding(0);
 		this.btnPrintA4.Name = StringTable.GetText(-399822202);
-		this.btnPrintA4.SetShadowMode(ImageLayout3.Center);
-		this.btnPrintA4.SetFocusState(ImageLayout2.Center);
+		this.btnPrintA4.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnPrintA4.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnPrintA4.Size = new System.Drawing.Size(30, 20);
 		this.btnPrintA4.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnPrintA4.SetIconAlignment(ButtonBorderStyle.None);
@@ -649,7 +649,7 @@ public sealed class InfoDialog : Form
 		// 
 		// lblCancel
 		// 
-		this.lblCancel.SetButtonStyle(ButtonStyle.Flat);
+		this.lblCancel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.lblCancel.SetToggleMode(GlowButton.ToggleMode.None);
 		this.lblCancel.BackColor = System.Drawing.Color.Transparent;
 		this.lblCancel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -667,7 +667,7 @@ public sealed class InfoDialog : Form
 		this.lblCancel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.lblCancel.SetCornerRadius(0);
 		this.lblCancel.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.lblCancel.SetGlowMode(ButtonState.Normal);
+		this.lblCancel.SetGlowMode(ButtonState.Pressed);
 		this.lblCancel.SetHoverImage((System.Drawing.Bitmap)null);
 		this.lblCancel.Dock = DockStyle.Left;
 		this.lblCancel.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -679,8 +679,8 @@ public sealed class InfoDialog : Form
 		this.lblCancel.Location = new System.Drawing.Point(125, 0);
 		this.lblCancel.Margin = new Padding(0);
 		this.lblCancel.Name = StringTable.GetText(-399871077);
-		this.lblCancel.SetShadowMode(ImageLayout3.Center);
-		this.lblCancel.SetFocusState(ImageLayout2.Center);
+		this.lblCancel.SetShadowMode(ImageLayout3.Horizontal);
+		this.lblCancel.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.lblCancel.Size = new System.Drawing.Size(30, 20);
 		this.lblCancel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblCancel.SetIconAlignment(ButtonBorderStyle.None);
@@ -709,7 +709,7 @@ public sealed class InfoDialog : Form
 		// 
 		// btnCancel
 		// 
-		this.btnCancel.SetButtonStyle(ButtonStyle.Flat);
+		this.btnCancel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnCancel.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnCancel.BackColor = System.Drawing.Color.Transparent;
 		this.btnCancel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -727,7 +727,7 @@ public sealed class InfoDialog : Form
 		this.btnCancel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnCancel.SetCornerRadius(0);
 		this.btnCancel.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnCancel.SetGlowMode(ButtonState.Normal);
+		this.btnCancel.SetGlowMode(ButtonState.Pressed);
 		this.btnCancel.SetHoverImage((System.Drawing.Bitmap)null);
 		this.btnCancel.Dock = DockStyle.Left;
 		this.btnCancel.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -739,8 +739,8 @@ public sealed class InfoDialog : Form
 		this.btnCancel.Location = new System.Drawing.Point(95, 0);
 		this.btnCancel.Margin = new Padding(0);
 		this.btnCancel.Name = StringTable.GetText(-399826625);
-		this.btnCancel.SetShadowMode(ImageLayout3.Center);
-		this.btnCancel.SetFocusState(ImageLayout2.Center);
+		this.btnCancel.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnCancel.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnCancel.Size = new System.Drawing.Size(30, 20);
 		this.btnCancel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnCancel.SetIconAlignment(ButtonBorderStyle.None);
@@ -769,7 +769,7 @@ public sealed class InfoDialog : Form
 		// 
 		// lblInfos
 		// 
-		this.lblInfos.SetButtonStyle(ButtonStyle.Flat);
+		this.lblInfos.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.lblInfos.SetToggleMode(GlowButton.ToggleMode.None);
 		this.lblInfos.BackColor = System.Drawing.Color.Transparent;
 		this.lblInfos.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -787,7 +787,7 @@ public sealed class InfoDialog : Form
 		this.lblInfos.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.lblInfos.SetCornerRadius(0);
 		this.lblInfos.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.lblInfos.SetGlowMode(ButtonState.Normal);
+		this.lblInfos.SetGlowMode(ButtonState.Pressed);
 		this.lblInfos.SetHoverImage((System.Drawing.Bitmap)null);
 		this.lblInfos.Dock = DockStyle.Right;
 		this.lblInfos.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -799,8 +799,8 @@ public sealed class InfoDialog : Form
 		this.lblInfos.Location = new System.Drawing.Point(706, 0);
 		this.lblInfos.Margin = new Padding(0);
 		this.lblInfos.Name = StringTable.GetText(-399809861);
-		this.lblInfos.SetShadowMode(ImageLayout3.Center);
-		this.lblInfos.SetFocusState(ImageLayout2.Center);
+		this.lblInfos.SetShadowMode(ImageLayout3.Horizontal);
+		this.lblInfos.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.lblInfos.Size = new System.Drawing.Size(86, 20);
 		this.lblInfos.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblInfos.SetIconAlignment(ButtonBorderStyle.None);
@@ -829,7 +829,7 @@ public sealed class InfoDialog : Form
 		// 
 		// lblStatRecord
 		// 
-		this.lblStatRecord.SetButtonStyle(ButtonStyle.Flat);
+		this.lblStatRecord.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.lblStatRecord.SetToggleMode(GlowButton.ToggleMode.None);
 		this.lblStatRecord.BackColor = System.Drawing.Color.Transparent;
 		this.lblStatRecord.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -847,7 +847,7 @@ public sealed class InfoDialog : Form
 		this.lblStatRecord.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.lblStatRecord.SetCornerRadius(0);
 		this.lblStatRecord.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.lblStatRecord.SetGlowMode(ButtonState.Normal);
+		this.lblStatRecord.SetGlowMode(ButtonState.Pressed);
 		this.lblStatRecord.SetHoverImage((System.Drawing.Bitmap)null);
 		this.lblStatRecord.Dock = DockStyle.Right;
 		this.lblStatRecord.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -859,8 +859,8 @@ public sealed class InfoDialog : Form
 		this.lblStatRecord.Location = new System.Drawing.Point(792, 0);
 		this.lblStatRecord.Margin = new Padding(0);
 		this.lblStatRecord.Name = StringTable.GetText(-399809935);
-		this.lblStatRecord.SetShadowMode(ImageLayout3.Center);
-		this.lblStatRecord.SetFocusState(ImageLayout2.Center);
+		this.lblStatRecord.SetShadowMode(ImageLayout3.Horizontal);
+		this.lblStatRecord.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.lblStatRecord.Size = new System.Drawing.Size(86, 20);
 		this.lblStatRecord.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblStatRecord.SetIconAlignment(ButtonBorderStyle.None);
@@ -889,8 +889,8 @@ public sealed class InfoDialog : Form
 		// 
 		// lblStatMarker1
 		// 
-		this.lblStatMarker1.SetButtonStyle(ButtonStyle.Flat);
-		this.lblStatMarker1.SetPanelState(FlashPanel.PanelState.Normal);
+		this.lblStatMarker1.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.lblStatMarker1.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.lblStatMarker1.BackColor = System.Drawing.Color.Transparent;
 		this.lblStatMarker1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.lblStatMarker1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -913,7 +913,7 @@ public sealed class InfoDialog : Form
 		this.lblStatMarker1.Location = new System.Drawing.Point(90, 0);
 		this.lblStatMarker1.Margin = new Padding(0);
 		this.lblStatMarker1.Name = StringTable.GetText(-399871224);
-		this.lblStatMarker1.SetShadowMode(ImageLayout3.Center);
+		this.lblStatMarker1.SetShadowMode(ImageLayout3.Horizontal);
 		this.lblStatMarker1.Size = new System.Drawing.Size(5, 20);
 		this.lblStatMarker1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblStatMarker1.SetIconAlignment(ButtonBorderStyle.None);
@@ -935,7 +935,7 @@ public sealed class InfoDialog : Form
 		// 
 		// lblStatMarker2
 		// 
-		this.lblStatMarker2.SetButtonStyle(ButtonStyle.Flat);
+		this.lblStatMarker2.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.lblStatMarker2.SetToggleMode(GlowButton.ToggleMode.None);
 		this.lblStatMarker2.BackColor = System.Drawing.Color.Transparent;
 		this.lblStatMarker2.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -953,7 +953,7 @@ public sealed class InfoDialog : Form
 		this.lblStatMarker2.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.lblStatMarker2.SetCornerRadius(0);
 		this.lblStatMarker2.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.lblStatMarker2.SetGlowMode(ButtonState.Normal);
+		this.lblStatMarker2.SetGlowMode(ButtonState.Pressed);
 		this.lblStatMarker2.SetHoverImage((System.Drawing.Bitmap)null);
 		this.lblStatMarker2.Dock = DockStyle.Left;
 		this.lblStatMarker2.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -965,8 +965,8 @@ public sealed class InfoDialog : Form
 		this.lblStatMarker2.Location = new System.Drawing.Point(60, 0);
 		this.lblStatMarker2.Margin = new Padding(0);
 		this.lblStatMarker2.Name = StringTable.GetText(-399812015);
-		this.lblStatMarker2.SetShadowMode(ImageLayout3.Center);
-		this.lblStatMarker2.SetFocusState(ImageLayout2.Center);
+		this.lblStatMarker2.SetShadowMode(ImageLayout3.Horizontal);
+		this.lblStatMarker2.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.lblStatMarker2.Size = new System.Drawing.Size(30, 20);
 		this.lblStatMarker2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.lblStatMarker2.SetIconAlignment(ButtonBorderStyle.None);
@@ -994,7 +994,7 @@ public sealed class InfoDialog : Form
 		// 
 		// imgClearQuery
 		// 
-		this.imgClearQuery.SetButtonStyle(ButtonStyle.Flat);
+		this.imgClearQuery.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.imgClearQuery.SetToggleMode(GlowButton.ToggleMode.None);
 		this.imgClearQuery.BackColor = System.Drawing.Color.Transparent;
 		this.imgClearQuery.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1012,7 +1012,7 @@ public sealed class InfoDialog : Form
 		this.imgClearQuery.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.imgClearQuery.SetCornerRadius(0);
 		this.imgClearQuery.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.imgClearQuery.SetGlowMode(ButtonState.Normal);
+		this.imgClearQuery.SetGlowMode(ButtonState.Pressed);
 		this.imgClearQuery.SetHoverImage((System.Drawing.Bitmap)null);
 		this.imgClearQuery.Dock = DockStyle.Left;
 		this.imgClearQuery.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1024,8 +1024,8 @@ public sealed class InfoDialog : Form
 		this.imgClearQuery.Location = new System.Drawing.Point(30, 0);
 		this.imgClearQuery.Margin = new Padding(0);
 		this.imgClearQuery.Name = StringTable.GetText(-399812065);
-		this.imgClearQuery.SetShadowMode(ImageLayout3.Center);
-		this.imgClearQuery.SetFocusState(ImageLayout2.Center);
+		this.imgClearQuery.SetShadowMode(ImageLayout3.Horizontal);
+		this.imgClearQuery.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.imgClearQuery.Size = new System.Drawing.Size(30, 20);
 		this.imgClearQuery.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.imgClearQuery.SetIconAlignment(ButtonBorderStyle.None);
@@ -1053,7 +1053,7 @@ public sealed class InfoDialog : Form
 		// 
 		// imgQuery
 		// 
-		this.imgQuery.SetButtonStyle(ButtonStyle.Flat);
+		this.imgQuery.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.imgQuery.SetToggleMode(GlowButton.ToggleMode.None);
 		this.imgQuery.BackColor = System.Drawing.Color.Transparent;
 		this.imgQuery.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1071,7 +1071,7 @@ public sealed class InfoDialog : Form
 		this.imgQuery.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.imgQuery.SetCornerRadius(0);
 		this.imgQuery.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.imgQuery.SetGlowMode(ButtonState.Normal);
+		this.imgQuery.SetGlowMode(ButtonState.Pressed);
 		this.imgQuery.SetHoverImage((System.Drawing.Bitmap)null);
 		this.imgQuery.Dock = DockStyle.Left;
 		this.imgQuery.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1083,8 +1083,8 @@ public sealed class InfoDialog : Form
 		this.imgQuery.Location = new System.Drawing.Point(0, 0);
 		this.imgQuery.Margin = new Padding(0);
 		this.imgQuery.Name = StringTable.GetText(-399811639);
-		this.imgQuery.SetShadowMode(ImageLayout3.Center);
-		this.imgQuery.SetFocusState(ImageLayout2.Center);
+		this.imgQuery.SetShadowMode(ImageLayout3.Horizontal);
+		this.imgQuery.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.imgQuery.Size = new System.Drawing.Size(30, 20);
 		this.imgQuery.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.imgQuery.SetIconAlignment(ButtonBorderStyle.None);
@@ -1112,7 +1112,7 @@ public sealed class InfoDialog : Form
 		// 
 		// imgUnSortNewer
 		// 
-		this.imgUnSortNewer.SetButtonStyle(ButtonStyle.Flat);
+		this.imgUnSortNewer.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.imgUnSortNewer.SetToggleMode(GlowButton.ToggleMode.None);
 		this.imgUnSortNewer.BackColor = System.Drawing.Color.Transparent;
 		this.imgUnSortNewer.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1130,7 +1130,7 @@ public sealed class InfoDialog : Form
 		this.imgUnSortNewer.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.imgUnSortNewer.SetCornerRadius(0);
 		this.imgUnSortNewer.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.imgUnSortNewer.SetGlowMode(ButtonState.Normal);
+		this.imgUnSortNewer.SetGlowMode(ButtonState.Pressed);
 		this.imgUnSortNewer.SetHoverImage((System.Drawing.Bitmap)null);
 		this.imgUnSortNewer.Dock = DockStyle.Right;
 		this.imgUnSortNewer.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1142,8 +1142,8 @@ public sealed class InfoDialog : Form
 		this.imgUnSortNewer.Location = new System.Drawing.Point(878, 0);
 		this.imgUnSortNewer.Margin = new Padding(0);
 		this.imgUnSortNewer.Name = StringTable.GetText(-399809988);
-		this.imgUnSortNewer.SetShadowMode(ImageLayout3.Center);
-		this.imgUnSortNewer.SetFocusState(ImageLayout2.Center);
+		this.imgUnSortNewer.SetShadowMode(ImageLayout3.Horizontal);
+		this.imgUnSortNewer.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.imgUnSortNewer.Size = new System.Drawing.Size(86, 20);
 		this.imgUnSortNewer.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.imgUnSortNewer.SetIconAlignment(ButtonBorderStyle.None);

@@ -55,7 +55,7 @@ public sealed class InputDialog : Form
 		InputBox.Name = "txtBxParamValue";
 		InputBox.Size = new Size(284, 20);
 		InputBox.TabIndex = 18;
-		elemntColumn.SetButtonStyle(ButtonStyle.Solid);
+		elemntColumn.SetButtonStyle(ButtonStyle.MiddleCenter);
 		elemntColumn.BackColor = Color.Transparent;
 		elemntColumn.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		elemntColumn.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -75,7 +75,7 @@ public sealed class InputDialog : Form
 		elemntColumn.Location = new Point(0, 0);
 		elemntColumn.Margin = new Padding(0);
 		elemntColumn.Name = "elemntColumn";
-		elemntColumn.SetShadowMode(ImageLayout3.Stretch);
+		elemntColumn.SetShadowMode(ImageLayout3.Horizontal);
 		elemntColumn.Size = new Size(132, 20);
 		elemntColumn.SetSmoothingMode(SmoothingMode.AntiAlias);
 		elemntColumn.SetIconAlignment(ButtonBorderStyle.None);
@@ -89,7 +89,7 @@ public sealed class InputDialog : Form
 		elemntColumn.SetTextRenderingHint(TextRenderingHint.ClearTypeGridFit);
 		elemntColumn.SetBackTopColor(Color.WhiteSmoke);
 		elemntColumn.SetBackMidColor(Color.LightGray);
-		ctrlButtons.SetButtonStyle(ButtonStyle.Solid);
+		ctrlButtons.SetButtonStyle(ButtonStyle.MiddleCenter);
 		ctrlButtons.BackColor = Color.Transparent;
 		ctrlButtons.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		ctrlButtons.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -103,7 +103,7 @@ public sealed class InputDialog : Form
 		ctrlButtons.SetCompositingQuality(CompositingQuality.HighQuality);
 		ctrlButtons.SetCornerRadius(0);
 		ctrlButtons.Cursor = Cursors.Hand;
-		ctrlButtons.SetGlowMode(ButtonState.Hover);
+		ctrlButtons.SetGlowMode(ButtonState.Pressed);
 		ctrlButtons.Dock = DockStyle.Right;
 		ctrlButtons.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		ctrlButtons.SetTextHighlightColor(Color.AliceBlue);
@@ -112,8 +112,8 @@ public sealed class InputDialog : Form
 		ctrlButtons.Location = new Point(132, 0);
 		ctrlButtons.Margin = new Padding(0);
 		ctrlButtons.Name = "ctrlButtons";
-		ctrlButtons.SetShadowMode(ImageLayout3.Stretch);
-		ctrlButtons.SetFocusState(ImageLayout2.Center);
+		ctrlButtons.SetShadowMode(ImageLayout3.Horizontal);
+		ctrlButtons.SetFocusState(ImageLayout2.GradientAndGlow);
 		ctrlButtons.Size = new Size(86, 20);
 		ctrlButtons.SetSmoothingMode(SmoothingMode.AntiAlias);
 		ctrlButtons.SetIconAlignment(ButtonBorderStyle.None);
@@ -129,7 +129,7 @@ public sealed class InputDialog : Form
 		ctrlButtons.SetGradientTopColor(Color.WhiteSmoke);
 		ctrlButtons.SetGradientMidColor(Color.LightGray);
 		ctrlButtons.Click += ctrlValidCancel1_ValidButtonClick;
-		ctrlValidCancel1.SetButtonStyle(ButtonStyle.Solid);
+		ctrlValidCancel1.SetButtonStyle(ButtonStyle.MiddleCenter);
 		ctrlValidCancel1.BackColor = Color.Transparent;
 		ctrlValidCancel1.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		ctrlValidCancel1.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -143,7 +143,7 @@ public sealed class InputDialog : Form
 		ctrlValidCancel1.SetCompositingQuality(CompositingQuality.HighQuality);
 		ctrlValidCancel1.SetCornerRadius(0);
 		ctrlValidCancel1.Cursor = Cursors.Hand;
-		ctrlValidCancel1.SetGlowMode(ButtonState.Hover);
+		ctrlValidCancel1.SetGlowMode(ButtonState.Pressed);
 		ctrlValidCancel1.Dock = DockStyle.Right;
 		ctrlValidCancel1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		ctrlValidCancel1.SetTextHighlightColor(Color.AliceBlue);
@@ -152,8 +152,8 @@ public sealed class InputDialog : Form
 		ctrlValidCancel1.Location = new Point(218, 0);
 		ctrlValidCancel1.Margin = new Padding(0);
 		ctrlValidCancel1.Name = "ctrlValidCancel1";
-		ctrlValidCancel1.SetShadowMode(ImageLayout3.Stretch);
-		ctrlValidCancel1.SetFocusState(ImageLayout2.Center);
+		ctrlValidCancel1.SetShadowMode(ImageLayout3.Horizontal);
+		ctrlValidCancel1.SetFocusState(ImageLayout2.GradientAndGlow);
 		ctrlValidCancel1.Size = new Size(86, 20);
 		ctrlValidCancel1.SetSmoothingMode(SmoothingMode.AntiAlias);
 		ctrlValidCancel1.SetIconAlignment(ButtonBorderStyle.None);

@@ -996,8 +996,8 @@ public sealed class ItemGridControl : UserControl
         this.grid.SelectionChanged += new EventHandler(this.Grid_SelectionChanged);
         this.grid.VisibleChanged += new EventHandler(this.Grid_VisibleChanged);
         this.grid.DoubleClick += new EventHandler(this.Grid_DoubleClick);
-        this.buttonPanel.SetButtonStyle(ButtonStyle.Flat);
-        this.buttonPanel.SetPanelState(FlashPanel.PanelState.Office);
+        this.buttonPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.buttonPanel.SetPanelState(FlashPanel.PanelState.Dessin);
         this.buttonPanel.BackColor = Color.FromArgb(230, 230, 230);
         this.buttonPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.buttonPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1023,7 +1023,7 @@ public sealed class ItemGridControl : UserControl
         this.buttonPanel.Location = new Point(0, 263);
         this.buttonPanel.Margin = new Padding(0);
         this.buttonPanel.Name = StringTable.GetText(-399859827);
-        this.buttonPanel.SetShadowMode(ImageLayout3.Tile);
+        this.buttonPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.buttonPanel.Padding = new Padding(10, 0, 0, 0);
         this.buttonPanel.Size = new Size(851, 21);
         this.buttonPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);

@@ -1110,7 +1110,7 @@ public sealed partial class ItemGridControl3 : UserControl
                 // condition.
                 if (FilterValue() != null && FilterValue().Replace(StringTable.GetText(-399803011), string.Empty) != string.Empty)
                 {
-                    valueFilter = MarkupBuilder.BlankMarkerOne.bpp(TableName(), FilterField(), FilterValue());
+                    valueFilter = MarkupBuilder.BlankMarkerOne.ExtractCondition(TableName(), FilterField(), FilterValue());
 
                     // The builder may return an empty string, and then nothing is added. The same
                     // rule applies to the order part below.
@@ -1122,7 +1122,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                 if (OrderField() != null)
                 {
-                    orderFilter = MarkupBuilder.BlankMarkerOne.bpo(TableName(), OrderField(), false);
+                    orderFilter = MarkupBuilder.BlankMarkerOne.ExtractValue(TableName(), OrderField(), false);
 
                     if (orderFilter != string.Empty)
                     {
@@ -1136,7 +1136,7 @@ public sealed partial class ItemGridControl3 : UserControl
                 // or a fixed default when the builder returns nothing.
                 if (!SortEnabled())
                 {
-                    sortClause = MarkupBuilder.BlankMarkerOne.bpo(TableName(), SearchField(), string.Empty);
+                    sortClause = MarkupBuilder.BlankMarkerOne.ExtractValue(TableName(), SearchField(), string.Empty);
 
                     if (sortClause == string.Empty)
                     {

@@ -749,14 +749,14 @@ public sealed class ItemListControl : UserControl
                     // as no filter.
                     if (FilterValue() != null && FilterValue().Replace(StringTable.GetText(-399803011), string.Empty) != string.Empty)
                     {
-                        string filter = MarkupBuilder.BlankMarkerOne.bpp(TableName(), FilterField(), FilterValue());
+                        string filter = MarkupBuilder.BlankMarkerOne.ExtractCondition(TableName(), FilterField(), FilterValue());
                         // Helper output is appended only when non-empty, wrapped in the same
                         // opening and closing strings used for the extra filter.
                         if (filter != string.Empty) { query += StringTable.GetText(-399875343) + filter + StringTable.GetText(-399804914); }
                     }
                     if (ExtraFilter() != null)
                     {
-                        string extra = MarkupBuilder.BlankMarkerOne.bpo(TableName(), ExtraFilter(), false);
+                        string extra = MarkupBuilder.BlankMarkerOne.ExtractValue(TableName(), ExtraFilter(), false);
                         if (extra != string.Empty) { query += StringTable.GetText(-399875343) + extra + StringTable.GetText(-399804914); }
                     }
                     
@@ -765,7 +765,7 @@ public sealed class ItemListControl : UserControl
                     // unresolved SortKey falls back to a fixed default.
                     if (!SortOnLoad())
                     {
-                        string order = MarkupBuilder.BlankMarkerOne.bpo(TableName(), SortKey(), string.Empty);
+                        string order = MarkupBuilder.BlankMarkerOne.ExtractValue(TableName(), SortKey(), string.Empty);
                         if (order == string.Empty) { order = StringTable.GetText(-399872957); }
                         tableSession.ilq(order);
                     }

@@ -196,10 +196,10 @@ public sealed partial class ItemTreePanel : UserControl
 			if (num != -1)
 			{
 				TextEntryForm textEntryForm = new TextEntryForm();
-				textEntryForm.EntryValue = ReportMailer.LookupTables.DefaultCaptionHolder.DefaultCaption;
+				textEntryForm.pcs_nome = ReportMailer.LookupTables.DefaultCaptionHolder.DefaultCaption;
 				if (textEntryForm.ShowDialog() == DialogResult.OK)
 				{
-					ReportMailer.LookupTables.DefaultCaptionHolder.UpdateCategory(num, textEntryForm.EntryValue, textEntryForm.EntryExtra, textEntryForm.EntryNote);
+					ReportMailer.LookupTables.DefaultCaptionHolder.UpdateCategory(num, textEntryForm.pcs_nome, textEntryForm.MaxCount, textEntryForm.ShowAll);
 					// Every tree is resynced because the renamed category can appear under several
 					// groupings.
 					this.SYNCROCATEGORYFROMEVENT();

@@ -97,7 +97,7 @@ public sealed class LabelEditForm : Form
         // 
         // fillerPanel
         // 
-        fillerPanel.SetButtonStyle(ButtonStyle.Glass);
+        fillerPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         fillerPanel.BackColor = Color.Transparent;
         fillerPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         fillerPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -120,7 +120,7 @@ public sealed class LabelEditForm : Form
         fillerPanel.Location = new Point(0, 0);
         fillerPanel.Margin = new Padding(0);
         fillerPanel.Name = StringTable.GetText(-399809617);
-        fillerPanel.SetShadowMode(ImageLayout3.Center);
+        fillerPanel.SetShadowMode(ImageLayout3.Horizontal);
         fillerPanel.Size = new Size(89, 20);
         fillerPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         fillerPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -142,7 +142,7 @@ public sealed class LabelEditForm : Form
         // 
         // acceptButton
         // 
-        acceptButton.SetButtonStyle(ButtonStyle.Glass);
+        acceptButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         acceptButton.BackColor = Color.Transparent;
         acceptButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         acceptButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -159,7 +159,7 @@ public sealed class LabelEditForm : Form
         acceptButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         acceptButton.SetCornerRadius(0);
         acceptButton.Cursor = Cursors.Hand;
-        acceptButton.SetGlowMode(ButtonState.Normal);
+        acceptButton.SetGlowMode(ButtonState.Pressed);
         acceptButton.SetHoverImage(null);
         acceptButton.Dock = DockStyle.Right;
         acceptButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -171,8 +171,8 @@ public sealed class LabelEditForm : Form
         acceptButton.Location = new Point(89, 0);
         acceptButton.Margin = new Padding(0);
         acceptButton.Name = StringTable.GetText(-399809861);
-        acceptButton.SetShadowMode(ImageLayout3.Center);
-        acceptButton.SetFocusState(ImageLayout2.Center);
+        acceptButton.SetShadowMode(ImageLayout3.Horizontal);
+        acceptButton.SetFocusState(ImageLayout2.GradientAndGlow);
         acceptButton.Size = new Size(86, 20);
         acceptButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         acceptButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -201,7 +201,7 @@ public sealed class LabelEditForm : Form
         // 
         // cancelButton
         // 
-        cancelButton.SetButtonStyle(ButtonStyle.Glass);
+        cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         cancelButton.BackColor = Color.Transparent;
         cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -218,7 +218,7 @@ public sealed class LabelEditForm : Form
         cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         cancelButton.SetCornerRadius(0);
         cancelButton.Cursor = Cursors.Hand;
-        cancelButton.SetGlowMode(ButtonState.Normal);
+        cancelButton.SetGlowMode(ButtonState.Pressed);
         cancelButton.SetHoverImage(null);
         cancelButton.Dock = DockStyle.Right;
         cancelButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -230,8 +230,8 @@ public sealed class LabelEditForm : Form
         cancelButton.Location = new Point(175, 0);
         cancelButton.Margin = new Padding(0);
         cancelButton.Name = StringTable.GetText(-399809935);
-        cancelButton.SetShadowMode(ImageLayout3.Center);
-        cancelButton.SetFocusState(ImageLayout2.Center);
+        cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         cancelButton.Size = new Size(86, 20);
         cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         cancelButton.SetIconAlignment(ButtonBorderStyle.None);

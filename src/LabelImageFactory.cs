@@ -26,7 +26,7 @@ public sealed class LabelImageFactory
 	/// <summary>
 	/// Returns a new bitmap of the given size with the full look drawn in. The fractional part of
 	/// size is truncated. The caller owns the returned bitmap. alpha of -1 means "keep the colors'
-	/// own alpha"; other values only take effect for Basic style with a GradientPetrol layout.
+	/// own alpha"; other values only take effect under the mouse with a Gradient layout.
 	/// </summary>
 	public static System.Drawing.Image CreateLabelImage(System.Drawing.SizeF size, string text, Font font, System.Drawing.Color shadowColor, int shadowDepth, System.Drawing.Image image, bool enabled, bool roundTop, bool roundBottom, int cornerRadius, int borderWidth, int innerBorderWidth, int spacing, int padding, System.Drawing.Color backColor, System.Drawing.Color foreColor, System.Drawing.Color glowColor, System.Drawing.Color topStartColor, System.Drawing.Color topEndColor, System.Drawing.Color bottomStartColor, System.Drawing.Color bottomEndColor, System.Drawing.Color borderStartColor, System.Drawing.Color borderEndColor, System.Drawing.Color innerBorderStartColor, System.Drawing.Color innerBorderEndColor, GradientStyle2 style, TextImageRelation textImageRelation, ButtonStyle alignment, ImageLayout3 gradientDirection, string subText, Font subFont, System.Drawing.Color subForeColor, int subTextSpacing, System.Drawing.Color subShadowColor, int subShadowDepth, ButtonState state, ImageLayout2 layout, System.Drawing.Drawing2D.CompositingQuality compositingQuality, System.Drawing.Drawing2D.SmoothingMode smoothingMode, TextRenderingHint textRenderingHint, int alpha, bool textHoverEnabled, HoverState textHoverState, bool imageHoverEnabled, HoverState imageHoverState)
 	{
@@ -41,10 +41,10 @@ public sealed class LabelImageFactory
 		// Fills the whole area first, so transparent gradient parts show backColor rather than the
 		// bitmap's default transparent black.
 		graphics.FillRectangle(new SolidBrush(backColor), new Rectangle(0, 0, ((int) size.Width), ((int) size.Height)));
-		// The fill is drawn only for state Copperlicht, for Basic style with a GradientPetrol
-		// layout, or for AdvancedHorizontal style. Otherwise only backColor shows behind the
+		// The fill is drawn only for glow mode Normal, under the mouse with a Gradient
+		// layout, or while pressed. Otherwise only backColor shows behind the
 		// content.
-		if ((state == ButtonState.Copperlicht | ((style == GradientStyle2.Basic & (layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2)) | style == GradientStyle2.AdvancedHorizontal)))
+		if ((state == ButtonState.Normal | ((style == GradientStyle2.MouseOver & (layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow)) | style == GradientStyle2.Down)))
 		{
 			Color topStart = topStartColor;
 			Color topEnd = topEndColor;
@@ -54,9 +54,9 @@ public sealed class LabelImageFactory
 			int topEndAlpha = alpha;
 			int bottomStartAlpha = alpha;
 			int bottomEndAlpha = alpha;
-			if (style == GradientStyle2.Basic)
+			if (style == GradientStyle2.MouseOver)
 			{
-				if ((layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2))
+				if ((layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow))
 				{
 					// The requested alpha is clamped to 0..each color's own alpha, so it can only
 					// fade a color and never make it more opaque. For example, alpha 200 with a
@@ -111,9 +111,9 @@ public sealed class LabelImageFactory
 				bottomStart = DrawingHelper.ToGrayscale(bottomStartColor, 0);
 				bottomEnd = DrawingHelper.ToGrayscale(bottomEndColor, 0);
 			}
-			else if ((style == GradientStyle2.AdvancedHorizontal))
+			else if ((style == GradientStyle2.Down))
 			{
-				// This zero is copied into innerWidth later, so AdvancedHorizontal never draws an
+				// This zero is copied into innerWidth later, so a pressed button never draws an
 				// inner border while enabled. A disabled control keeps it because this branch is
 				// skipped.
 				innerBorderWidth = 0;
@@ -126,7 +126,7 @@ public sealed class LabelImageFactory
 			int splitPosition = Convert.ToInt32(size.Height / 2f);
 			Rectangle topRect = new Rectangle(0, 0, ((int) size.Width), splitPosition + 1);
 			Rectangle bottomRect = new Rectangle(0, splitPosition - 1, ((int) size.Width), (((int) size.Height) - splitPosition) + 1);
-			if (gradientDirection == ImageLayout3.Horizontal)
+			if (gradientDirection == ImageLayout3.Vertical)
 			{
 				// With a horizontal direction the same split is applied to the width, giving left
 				// and right halves.
@@ -142,7 +142,7 @@ public sealed class LabelImageFactory
 		}
 		// This list also includes state Gradient, so borders can be drawn without the gradient
 		// fill.
-		if (((((state == ButtonState.Copperlicht | state == ButtonState.Gradient) | (style == GradientStyle2.Basic & (layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2))) | style == GradientStyle2.AdvancedHorizontal)))
+		if (((((state == ButtonState.Normal | state == ButtonState.Hover) | (style == GradientStyle2.MouseOver & (layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow))) | style == GradientStyle2.Down)))
 		{
 			// Maps the two rounding flags to corner flags. Both true stays All, and neither true
 			// gives None.
@@ -173,9 +173,9 @@ public sealed class LabelImageFactory
 			int borderEndAlpha = alpha;
 			int innerStartAlpha = alpha;
 			int innerEndAlpha = alpha;
-			if (style == GradientStyle2.Basic)
+			if (style == GradientStyle2.MouseOver)
 			{
-				if (layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2)
+				if (layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow)
 				{
 					// Unlike the fill, only some of the lower bounds are applied here:
 					// innerStartAlpha gets no zero floor. With alpha > -1 every value is at least
@@ -222,7 +222,7 @@ public sealed class LabelImageFactory
 				}
 			}
 			int innerWidth = innerBorderWidth;
-			// The outer border is always vertical unless AdvancedHorizontal overrides it below.
+			// The outer border is always vertical unless the pressed state overrides it below.
 			// This does not depend on gradientDirection.
 			gradientMode = LinearGradientMode.Vertical;
 			if (!enabled)
@@ -232,7 +232,7 @@ public sealed class LabelImageFactory
 				innerStart = DrawingHelper.ToGrayscale(innerBorderStartColor, 0);
 				innerEnd = DrawingHelper.ToGrayscale(innerBorderEndColor, 0);
 			}
-			else if ((style == GradientStyle2.AdvancedHorizontal))
+			else if ((style == GradientStyle2.Down))
 			{
 				gradientMode = LinearGradientMode.ForwardDiagonal;
 				// The two ends are swapped on purpose: the start is a darkened end color and the
@@ -443,9 +443,9 @@ public sealed class LabelImageFactory
 			imageLocation.Y = origin.Y + (int) ((contentSize.Height - imageSize.Height) / 2f);
 			textLocation.Y = origin.Y + (int) ((contentSize.Height - textSize.Height) / 2f);
 		}
-		// The glow is drawn only for Basic style with FlatPetrol1 or GradientPetrol2.
-		// GradientPetrol1 gets a fill but no glow.
-		if (((layout == ImageLayout2.FlatPetrol1 & style == GradientStyle2.Basic) | (layout == ImageLayout2.GradientPetrol2 & style == GradientStyle2.Basic)))
+		// The glow is drawn only under the mouse with Glow or GradientAndGlow.
+		// Gradient gets a fill but no glow.
+		if (((layout == ImageLayout2.Glow & style == GradientStyle2.MouseOver) | (layout == ImageLayout2.GradientAndGlow & style == GradientStyle2.MouseOver)))
 		{
 			int glowAlpha = alpha;
 			// The glow is capped at alpha 150. The "keep own alpha" value -1 also maps to 150 so
@@ -477,8 +477,8 @@ public sealed class LabelImageFactory
 		}
 		int offsetX = 0;
 		int offsetY = 0;
-		// AdvancedHorizontal shifts the image and text by one pixel down and right.
-		if (style == GradientStyle2.AdvancedHorizontal)
+		// Pressing shifts the image and text by one pixel down and right.
+		if (style == GradientStyle2.Down)
 		{
 			offsetX = 1;
 			offsetY = 1;
@@ -495,7 +495,7 @@ public sealed class LabelImageFactory
 			}
 			else
 			{
-				if (imageHoverEnabled & imageHoverState == HoverState.Grayscale)
+				if (imageHoverEnabled & imageHoverState == HoverState.On)
 				{
 					displayImage = ImageHelper.ToGrayscale(displayImage, -180);
 				}
@@ -536,13 +536,13 @@ public sealed class LabelImageFactory
 		graphics.TextRenderingHint = textRenderingHint;
 		textRect.X = textRect.X + offsetX;
 		textRect.Y = textRect.Y + offsetY;
-		// Text is drawn unless hover is enabled with a state other than Original. In that case
+		// Text is drawn unless hover is enabled in its On phase. In that case
 		// neither line is drawn here.
-		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
+		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Off))
 		{
 			TextPainter.DrawText(graphics, text, font, textColor, shadowColor, shadowDepth, textRect, textAlignment, textRenderingHint, System.Drawing.StringTrimming.EllipsisCharacter);
 		}
-		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
+		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Off))
 		{
 			// The shadow is drawn first so the second line paints over it. Both are placed below
 			// the main caption's measured height plus subTextSpacing.
@@ -569,7 +569,7 @@ public sealed class LabelImageFactory
 		// Covers only the area from (0,0) to the truncated size on the given surface. Anything
 		// outside it is left as it was.
 		graphics.FillRectangle(new SolidBrush(backColor), new Rectangle(0, 0, ((int) size.Width), ((int) size.Height)));
-		if ((state == ButtonState.Copperlicht | ((style == GradientStyle2.Basic & (layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2)) | style == GradientStyle2.AdvancedHorizontal)))
+		if ((state == ButtonState.Normal | ((style == GradientStyle2.MouseOver & (layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow)) | style == GradientStyle2.Down)))
 		{
 			Color topStart = topStartColor;
 			Color topEnd = topEndColor;
@@ -579,9 +579,9 @@ public sealed class LabelImageFactory
 			int topEndAlpha = alpha;
 			int bottomStartAlpha = alpha;
 			int bottomEndAlpha = alpha;
-			if (style == GradientStyle2.Basic)
+			if (style == GradientStyle2.MouseOver)
 			{
-				if ((layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2))
+				if ((layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow))
 				{
 					if (alpha > -1)
 					{
@@ -631,10 +631,10 @@ public sealed class LabelImageFactory
 				bottomStart = DrawingHelper.ToGrayscale(bottomStartColor, 0);
 				bottomEnd = DrawingHelper.ToGrayscale(bottomEndColor, 0);
 			}
-			else if ((style == GradientStyle2.AdvancedHorizontal))
+			else if ((style == GradientStyle2.Down))
 			{
 				// This zero is copied into innerWidth later, so the inner border is skipped for
-				// enabled AdvancedHorizontal.
+				// an enabled pressed button.
 				innerBorderWidth = 0;
 				topStart = DrawingHelper.AdjustColorChannels(topStartColor, -10);
 				topEnd = DrawingHelper.AdjustColorChannels(topEndColor, -10);
@@ -643,7 +643,7 @@ public sealed class LabelImageFactory
 			int splitPosition = System.Convert.ToInt32(size.Height / 2f);
 			Rectangle topRect = new Rectangle(0, 0, ((int) size.Width), splitPosition + 1);
 			Rectangle bottomRect = new Rectangle(0, splitPosition - 1, ((int) size.Width), (((int) size.Height) - splitPosition) + 1);
-			if (gradientDirection == ImageLayout3.Horizontal)
+			if (gradientDirection == ImageLayout3.Vertical)
 			{
 				splitPosition = System.Convert.ToInt32(size.Width / 2f);
 				gradientMode = LinearGradientMode.Horizontal;
@@ -653,7 +653,7 @@ public sealed class LabelImageFactory
 			TextPainter.FillRoundedRect(graphics, topRect, cornerRadius, new LinearGradientBrush(topRect, topStart, topEnd, gradientMode), (roundTop ? BorderFlags.Top : BorderFlags.None));
 			TextPainter.FillRoundedRect(graphics, bottomRect, cornerRadius, new LinearGradientBrush(bottomRect, bottomStart, bottomEnd, gradientMode), (roundBottom ? BorderFlags.Bottom : BorderFlags.None));
 		}
-		if (((((state == ButtonState.Copperlicht | state == ButtonState.Gradient) | (style == GradientStyle2.Basic & (layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2))) | style == GradientStyle2.AdvancedHorizontal)))
+		if (((((state == ButtonState.Normal | state == ButtonState.Hover) | (style == GradientStyle2.MouseOver & (layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow))) | style == GradientStyle2.Down)))
 		{
 			BorderFlags borderFlags = BorderFlags.All;
 			if (roundTop & !roundBottom)
@@ -682,9 +682,9 @@ public sealed class LabelImageFactory
 			int borderEndAlpha = alpha;
 			int innerStartAlpha = alpha;
 			int innerEndAlpha = alpha;
-			if (style == GradientStyle2.Basic)
+			if (style == GradientStyle2.MouseOver)
 			{
-				if (layout == ImageLayout2.GradientPetrol1 | layout == ImageLayout2.GradientPetrol2)
+				if (layout == ImageLayout2.Gradient | layout == ImageLayout2.GradientAndGlow)
 				{
 					// The requested alpha is clamped to each color's own alpha, as in the bitmap
 					// variant.
@@ -738,10 +738,10 @@ public sealed class LabelImageFactory
 				innerStart = DrawingHelper.ToGrayscale(innerBorderStartColor, 0);
 				innerEnd = DrawingHelper.ToGrayscale(innerBorderEndColor, 0);
 			}
-			else if ((style == GradientStyle2.AdvancedHorizontal))
+			else if ((style == GradientStyle2.Down))
 			{
 				gradientMode = LinearGradientMode.ForwardDiagonal;
-				// The ends are swapped and darkened/lightened to give the AdvancedHorizontal
+				// The ends are swapped and darkened/lightened to give the pressed
 				// diagonal border.
 				borderStart = DrawingHelper.AdjustColorChannels(borderEndColor, -100);
 				borderEnd = DrawingHelper.AdjustColorChannels(borderStartColor, 150);
@@ -925,9 +925,9 @@ public sealed class LabelImageFactory
 			imageLocation.Y = origin.Y + (int) ((contentSize.Height - imageSize.Height) / 2f);
 			textLocation.Y = origin.Y + (int) ((contentSize.Height - textSize.Height) / 2f);
 		}
-		// The glow is drawn only for Basic with FlatPetrol1 or GradientPetrol2, capped at alpha
+		// The glow is drawn only under the mouse with Glow or GradientAndGlow, capped at alpha
 		// 150.
-		if (((layout == ImageLayout2.FlatPetrol1 & style == GradientStyle2.Basic) | (layout == ImageLayout2.GradientPetrol2 & style == GradientStyle2.Basic)))
+		if (((layout == ImageLayout2.Glow & style == GradientStyle2.MouseOver) | (layout == ImageLayout2.GradientAndGlow & style == GradientStyle2.MouseOver)))
 		{
 			int glowAlpha = alpha;
 			if ((glowAlpha > 150 | alpha == -1))
@@ -953,7 +953,7 @@ public sealed class LabelImageFactory
 		}
 		int offsetX = 0;
 		int offsetY = 0;
-		if (style == GradientStyle2.AdvancedHorizontal)
+		if (style == GradientStyle2.Down)
 		{
 			offsetX = 1;
 			offsetY = 1;
@@ -968,7 +968,7 @@ public sealed class LabelImageFactory
 			}
 			else
 			{
-				if (imageHoverEnabled & imageHoverState == HoverState.Grayscale)
+				if (imageHoverEnabled & imageHoverState == HoverState.On)
 				{
 					displayImage = ImageHelper.ToGrayscale(displayImage, -180);
 				}
@@ -1005,12 +1005,12 @@ public sealed class LabelImageFactory
 		graphics.TextRenderingHint = textRenderingHint;
 		textRect.X = textRect.X + offsetX;
 		textRect.Y = textRect.Y + offsetY;
-		// Text is skipped when hover is enabled with a state other than Original.
-		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
+		// Text is skipped when hover is enabled in its On phase.
+		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Off))
 		{
 			TextPainter.DrawText(graphics, text, font, textColor, shadowColor, shadowDepth, textRect, textAlignment, textRenderingHint, System.Drawing.StringTrimming.EllipsisCharacter);
 		}
-		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Original))
+		if (!textHoverEnabled | (textHoverEnabled & textHoverState == HoverState.Off))
 		{
 			// The shadow is drawn before the second line so the line paints over it.
 			graphics.DrawString(subText, PrinterFontScaler.ScaleFontToDpi(graphics, subFont), new SolidBrush(subShadowColor), textLocation.X + offsetX + subShadowDepth, (textLocation.Y + graphics.MeasureString(text, font).Height + subTextSpacing + offsetY) + subShadowDepth, stringFormat);

@@ -200,8 +200,8 @@ public sealed class LinesEditorDialog : Form
         // 
         // okButton
         // 
-        this.okButton.SetButtonStyle(ButtonStyle.Custom);
-        this.okButton.SetToggleMode(GlowButton.ToggleMode.TextRightCenterImage);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.okButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -224,7 +224,7 @@ public sealed class LinesEditorDialog : Form
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(8);
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.okButton.SetGlowMode(ButtonState.None);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.SetHoverImage((System.Drawing.Bitmap)null);
         this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -236,12 +236,12 @@ public sealed class LinesEditorDialog : Form
         this.okButton.Location = new System.Drawing.Point(102, 5);
         this.okButton.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.okButton.Name = StringTable.GetText(-399809861);
-        this.okButton.SetShadowMode(ImageLayout3.Rectangle);
-        this.okButton.SetFocusState(ImageLayout2.Bold);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.okButton.Size = new System.Drawing.Size(86, 20);
         this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
-        this.okButton.SetIconAlignment(ButtonBorderStyle.Solid);
+        this.okButton.SetIconAlignment(ButtonBorderStyle.None);
         this.okButton.SetSecondaryText(String.Empty);
         this.okButton.SetTextColor(System.Drawing.Color.Black);
         this.okButton.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10F));
@@ -277,8 +277,8 @@ public sealed class LinesEditorDialog : Form
         // 
         // cancelButton
         // 
-        this.cancelButton.SetButtonStyle(ButtonStyle.Custom);
-        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.TextRightCenterImage);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -301,7 +301,7 @@ public sealed class LinesEditorDialog : Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(8);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.None);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage((System.Drawing.Bitmap)null);
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -313,11 +313,11 @@ public sealed class LinesEditorDialog : Form
         this.cancelButton.Location = new System.Drawing.Point(198, 5);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Rectangle);
-        this.cancelButton.SetFocusState(ImageLayout2.Bold);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
-        this.cancelButton.SetIconAlignment(ButtonBorderStyle.Solid);
+        this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);
         this.cancelButton.SetSecondaryText(String.Empty);
         this.cancelButton.SetTextColor(System.Drawing.Color.Black);
         this.cancelButton.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10F));

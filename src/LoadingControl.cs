@@ -254,7 +254,7 @@ public sealed class LoadingControl : UserControl
         progressPicture.Visible = false;
         pollTimer.Interval = 1000;
         pollTimer.Tick += new System.EventHandler(PollTimer_Tick);
-        linkButton.SetButtonStyle(ButtonStyle.Flat);
+        linkButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         linkButton.BackColor = System.Drawing.Color.WhiteSmoke;
         linkButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         linkButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -271,7 +271,7 @@ public sealed class LoadingControl : UserControl
         linkButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         linkButton.SetCornerRadius(4);
         linkButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        linkButton.SetGlowMode(ButtonState.Hover);
+        linkButton.SetGlowMode(ButtonState.Pressed);
         linkButton.SetHoverImage(null);
         linkButton.Dock = System.Windows.Forms.DockStyle.Fill;
         linkButton.Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -284,8 +284,8 @@ public sealed class LoadingControl : UserControl
         linkButton.Location = new System.Drawing.Point(0, 0);
         linkButton.Margin = new System.Windows.Forms.Padding(0);
         linkButton.Name = "hLink";
-        linkButton.SetShadowMode(ImageLayout3.Tile);
-        linkButton.SetFocusState(ImageLayout2.Center);
+        linkButton.SetShadowMode(ImageLayout3.Horizontal);
+        linkButton.SetFocusState(ImageLayout2.GradientAndGlow);
         linkButton.Size = new System.Drawing.Size(230, 24);
         linkButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         linkButton.SetIconAlignment(ButtonBorderStyle.None);

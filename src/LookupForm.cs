@@ -282,7 +282,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         bottomPanel.Name = StringTable.GetText(-399809854);
         bottomPanel.Size = new System.Drawing.Size(998, 20);
         bottomPanel.TabIndex = 18;
-        fillerPanel.SetButtonStyle(ButtonStyle.Rounded);
+        fillerPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         fillerPanel.BackColor = System.Drawing.Color.Transparent;
         fillerPanel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         fillerPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -305,7 +305,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         fillerPanel.Location = new System.Drawing.Point(540, 0);
         fillerPanel.Margin = new System.Windows.Forms.Padding(0);
         fillerPanel.Name = StringTable.GetText(-399809617);
-        fillerPanel.SetShadowMode(ImageLayout3.Center);
+        fillerPanel.SetShadowMode(ImageLayout3.Horizontal);
         fillerPanel.Size = new System.Drawing.Size(398, 20);
         fillerPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         fillerPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -324,7 +324,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         fillerPanel.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
         fillerPanel.SetBackMidColor(System.Drawing.Color.LightGray);
         fillerPanel.SetShowBorder(true);
-        okButton.SetButtonStyle(ButtonStyle.Rounded);
+        okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         okButton.BackColor = System.Drawing.Color.Transparent;
         okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -339,7 +339,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         okButton.SetCornerRadius(0);
         okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        okButton.SetGlowMode(ButtonState.Active);
+        okButton.SetGlowMode(ButtonState.Pressed);
         okButton.Dock = System.Windows.Forms.DockStyle.Right;
         okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         okButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -350,8 +350,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         okButton.Location = new System.Drawing.Point(938, 0);
         okButton.Margin = new System.Windows.Forms.Padding(0);
         okButton.Name = StringTable.GetText(-399809861);
-        okButton.SetShadowMode(ImageLayout3.Center);
-        okButton.SetFocusState(ImageLayout2.Center);
+        okButton.SetShadowMode(ImageLayout3.Horizontal);
+        okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         okButton.Size = new System.Drawing.Size(30, 20);
         okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -375,7 +375,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         okButton.SetGradientMidColor(System.Drawing.Color.LightGray);
         okButton.SetAnimateHover(true);
         okButton.Click += new System.EventHandler(OkButton_Click);
-        cancelButton.SetButtonStyle(ButtonStyle.Rounded);
+        cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         cancelButton.BackColor = System.Drawing.Color.Transparent;
         cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -390,7 +390,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         cancelButton.SetCornerRadius(0);
         cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        cancelButton.SetGlowMode(ButtonState.Active);
+        cancelButton.SetGlowMode(ButtonState.Pressed);
         cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         cancelButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -401,8 +401,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         cancelButton.Location = new System.Drawing.Point(968, 0);
         cancelButton.Margin = new System.Windows.Forms.Padding(0);
         cancelButton.Name = StringTable.GetText(-399809935);
-        cancelButton.SetShadowMode(ImageLayout3.Center);
-        cancelButton.SetFocusState(ImageLayout2.Center);
+        cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         cancelButton.Size = new System.Drawing.Size(30, 20);
         cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         cancelButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -436,7 +436,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         searchTextBox.TabIndex = 55;
         toolTip.SetToolTip(searchTextBox, StringTable.GetText(-399870993));
         searchTextBox.TextChanged += new System.EventHandler(SearchTextBox_TextChanged);
-        keywordButton.SetButtonStyle(ButtonStyle.Rounded);
+        keywordButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         keywordButton.BackColor = System.Drawing.Color.Transparent;
         keywordButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         keywordButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -451,7 +451,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         keywordButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         keywordButton.SetCornerRadius(0);
         keywordButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        keywordButton.SetGlowMode(ButtonState.Active);
+        keywordButton.SetGlowMode(ButtonState.Pressed);
         keywordButton.Dock = System.Windows.Forms.DockStyle.Left;
         keywordButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         keywordButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -462,8 +462,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         keywordButton.Location = new System.Drawing.Point(230, 0);
         keywordButton.Margin = new System.Windows.Forms.Padding(0);
         keywordButton.Name = StringTable.GetText(-399830447);
-        keywordButton.SetShadowMode(ImageLayout3.Center);
-        keywordButton.SetFocusState(ImageLayout2.Center);
+        keywordButton.SetShadowMode(ImageLayout3.Horizontal);
+        keywordButton.SetFocusState(ImageLayout2.GradientAndGlow);
         keywordButton.Size = new System.Drawing.Size(95, 20);
         keywordButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         keywordButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -488,7 +488,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         keywordButton.SetGradientMidColor(System.Drawing.Color.LightGray);
         keywordButton.SetAnimateHover(true);
         keywordButton.MouseClick += new System.Windows.Forms.MouseEventHandler(KeywordButton_MouseClick);
-        spacerPanel2.SetButtonStyle(ButtonStyle.Rounded);
+        spacerPanel2.SetButtonStyle(ButtonStyle.MiddleCenter);
         spacerPanel2.BackColor = System.Drawing.Color.Transparent;
         spacerPanel2.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         spacerPanel2.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -511,7 +511,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         spacerPanel2.Location = new System.Drawing.Point(220, 0);
         spacerPanel2.Margin = new System.Windows.Forms.Padding(0);
         spacerPanel2.Name = StringTable.GetText(-399781363);
-        spacerPanel2.SetShadowMode(ImageLayout3.Center);
+        spacerPanel2.SetShadowMode(ImageLayout3.Horizontal);
         spacerPanel2.Size = new System.Drawing.Size(10, 20);
         spacerPanel2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         spacerPanel2.SetIconAlignment(ButtonBorderStyle.None);
@@ -531,7 +531,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         spacerPanel2.SetBackMidColor(System.Drawing.Color.LightGray);
         spacerPanel2.SetShowBorder(true);
         spacerPanel2.Visible = false;
-        menuButton.SetButtonStyle(ButtonStyle.Rounded);
+        menuButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         menuButton.BackColor = System.Drawing.Color.Transparent;
         menuButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         menuButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -546,7 +546,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         menuButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         menuButton.SetCornerRadius(0);
         menuButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        menuButton.SetGlowMode(ButtonState.Active);
+        menuButton.SetGlowMode(ButtonState.Pressed);
         menuButton.Dock = System.Windows.Forms.DockStyle.Left;
         menuButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         menuButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -557,8 +557,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         menuButton.Location = new System.Drawing.Point(190, 0);
         menuButton.Margin = new System.Windows.Forms.Padding(0);
         menuButton.Name = StringTable.GetText(-399822120);
-        menuButton.SetShadowMode(ImageLayout3.Center);
-        menuButton.SetFocusState(ImageLayout2.Center);
+        menuButton.SetShadowMode(ImageLayout3.Horizontal);
+        menuButton.SetFocusState(ImageLayout2.GradientAndGlow);
         menuButton.Size = new System.Drawing.Size(30, 20);
         menuButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         menuButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -582,7 +582,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         menuButton.SetAnimateHover(true);
         menuButton.Visible = false;
         menuButton.MouseClick += new System.Windows.Forms.MouseEventHandler(MenuButton_MouseClick);
-        exportButton.SetButtonStyle(ButtonStyle.Rounded);
+        exportButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         exportButton.BackColor = System.Drawing.Color.Transparent;
         exportButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         exportButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -597,7 +597,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         exportButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         exportButton.SetCornerRadius(0);
         exportButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        exportButton.SetGlowMode(ButtonState.Active);
+        exportButton.SetGlowMode(ButtonState.Pressed);
         exportButton.Dock = System.Windows.Forms.DockStyle.Left;
         exportButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         exportButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -608,8 +608,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         exportButton.Location = new System.Drawing.Point(160, 0);
         exportButton.Margin = new System.Windows.Forms.Padding(0);
         exportButton.Name = StringTable.GetText(-399822202);
-        exportButton.SetShadowMode(ImageLayout3.Center);
-        exportButton.SetFocusState(ImageLayout2.Center);
+        exportButton.SetShadowMode(ImageLayout3.Horizontal);
+        exportButton.SetFocusState(ImageLayout2.GradientAndGlow);
         exportButton.Size = new System.Drawing.Size(30, 20);
         exportButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         exportButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -634,7 +634,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         exportButton.SetAnimateHover(true);
         exportButton.Visible = false;
         exportButton.Click += new System.EventHandler(ExportButton_Click);
-        sortButton.SetButtonStyle(ButtonStyle.Rounded);
+        sortButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         sortButton.BackColor = System.Drawing.Color.Transparent;
         sortButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         sortButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -649,7 +649,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         sortButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         sortButton.SetCornerRadius(0);
         sortButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        sortButton.SetGlowMode(ButtonState.Active);
+        sortButton.SetGlowMode(ButtonState.Pressed);
         sortButton.Dock = System.Windows.Forms.DockStyle.Left;
         sortButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         sortButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -660,8 +660,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         sortButton.Location = new System.Drawing.Point(130, 0);
         sortButton.Margin = new System.Windows.Forms.Padding(0);
         sortButton.Name = StringTable.GetText(-399871077);
-        sortButton.SetShadowMode(ImageLayout3.Center);
-        sortButton.SetFocusState(ImageLayout2.Center);
+        sortButton.SetShadowMode(ImageLayout3.Horizontal);
+        sortButton.SetFocusState(ImageLayout2.GradientAndGlow);
         sortButton.Size = new System.Drawing.Size(30, 20);
         sortButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         sortButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -686,7 +686,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         sortButton.SetAnimateHover(true);
         sortButton.Visible = false;
         sortButton.MouseClick += new System.Windows.Forms.MouseEventHandler(SortButton_MouseClick);
-        queryButton.SetButtonStyle(ButtonStyle.Rounded);
+        queryButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         queryButton.BackColor = System.Drawing.Color.Transparent;
         queryButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         queryButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -701,7 +701,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         queryButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         queryButton.SetCornerRadius(0);
         queryButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        queryButton.SetGlowMode(ButtonState.Active);
+        queryButton.SetGlowMode(ButtonState.Pressed);
         queryButton.Dock = System.Windows.Forms.DockStyle.Left;
         queryButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         queryButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -712,8 +712,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         queryButton.Location = new System.Drawing.Point(100, 0);
         queryButton.Margin = new System.Windows.Forms.Padding(0);
         queryButton.Name = StringTable.GetText(-399826625);
-        queryButton.SetShadowMode(ImageLayout3.Center);
-        queryButton.SetFocusState(ImageLayout2.Center);
+        queryButton.SetShadowMode(ImageLayout3.Horizontal);
+        queryButton.SetFocusState(ImageLayout2.GradientAndGlow);
         queryButton.Size = new System.Drawing.Size(30, 20);
         queryButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         queryButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -738,7 +738,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         queryButton.SetAnimateHover(true);
         queryButton.Visible = false;
         queryButton.Click += new System.EventHandler(QueryButton_Click);
-        spacerPanel1.SetButtonStyle(ButtonStyle.Rounded);
+        spacerPanel1.SetButtonStyle(ButtonStyle.MiddleCenter);
         spacerPanel1.BackColor = System.Drawing.Color.Transparent;
         spacerPanel1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         spacerPanel1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -761,7 +761,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         spacerPanel1.Location = new System.Drawing.Point(90, 0);
         spacerPanel1.Margin = new System.Windows.Forms.Padding(0);
         spacerPanel1.Name = StringTable.GetText(-399871224);
-        spacerPanel1.SetShadowMode(ImageLayout3.Center);
+        spacerPanel1.SetShadowMode(ImageLayout3.Horizontal);
         spacerPanel1.Size = new System.Drawing.Size(10, 20);
         spacerPanel1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         spacerPanel1.SetIconAlignment(ButtonBorderStyle.None);
@@ -781,7 +781,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         spacerPanel1.SetBackMidColor(System.Drawing.Color.LightGray);
         spacerPanel1.SetShowBorder(true);
         spacerPanel1.Visible = false;
-        secondaryButton.SetButtonStyle(ButtonStyle.Rounded);
+        secondaryButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         secondaryButton.BackColor = System.Drawing.Color.Transparent;
         secondaryButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         secondaryButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -796,7 +796,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         secondaryButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         secondaryButton.SetCornerRadius(0);
         secondaryButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        secondaryButton.SetGlowMode(ButtonState.Active);
+        secondaryButton.SetGlowMode(ButtonState.Pressed);
         secondaryButton.Dock = System.Windows.Forms.DockStyle.Left;
         secondaryButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         secondaryButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -807,8 +807,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         secondaryButton.Location = new System.Drawing.Point(60, 0);
         secondaryButton.Margin = new System.Windows.Forms.Padding(0);
         secondaryButton.Name = StringTable.GetText(-399812015);
-        secondaryButton.SetShadowMode(ImageLayout3.Center);
-        secondaryButton.SetFocusState(ImageLayout2.Center);
+        secondaryButton.SetShadowMode(ImageLayout3.Horizontal);
+        secondaryButton.SetFocusState(ImageLayout2.GradientAndGlow);
         secondaryButton.Size = new System.Drawing.Size(30, 20);
         secondaryButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         secondaryButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -831,7 +831,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         secondaryButton.SetGradientMidColor(System.Drawing.Color.LightGray);
         secondaryButton.SetAnimateHover(true);
         secondaryButton.Visible = false;
-        tertiaryButton.SetButtonStyle(ButtonStyle.Rounded);
+        tertiaryButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         tertiaryButton.BackColor = System.Drawing.Color.Transparent;
         tertiaryButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         tertiaryButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -846,7 +846,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         tertiaryButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         tertiaryButton.SetCornerRadius(0);
         tertiaryButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        tertiaryButton.SetGlowMode(ButtonState.Active);
+        tertiaryButton.SetGlowMode(ButtonState.Pressed);
         tertiaryButton.Dock = System.Windows.Forms.DockStyle.Left;
         tertiaryButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         tertiaryButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -857,8 +857,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         tertiaryButton.Location = new System.Drawing.Point(30, 0);
         tertiaryButton.Margin = new System.Windows.Forms.Padding(0);
         tertiaryButton.Name = StringTable.GetText(-399812065);
-        tertiaryButton.SetShadowMode(ImageLayout3.Center);
-        tertiaryButton.SetFocusState(ImageLayout2.Center);
+        tertiaryButton.SetShadowMode(ImageLayout3.Horizontal);
+        tertiaryButton.SetFocusState(ImageLayout2.GradientAndGlow);
         tertiaryButton.Size = new System.Drawing.Size(30, 20);
         tertiaryButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         tertiaryButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -881,7 +881,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         tertiaryButton.SetGradientMidColor(System.Drawing.Color.LightGray);
         tertiaryButton.SetAnimateHover(true);
         tertiaryButton.Visible = false;
-        primaryButton.SetButtonStyle(ButtonStyle.Rounded);
+        primaryButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         primaryButton.BackColor = System.Drawing.Color.Transparent;
         primaryButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         primaryButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -896,7 +896,7 @@ public sealed class LookupForm : System.Windows.Forms.Form
         primaryButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         primaryButton.SetCornerRadius(0);
         primaryButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        primaryButton.SetGlowMode(ButtonState.Active);
+        primaryButton.SetGlowMode(ButtonState.Pressed);
         primaryButton.Dock = System.Windows.Forms.DockStyle.Left;
         primaryButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         primaryButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -907,8 +907,8 @@ public sealed class LookupForm : System.Windows.Forms.Form
         primaryButton.Location = new System.Drawing.Point(0, 0);
         primaryButton.Margin = new System.Windows.Forms.Padding(0);
         primaryButton.Name = StringTable.GetText(-399811639);
-        primaryButton.SetShadowMode(ImageLayout3.Center);
-        primaryButton.SetFocusState(ImageLayout2.Center);
+        primaryButton.SetShadowMode(ImageLayout3.Horizontal);
+        primaryButton.SetFocusState(ImageLayout2.GradientAndGlow);
         primaryButton.Size = new System.Drawing.Size(30, 20);
         primaryButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         primaryButton.SetIconAlignment(ButtonBorderStyle.None);

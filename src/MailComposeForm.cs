@@ -422,8 +422,8 @@ public sealed class MailComposeForm : Form
 		// 
 		// btn_Confirm
 		// 
-		this.btn_Confirm.SetButtonStyle(ButtonStyle.Rounded);
-		this.btn_Confirm.SetToggleMode(GlowButton.ToggleMode.Off);
+		this.btn_Confirm.SetButtonStyle(ButtonStyle.MiddleLeft);
+		this.btn_Confirm.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btn_Confirm.BackColor = System.Drawing.Color.Transparent;
 		this.btn_Confirm.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btn_Confirm.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -452,8 +452,8 @@ public sealed class MailComposeForm : Form
 		this.btn_Confirm.Location = new System.Drawing.Point(91, 474);
 		this.btn_Confirm.Margin = new System.Windows.Forms.Padding(6, 5, 6, 5);
 		this.btn_Confirm.Name = "btn_Confirm";
-		this.btn_Confirm.SetShadowMode(ImageLayout3.Center);
-		this.btn_Confirm.SetFocusState(ImageLayout2.Tile);
+		this.btn_Confirm.SetShadowMode(ImageLayout3.Horizontal);
+		this.btn_Confirm.SetFocusState(ImageLayout2.Glow);
 		this.btn_Confirm.Size = new System.Drawing.Size(278, 54);
 		this.btn_Confirm.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btn_Confirm.SetIconAlignment(ButtonBorderStyle.None);
@@ -750,8 +750,8 @@ public sealed class MailComposeForm : Form
 		// 
 		// btn_DelFile
 		// 
-		this.btn_DelFile.SetButtonStyle(ButtonStyle.Flat);
-		this.btn_DelFile.SetToggleMode(GlowButton.ToggleMode.Off);
+		this.btn_DelFile.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btn_DelFile.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btn_DelFile.BackColor = System.Drawing.Color.Transparent;
 		this.btn_DelFile.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btn_DelFile.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -768,7 +768,7 @@ public sealed class MailComposeForm : Form
 		this.btn_DelFile.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btn_DelFile.SetCornerRadius(5);
 		this.btn_DelFile.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btn_DelFile.SetGlowMode(ButtonState.Pressed);
+		this.btn_DelFile.SetGlowMode(ButtonState.Hover);
 		this.btn_DelFile.SetHoverImage(null);
 		this.btn_DelFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.btn_DelFile.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -779,8 +779,8 @@ public sealed class MailComposeForm : Form
 		this.btn_DelFile.Location = new System.Drawing.Point(202, 47);
 		this.btn_DelFile.Margin = new System.Windows.Forms.Padding(0);
 		this.btn_DelFile.Name = "btn_DelFile";
-		this.btn_DelFile.SetShadowMode(ImageLayout3.Center);
-		this.btn_DelFile.SetFocusState(ImageLayout2.Stretch);
+		this.btn_DelFile.SetShadowMode(ImageLayout3.Horizontal);
+		this.btn_DelFile.SetFocusState(ImageLayout2.Gradient);
 		this.btn_DelFile.Size = new System.Drawing.Size(20, 20);
 		this.btn_DelFile.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btn_DelFile.SetIconAlignment(ButtonBorderStyle.None);
@@ -809,8 +809,8 @@ public sealed class MailComposeForm : Form
 		// 
 		// btn_AddFile
 		// 
-		this.btn_AddFile.SetButtonStyle(ButtonStyle.Flat);
-		this.btn_AddFile.SetToggleMode(GlowButton.ToggleMode.Off);
+		this.btn_AddFile.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btn_AddFile.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btn_AddFile.BackColor = System.Drawing.Color.Transparent;
 		this.btn_AddFile.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btn_AddFile.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -827,7 +827,7 @@ public sealed class MailComposeForm : Form
 		this.btn_AddFile.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btn_AddFile.SetCornerRadius(5);
 		this.btn_AddFile.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btn_AddFile.SetGlowMode(ButtonState.Pressed);
+		this.btn_AddFile.SetGlowMode(ButtonState.Hover);
 		this.btn_AddFile.SetHoverImage(null);
 		this.btn_AddFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.btn_AddFile.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -838,8 +838,8 @@ public sealed class MailComposeForm : Form
 		this.btn_AddFile.Location = new System.Drawing.Point(202, 18);
 		this.btn_AddFile.Margin = new System.Windows.Forms.Padding(0);
 		this.btn_AddFile.Name = "btn_AddFile";
-		this.btn_AddFile.SetShadowMode(ImageLayout3.Center);
-		this.btn_AddFile.SetFocusState(ImageLayout2.Stretch);
+		this.btn_AddFile.SetShadowMode(ImageLayout3.Horizontal);
+		this.btn_AddFile.SetFocusState(ImageLayout2.Gradient);
 		this.btn_AddFile.Size = new System.Drawing.Size(20, 20);
 		this.btn_AddFile.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btn_AddFile.SetIconAlignment(ButtonBorderStyle.None);
@@ -965,8 +965,8 @@ public sealed class MailComposeForm : Form
 		// 
 		// btn_OK
 		// 
-		this.btn_OK.SetButtonStyle(ButtonStyle.Flat);
-		this.btn_OK.SetToggleMode(GlowButton.ToggleMode.On);
+		this.btn_OK.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btn_OK.SetToggleMode(GlowButton.ToggleMode.Toggle);
 		this.btn_OK.BackColor = System.Drawing.Color.Transparent;
 		this.btn_OK.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btn_OK.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -983,7 +983,7 @@ public sealed class MailComposeForm : Form
 		this.btn_OK.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btn_OK.SetCornerRadius(8);
 		this.btn_OK.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btn_OK.SetGlowMode(ButtonState.Hover);
+		this.btn_OK.SetGlowMode(ButtonState.Pressed);
 		this.btn_OK.SetHoverImage(null);
 		this.btn_OK.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btn_OK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -995,8 +995,8 @@ public sealed class MailComposeForm : Form
 		this.btn_OK.Location = new System.Drawing.Point(613, 5);
 		this.btn_OK.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this.btn_OK.Name = "btn_OK";
-		this.btn_OK.SetShadowMode(ImageLayout3.Center);
-		this.btn_OK.SetFocusState(ImageLayout2.Center);
+		this.btn_OK.SetShadowMode(ImageLayout3.Horizontal);
+		this.btn_OK.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btn_OK.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this.btn_OK.Size = new System.Drawing.Size(86, 20);
 		this.btn_OK.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -1038,8 +1038,8 @@ public sealed class MailComposeForm : Form
 		// 
 		// btn_Cancel
 		// 
-		this.btn_Cancel.SetButtonStyle(ButtonStyle.Flat);
-		this.btn_Cancel.SetToggleMode(GlowButton.ToggleMode.On);
+		this.btn_Cancel.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btn_Cancel.SetToggleMode(GlowButton.ToggleMode.Toggle);
 		this.btn_Cancel.BackColor = System.Drawing.Color.Transparent;
 		this.btn_Cancel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btn_Cancel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1056,7 +1056,7 @@ public sealed class MailComposeForm : Form
 		this.btn_Cancel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btn_Cancel.SetCornerRadius(8);
 		this.btn_Cancel.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btn_Cancel.SetGlowMode(ButtonState.Hover);
+		this.btn_Cancel.SetGlowMode(ButtonState.Pressed);
 		this.btn_Cancel.SetHoverImage(null);
 		this.btn_Cancel.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btn_Cancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1068,8 +1068,8 @@ public sealed class MailComposeForm : Form
 		this.btn_Cancel.Location = new System.Drawing.Point(709, 5);
 		this.btn_Cancel.Margin = new System.Windows.Forms.Padding(0);
 		this.btn_Cancel.Name = "btn_Cancel";
-		this.btn_Cancel.SetShadowMode(ImageLayout3.Center);
-		this.btn_Cancel.SetFocusState(ImageLayout2.Center);
+		this.btn_Cancel.SetShadowMode(ImageLayout3.Horizontal);
+		this.btn_Cancel.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btn_Cancel.Size = new System.Drawing.Size(86, 20);
 		this.btn_Cancel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btn_Cancel.SetIconAlignment(ButtonBorderStyle.None);
@@ -1099,8 +1099,8 @@ public sealed class MailComposeForm : Form
 		// 
 		// btn_Exit
 		// 
-		this.btn_Exit.SetButtonStyle(ButtonStyle.Flat);
-		this.btn_Exit.SetToggleMode(GlowButton.ToggleMode.On);
+		this.btn_Exit.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btn_Exit.SetToggleMode(GlowButton.ToggleMode.Toggle);
 		this.btn_Exit.BackColor = System.Drawing.Color.Transparent;
 		this.btn_Exit.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btn_Exit.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1117,7 +1117,7 @@ public sealed class MailComposeForm : Form
 		this.btn_Exit.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btn_Exit.SetCornerRadius(8);
 		this.btn_Exit.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btn_Exit.SetGlowMode(ButtonState.Hover);
+		this.btn_Exit.SetGlowMode(ButtonState.Pressed);
 		this.btn_Exit.SetHoverImage(null);
 		this.btn_Exit.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btn_Exit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1129,8 +1129,8 @@ public sealed class MailComposeForm : Form
 		this.btn_Exit.Location = new System.Drawing.Point(795, 5);
 		this.btn_Exit.Margin = new System.Windows.Forms.Padding(0);
 		this.btn_Exit.Name = "btn_Exit";
-		this.btn_Exit.SetShadowMode(ImageLayout3.Center);
-		this.btn_Exit.SetFocusState(ImageLayout2.Center);
+		this.btn_Exit.SetShadowMode(ImageLayout3.Horizontal);
+		this.btn_Exit.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btn_Exit.Size = new System.Drawing.Size(86, 20);
 		this.btn_Exit.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btn_Exit.SetIconAlignment(ButtonBorderStyle.None);

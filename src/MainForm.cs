@@ -415,7 +415,7 @@ public sealed class MainForm : Form {
 		dateBox.TabStop = false;
 		dateBox.nkp(Color.Black);
 		dateBox.nkn(new Font($"Arial", 7f));
-		divider1.SetAlignment(DividerControl.LineAlignment.Near);
+		divider1.SetAlignment(DividerControl.LineAlignment.Left);
 		divider1.BackColor = Color.Transparent;
 		divider1.SetEndOffset(1);
 		divider1.SetShadowColor(Color.FromArgb(50, 0, 0, 0));
@@ -426,7 +426,7 @@ public sealed class MainForm : Form {
 		divider1.SetLeftOffset(1);
 		divider1.Location = new Point(364, 5);
 		divider1.Name = $"hLabel1";
-		divider1.SetOrientation(ImageLayout3.None);
+		divider1.SetOrientation(ImageLayout3.Vertical);
 		divider1.SetRightOffset(1);
 		divider1.Size = new Size(14, 20);
 		divider1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -453,15 +453,15 @@ public sealed class MainForm : Form {
 		divider2.SetLeftOffset(1);
 		divider2.Location = new Point(151, 5);
 		divider2.Name = $"hLabel2";
-		divider2.SetOrientation(ImageLayout3.None);
+		divider2.SetOrientation(ImageLayout3.Vertical);
 		divider2.SetRightOffset(1);
 		divider2.Size = new Size(8, 20);
 		divider2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		divider2.TabIndex = 205;
 		divider2.TabStop = false;
 		divider2.SetStartOffset(1);
-		startButton.SetButtonStyle(ButtonStyle.Office);
-		startButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+		startButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		startButton.SetToggleMode(GlowButton.ToggleMode.None);
 		startButton.BackColor = Color.Transparent;
 		startButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		startButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -478,7 +478,7 @@ public sealed class MainForm : Form {
 		startButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		startButton.SetCornerRadius(8);
 		startButton.Cursor = Cursors.Hand;
-		startButton.SetGlowMode(ButtonState.Normal);
+		startButton.SetGlowMode(ButtonState.Pressed);
 		startButton.SetHoverImage(null);
 		startButton.Dock = DockStyle.Right;
 		startButton.Font = new Font($"Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -490,8 +490,8 @@ public sealed class MainForm : Form {
 		startButton.Location = new Point(946, 5);
 		startButton.Margin = new Padding(10, 0, 10, 0);
 		startButton.Name = $"btnStart1";
-		startButton.SetShadowMode(ImageLayout3.Tile);
-		startButton.SetFocusState(ImageLayout2.Center);
+		startButton.SetShadowMode(ImageLayout3.Horizontal);
+		startButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		startButton.Padding = new Padding(10, 0, 10, 0);
 		startButton.Size = new Size(86, 20);
 		startButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -526,8 +526,8 @@ public sealed class MainForm : Form {
 		buttonSpacer.Size = new Size(10, 20);
 		buttonSpacer.TabIndex = 36;
 		buttonSpacer.Visible = false;
-		stopButton.SetButtonStyle(ButtonStyle.Office);
-		stopButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+		stopButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		stopButton.SetToggleMode(GlowButton.ToggleMode.None);
 		stopButton.BackColor = Color.Transparent;
 		stopButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		stopButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -544,7 +544,7 @@ public sealed class MainForm : Form {
 		stopButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		stopButton.SetCornerRadius(8);
 		stopButton.Cursor = Cursors.Hand;
-		stopButton.SetGlowMode(ButtonState.Normal);
+		stopButton.SetGlowMode(ButtonState.Pressed);
 		stopButton.SetHoverImage(null);
 		stopButton.Dock = DockStyle.Right;
 		stopButton.Font = new Font($"Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -556,8 +556,8 @@ public sealed class MainForm : Form {
 		stopButton.Location = new Point(1042, 5);
 		stopButton.Margin = new Padding(0);
 		stopButton.Name = $"btnStop1";
-		stopButton.SetShadowMode(ImageLayout3.Tile);
-		stopButton.SetFocusState(ImageLayout2.Center);
+		stopButton.SetShadowMode(ImageLayout3.Horizontal);
+		stopButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		stopButton.Size = new Size(86, 20);
 		stopButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		stopButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -583,8 +583,8 @@ public sealed class MainForm : Form {
 		stopButton.SetAlternateTooltipText(string.Empty);
 		stopButton.SetPressedImage(null);
 		stopButton.Visible = false;
-		reportButton.SetButtonStyle(ButtonStyle.Office);
-		reportButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+		reportButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		reportButton.SetToggleMode(GlowButton.ToggleMode.None);
 		reportButton.BackColor = Color.Transparent;
 		reportButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		reportButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -601,7 +601,7 @@ public sealed class MainForm : Form {
 		reportButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		reportButton.SetCornerRadius(8);
 		reportButton.Cursor = Cursors.Hand;
-		reportButton.SetGlowMode(ButtonState.Normal);
+		reportButton.SetGlowMode(ButtonState.Pressed);
 		reportButton.SetHoverImage(null);
 		reportButton.Dock = DockStyle.Right;
 		reportButton.Font = new Font($"Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -613,8 +613,8 @@ public sealed class MainForm : Form {
 		reportButton.Location = new Point(1128, 5);
 		reportButton.Margin = new Padding(0);
 		reportButton.Name = $"btnReport1";
-		reportButton.SetShadowMode(ImageLayout3.Tile);
-		reportButton.SetFocusState(ImageLayout2.Center);
+		reportButton.SetShadowMode(ImageLayout3.Horizontal);
+		reportButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		reportButton.Size = new Size(86, 20);
 		reportButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		reportButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -658,7 +658,7 @@ public sealed class MainForm : Form {
 		divider4.SetLeftOffset(1);
 		divider4.Location = new Point(118, 5);
 		divider4.Name = $"hLabel4";
-		divider4.SetOrientation(ImageLayout3.None);
+		divider4.SetOrientation(ImageLayout3.Vertical);
 		divider4.SetRightOffset(1);
 		divider4.Size = new Size(8, 20);
 		divider4.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -737,7 +737,7 @@ public sealed class MainForm : Form {
 		divider5.SetLeftOffset(1);
 		divider5.Location = new Point(85, 5);
 		divider5.Name = $"hLabel5";
-		divider5.SetOrientation(ImageLayout3.None);
+		divider5.SetOrientation(ImageLayout3.Vertical);
 		divider5.SetRightOffset(1);
 		divider5.Size = new Size(8, 20);
 		divider5.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -1346,7 +1346,7 @@ public sealed class MainForm : Form {
 		divider6.SetLeftOffset(1);
 		divider6.Location = new Point(118, 5);
 		divider6.Name = StringTable.GetText(-399827368);
-		divider6.SetOrientation(ImageLayout3.None);
+		divider6.SetOrientation(ImageLayout3.Vertical);
 		divider6.SetRightOffset(1);
 		divider6.Size = new Size(8, 20);
 		divider6.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -1425,7 +1425,7 @@ public sealed class MainForm : Form {
 		divider7.SetLeftOffset(1);
 		divider7.Location = new Point(85, 5);
 		divider7.Name = StringTable.GetText(-399827428);
-		divider7.SetOrientation(ImageLayout3.None);
+		divider7.SetOrientation(ImageLayout3.Vertical);
 		divider7.SetRightOffset(1);
 		divider7.Size = new Size(8, 20);
 		divider7.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);

@@ -449,7 +449,7 @@ public sealed class MainForm2 : Form
 		}
 		// The export and recent items depend only on ImportService having at least one entry, not
 		// on an open record.
-		if (ImportService.gfk() > 0)
+		if (ImportService.GetNextId() > 0)
 		{
 			this.exportMenuItem.Enabled = true;
 			this.recentMenuItem.Enabled = true;
@@ -562,13 +562,13 @@ public sealed class MainForm2 : Form
 		}
 	}
 	/// <summary>
-	/// PendingId -1 means no record is open. The last id from ImportService is kept only if gfh
+	/// PendingId -1 means no record is open. The last id from ImportService is kept only if TrySetCurrent
 	/// accepts it; otherwise the form starts with nothing open.
 	/// </summary>
 	private void LoadCurrentRecord()
 	{
-		AppConfig.PendingId = ImportService.gfl();
-		if (ImportService.gfh(AppConfig.PendingId))
+		AppConfig.PendingId = ImportService.GetCurrentId();
+		if (ImportService.TrySetCurrent(AppConfig.PendingId))
 		{
 			this.OpenCurrentRecord();
 			return;
@@ -609,11 +609,11 @@ public sealed class MainForm2 : Form
 	}
 	private void fileMenuItem_DropDownOpening(object sender, EventArgs e)
 	{
-		ImportService.gfh(this.recentMenuItem, new EventHandler(this.recentItem_Click));
+		ImportService.LoadMenuItems(this.recentMenuItem, new EventHandler(this.recentItem_Click));
 	}
 	private void recentItem_Click(object sender, EventArgs e)
 	{
-		ImportService.gfh(sender);
+		ImportService.ToggleMenuItem(sender);
 	}
 	private void exportMenuItem_Click(object sender, EventArgs e)
 	{
@@ -651,7 +651,7 @@ public sealed class MainForm2 : Form
 		if (DialogHelper3.ConfirmYes(StringTable.GetText(-399810415), StringTable.GetText(-399836036)))
 		{
 			this.SetMenusEnabled(false);
-			ImportService.pov(AppConfig.PendingId);
+			ImportService.ShowReport(AppConfig.PendingId);
 			this.SetMenusEnabled(true);
 			this.CloseCurrentRecord();
 		}
@@ -983,11 +983,11 @@ public sealed class MainForm2 : Form
 		if ((int)kind != 0)
 		{
 			ColumnMappingDialog form = new ColumnMappingDialog();
-			form.SettingsXml = DialogService.Labels.hpq(kind);
+			form.SettingsXml = DialogService.Labels.GetTableName(kind);
 			form.SourcePath = DialogHelper3.ShowOpenPictureDialog(string.Empty);
 			if (form.SourcePath != string.Empty && form.ShowDialog() == DialogResult.OK)
 			{
-				DialogService.Labels.ShortLabelSet.hsi(kind, DialogService.Labels.hpq(kind), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
+				DialogService.Labels.ShortLabelSet.hsi(kind, DialogService.Labels.GetTableName(kind), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
 			}
 			form.Dispose();
 		}
@@ -1030,7 +1030,7 @@ public sealed class MainForm2 : Form
 		CodeTables.WarrantyKinds.WarrantyKind kind = (CodeTables.WarrantyKinds.WarrantyKind)id;
 		if ((int)kind != 0)
 		{
-			Dialogs.ReservedDialogC.grw(DialogService.Labels.hpq(kind), MarkupBuilder.BuildList(DialogService.Labels.PrimaryLabelSet.PrimaryNames), StringTable.GetText(-399871574), DialogService.Labels.hpq(), StringTable.GetText(-399889054) + AppConfig.PendingId.ToString(), string.Empty);
+			Dialogs.ReservedDialogC.grw(DialogService.Labels.GetTableName(kind), MarkupBuilder.BuildList(DialogService.Labels.PrimaryLabelSet.PrimaryNames), StringTable.GetText(-399871574), DialogService.Labels.GetTableName(), StringTable.GetText(-399889054) + AppConfig.PendingId.ToString(), string.Empty);
 		}
 	}
 	private void exportItemMenuItem_Click(object sender, EventArgs e)
@@ -1064,13 +1064,13 @@ public sealed class MainForm2 : Form
 			return;
 		}
 		TextEntryForm form = new TextEntryForm();
-		form.gen = ReportMailer.LookupTables.DefaultCaptionHolder.DefaultCaption;
+		form.pcs_nome = ReportMailer.LookupTables.DefaultCaptionHolder.DefaultCaption;
 		form.Text = StringTable.GetText(-399838526);
 		if (form.ShowDialog() == DialogResult.OK)
 		{
 			// The caption is written for the row selected in the editor, then the tree is reloaded
 			// to show it.
-			ReportMailer.LookupTables.DefaultCaptionHolder.UpdateCategory(this.recordEditor.GetSelectedId(), form.gen, form.geo, form.gep);
+			ReportMailer.LookupTables.DefaultCaptionHolder.UpdateCategory(this.recordEditor.GetSelectedId(), form.pcs_nome, form.MaxCount, form.ShowAll);
 			this.itemTree.frr();
 		}
 		form.Dispose();
@@ -1144,7 +1144,7 @@ public sealed class MainForm2 : Form
 		// The record name is appended only while a record is open.
 		if (AppConfig.PendingId != -1)
 		{
-			this.Text = this.Text + StringTable.GetText(-399783496) + ImportService.gfi(AppConfig.PendingId);
+			this.Text = this.Text + StringTable.GetText(-399783496) + ImportService.GetSettingText(AppConfig.PendingId);
 		}
 	}
 	protected override void Dispose(bool disposing)
@@ -2217,8 +2217,8 @@ public sealed class MainForm2 : Form
 		this.itemTree.TabIndex = 0;
 		this.itemTree.Tag = 1;
 		this.itemTree.fro(new ItemTreePanel.ItemSelectedHandler(this.itemTree_ItemSelected));
-		this.navigationStrip.SetButtonStyle(ButtonStyle.Rounded);
-		this.navigationStrip.SetPanelState(FlashPanel.PanelState.Normal);
+		this.navigationStrip.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.navigationStrip.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.navigationStrip.BackColor = Color.Transparent;
 		this.navigationStrip.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.navigationStrip.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2273,7 +2273,7 @@ public sealed class MainForm2 : Form
 		this.navigationStrip.SetBackTopColor(Color.WhiteSmoke);
 		this.navigationStrip.SetBackMidColor(Color.LightGray);
 		this.navigationStrip.SetShowBorder(true);
-		this.saveButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.saveButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.saveButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.saveButton.BackColor = Color.Transparent;
 		this.saveButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2290,7 +2290,7 @@ public sealed class MainForm2 : Form
 		this.saveButton.SetTooltipText(string.Empty);
 		this.saveButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.saveButton.SetCornerRadius(0);
-		this.saveButton.SetGlowMode(ButtonState.Normal);
+		this.saveButton.SetGlowMode(ButtonState.Pressed);
 		this.saveButton.SetHoverImage(null);
 		this.saveButton.Dock = DockStyle.Left;
 		this.saveButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2302,7 +2302,7 @@ public sealed class MainForm2 : Form
 		this.saveButton.Location = new Point(230, 0);
 		this.saveButton.Name = StringTable.GetText(-399847134);
 		this.saveButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.saveButton.SetFocusState(ImageLayout2.Center);
+		this.saveButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.saveButton.Size = new Size(30, 25);
 		this.saveButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.saveButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2342,7 +2342,7 @@ public sealed class MainForm2 : Form
 		this.navDivider1.TabIndex = 52;
 		this.navDivider1.TabStop = false;
 		this.navDivider1.SetStartOffset(1);
-		this.lastButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.lastButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.lastButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.lastButton.BackColor = Color.Transparent;
 		this.lastButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2359,7 +2359,7 @@ public sealed class MainForm2 : Form
 		this.lastButton.SetTooltipText(string.Empty);
 		this.lastButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.lastButton.SetCornerRadius(0);
-		this.lastButton.SetGlowMode(ButtonState.Normal);
+		this.lastButton.SetGlowMode(ButtonState.Pressed);
 		this.lastButton.SetHoverImage(null);
 		this.lastButton.Dock = DockStyle.Left;
 		this.lastButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2371,7 +2371,7 @@ public sealed class MainForm2 : Form
 		this.lastButton.Location = new Point(195, 0);
 		this.lastButton.Name = StringTable.GetText(-399847152);
 		this.lastButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.lastButton.SetFocusState(ImageLayout2.Center);
+		this.lastButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.lastButton.Size = new Size(30, 25);
 		this.lastButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.lastButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2395,7 +2395,7 @@ public sealed class MainForm2 : Form
 		this.lastButton.SetAnimateHover(true);
 		this.lastButton.SetAlternateTooltipText(string.Empty);
 		this.lastButton.SetPressedImage(null);
-		this.nextButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.nextButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.nextButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.nextButton.BackColor = Color.Transparent;
 		this.nextButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2412,7 +2412,7 @@ public sealed class MainForm2 : Form
 		this.nextButton.SetTooltipText(string.Empty);
 		this.nextButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.nextButton.SetCornerRadius(0);
-		this.nextButton.SetGlowMode(ButtonState.Normal);
+		this.nextButton.SetGlowMode(ButtonState.Pressed);
 		this.nextButton.SetHoverImage(null);
 		this.nextButton.Dock = DockStyle.Left;
 		this.nextButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2424,7 +2424,7 @@ public sealed class MainForm2 : Form
 		this.nextButton.Location = new Point(165, 0);
 		this.nextButton.Name = StringTable.GetText(-399845690);
 		this.nextButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.nextButton.SetFocusState(ImageLayout2.Center);
+		this.nextButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.nextButton.Size = new Size(30, 25);
 		this.nextButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.nextButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2448,7 +2448,7 @@ public sealed class MainForm2 : Form
 		this.nextButton.SetAnimateHover(true);
 		this.nextButton.SetAlternateTooltipText(string.Empty);
 		this.nextButton.SetPressedImage(null);
-		this.previousButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.previousButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.previousButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.previousButton.BackColor = Color.Transparent;
 		this.previousButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2465,7 +2465,7 @@ public sealed class MainForm2 : Form
 		this.previousButton.SetTooltipText(string.Empty);
 		this.previousButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.previousButton.SetCornerRadius(0);
-		this.previousButton.SetGlowMode(ButtonState.Normal);
+		this.previousButton.SetGlowMode(ButtonState.Pressed);
 		this.previousButton.SetHoverImage(null);
 		this.previousButton.Dock = DockStyle.Left;
 		this.previousButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2477,7 +2477,7 @@ public sealed class MainForm2 : Form
 		this.previousButton.Location = new Point(135, 0);
 		this.previousButton.Name = StringTable.GetText(-399845705);
 		this.previousButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.previousButton.SetFocusState(ImageLayout2.Center);
+		this.previousButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.previousButton.Size = new Size(30, 25);
 		this.previousButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.previousButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2501,7 +2501,7 @@ public sealed class MainForm2 : Form
 		this.previousButton.SetAnimateHover(true);
 		this.previousButton.SetAlternateTooltipText(string.Empty);
 		this.previousButton.SetPressedImage(null);
-		this.firstButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.firstButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.firstButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.firstButton.BackColor = Color.Transparent;
 		this.firstButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2518,7 +2518,7 @@ public sealed class MainForm2 : Form
 		this.firstButton.SetTooltipText(string.Empty);
 		this.firstButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.firstButton.SetCornerRadius(0);
-		this.firstButton.SetGlowMode(ButtonState.Normal);
+		this.firstButton.SetGlowMode(ButtonState.Pressed);
 		this.firstButton.SetHoverImage(null);
 		this.firstButton.Dock = DockStyle.Left;
 		this.firstButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2530,7 +2530,7 @@ public sealed class MainForm2 : Form
 		this.firstButton.Location = new Point(105, 0);
 		this.firstButton.Name = StringTable.GetText(-399845785);
 		this.firstButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.firstButton.SetFocusState(ImageLayout2.Center);
+		this.firstButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.firstButton.Size = new Size(30, 25);
 		this.firstButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.firstButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2570,7 +2570,7 @@ public sealed class MainForm2 : Form
 		this.navDivider2.TabIndex = 51;
 		this.navDivider2.TabStop = false;
 		this.navDivider2.SetStartOffset(1);
-		this.reportButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.reportButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.reportButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.reportButton.BackColor = Color.Transparent;
 		this.reportButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2587,7 +2587,7 @@ public sealed class MainForm2 : Form
 		this.reportButton.SetTooltipText(string.Empty);
 		this.reportButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.reportButton.SetCornerRadius(0);
-		this.reportButton.SetGlowMode(ButtonState.Normal);
+		this.reportButton.SetGlowMode(ButtonState.Pressed);
 		this.reportButton.SetHoverImage(null);
 		this.reportButton.Dock = DockStyle.Right;
 		this.reportButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2599,7 +2599,7 @@ public sealed class MainForm2 : Form
 		this.reportButton.Location = new Point(273, 0);
 		this.reportButton.Name = StringTable.GetText(-399845806);
 		this.reportButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.reportButton.SetFocusState(ImageLayout2.Center);
+		this.reportButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.reportButton.Size = new Size(30, 25);
 		this.reportButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.reportButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2623,7 +2623,7 @@ public sealed class MainForm2 : Form
 		this.reportButton.SetAnimateHover(true);
 		this.reportButton.SetAlternateTooltipText(string.Empty);
 		this.reportButton.SetPressedImage(null);
-		this.selectButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.selectButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.selectButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.selectButton.BackColor = Color.Transparent;
 		this.selectButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2640,7 +2640,7 @@ public sealed class MainForm2 : Form
 		this.selectButton.SetTooltipText(string.Empty);
 		this.selectButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.selectButton.SetCornerRadius(0);
-		this.selectButton.SetGlowMode(ButtonState.Normal);
+		this.selectButton.SetGlowMode(ButtonState.Pressed);
 		this.selectButton.SetHoverImage(null);
 		this.selectButton.Dock = DockStyle.Left;
 		this.selectButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2652,7 +2652,7 @@ public sealed class MainForm2 : Form
 		this.selectButton.Location = new Point(70, 0);
 		this.selectButton.Name = StringTable.GetText(-399845384);
 		this.selectButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.selectButton.SetFocusState(ImageLayout2.Center);
+		this.selectButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.selectButton.Size = new Size(30, 25);
 		this.selectButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.selectButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2676,7 +2676,7 @@ public sealed class MainForm2 : Form
 		this.selectButton.SetAnimateHover(true);
 		this.selectButton.SetAlternateTooltipText(string.Empty);
 		this.selectButton.SetPressedImage(null);
-		this.hiddenNavButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.hiddenNavButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.hiddenNavButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.hiddenNavButton.BackColor = Color.Transparent;
 		this.hiddenNavButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2693,7 +2693,7 @@ public sealed class MainForm2 : Form
 		this.hiddenNavButton.SetTooltipText(string.Empty);
 		this.hiddenNavButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.hiddenNavButton.SetCornerRadius(0);
-		this.hiddenNavButton.SetGlowMode(ButtonState.Normal);
+		this.hiddenNavButton.SetGlowMode(ButtonState.Pressed);
 		this.hiddenNavButton.SetHoverImage(null);
 		this.hiddenNavButton.Dock = DockStyle.Left;
 		this.hiddenNavButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2705,7 +2705,7 @@ public sealed class MainForm2 : Form
 		this.hiddenNavButton.Location = new Point(40, 0);
 		this.hiddenNavButton.Name = StringTable.GetText(-399845464);
 		this.hiddenNavButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.hiddenNavButton.SetFocusState(ImageLayout2.Center);
+		this.hiddenNavButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.hiddenNavButton.Size = new Size(30, 25);
 		this.hiddenNavButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.hiddenNavButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2730,7 +2730,7 @@ public sealed class MainForm2 : Form
 		this.hiddenNavButton.SetAlternateTooltipText(string.Empty);
 		this.hiddenNavButton.SetPressedImage(null);
 		this.hiddenNavButton.Visible = false;
-		this.addButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.addButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.addButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.addButton.BackColor = Color.Transparent;
 		this.addButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2747,7 +2747,7 @@ public sealed class MainForm2 : Form
 		this.addButton.SetTooltipText(string.Empty);
 		this.addButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.addButton.SetCornerRadius(0);
-		this.addButton.SetGlowMode(ButtonState.Normal);
+		this.addButton.SetGlowMode(ButtonState.Pressed);
 		this.addButton.SetHoverImage(null);
 		this.addButton.Dock = DockStyle.Left;
 		this.addButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2759,7 +2759,7 @@ public sealed class MainForm2 : Form
 		this.addButton.Location = new Point(10, 0);
 		this.addButton.Name = StringTable.GetText(-399845473);
 		this.addButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.addButton.SetFocusState(ImageLayout2.Center);
+		this.addButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.addButton.Size = new Size(30, 25);
 		this.addButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.addButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2824,7 +2824,7 @@ public sealed class MainForm2 : Form
 		this.recordEditor.Tag = 1;
 		this.recordEditor.AddSavedHandler(new RecordEditorControl.SavedHandler(this.recordEditor_Saved));
 		this.recordEditor.AddSelectedHandler(new RecordEditorControl.SelectedHandler(this.recordEditor_Selected));
-		this.noticeButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.noticeButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.noticeButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.noticeButton.BackColor = Color.Transparent;
 		this.noticeButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2842,7 +2842,7 @@ public sealed class MainForm2 : Form
 		this.noticeButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.noticeButton.SetCornerRadius(0);
 		this.noticeButton.Cursor = Cursors.Hand;
-		this.noticeButton.SetGlowMode(ButtonState.Highlighted);
+		this.noticeButton.SetGlowMode(ButtonState.Hover);
 		this.noticeButton.SetHoverImage(null);
 		this.noticeButton.Font = new Font(StringTable.GetText(-399803699), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		this.noticeButton.ForeColor = Color.RoyalBlue;
@@ -2855,7 +2855,7 @@ public sealed class MainForm2 : Form
 		this.noticeButton.Margin = new Padding(6, 5, 6, 5);
 		this.noticeButton.Name = StringTable.GetText(-399846318);
 		this.noticeButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.noticeButton.SetFocusState(ImageLayout2.Left);
+		this.noticeButton.SetFocusState(ImageLayout2.Glow);
 		this.noticeButton.Size = new Size(328, 24);
 		this.noticeButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.noticeButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2881,8 +2881,8 @@ public sealed class MainForm2 : Form
 		this.noticeButton.SetPressedImage(null);
 		this.noticeButton.Visible = false;
 		this.noticeButton.Click += new EventHandler(this.noticeButton_Click);
-		this.toolbarStrip.SetButtonStyle(ButtonStyle.Square);
-		this.toolbarStrip.SetPanelState(FlashPanel.PanelState.Normal);
+		this.toolbarStrip.SetButtonStyle(ButtonStyle.MiddleLeft);
+		this.toolbarStrip.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.toolbarStrip.BackColor = Color.FromArgb(243, 249, 255);
 		this.toolbarStrip.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.toolbarStrip.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2932,7 +2932,7 @@ public sealed class MainForm2 : Form
 		this.toolbarStrip.SetBackTopColor(Color.FromArgb(247, 252, 255));
 		this.toolbarStrip.SetBackMidColor(Color.FromArgb(234, 247, 255));
 		this.toolbarStrip.SetShowBorder(true);
-		this.commandButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.commandButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.commandButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.commandButton.BackColor = Color.Transparent;
 		this.commandButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2949,7 +2949,7 @@ public sealed class MainForm2 : Form
 		this.commandButton.SetTooltipText(string.Empty);
 		this.commandButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.commandButton.SetCornerRadius(5);
-		this.commandButton.SetGlowMode(ButtonState.Normal);
+		this.commandButton.SetGlowMode(ButtonState.Pressed);
 		this.commandButton.SetHoverImage(null);
 		this.commandButton.Dock = DockStyle.Left;
 		this.commandButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -2961,7 +2961,7 @@ public sealed class MainForm2 : Form
 		this.commandButton.Location = new Point(630, 0);
 		this.commandButton.Name = StringTable.GetText(-399845949);
 		this.commandButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.commandButton.SetFocusState(ImageLayout2.Top);
+		this.commandButton.SetFocusState(ImageLayout2.Gradient);
 		this.commandButton.Size = new Size(90, 50);
 		this.commandButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.commandButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -2986,7 +2986,7 @@ public sealed class MainForm2 : Form
 		this.commandButton.SetAlternateTooltipText(string.Empty);
 		this.commandButton.SetPressedImage(null);
 		this.commandButton.Click += new EventHandler(this.runCommand_Click);
-		this.reportsButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.reportsButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.reportsButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.reportsButton.BackColor = Color.Transparent;
 		this.reportsButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3003,7 +3003,7 @@ public sealed class MainForm2 : Form
 		this.reportsButton.SetTooltipText(string.Empty);
 		this.reportsButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.reportsButton.SetCornerRadius(5);
-		this.reportsButton.SetGlowMode(ButtonState.Normal);
+		this.reportsButton.SetGlowMode(ButtonState.Pressed);
 		this.reportsButton.SetHoverImage(null);
 		this.reportsButton.Dock = DockStyle.Left;
 		this.reportsButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3015,7 +3015,7 @@ public sealed class MainForm2 : Form
 		this.reportsButton.Location = new Point(540, 0);
 		this.reportsButton.Name = StringTable.GetText(-399845958);
 		this.reportsButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.reportsButton.SetFocusState(ImageLayout2.Top);
+		this.reportsButton.SetFocusState(ImageLayout2.Gradient);
 		this.reportsButton.Size = new Size(90, 50);
 		this.reportsButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.reportsButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -3040,7 +3040,7 @@ public sealed class MainForm2 : Form
 		this.reportsButton.SetAlternateTooltipText(string.Empty);
 		this.reportsButton.SetPressedImage(null);
 		this.reportsButton.MouseClick += new MouseEventHandler(this.reportsButton_MouseClick);
-		this.chartButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.chartButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.chartButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.chartButton.BackColor = Color.Transparent;
 		this.chartButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3057,7 +3057,7 @@ public sealed class MainForm2 : Form
 		this.chartButton.SetTooltipText(string.Empty);
 		this.chartButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.chartButton.SetCornerRadius(5);
-		this.chartButton.SetGlowMode(ButtonState.Normal);
+		this.chartButton.SetGlowMode(ButtonState.Pressed);
 		this.chartButton.SetHoverImage(null);
 		this.chartButton.Dock = DockStyle.Left;
 		this.chartButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3069,7 +3069,7 @@ public sealed class MainForm2 : Form
 		this.chartButton.Location = new Point(450, 0);
 		this.chartButton.Name = StringTable.GetText(-399846017);
 		this.chartButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.chartButton.SetFocusState(ImageLayout2.Top);
+		this.chartButton.SetFocusState(ImageLayout2.Gradient);
 		this.chartButton.Size = new Size(90, 50);
 		this.chartButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.chartButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -3095,7 +3095,7 @@ public sealed class MainForm2 : Form
 		this.chartButton.SetAlternateTooltipText(string.Empty);
 		this.chartButton.SetPressedImage(null);
 		this.chartButton.Click += new EventHandler(this.chart_Click);
-		this.queryButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.queryButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.queryButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.queryButton.BackColor = Color.Transparent;
 		this.queryButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3112,7 +3112,7 @@ public sealed class MainForm2 : Form
 		this.queryButton.SetTooltipText(string.Empty);
 		this.queryButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.queryButton.SetCornerRadius(5);
-		this.queryButton.SetGlowMode(ButtonState.Normal);
+		this.queryButton.SetGlowMode(ButtonState.Pressed);
 		this.queryButton.SetHoverImage(null);
 		this.queryButton.Dock = DockStyle.Left;
 		this.queryButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3124,7 +3124,7 @@ public sealed class MainForm2 : Form
 		this.queryButton.Location = new Point(360, 0);
 		this.queryButton.Name = StringTable.GetText(-399846060);
 		this.queryButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.queryButton.SetFocusState(ImageLayout2.Top);
+		this.queryButton.SetFocusState(ImageLayout2.Gradient);
 		this.queryButton.Size = new Size(90, 50);
 		this.queryButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.queryButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -3150,7 +3150,7 @@ public sealed class MainForm2 : Form
 		this.queryButton.SetAlternateTooltipText(string.Empty);
 		this.queryButton.SetPressedImage(null);
 		this.queryButton.Click += new EventHandler(this.query_Click);
-		this.defaultsButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.defaultsButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.defaultsButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.defaultsButton.BackColor = Color.Transparent;
 		this.defaultsButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3167,7 +3167,7 @@ public sealed class MainForm2 : Form
 		this.defaultsButton.SetTooltipText(string.Empty);
 		this.defaultsButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.defaultsButton.SetCornerRadius(5);
-		this.defaultsButton.SetGlowMode(ButtonState.Normal);
+		this.defaultsButton.SetGlowMode(ButtonState.Pressed);
 		this.defaultsButton.SetHoverImage(null);
 		this.defaultsButton.Dock = DockStyle.Left;
 		this.defaultsButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3179,7 +3179,7 @@ public sealed class MainForm2 : Form
 		this.defaultsButton.Location = new Point(270, 0);
 		this.defaultsButton.Name = StringTable.GetText(-399830447);
 		this.defaultsButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.defaultsButton.SetFocusState(ImageLayout2.Top);
+		this.defaultsButton.SetFocusState(ImageLayout2.Gradient);
 		this.defaultsButton.Size = new Size(90, 50);
 		this.defaultsButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.defaultsButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -3204,7 +3204,7 @@ public sealed class MainForm2 : Form
 		this.defaultsButton.SetAlternateTooltipText(string.Empty);
 		this.defaultsButton.SetPressedImage(null);
 		this.defaultsButton.Click += new EventHandler(this.defaults_Click);
-		this.warrantyButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.warrantyButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.warrantyButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.warrantyButton.BackColor = Color.Transparent;
 		this.warrantyButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3221,7 +3221,7 @@ public sealed class MainForm2 : Form
 		this.warrantyButton.SetTooltipText(string.Empty);
 		this.warrantyButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.warrantyButton.SetCornerRadius(5);
-		this.warrantyButton.SetGlowMode(ButtonState.Normal);
+		this.warrantyButton.SetGlowMode(ButtonState.Pressed);
 		this.warrantyButton.SetHoverImage(null);
 		this.warrantyButton.Dock = DockStyle.Left;
 		this.warrantyButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3233,7 +3233,7 @@ public sealed class MainForm2 : Form
 		this.warrantyButton.Location = new Point(180, 0);
 		this.warrantyButton.Name = StringTable.GetText(-399846129);
 		this.warrantyButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.warrantyButton.SetFocusState(ImageLayout2.Top);
+		this.warrantyButton.SetFocusState(ImageLayout2.Gradient);
 		this.warrantyButton.Size = new Size(90, 50);
 		this.warrantyButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.warrantyButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -3258,7 +3258,7 @@ public sealed class MainForm2 : Form
 		this.warrantyButton.SetAlternateTooltipText(string.Empty);
 		this.warrantyButton.SetPressedImage(null);
 		this.warrantyButton.MouseClick += new MouseEventHandler(this.warrantyButton_MouseClick);
-		this.serviceButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.serviceButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.serviceButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.serviceButton.BackColor = Color.Transparent;
 		this.serviceButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3275,7 +3275,7 @@ public sealed class MainForm2 : Form
 		this.serviceButton.SetTooltipText(string.Empty);
 		this.serviceButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.serviceButton.SetCornerRadius(5);
-		this.serviceButton.SetGlowMode(ButtonState.Normal);
+		this.serviceButton.SetGlowMode(ButtonState.Pressed);
 		this.serviceButton.SetHoverImage(null);
 		this.serviceButton.Dock = DockStyle.Left;
 		this.serviceButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3287,7 +3287,7 @@ public sealed class MainForm2 : Form
 		this.serviceButton.Location = new Point(90, 0);
 		this.serviceButton.Name = StringTable.GetText(-399848736);
 		this.serviceButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.serviceButton.SetFocusState(ImageLayout2.Top);
+		this.serviceButton.SetFocusState(ImageLayout2.Gradient);
 		this.serviceButton.Size = new Size(90, 50);
 		this.serviceButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.serviceButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -3312,7 +3312,7 @@ public sealed class MainForm2 : Form
 		this.serviceButton.SetAlternateTooltipText(string.Empty);
 		this.serviceButton.SetPressedImage(null);
 		this.serviceButton.MouseClick += new MouseEventHandler(this.serviceButton_MouseClick);
-		this.helpButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.helpButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.helpButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.helpButton.BackColor = Color.Transparent;
 		this.helpButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3329,7 +3329,7 @@ public sealed class MainForm2 : Form
 		this.helpButton.SetTooltipText(string.Empty);
 		this.helpButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.helpButton.SetCornerRadius(5);
-		this.helpButton.SetGlowMode(ButtonState.Normal);
+		this.helpButton.SetGlowMode(ButtonState.Pressed);
 		this.helpButton.SetHoverImage(null);
 		this.helpButton.Dock = DockStyle.Right;
 		this.helpButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3341,7 +3341,7 @@ public sealed class MainForm2 : Form
 		this.helpButton.Location = new Point(962, 0);
 		this.helpButton.Name = StringTable.GetText(-399832684);
 		this.helpButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.helpButton.SetFocusState(ImageLayout2.Top);
+		this.helpButton.SetFocusState(ImageLayout2.Gradient);
 		this.helpButton.Size = new Size(46, 50);
 		this.helpButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.helpButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -3366,7 +3366,7 @@ public sealed class MainForm2 : Form
 		this.helpButton.SetAlternateTooltipText(string.Empty);
 		this.helpButton.SetPressedImage(null);
 		this.helpButton.Click += new EventHandler(this.helpDocument_Click);
-		this.newItemButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.newItemButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.newItemButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.newItemButton.BackColor = Color.Transparent;
 		this.newItemButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -3383,7 +3383,7 @@ public sealed class MainForm2 : Form
 		this.newItemButton.SetTooltipText(string.Empty);
 		this.newItemButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.newItemButton.SetCornerRadius(5);
-		this.newItemButton.SetGlowMode(ButtonState.Normal);
+		this.newItemButton.SetGlowMode(ButtonState.Pressed);
 		this.newItemButton.SetHoverImage(null);
 		this.newItemButton.Dock = DockStyle.Left;
 		this.newItemButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -3395,7 +3395,7 @@ public sealed class MainForm2 : Form
 		this.newItemButton.Location = new Point(0, 0);
 		this.newItemButton.Name = StringTable.GetText(-399848771);
 		this.newItemButton.SetShadowMode(ImageLayout3.Horizontal);
-		this.newItemButton.SetFocusState(ImageLayout2.Top);
+		this.newItemButton.SetFocusState(ImageLayout2.Gradient);
 		this.newItemButton.Size = new Size(90, 50);
 		this.newItemButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.newItemButton.SetIconAlignment(ButtonBorderStyle.None);

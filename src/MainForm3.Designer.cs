@@ -94,7 +94,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private void CheckAndLoadQuery()
     {
-        if (this.mbsProductTree.ExtraFilter != null && MarkupBuilder.BlankMarkerOne.FindPattern(this.strTable, this.mbsProductTree.ExtraFilter, false) != string.Empty)
+        if (this.mbsProductTree.ExtraFilter != null && MarkupBuilder.BlankMarkerOne.ExtractValue(this.strTable, this.mbsProductTree.ExtraFilter, false) != string.Empty)
         {
             this.btnCheck.SetPulsing(true);
             return;
@@ -205,7 +205,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private static void ApplyButtonStyle(GlowButton button, string fontName, string tag)
     {
-        button.SetButtonStyle(ButtonStyle.Custom);
+        button.SetButtonStyle(ButtonStyle.MiddleCenter);
         button.BackColor = Color.Transparent;
         button.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         button.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -222,7 +222,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         button.SetCompositingQuality(CompositingQuality.HighQuality);
         button.SetCornerRadius(0);
         button.Cursor = Cursors.Hand;
-        button.SetGlowMode(ButtonState.Normal);
+        button.SetGlowMode(ButtonState.Pressed);
         button.SetHoverImage(null);
         button.Font = new Font(fontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         button.SetTextHighlightColor(Color.AliceBlue);
@@ -230,8 +230,8 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         button.SetPulsing(false);
         button.SetPulseInterval(700);
         button.Margin = new Padding(0);
-        button.SetShadowMode(ImageLayout3.Center);
-        button.SetFocusState(ImageLayout2.Center);
+        button.SetShadowMode(ImageLayout3.Horizontal);
+        button.SetFocusState(ImageLayout2.GradientAndGlow);
         button.SetSmoothingMode(SmoothingMode.AntiAlias);
         button.SetIconAlignment(ButtonBorderStyle.None);
         button.SetSecondaryText(string.Empty);
@@ -256,7 +256,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private static void ApplyPanelStyle(FlashPanel panel, string fontName, string tag)
     {
-        panel.SetButtonStyle(ButtonStyle.Custom);
+        panel.SetButtonStyle(ButtonStyle.MiddleCenter);
         panel.BackColor = Color.Transparent;
         panel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         panel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -276,7 +276,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         panel.SetHoverAnimating(false);
         panel.SetHoverAnimationInterval(700);
         panel.Margin = new Padding(0);
-        panel.SetShadowMode(ImageLayout3.Center);
+        panel.SetShadowMode(ImageLayout3.Horizontal);
         panel.SetSmoothingMode(SmoothingMode.AntiAlias);
         panel.SetIconAlignment(ButtonBorderStyle.None);
         panel.SetSecondaryText(string.Empty);

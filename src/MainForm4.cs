@@ -125,7 +125,7 @@ public sealed class MainForm4 : Form {
 		this.loadingControl.Size = new Size(230, 24);
 		this.loadingControl.TabIndex = 266;
 		this.loadingControl.Active = false;
-		this.glowButton.SetButtonStyle(ButtonStyle.Bottom);
+		this.glowButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.glowButton.BackColor = Color.Transparent;
 		this.glowButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		this.glowButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -142,7 +142,7 @@ public sealed class MainForm4 : Form {
 		this.glowButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		this.glowButton.SetCornerRadius(0);
 		this.glowButton.Cursor = Cursors.Hand;
-		this.glowButton.SetGlowMode(ButtonState.Center);
+		this.glowButton.SetGlowMode(ButtonState.Pressed);
 		this.glowButton.SetHoverImage(null);
 		this.glowButton.Font = new Font(StringTable.GetText(-399803699), 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 		this.glowButton.ForeColor = Color.RoyalBlue;
@@ -154,11 +154,11 @@ public sealed class MainForm4 : Form {
 		this.glowButton.Location = new Point(665, 0);
 		this.glowButton.Margin = new Padding(6, 5, 6, 5);
 		this.glowButton.Name = StringTable.GetText(-399846318);
-		this.glowButton.SetShadowMode(ImageLayout3.Top);
-		this.glowButton.SetFocusState(ImageLayout2.Top);
+		this.glowButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.glowButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.glowButton.Size = new Size(328, 24);
 		this.glowButton.SetSmoothingMode(SmoothingMode.AntiAlias);
-		this.glowButton.SetIconAlignment(ButtonBorderStyle.ImageOnly);
+		this.glowButton.SetIconAlignment(ButtonBorderStyle.None);
 		this.glowButton.SetSecondaryText(string.Empty);
 		this.glowButton.SetTextColor(Color.Black);
 		this.glowButton.SetTextFont(new Font(StringTable.GetText(-399803699), 6.75F, FontStyle.Bold, GraphicsUnit.Point, 0));

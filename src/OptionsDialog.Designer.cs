@@ -462,8 +462,8 @@ partial class OptionsDialog
 		// 
 		// btnOk
 		// 
-		this.btnOk.SetButtonStyle(ButtonStyle.Rounded);
-		this.btnOk.SetToggleMode(GlowButton.ToggleMode.Push);
+		this.btnOk.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnOk.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnOk.BackColor = System.Drawing.Color.Transparent;
 		this.btnOk.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnOk.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -480,7 +480,7 @@ partial class OptionsDialog
 		this.btnOk.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnOk.SetCornerRadius(8);
 		this.btnOk.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnOk.SetGlowMode(ButtonState.Glow);
+		this.btnOk.SetGlowMode(ButtonState.Pressed);
 		this.btnOk.SetHoverImage(null);
 		this.btnOk.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnOk.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -492,8 +492,8 @@ partial class OptionsDialog
 		this.btnOk.Location = new System.Drawing.Point(166, 5);
 		this.btnOk.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this.btnOk.Name = "btnOk";
-		this.btnOk.SetShadowMode(ImageLayout3.Center);
-		this.btnOk.SetFocusState(ImageLayout2.Stretch);
+		this.btnOk.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnOk.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnOk.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this.btnOk.Size = new System.Drawing.Size(86, 20);
 		this.btnOk.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -533,8 +533,8 @@ partial class OptionsDialog
 		// 
 		// btnCancelar
 		// 
-		this.btnCancelar.SetButtonStyle(ButtonStyle.Rounded);
-		this.btnCancelar.SetToggleMode(GlowButton.ToggleMode.Push);
+		this.btnCancelar.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnCancelar.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnCancelar.BackColor = System.Drawing.Color.Transparent;
 		this.btnCancelar.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnCancelar.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -551,7 +551,7 @@ partial class OptionsDialog
 		this.btnCancelar.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnCancelar.SetCornerRadius(8);
 		this.btnCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnCancelar.SetGlowMode(ButtonState.Glow);
+		this.btnCancelar.SetGlowMode(ButtonState.Pressed);
 		this.btnCancelar.SetHoverImage(null);
 		this.btnCancelar.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnCancelar.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -563,8 +563,8 @@ partial class OptionsDialog
 		this.btnCancelar.Location = new System.Drawing.Point(262, 5);
 		this.btnCancelar.Margin = new System.Windows.Forms.Padding(0);
 		this.btnCancelar.Name = "btnCancelar";
-		this.btnCancelar.SetShadowMode(ImageLayout3.Center);
-		this.btnCancelar.SetFocusState(ImageLayout2.Stretch);
+		this.btnCancelar.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnCancelar.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnCancelar.Size = new System.Drawing.Size(86, 20);
 		this.btnCancelar.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnCancelar.SetIconAlignment(ButtonBorderStyle.None);

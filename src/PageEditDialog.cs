@@ -463,7 +463,7 @@ public sealed class PageEditDialog : Form
 		buttonPanel.Name = StringTable.GetText(-399809854);
 		buttonPanel.Size = new Size(710, 20);
 		buttonPanel.TabIndex = 15;
-		warningPanel.SetButtonStyle(ButtonStyle.Glass);
+		warningPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		warningPanel.BackColor = Color.Transparent;
 		warningPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		warningPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -487,7 +487,7 @@ public sealed class PageEditDialog : Form
 		warningPanel.Location = new Point(86, 0);
 		warningPanel.Margin = new Padding(0);
 		warningPanel.Name = StringTable.GetText(-399809617);
-		warningPanel.SetShadowMode(ImageLayout3.Center);
+		warningPanel.SetShadowMode(ImageLayout3.Horizontal);
 		warningPanel.Size = new Size(452, 20);
 		warningPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
 		warningPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -506,7 +506,7 @@ public sealed class PageEditDialog : Form
 		warningPanel.SetBackTopColor(Color.WhiteSmoke);
 		warningPanel.SetBackMidColor(Color.LightGray);
 		warningPanel.SetShowBorder(true);
-		extraButton.SetButtonStyle(ButtonStyle.Glass);
+		extraButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		extraButton.BackColor = Color.Transparent;
 		extraButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		extraButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -523,7 +523,7 @@ public sealed class PageEditDialog : Form
 		extraButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		extraButton.SetCornerRadius(0);
 		extraButton.Cursor = Cursors.Hand;
-		extraButton.SetGlowMode(ButtonState.Normal);
+		extraButton.SetGlowMode(ButtonState.Pressed);
 		extraButton.SetHoverImage((Bitmap)null);
 		extraButton.Dock = DockStyle.Left;
 		extraButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -535,8 +535,8 @@ public sealed class PageEditDialog : Form
 		extraButton.Location = new Point(0, 0);
 		extraButton.Margin = new Padding(0);
 		extraButton.Name = StringTable.GetText(-399822120);
-		extraButton.SetShadowMode(ImageLayout3.Center);
-		extraButton.SetFocusState(ImageLayout2.Center);
+		extraButton.SetShadowMode(ImageLayout3.Horizontal);
+		extraButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		extraButton.Size = new Size(86, 20);
 		extraButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		extraButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -562,7 +562,7 @@ public sealed class PageEditDialog : Form
 		extraButton.SetAlternateTooltipText(string.Empty);
 		extraButton.SetPressedImage((Bitmap)null);
 		extraButton.Visible = false;
-		saveButton.SetButtonStyle(ButtonStyle.Glass);
+		saveButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		saveButton.BackColor = Color.Transparent;
 		saveButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		saveButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -579,7 +579,7 @@ public sealed class PageEditDialog : Form
 		saveButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		saveButton.SetCornerRadius(0);
 		saveButton.Cursor = Cursors.Hand;
-		saveButton.SetGlowMode(ButtonState.Normal);
+		saveButton.SetGlowMode(ButtonState.Pressed);
 		saveButton.SetHoverImage((Bitmap)null);
 		saveButton.Dock = DockStyle.Right;
 		saveButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -591,8 +591,8 @@ public sealed class PageEditDialog : Form
 		saveButton.Location = new Point(538, 0);
 		saveButton.Margin = new Padding(0);
 		saveButton.Name = StringTable.GetText(-399809861);
-		saveButton.SetShadowMode(ImageLayout3.Center);
-		saveButton.SetFocusState(ImageLayout2.Center);
+		saveButton.SetShadowMode(ImageLayout3.Horizontal);
+		saveButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		saveButton.Size = new Size(86, 20);
 		saveButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		saveButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -618,7 +618,7 @@ public sealed class PageEditDialog : Form
 		saveButton.SetAlternateTooltipText(string.Empty);
 		saveButton.SetPressedImage((Bitmap)null);
 		saveButton.Click += SaveButton_Click;
-		cancelButton.SetButtonStyle(ButtonStyle.Glass);
+		cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		cancelButton.BackColor = Color.Transparent;
 		cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -635,7 +635,7 @@ public sealed class PageEditDialog : Form
 		cancelButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		cancelButton.SetCornerRadius(0);
 		cancelButton.Cursor = Cursors.Hand;
-		cancelButton.SetGlowMode(ButtonState.Normal);
+		cancelButton.SetGlowMode(ButtonState.Pressed);
 		cancelButton.SetHoverImage((Bitmap)null);
 		cancelButton.Dock = DockStyle.Right;
 		cancelButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -647,8 +647,8 @@ public sealed class PageEditDialog : Form
 		cancelButton.Location = new Point(624, 0);
 		cancelButton.Margin = new Padding(0);
 		cancelButton.Name = StringTable.GetText(-399809935);
-		cancelButton.SetShadowMode(ImageLayout3.Center);
-		cancelButton.SetFocusState(ImageLayout2.Center);
+		cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		cancelButton.Size = new Size(86, 20);
 		cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -635,7 +635,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // saveButton
         // 
-        this.saveButton.SetButtonStyle(ButtonStyle.Glass);
+        this.saveButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.saveButton.BackColor = System.Drawing.Color.Transparent;
         this.saveButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.saveButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -652,7 +652,7 @@ public sealed class PageEditDialog2 : Form
         this.saveButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.saveButton.SetCornerRadius(5);
         this.saveButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.saveButton.SetGlowMode(ButtonState.Normal);
+        this.saveButton.SetGlowMode(ButtonState.Pressed);
         this.saveButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.saveButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.saveButton.SetTextHighlightColor(Color.AliceBlue);
@@ -663,8 +663,8 @@ public sealed class PageEditDialog2 : Form
         this.saveButton.Location = new System.Drawing.Point(592, 227);
         this.saveButton.Margin = new System.Windows.Forms.Padding(0);
         this.saveButton.Name = StringTable.GetText(-399812727);
-        this.saveButton.SetShadowMode(ImageLayout3.Center);
-        this.saveButton.SetFocusState(ImageLayout2.Center);
+        this.saveButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.saveButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.saveButton.Size = new System.Drawing.Size(89, 22);
         this.saveButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.saveButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -693,7 +693,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // newButton
         // 
-        this.newButton.SetButtonStyle(ButtonStyle.Glass);
+        this.newButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.newButton.BackColor = System.Drawing.Color.Transparent;
         this.newButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.newButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -710,7 +710,7 @@ public sealed class PageEditDialog2 : Form
         this.newButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.newButton.SetCornerRadius(5);
         this.newButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.newButton.SetGlowMode(ButtonState.Normal);
+        this.newButton.SetGlowMode(ButtonState.Pressed);
         this.newButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.newButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.newButton.SetTextHighlightColor(Color.AliceBlue);
@@ -721,8 +721,8 @@ public sealed class PageEditDialog2 : Form
         this.newButton.Location = new System.Drawing.Point(394, 227);
         this.newButton.Margin = new System.Windows.Forms.Padding(0);
         this.newButton.Name = StringTable.GetText(-399811639);
-        this.newButton.SetShadowMode(ImageLayout3.Center);
-        this.newButton.SetFocusState(ImageLayout2.Center);
+        this.newButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.newButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.newButton.Size = new System.Drawing.Size(89, 22);
         this.newButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.newButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -751,7 +751,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // deleteButton
         // 
-        this.deleteButton.SetButtonStyle(ButtonStyle.Glass);
+        this.deleteButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.deleteButton.BackColor = System.Drawing.Color.Transparent;
         this.deleteButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.deleteButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -768,7 +768,7 @@ public sealed class PageEditDialog2 : Form
         this.deleteButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.deleteButton.SetCornerRadius(5);
         this.deleteButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.deleteButton.SetGlowMode(ButtonState.Normal);
+        this.deleteButton.SetGlowMode(ButtonState.Pressed);
         this.deleteButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.deleteButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.deleteButton.SetTextHighlightColor(Color.AliceBlue);
@@ -779,8 +779,8 @@ public sealed class PageEditDialog2 : Form
         this.deleteButton.Location = new System.Drawing.Point(493, 227);
         this.deleteButton.Margin = new System.Windows.Forms.Padding(0);
         this.deleteButton.Name = StringTable.GetText(-399812015);
-        this.deleteButton.SetShadowMode(ImageLayout3.Center);
-        this.deleteButton.SetFocusState(ImageLayout2.Center);
+        this.deleteButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.deleteButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.deleteButton.Size = new System.Drawing.Size(89, 22);
         this.deleteButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.deleteButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -901,7 +901,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // statusPanel
         // 
-        this.statusPanel.SetButtonStyle(ButtonStyle.Glass);
+        this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.statusPanel.BackColor = System.Drawing.Color.Transparent;
         this.statusPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.statusPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -925,7 +925,7 @@ public sealed class PageEditDialog2 : Form
         this.statusPanel.Location = new System.Drawing.Point(30, 0);
         this.statusPanel.Margin = new System.Windows.Forms.Padding(0);
         this.statusPanel.Name = StringTable.GetText(-399809617);
-        this.statusPanel.SetShadowMode(ImageLayout3.Center);
+        this.statusPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.statusPanel.Size = new System.Drawing.Size(404, 20);
         this.statusPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -947,7 +947,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // exportButton
         // 
-        this.exportButton.SetButtonStyle(ButtonStyle.Glass);
+        this.exportButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.exportButton.BackColor = System.Drawing.Color.Transparent;
         this.exportButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.exportButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -964,7 +964,7 @@ public sealed class PageEditDialog2 : Form
         this.exportButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.exportButton.SetCornerRadius(0);
         this.exportButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.exportButton.SetGlowMode(ButtonState.Normal);
+        this.exportButton.SetGlowMode(ButtonState.Pressed);
         this.exportButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.exportButton.Dock = System.Windows.Forms.DockStyle.Left;
         this.exportButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -976,8 +976,8 @@ public sealed class PageEditDialog2 : Form
         this.exportButton.Location = new System.Drawing.Point(0, 0);
         this.exportButton.Margin = new System.Windows.Forms.Padding(0);
         this.exportButton.Name = StringTable.GetText(-399832684);
-        this.exportButton.SetShadowMode(ImageLayout3.Center);
-        this.exportButton.SetFocusState(ImageLayout2.Center);
+        this.exportButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.exportButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.exportButton.Size = new System.Drawing.Size(30, 20);
         this.exportButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.exportButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1007,7 +1007,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // closeButton
         // 
-        this.closeButton.SetButtonStyle(ButtonStyle.Glass);
+        this.closeButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.closeButton.BackColor = System.Drawing.Color.Transparent;
         this.closeButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.closeButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1024,7 +1024,7 @@ public sealed class PageEditDialog2 : Form
         this.closeButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.closeButton.SetCornerRadius(0);
         this.closeButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.closeButton.SetGlowMode(ButtonState.Normal);
+        this.closeButton.SetGlowMode(ButtonState.Pressed);
         this.closeButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.closeButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.closeButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1036,8 +1036,8 @@ public sealed class PageEditDialog2 : Form
         this.closeButton.Location = new System.Drawing.Point(434, 0);
         this.closeButton.Margin = new System.Windows.Forms.Padding(0);
         this.closeButton.Name = StringTable.GetText(-399809988);
-        this.closeButton.SetShadowMode(ImageLayout3.Center);
-        this.closeButton.SetFocusState(ImageLayout2.Center);
+        this.closeButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.closeButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.closeButton.Size = new System.Drawing.Size(86, 20);
         this.closeButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.closeButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1066,7 +1066,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // extraButton
         // 
-        this.extraButton.SetButtonStyle(ButtonStyle.Glass);
+        this.extraButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.extraButton.BackColor = System.Drawing.Color.Transparent;
         this.extraButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.extraButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1083,7 +1083,7 @@ public sealed class PageEditDialog2 : Form
         this.extraButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.extraButton.SetCornerRadius(0);
         this.extraButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.extraButton.SetGlowMode(ButtonState.Normal);
+        this.extraButton.SetGlowMode(ButtonState.Pressed);
         this.extraButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.extraButton.Dock = System.Windows.Forms.DockStyle.Left;
         this.extraButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1095,8 +1095,8 @@ public sealed class PageEditDialog2 : Form
         this.extraButton.Location = new System.Drawing.Point(0, 0);
         this.extraButton.Margin = new System.Windows.Forms.Padding(0);
         this.extraButton.Name = StringTable.GetText(-399822120);
-        this.extraButton.SetShadowMode(ImageLayout3.Center);
-        this.extraButton.SetFocusState(ImageLayout2.Center);
+        this.extraButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.extraButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.extraButton.Size = new System.Drawing.Size(30, 20);
         this.extraButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.extraButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1125,7 +1125,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // okButton
         // 
-        this.okButton.SetButtonStyle(ButtonStyle.Glass);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1142,7 +1142,7 @@ public sealed class PageEditDialog2 : Form
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(0);
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.okButton.SetGlowMode(ButtonState.Normal);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1154,8 +1154,8 @@ public sealed class PageEditDialog2 : Form
         this.okButton.Location = new System.Drawing.Point(520, 0);
         this.okButton.Margin = new System.Windows.Forms.Padding(0);
         this.okButton.Name = StringTable.GetText(-399809861);
-        this.okButton.SetShadowMode(ImageLayout3.Center);
-        this.okButton.SetFocusState(ImageLayout2.Center);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Size = new System.Drawing.Size(86, 20);
         this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1185,7 +1185,7 @@ public sealed class PageEditDialog2 : Form
         // 
         // cancelButton
         // 
-        this.cancelButton.SetButtonStyle(ButtonStyle.Glass);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         this.cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1202,7 +1202,7 @@ public sealed class PageEditDialog2 : Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(0);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Normal);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1214,8 +1214,8 @@ public sealed class PageEditDialog2 : Form
         this.cancelButton.Location = new System.Drawing.Point(606, 0);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Center);
-        this.cancelButton.SetFocusState(ImageLayout2.Center);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -198,7 +198,7 @@ public sealed class PageNavigator : UserControl
         // 
         // alternateButton
         // 
-        this.alternateButton.SetButtonStyle(ButtonStyle.cocoa);
+        this.alternateButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.alternateButton.BackColor = System.Drawing.Color.Transparent;
         this.alternateButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.alternateButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -215,7 +215,7 @@ public sealed class PageNavigator : UserControl
         this.alternateButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.alternateButton.SetCornerRadius(2);
         this.alternateButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.alternateButton.SetGlowMode(ButtonState.source);
+        this.alternateButton.SetGlowMode(ButtonState.Pressed);
         this.alternateButton.SetHoverImage((System.Drawing.Bitmap)null);
         this.alternateButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.alternateButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -227,11 +227,11 @@ public sealed class PageNavigator : UserControl
         this.alternateButton.Location = new System.Drawing.Point(317, 15);
         this.alternateButton.Margin = new System.Windows.Forms.Padding(0);
         this.alternateButton.Name = StringTable.GetText(-399812065);
-        this.alternateButton.SetShadowMode(ImageLayout3.noTabStop);
-        this.alternateButton.SetFocusState(ImageLayout2.button_feedback);
+        this.alternateButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.alternateButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.alternateButton.Size = new System.Drawing.Size(25, 22);
         this.alternateButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
-        this.alternateButton.SetIconAlignment(ButtonBorderStyle.Dejavu_Sans);
+        this.alternateButton.SetIconAlignment(ButtonBorderStyle.None);
         this.alternateButton.SetSecondaryText(string.Empty);
         this.alternateButton.SetTextColor(System.Drawing.Color.Black);
         this.alternateButton.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10F));
@@ -257,7 +257,7 @@ public sealed class PageNavigator : UserControl
         // 
         // primaryButton
         // 
-        this.primaryButton.SetButtonStyle(ButtonStyle.cocoa);
+        this.primaryButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.primaryButton.BackColor = System.Drawing.Color.Transparent;
         this.primaryButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.primaryButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -274,7 +274,7 @@ public sealed class PageNavigator : UserControl
         this.primaryButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.primaryButton.SetCornerRadius(2);
         this.primaryButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.primaryButton.SetGlowMode(ButtonState.source);
+        this.primaryButton.SetGlowMode(ButtonState.Pressed);
         this.primaryButton.SetHoverImage((System.Drawing.Bitmap)null);
         this.primaryButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.primaryButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -286,11 +286,11 @@ public sealed class PageNavigator : UserControl
         this.primaryButton.Location = new System.Drawing.Point(342, 15);
         this.primaryButton.Margin = new System.Windows.Forms.Padding(0);
         this.primaryButton.Name = StringTable.GetText(-399874450);
-        this.primaryButton.SetShadowMode(ImageLayout3.noTabStop);
-        this.primaryButton.SetFocusState(ImageLayout2.button_feedback);
+        this.primaryButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.primaryButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.primaryButton.Size = new System.Drawing.Size(25, 22);
         this.primaryButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
-        this.primaryButton.SetIconAlignment(ButtonBorderStyle.Dejavu_Sans);
+        this.primaryButton.SetIconAlignment(ButtonBorderStyle.None);
         this.primaryButton.SetSecondaryText(string.Empty);
         this.primaryButton.SetTextColor(System.Drawing.Color.Black);
         this.primaryButton.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 10F));

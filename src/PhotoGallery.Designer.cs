@@ -190,8 +190,8 @@ partial class PhotoGallery
         // 
         // shadow1
         // 
-        this.shadow1.SetButtonStyle(ButtonStyle.Glass);
-        this.shadow1.SetPanelState(FlashPanel.PanelState.Normal);
+        this.shadow1.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.shadow1.SetPanelState(FlashPanel.PanelState.Dessin);
         this.shadow1.BackColor = System.Drawing.Color.Silver;
         this.shadow1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.shadow1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -219,7 +219,7 @@ partial class PhotoGallery
         this.shadow1.SetHoverAnimationInterval(700);
         this.shadow1.Location = new System.Drawing.Point(0, 0);
         this.shadow1.Name = StringTable.GetText(-399781345);
-        this.shadow1.SetShadowMode(ImageLayout3.None);
+        this.shadow1.SetShadowMode(ImageLayout3.Horizontal);
         this.shadow1.Size = new System.Drawing.Size(25, 186);
         this.shadow1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.shadow1.SetIconAlignment(ButtonBorderStyle.None);
@@ -241,7 +241,7 @@ partial class PhotoGallery
         // 
         // btScrollHome
         // 
-        this.btScrollHome.SetButtonStyle(ButtonStyle.Glass);
+        this.btScrollHome.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btScrollHome.SetToggleMode(GlowButton.ToggleMode.None);
         this.btScrollHome.BackColor = System.Drawing.Color.Transparent;
         this.btScrollHome.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -258,7 +258,7 @@ partial class PhotoGallery
         this.btScrollHome.SetTooltipText(string.Empty);
         this.btScrollHome.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btScrollHome.SetCornerRadius(0);
-        this.btScrollHome.SetGlowMode(ButtonState.Default);
+        this.btScrollHome.SetGlowMode(ButtonState.Pressed);
         this.btScrollHome.SetHoverImage(null);
         this.btScrollHome.Dock = System.Windows.Forms.DockStyle.Top;
         this.btScrollHome.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -269,8 +269,8 @@ partial class PhotoGallery
         this.btScrollHome.SetPulseInterval(700);
         this.btScrollHome.Location = new System.Drawing.Point(0, 160);
         this.btScrollHome.Name = StringTable.GetText(-399865058);
-        this.btScrollHome.SetShadowMode(ImageLayout3.None);
-        this.btScrollHome.SetFocusState(ImageLayout2.Center);
+        this.btScrollHome.SetShadowMode(ImageLayout3.Horizontal);
+        this.btScrollHome.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btScrollHome.Size = new System.Drawing.Size(25, 30);
         this.btScrollHome.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btScrollHome.SetIconAlignment(ButtonBorderStyle.None);
@@ -296,7 +296,7 @@ partial class PhotoGallery
         // 
         // btScrollLeft
         // 
-        this.btScrollLeft.SetButtonStyle(ButtonStyle.Glass);
+        this.btScrollLeft.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btScrollLeft.SetToggleMode(GlowButton.ToggleMode.None);
         this.btScrollLeft.BackColor = System.Drawing.Color.Transparent;
         this.btScrollLeft.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -313,7 +313,7 @@ partial class PhotoGallery
         this.btScrollLeft.SetTooltipText(string.Empty);
         this.btScrollLeft.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btScrollLeft.SetCornerRadius(0);
-        this.btScrollLeft.SetGlowMode(ButtonState.Default);
+        this.btScrollLeft.SetGlowMode(ButtonState.Pressed);
         this.btScrollLeft.SetHoverImage(null);
         this.btScrollLeft.Dock = System.Windows.Forms.DockStyle.Top;
         this.btScrollLeft.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -324,8 +324,8 @@ partial class PhotoGallery
         this.btScrollLeft.SetPulseInterval(700);
         this.btScrollLeft.Location = new System.Drawing.Point(0, 130);
         this.btScrollLeft.Name = StringTable.GetText(-399865649);
-        this.btScrollLeft.SetShadowMode(ImageLayout3.None);
-        this.btScrollLeft.SetFocusState(ImageLayout2.Center);
+        this.btScrollLeft.SetShadowMode(ImageLayout3.Horizontal);
+        this.btScrollLeft.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btScrollLeft.Size = new System.Drawing.Size(25, 30);
         this.btScrollLeft.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btScrollLeft.SetIconAlignment(ButtonBorderStyle.None);
@@ -352,7 +352,7 @@ partial class PhotoGallery
         // 
         // btScrollRight
         // 
-        this.btScrollRight.SetButtonStyle(ButtonStyle.Glass);
+        this.btScrollRight.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btScrollRight.SetToggleMode(GlowButton.ToggleMode.None);
         this.btScrollRight.BackColor = System.Drawing.Color.Transparent;
         this.btScrollRight.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -369,7 +369,7 @@ partial class PhotoGallery
         this.btScrollRight.SetTooltipText(string.Empty);
         this.btScrollRight.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btScrollRight.SetCornerRadius(0);
-        this.btScrollRight.SetGlowMode(ButtonState.Default);
+        this.btScrollRight.SetGlowMode(ButtonState.Pressed);
         this.btScrollRight.SetHoverImage(null);
         this.btScrollRight.Dock = System.Windows.Forms.DockStyle.Top;
         this.btScrollRight.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -380,8 +380,8 @@ partial class PhotoGallery
         this.btScrollRight.SetPulseInterval(700);
         this.btScrollRight.Location = new System.Drawing.Point(0, 100);
         this.btScrollRight.Name = StringTable.GetText(-399865667);
-        this.btScrollRight.SetShadowMode(ImageLayout3.None);
-        this.btScrollRight.SetFocusState(ImageLayout2.Center);
+        this.btScrollRight.SetShadowMode(ImageLayout3.Horizontal);
+        this.btScrollRight.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btScrollRight.Size = new System.Drawing.Size(25, 30);
         this.btScrollRight.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btScrollRight.SetIconAlignment(ButtonBorderStyle.None);
@@ -417,7 +417,7 @@ partial class PhotoGallery
         // 
         // btScrollEnd
         // 
-        this.btScrollEnd.SetButtonStyle(ButtonStyle.Glass);
+        this.btScrollEnd.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btScrollEnd.SetToggleMode(GlowButton.ToggleMode.None);
         this.btScrollEnd.BackColor = System.Drawing.Color.Transparent;
         this.btScrollEnd.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -434,7 +434,7 @@ partial class PhotoGallery
         this.btScrollEnd.SetTooltipText(string.Empty);
         this.btScrollEnd.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btScrollEnd.SetCornerRadius(0);
-        this.btScrollEnd.SetGlowMode(ButtonState.Default);
+        this.btScrollEnd.SetGlowMode(ButtonState.Pressed);
         this.btScrollEnd.SetHoverImage(null);
         this.btScrollEnd.Dock = System.Windows.Forms.DockStyle.Top;
         this.btScrollEnd.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -445,8 +445,8 @@ partial class PhotoGallery
         this.btScrollEnd.SetPulseInterval(700);
         this.btScrollEnd.Location = new System.Drawing.Point(0, 60);
         this.btScrollEnd.Name = StringTable.GetText(-399865747);
-        this.btScrollEnd.SetShadowMode(ImageLayout3.None);
-        this.btScrollEnd.SetFocusState(ImageLayout2.Center);
+        this.btScrollEnd.SetShadowMode(ImageLayout3.Horizontal);
+        this.btScrollEnd.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btScrollEnd.Size = new System.Drawing.Size(25, 30);
         this.btScrollEnd.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btScrollEnd.SetIconAlignment(ButtonBorderStyle.None);
@@ -473,7 +473,7 @@ partial class PhotoGallery
         // 
         // btScrollDown
         // 
-        this.btScrollDown.SetButtonStyle(ButtonStyle.Glass);
+        this.btScrollDown.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btScrollDown.SetToggleMode(GlowButton.ToggleMode.None);
         this.btScrollDown.BackColor = System.Drawing.Color.Transparent;
         this.btScrollDown.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -490,7 +490,7 @@ partial class PhotoGallery
         this.btScrollDown.SetTooltipText(string.Empty);
         this.btScrollDown.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btScrollDown.SetCornerRadius(0);
-        this.btScrollDown.SetGlowMode(ButtonState.Default);
+        this.btScrollDown.SetGlowMode(ButtonState.Pressed);
         this.btScrollDown.SetHoverImage(null);
         this.btScrollDown.Dock = System.Windows.Forms.DockStyle.Top;
         this.btScrollDown.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -501,8 +501,8 @@ partial class PhotoGallery
         this.btScrollDown.SetPulseInterval(700);
         this.btScrollDown.Location = new System.Drawing.Point(0, 30);
         this.btScrollDown.Name = StringTable.GetText(-399865763);
-        this.btScrollDown.SetShadowMode(ImageLayout3.None);
-        this.btScrollDown.SetFocusState(ImageLayout2.Center);
+        this.btScrollDown.SetShadowMode(ImageLayout3.Horizontal);
+        this.btScrollDown.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btScrollDown.Size = new System.Drawing.Size(25, 30);
         this.btScrollDown.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btScrollDown.SetIconAlignment(ButtonBorderStyle.None);
@@ -529,7 +529,7 @@ partial class PhotoGallery
         // 
         // btScrollUp
         // 
-        this.btScrollUp.SetButtonStyle(ButtonStyle.Glass);
+        this.btScrollUp.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btScrollUp.SetToggleMode(GlowButton.ToggleMode.None);
         this.btScrollUp.BackColor = System.Drawing.Color.Transparent;
         this.btScrollUp.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -546,7 +546,7 @@ partial class PhotoGallery
         this.btScrollUp.SetTooltipText(string.Empty);
         this.btScrollUp.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btScrollUp.SetCornerRadius(0);
-        this.btScrollUp.SetGlowMode(ButtonState.Default);
+        this.btScrollUp.SetGlowMode(ButtonState.Pressed);
         this.btScrollUp.SetHoverImage(null);
         this.btScrollUp.Dock = System.Windows.Forms.DockStyle.Top;
         this.btScrollUp.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -557,8 +557,8 @@ partial class PhotoGallery
         this.btScrollUp.SetPulseInterval(700);
         this.btScrollUp.Location = new System.Drawing.Point(0, 0);
         this.btScrollUp.Name = StringTable.GetText(-399865808);
-        this.btScrollUp.SetShadowMode(ImageLayout3.None);
-        this.btScrollUp.SetFocusState(ImageLayout2.Center);
+        this.btScrollUp.SetShadowMode(ImageLayout3.Horizontal);
+        this.btScrollUp.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btScrollUp.Size = new System.Drawing.Size(25, 30);
         this.btScrollUp.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btScrollUp.SetIconAlignment(ButtonBorderStyle.None);

@@ -49,7 +49,7 @@ sealed partial class PickerDialog
         // 
         // statusPanel
         // 
-        this.statusPanel.SetButtonStyle(ButtonStyle.Rounded);
+        this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.statusPanel.BackColor = System.Drawing.Color.Transparent;
         this.statusPanel.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.statusPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -73,7 +73,7 @@ sealed partial class PickerDialog
         this.statusPanel.Location = new System.Drawing.Point(86, 0);
         this.statusPanel.Margin = new System.Windows.Forms.Padding(0);
         this.statusPanel.Name = StringTable.GetText(-399809617);
-        this.statusPanel.SetShadowMode(ImageLayout3.Center);
+        this.statusPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.statusPanel.Size = new System.Drawing.Size(427, 20);
         this.statusPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -95,7 +95,7 @@ sealed partial class PickerDialog
         // 
         // extraButton
         // 
-        this.extraButton.SetButtonStyle(ButtonStyle.Rounded);
+        this.extraButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.extraButton.BackColor = System.Drawing.Color.Transparent;
         this.extraButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.extraButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -112,7 +112,7 @@ sealed partial class PickerDialog
         this.extraButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.extraButton.SetCornerRadius(((int)(0)));
         this.extraButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.extraButton.SetGlowMode(ButtonState.Normal);
+        this.extraButton.SetGlowMode(ButtonState.Pressed);
         this.extraButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.extraButton.Dock = System.Windows.Forms.DockStyle.Left;
         this.extraButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -124,8 +124,8 @@ sealed partial class PickerDialog
         this.extraButton.Location = new System.Drawing.Point(0, 0);
         this.extraButton.Margin = new System.Windows.Forms.Padding(0);
         this.extraButton.Name = StringTable.GetText(-399822120);
-        this.extraButton.SetShadowMode(ImageLayout3.Center);
-        this.extraButton.SetFocusState(ImageLayout2.Center);
+        this.extraButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.extraButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.extraButton.Size = new System.Drawing.Size(86, 20);
         this.extraButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.extraButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -154,7 +154,7 @@ sealed partial class PickerDialog
         // 
         // okButton
         // 
-        this.okButton.SetButtonStyle(ButtonStyle.Rounded);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -171,7 +171,7 @@ sealed partial class PickerDialog
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(((int)(0)));
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.okButton.SetGlowMode(ButtonState.Normal);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -183,8 +183,8 @@ sealed partial class PickerDialog
         this.okButton.Location = new System.Drawing.Point(513, 0);
         this.okButton.Margin = new System.Windows.Forms.Padding(0);
         this.okButton.Name = StringTable.GetText(-399809861);
-        this.okButton.SetShadowMode(ImageLayout3.Center);
-        this.okButton.SetFocusState(ImageLayout2.Center);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Size = new System.Drawing.Size(86, 20);
         this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -213,7 +213,7 @@ sealed partial class PickerDialog
         // 
         // cancelButton
         // 
-        this.cancelButton.SetButtonStyle(ButtonStyle.Rounded);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -230,7 +230,7 @@ sealed partial class PickerDialog
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(((int)(0)));
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Normal);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage(((System.Drawing.Bitmap)(null)));
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -242,8 +242,8 @@ sealed partial class PickerDialog
         this.cancelButton.Location = new System.Drawing.Point(599, 0);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Center);
-        this.cancelButton.SetFocusState(ImageLayout2.Center);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -358,7 +358,7 @@ public sealed class PieChartControl : UserControl
                 {
                     // The legend reads percents[i] for each slice, so percents must have at least
                     // as many entries as slices.
-                    hl.Add(this.legend.GetTextFormat().Replace("%s", this.slices[i].Label).Replace(@"%d", this.slices[i].Amount.ToString(this.valueFormat)).Replace(@"%p", this.percents[i].ToString(@" 0.00 \%")), this.slices[i].Highlight);
+                    hl.Add(new DataModels.ColorLabel(this.legend.GetTextFormat().Replace("%s", this.slices[i].Label).Replace(@"%d", this.slices[i].Amount.ToString(this.valueFormat)).Replace(@"%p", this.percents[i].ToString(@" 0.00 \%")), this.slices[i].Highlight));
                 }
             }
             // Legend and title are measured while drawn; their sizes are then subtracted from the

@@ -195,7 +195,7 @@ public sealed class PopupSelectorForm : Form
         list.gre(columnNames);
         this.choiceList.MouseLeave += new EventHandler(this.OnChoiceListLeave);
         this.choiceList.Leave += new EventHandler(this.OnChoiceListLeave);
-        this.flashPanel.SetButtonStyle(ButtonStyle.Rounded);
+        this.flashPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.flashPanel.BackColor = Color.Transparent;
         this.flashPanel.SetHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
         this.flashPanel.SetHoverHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
@@ -217,7 +217,7 @@ public sealed class PopupSelectorForm : Form
         this.flashPanel.Location = new Point(0, 0);
         this.flashPanel.Margin = new Padding(0);
         this.flashPanel.Name = StringTable.GetText(-399809617);
-        this.flashPanel.SetShadowMode(ImageLayout3.Tile);
+        this.flashPanel.SetShadowMode(ImageLayout3.Horizontal);
         this.flashPanel.Size = new Size(50, 20);
         this.flashPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.flashPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -236,7 +236,7 @@ public sealed class PopupSelectorForm : Form
         this.flashPanel.SetBackTopColor(Color.WhiteSmoke);
         this.flashPanel.SetBackMidColor(Color.LightGray);
         this.flashPanel.SetShowBorder(true);
-        this.btnValidate.SetButtonStyle(ButtonStyle.Rounded);
+        this.btnValidate.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnValidate.BackColor = Color.Transparent;
         this.btnValidate.SetHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
         this.btnValidate.SetHoverHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
@@ -251,7 +251,7 @@ public sealed class PopupSelectorForm : Form
         this.btnValidate.SetCompositingQuality(CompositingQuality.HighQuality);
         this.btnValidate.SetCornerRadius(0);
         this.btnValidate.Cursor = Cursors.Hand;
-        this.btnValidate.SetGlowMode(ButtonState.Hover);
+        this.btnValidate.SetGlowMode(ButtonState.Pressed);
         this.btnValidate.Dock = DockStyle.Right;
         this.btnValidate.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.btnValidate.SetTextHighlightColor(Color.AliceBlue);
@@ -262,8 +262,8 @@ public sealed class PopupSelectorForm : Form
         this.btnValidate.Location = new Point(0xaf, 0);
         this.btnValidate.Margin = new Padding(0);
         this.btnValidate.Name = StringTable.GetText(-399809861);
-        this.btnValidate.SetShadowMode(ImageLayout3.Tile);
-        this.btnValidate.SetFocusState(ImageLayout2.Tile);
+        this.btnValidate.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnValidate.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnValidate.Size = new Size(30, 20);
         this.btnValidate.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.btnValidate.SetIconAlignment(ButtonBorderStyle.None);
@@ -287,7 +287,7 @@ public sealed class PopupSelectorForm : Form
         this.btnValidate.SetGradientMidColor(Color.LightGray);
         this.btnValidate.SetAnimateHover(true);
         this.btnValidate.Click += new EventHandler(this.OnValidateClick);
-        this.btnCancel.SetButtonStyle(ButtonStyle.Rounded);
+        this.btnCancel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnCancel.BackColor = Color.Transparent;
         this.btnCancel.SetHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
         this.btnCancel.SetHoverHighlightColor(Color.FromArgb(100, 0xff, 0xff, 0xff));
@@ -302,7 +302,7 @@ public sealed class PopupSelectorForm : Form
         this.btnCancel.SetCompositingQuality(CompositingQuality.HighQuality);
         this.btnCancel.SetCornerRadius(0);
         this.btnCancel.Cursor = Cursors.Hand;
-        this.btnCancel.SetGlowMode(ButtonState.Hover);
+        this.btnCancel.SetGlowMode(ButtonState.Pressed);
         this.btnCancel.Dock = DockStyle.Right;
         this.btnCancel.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.btnCancel.SetTextHighlightColor(Color.AliceBlue);
@@ -313,8 +313,8 @@ public sealed class PopupSelectorForm : Form
         this.btnCancel.Location = new Point(0xcd, 0);
         this.btnCancel.Margin = new Padding(0);
         this.btnCancel.Name = StringTable.GetText(-399809935);
-        this.btnCancel.SetShadowMode(ImageLayout3.Tile);
-        this.btnCancel.SetFocusState(ImageLayout2.Tile);
+        this.btnCancel.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnCancel.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnCancel.Size = new Size(30, 20);
         this.btnCancel.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.btnCancel.SetIconAlignment(ButtonBorderStyle.None);

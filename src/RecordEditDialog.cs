@@ -255,8 +255,8 @@ public sealed class RecordEditDialog : Form
         buttonPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         buttonPanel.TabIndex = 210;
         buttonPanel.SetPrimaryColor(Color.White);
-        okButton.SetButtonStyle(ButtonStyle.Rounded);
-        okButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+        okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        okButton.SetToggleMode(GlowButton.ToggleMode.None);
         okButton.BackColor = Color.Transparent;
         okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -273,7 +273,7 @@ public sealed class RecordEditDialog : Form
         okButton.SetCompositingQuality(CompositingQuality.HighQuality);
         okButton.SetCornerRadius(8);
         okButton.Cursor = Cursors.Hand;
-        okButton.SetGlowMode(ButtonState.Normal);
+        okButton.SetGlowMode(ButtonState.Pressed);
         okButton.SetHoverImage((Bitmap) null);
         okButton.Dock = DockStyle.Right;
         okButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -285,8 +285,8 @@ public sealed class RecordEditDialog : Form
         okButton.Location = new Point(527, 5);
         okButton.Margin = new Padding(10, 0, 10, 0);
         okButton.Name = StringTable.GetText(-399809861);
-        okButton.SetShadowMode(ImageLayout3.Center);
-        okButton.SetFocusState(ImageLayout2.Stretch);
+        okButton.SetShadowMode(ImageLayout3.Horizontal);
+        okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         okButton.Padding = new Padding(10, 0, 10, 0);
         okButton.Size = new Size(86, 20);
         okButton.SetSmoothingMode(SmoothingMode.AntiAlias);
@@ -320,8 +320,8 @@ public sealed class RecordEditDialog : Form
         spacer.Name = StringTable.GetText(-399809895);
         spacer.Size = new Size(10, 20);
         spacer.TabIndex = 36;
-        cancelButton.SetButtonStyle(ButtonStyle.Rounded);
-        cancelButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+        cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
         cancelButton.BackColor = Color.Transparent;
         cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -338,7 +338,7 @@ public sealed class RecordEditDialog : Form
         cancelButton.SetCompositingQuality(CompositingQuality.HighQuality);
         cancelButton.SetCornerRadius(8);
         cancelButton.Cursor = Cursors.Hand;
-        cancelButton.SetGlowMode(ButtonState.Normal);
+        cancelButton.SetGlowMode(ButtonState.Pressed);
         cancelButton.SetHoverImage((Bitmap) null);
         cancelButton.Dock = DockStyle.Right;
         cancelButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -350,8 +350,8 @@ public sealed class RecordEditDialog : Form
         cancelButton.Location = new Point(623, 5);
         cancelButton.Margin = new Padding(0);
         cancelButton.Name = StringTable.GetText(-399809935);
-        cancelButton.SetShadowMode(ImageLayout3.Center);
-        cancelButton.SetFocusState(ImageLayout2.Stretch);
+        cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         cancelButton.Size = new Size(86, 20);
         cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         cancelButton.SetIconAlignment(ButtonBorderStyle.None);

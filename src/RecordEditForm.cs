@@ -487,7 +487,7 @@ public sealed class RecordEditForm : Form
         // 
         // warningPanel
         // 
-        warningPanel.SetButtonStyle(ButtonStyle.Glass);
+        warningPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         warningPanel.BackColor = System.Drawing.Color.Transparent;
         warningPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         warningPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -511,7 +511,7 @@ public sealed class RecordEditForm : Form
         warningPanel.Location = new System.Drawing.Point(86, 0);
         warningPanel.Margin = new System.Windows.Forms.Padding(0);
         warningPanel.Name = StringTable.GetText(-399809617);
-        warningPanel.SetShadowMode(ImageLayout3.Center);
+        warningPanel.SetShadowMode(ImageLayout3.Horizontal);
         warningPanel.Size = new System.Drawing.Size(452, 20);
         warningPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         warningPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -533,7 +533,7 @@ public sealed class RecordEditForm : Form
         // 
         // extraButton
         // 
-        extraButton.SetButtonStyle(ButtonStyle.Glass);
+        extraButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         extraButton.BackColor = System.Drawing.Color.Transparent;
         extraButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         extraButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -550,7 +550,7 @@ public sealed class RecordEditForm : Form
         extraButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         extraButton.SetCornerRadius(0);
         extraButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        extraButton.SetGlowMode(ButtonState.Normal);
+        extraButton.SetGlowMode(ButtonState.Pressed);
         extraButton.SetHoverImage((System.Drawing.Bitmap)null);
         extraButton.Dock = System.Windows.Forms.DockStyle.Left;
         extraButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -562,8 +562,8 @@ public sealed class RecordEditForm : Form
         extraButton.Location = new System.Drawing.Point(0, 0);
         extraButton.Margin = new System.Windows.Forms.Padding(0);
         extraButton.Name = StringTable.GetText(-399822120);
-        extraButton.SetShadowMode(ImageLayout3.Center);
-        extraButton.SetFocusState(ImageLayout2.Center);
+        extraButton.SetShadowMode(ImageLayout3.Horizontal);
+        extraButton.SetFocusState(ImageLayout2.GradientAndGlow);
         extraButton.Size = new System.Drawing.Size(86, 20);
         extraButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         extraButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -592,7 +592,7 @@ public sealed class RecordEditForm : Form
         // 
         // okButton
         // 
-        okButton.SetButtonStyle(ButtonStyle.Glass);
+        okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         okButton.BackColor = System.Drawing.Color.Transparent;
         okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -609,7 +609,7 @@ public sealed class RecordEditForm : Form
         okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         okButton.SetCornerRadius(0);
         okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        okButton.SetGlowMode(ButtonState.Normal);
+        okButton.SetGlowMode(ButtonState.Pressed);
         okButton.SetHoverImage((System.Drawing.Bitmap)null);
         okButton.Dock = System.Windows.Forms.DockStyle.Right;
         okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -621,8 +621,8 @@ public sealed class RecordEditForm : Form
         okButton.Location = new System.Drawing.Point(538, 0);
         okButton.Margin = new System.Windows.Forms.Padding(0);
         okButton.Name = StringTable.GetText(-399809861);
-        okButton.SetShadowMode(ImageLayout3.Center);
-        okButton.SetFocusState(ImageLayout2.Center);
+        okButton.SetShadowMode(ImageLayout3.Horizontal);
+        okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         okButton.Size = new System.Drawing.Size(86, 20);
         okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -651,7 +651,7 @@ public sealed class RecordEditForm : Form
         // 
         // cancelButton
         // 
-        cancelButton.SetButtonStyle(ButtonStyle.Glass);
+        cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         cancelButton.BackColor = System.Drawing.Color.Transparent;
         cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -668,7 +668,7 @@ public sealed class RecordEditForm : Form
         cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         cancelButton.SetCornerRadius(0);
         cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        cancelButton.SetGlowMode(ButtonState.Normal);
+        cancelButton.SetGlowMode(ButtonState.Pressed);
         cancelButton.SetHoverImage((System.Drawing.Bitmap)null);
         cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -680,8 +680,8 @@ public sealed class RecordEditForm : Form
         cancelButton.Location = new System.Drawing.Point(624, 0);
         cancelButton.Margin = new System.Windows.Forms.Padding(0);
         cancelButton.Name = StringTable.GetText(-399809935);
-        cancelButton.SetShadowMode(ImageLayout3.Center);
-        cancelButton.SetFocusState(ImageLayout2.Center);
+        cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         cancelButton.Size = new System.Drawing.Size(86, 20);
         cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         cancelButton.SetIconAlignment(ButtonBorderStyle.None);

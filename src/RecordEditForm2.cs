@@ -604,7 +604,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// flashWarning
 		//
-		this.flashWarning.SetButtonStyle(ButtonStyle.Gradient);
+		this.flashWarning.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.flashWarning.BackColor = System.Drawing.Color.Transparent;
 		this.flashWarning.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.flashWarning.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -650,7 +650,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnExtra
 		//
-		this.btnExtra.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnExtra.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnExtra.BackColor = System.Drawing.Color.Transparent;
 		this.btnExtra.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnExtra.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -667,7 +667,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnExtra.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnExtra.SetCornerRadius(0);
 		this.btnExtra.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnExtra.SetGlowMode(ButtonState.Glow);
+		this.btnExtra.SetGlowMode(ButtonState.Hover);
 		this.btnExtra.SetHoverImage(null);
 		this.btnExtra.Dock = System.Windows.Forms.DockStyle.Left;
 		this.btnExtra.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -680,7 +680,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnExtra.Margin = new System.Windows.Forms.Padding(0);
 		this.btnExtra.Name = StringTable.GetText(-399822120);
 		this.btnExtra.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnExtra.SetFocusState(ImageLayout2.Left);
+		this.btnExtra.SetFocusState(ImageLayout2.Gradient);
 		this.btnExtra.Size = new System.Drawing.Size(86, 20);
 		this.btnExtra.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnExtra.SetIconAlignment(ButtonBorderStyle.None);
@@ -709,7 +709,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnSave
 		//
-		this.btnSave.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnSave.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnSave.BackColor = System.Drawing.Color.Transparent;
 		this.btnSave.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnSave.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -726,7 +726,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnSave.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnSave.SetCornerRadius(0);
 		this.btnSave.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnSave.SetGlowMode(ButtonState.Glow);
+		this.btnSave.SetGlowMode(ButtonState.Hover);
 		this.btnSave.SetHoverImage(null);
 		this.btnSave.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnSave.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -739,7 +739,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnSave.Margin = new System.Windows.Forms.Padding(0);
 		this.btnSave.Name = StringTable.GetText(-399809861);
 		this.btnSave.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnSave.SetFocusState(ImageLayout2.Left);
+		this.btnSave.SetFocusState(ImageLayout2.Gradient);
 		this.btnSave.Size = new System.Drawing.Size(86, 20);
 		this.btnSave.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnSave.SetIconAlignment(ButtonBorderStyle.None);
@@ -768,7 +768,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnCancel
 		//
-		this.btnCancel.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnCancel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnCancel.BackColor = System.Drawing.Color.Transparent;
 		this.btnCancel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnCancel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -785,7 +785,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnCancel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnCancel.SetCornerRadius(0);
 		this.btnCancel.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnCancel.SetGlowMode(ButtonState.Glow);
+		this.btnCancel.SetGlowMode(ButtonState.Hover);
 		this.btnCancel.SetHoverImage(null);
 		this.btnCancel.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnCancel.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -798,7 +798,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnCancel.Margin = new System.Windows.Forms.Padding(0);
 		this.btnCancel.Name = StringTable.GetText(-399809935);
 		this.btnCancel.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnCancel.SetFocusState(ImageLayout2.Left);
+		this.btnCancel.SetFocusState(ImageLayout2.Gradient);
 		this.btnCancel.Size = new System.Drawing.Size(86, 20);
 		this.btnCancel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnCancel.SetIconAlignment(ButtonBorderStyle.None);
@@ -827,7 +827,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnRemoveGoal
 		//
-		this.btnRemoveGoal.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnRemoveGoal.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnRemoveGoal.BackColor = System.Drawing.Color.Transparent;
 		this.btnRemoveGoal.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnRemoveGoal.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -844,7 +844,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnRemoveGoal.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnRemoveGoal.SetCornerRadius(3);
 		this.btnRemoveGoal.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnRemoveGoal.SetGlowMode(ButtonState.Flat);
+		this.btnRemoveGoal.SetGlowMode(ButtonState.Pressed);
 		this.btnRemoveGoal.SetHoverImage(null);
 		this.btnRemoveGoal.Dock = System.Windows.Forms.DockStyle.Left;
 		this.btnRemoveGoal.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -857,7 +857,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnRemoveGoal.Margin = new System.Windows.Forms.Padding(0);
 		this.btnRemoveGoal.Name = StringTable.GetText(-399892513);
 		this.btnRemoveGoal.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnRemoveGoal.SetFocusState(ImageLayout2.Center);
+		this.btnRemoveGoal.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnRemoveGoal.Size = new System.Drawing.Size(30, 20);
 		this.btnRemoveGoal.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnRemoveGoal.SetIconAlignment(ButtonBorderStyle.None);
@@ -886,7 +886,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnAddGoal
 		//
-		this.btnAddGoal.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnAddGoal.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnAddGoal.BackColor = System.Drawing.Color.Transparent;
 		this.btnAddGoal.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnAddGoal.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -903,7 +903,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnAddGoal.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnAddGoal.SetCornerRadius(3);
 		this.btnAddGoal.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnAddGoal.SetGlowMode(ButtonState.Flat);
+		this.btnAddGoal.SetGlowMode(ButtonState.Pressed);
 		this.btnAddGoal.SetHoverImage(null);
 		this.btnAddGoal.Dock = System.Windows.Forms.DockStyle.Left;
 		this.btnAddGoal.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -916,7 +916,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnAddGoal.Margin = new System.Windows.Forms.Padding(0);
 		this.btnAddGoal.Name = StringTable.GetText(-399892631);
 		this.btnAddGoal.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnAddGoal.SetFocusState(ImageLayout2.Center);
+		this.btnAddGoal.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnAddGoal.Size = new System.Drawing.Size(30, 20);
 		this.btnAddGoal.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnAddGoal.SetIconAlignment(ButtonBorderStyle.None);
@@ -945,7 +945,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnGoalEdit
 		//
-		this.btnGoalEdit.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnGoalEdit.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnGoalEdit.BackColor = System.Drawing.Color.Transparent;
 		this.btnGoalEdit.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnGoalEdit.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -962,7 +962,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalEdit.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnGoalEdit.SetCornerRadius(3);
 		this.btnGoalEdit.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnGoalEdit.SetGlowMode(ButtonState.Flat);
+		this.btnGoalEdit.SetGlowMode(ButtonState.Pressed);
 		this.btnGoalEdit.SetHoverImage(null);
 		this.btnGoalEdit.Dock = System.Windows.Forms.DockStyle.Left;
 		this.btnGoalEdit.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -975,7 +975,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalEdit.Margin = new System.Windows.Forms.Padding(0);
 		this.btnGoalEdit.Name = StringTable.GetText(-399892675);
 		this.btnGoalEdit.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnGoalEdit.SetFocusState(ImageLayout2.Center);
+		this.btnGoalEdit.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnGoalEdit.Size = new System.Drawing.Size(30, 20);
 		this.btnGoalEdit.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnGoalEdit.SetIconAlignment(ButtonBorderStyle.None);
@@ -1004,7 +1004,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnGoalUp
 		//
-		this.btnGoalUp.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnGoalUp.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnGoalUp.BackColor = System.Drawing.Color.Transparent;
 		this.btnGoalUp.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnGoalUp.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1021,7 +1021,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalUp.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnGoalUp.SetCornerRadius(3);
 		this.btnGoalUp.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnGoalUp.SetGlowMode(ButtonState.Flat);
+		this.btnGoalUp.SetGlowMode(ButtonState.Pressed);
 		this.btnGoalUp.SetHoverImage(null);
 		this.btnGoalUp.Dock = System.Windows.Forms.DockStyle.Left;
 		this.btnGoalUp.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1034,7 +1034,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalUp.Margin = new System.Windows.Forms.Padding(0);
 		this.btnGoalUp.Name = StringTable.GetText(-399893276);
 		this.btnGoalUp.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnGoalUp.SetFocusState(ImageLayout2.Center);
+		this.btnGoalUp.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnGoalUp.Size = new System.Drawing.Size(30, 20);
 		this.btnGoalUp.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnGoalUp.SetIconAlignment(ButtonBorderStyle.None);
@@ -1063,7 +1063,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnGoalDown
 		//
-		this.btnGoalDown.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnGoalDown.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnGoalDown.BackColor = System.Drawing.Color.Transparent;
 		this.btnGoalDown.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnGoalDown.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1080,7 +1080,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalDown.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnGoalDown.SetCornerRadius(3);
 		this.btnGoalDown.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnGoalDown.SetGlowMode(ButtonState.Flat);
+		this.btnGoalDown.SetGlowMode(ButtonState.Pressed);
 		this.btnGoalDown.SetHoverImage(null);
 		this.btnGoalDown.Dock = System.Windows.Forms.DockStyle.Left;
 		this.btnGoalDown.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1093,7 +1093,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalDown.Margin = new System.Windows.Forms.Padding(0);
 		this.btnGoalDown.Name = StringTable.GetText(-399893332);
 		this.btnGoalDown.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnGoalDown.SetFocusState(ImageLayout2.Center);
+		this.btnGoalDown.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnGoalDown.Size = new System.Drawing.Size(30, 20);
 		this.btnGoalDown.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnGoalDown.SetIconAlignment(ButtonBorderStyle.None);
@@ -1122,7 +1122,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnGoalOpen
 		//
-		this.btnGoalOpen.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnGoalOpen.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnGoalOpen.BackColor = System.Drawing.Color.Transparent;
 		this.btnGoalOpen.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnGoalOpen.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1139,7 +1139,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalOpen.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnGoalOpen.SetCornerRadius(3);
 		this.btnGoalOpen.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnGoalOpen.SetGlowMode(ButtonState.Flat);
+		this.btnGoalOpen.SetGlowMode(ButtonState.Pressed);
 		this.btnGoalOpen.SetHoverImage(null);
 		this.btnGoalOpen.Dock = System.Windows.Forms.DockStyle.Left;
 		this.btnGoalOpen.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1152,7 +1152,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalOpen.Margin = new System.Windows.Forms.Padding(0);
 		this.btnGoalOpen.Name = StringTable.GetText(-399893349);
 		this.btnGoalOpen.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnGoalOpen.SetFocusState(ImageLayout2.Center);
+		this.btnGoalOpen.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnGoalOpen.Size = new System.Drawing.Size(30, 20);
 		this.btnGoalOpen.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnGoalOpen.SetIconAlignment(ButtonBorderStyle.None);
@@ -1181,7 +1181,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// btnGoalsMenu
 		//
-		this.btnGoalsMenu.SetButtonStyle(ButtonStyle.Gradient);
+		this.btnGoalsMenu.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnGoalsMenu.BackColor = System.Drawing.Color.Transparent;
 		this.btnGoalsMenu.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnGoalsMenu.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1198,7 +1198,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalsMenu.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnGoalsMenu.SetCornerRadius(3);
 		this.btnGoalsMenu.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnGoalsMenu.SetGlowMode(ButtonState.Flat);
+		this.btnGoalsMenu.SetGlowMode(ButtonState.Pressed);
 		this.btnGoalsMenu.SetHoverImage(null);
 		this.btnGoalsMenu.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnGoalsMenu.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1211,7 +1211,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		this.btnGoalsMenu.Margin = new System.Windows.Forms.Padding(0);
 		this.btnGoalsMenu.Name = StringTable.GetText(-399893440);
 		this.btnGoalsMenu.SetShadowMode(ImageLayout3.Horizontal);
-		this.btnGoalsMenu.SetFocusState(ImageLayout2.Center);
+		this.btnGoalsMenu.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnGoalsMenu.Size = new System.Drawing.Size(30, 20);
 		this.btnGoalsMenu.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnGoalsMenu.SetIconAlignment(ButtonBorderStyle.None);
@@ -1310,7 +1310,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		//
 		// pnlGoals
 		//
-		this.pnlGoals.SetButtonStyle(ButtonStyle.Gradient);
+		this.pnlGoals.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.pnlGoals.BackColor = System.Drawing.Color.Transparent;
 		this.pnlGoals.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.pnlGoals.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));

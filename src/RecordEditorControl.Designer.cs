@@ -1302,7 +1302,7 @@ public sealed class RecordEditorControl : UserControl
         //
         // flashPanelTitre
         //
-        flashPanelTitre.SetButtonStyle(ButtonStyle.Panel);
+        flashPanelTitre.SetButtonStyle(ButtonStyle.MiddleLeft);
         initialiser_panneau(flashPanelTitre);
         flashPanelTitre.SetBorderWidth(1);
         flashPanelTitre.Controls.Add(gradientLabelTitre);
@@ -1351,7 +1351,7 @@ public sealed class RecordEditorControl : UserControl
         //
         // flashPanelNavigation
         //
-        flashPanelNavigation.SetButtonStyle(ButtonStyle.Rounded);
+        flashPanelNavigation.SetButtonStyle(ButtonStyle.MiddleCenter);
         initialiser_panneau(flashPanelNavigation);
         flashPanelNavigation.SetBorderWidth(0);
         flashPanelNavigation.Controls.Add(buttonOutil4);
@@ -2224,7 +2224,7 @@ public sealed class RecordEditorControl : UserControl
     // Présentation commune des boutons de navigation
     void initialiser_bouton(GlowButton button, ComponentResourceManager resources, string imageKey, string name, DockStyle dock, Point location, int tabIndex, string toolTipText)
     {
-        button.SetButtonStyle(ButtonStyle.Rounded);
+        button.SetButtonStyle(ButtonStyle.MiddleCenter);
         button.SetToggleMode(GlowButton.ToggleMode.None);
         button.BackColor = Color.Transparent;
         button.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -2241,7 +2241,7 @@ public sealed class RecordEditorControl : UserControl
         button.SetTooltipText(string.Empty);
         button.SetCompositingQuality(CompositingQuality.HighQuality);
         button.SetCornerRadius(0);
-        button.SetGlowMode(ButtonState.Default);
+        button.SetGlowMode(ButtonState.Pressed);
         button.SetHoverImage(null);
         button.Dock = dock;
         button.Font = new Font(PoliceDefaut, 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -2253,7 +2253,7 @@ public sealed class RecordEditorControl : UserControl
         button.Location = location;
         button.Name = name;
         button.SetShadowMode(ImageLayout3.Horizontal);
-        button.SetFocusState(ImageLayout2.Center);
+        button.SetFocusState(ImageLayout2.GradientAndGlow);
         button.Size = new Size(30, 25);
         button.SetSmoothingMode(SmoothingMode.AntiAlias);
         button.SetIconAlignment(ButtonBorderStyle.None);
@@ -2282,7 +2282,7 @@ public sealed class RecordEditorControl : UserControl
     // Présentation commune des bandeaux
     void initialiser_panneau(FlashPanel panel)
     {
-        panel.SetPanelState(FlashPanel.PanelState.Normal);
+        panel.SetPanelState(FlashPanel.PanelState.Dessin);
         panel.BackColor = Color.Transparent;
         panel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         panel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));

@@ -347,7 +347,7 @@ public sealed class RecordGridControl3 : UserControl
         buttonPanel.Size = new Size(526, 20);
         buttonPanel.TabIndex = 2;
 
-        statusPanel.SetButtonStyle(ButtonStyle.Glass);
+        statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         statusPanel.BackColor = Color.Transparent;
         statusPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         statusPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -367,7 +367,7 @@ public sealed class RecordGridControl3 : UserControl
         statusPanel.Location = new Point(90, 0);
         statusPanel.Margin = new Padding(0);
         statusPanel.Name = StringTable.GetText(-399809617);
-        statusPanel.SetShadowMode(ImageLayout3.Tile);
+        statusPanel.SetShadowMode(ImageLayout3.Horizontal);
         statusPanel.Size = new Size(436, 20);
         statusPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -384,7 +384,7 @@ public sealed class RecordGridControl3 : UserControl
         statusPanel.SetBackTopColor(Color.WhiteSmoke);
         statusPanel.SetBackMidColor(Color.LightGray);
 
-        deleteButton.SetButtonStyle(ButtonStyle.Glass);
+        deleteButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         deleteButton.BackColor = Color.Transparent;
         deleteButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         deleteButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -398,7 +398,7 @@ public sealed class RecordGridControl3 : UserControl
         deleteButton.SetCompositingQuality(CompositingQuality.HighQuality);
         deleteButton.SetCornerRadius(0);
         deleteButton.Cursor = Cursors.Hand;
-        deleteButton.SetGlowMode(ButtonState.Highlighted);
+        deleteButton.SetGlowMode(ButtonState.Pressed);
         deleteButton.Dock = DockStyle.Left;
         deleteButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         deleteButton.SetTextHighlightColor(Color.AliceBlue);
@@ -409,8 +409,8 @@ public sealed class RecordGridControl3 : UserControl
         deleteButton.Location = new Point(60, 0);
         deleteButton.Margin = new Padding(0);
         deleteButton.Name = StringTable.GetText(-399812015);
-        deleteButton.SetShadowMode(ImageLayout3.Tile);
-        deleteButton.SetFocusState(ImageLayout2.Tile);
+        deleteButton.SetShadowMode(ImageLayout3.Horizontal);
+        deleteButton.SetFocusState(ImageLayout2.GradientAndGlow);
         deleteButton.Size = new Size(30, 20);
         deleteButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         deleteButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -429,7 +429,7 @@ public sealed class RecordGridControl3 : UserControl
         deleteButton.SetGradientMidColor(Color.LightGray);
         deleteButton.Click += new EventHandler(DeleteButton_Click);
 
-        editButton.SetButtonStyle(ButtonStyle.Glass);
+        editButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         editButton.BackColor = Color.Transparent;
         editButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         editButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -443,7 +443,7 @@ public sealed class RecordGridControl3 : UserControl
         editButton.SetCompositingQuality(CompositingQuality.HighQuality);
         editButton.SetCornerRadius(0);
         editButton.Cursor = Cursors.Hand;
-        editButton.SetGlowMode(ButtonState.Highlighted);
+        editButton.SetGlowMode(ButtonState.Pressed);
         editButton.Dock = DockStyle.Left;
         editButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         editButton.SetTextHighlightColor(Color.AliceBlue);
@@ -454,8 +454,8 @@ public sealed class RecordGridControl3 : UserControl
         editButton.Location = new Point(30, 0);
         editButton.Margin = new Padding(0);
         editButton.Name = StringTable.GetText(-399812065);
-        editButton.SetShadowMode(ImageLayout3.Tile);
-        editButton.SetFocusState(ImageLayout2.Tile);
+        editButton.SetShadowMode(ImageLayout3.Horizontal);
+        editButton.SetFocusState(ImageLayout2.GradientAndGlow);
         editButton.Size = new Size(30, 20);
         editButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         editButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -474,7 +474,7 @@ public sealed class RecordGridControl3 : UserControl
         editButton.SetGradientMidColor(Color.LightGray);
         editButton.Click += new EventHandler(EditButton_Click);
 
-        addButton.SetButtonStyle(ButtonStyle.Glass);
+        addButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         addButton.BackColor = Color.Transparent;
         addButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         addButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -488,7 +488,7 @@ public sealed class RecordGridControl3 : UserControl
         addButton.SetCompositingQuality(CompositingQuality.HighQuality);
         addButton.SetCornerRadius(0);
         addButton.Cursor = Cursors.Hand;
-        addButton.SetGlowMode(ButtonState.Highlighted);
+        addButton.SetGlowMode(ButtonState.Pressed);
         addButton.Dock = DockStyle.Left;
         addButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         addButton.SetTextHighlightColor(Color.AliceBlue);
@@ -499,8 +499,8 @@ public sealed class RecordGridControl3 : UserControl
         addButton.Location = new Point(0, 0);
         addButton.Margin = new Padding(0);
         addButton.Name = StringTable.GetText(-399811639);
-        addButton.SetShadowMode(ImageLayout3.Tile);
-        addButton.SetFocusState(ImageLayout2.Tile);
+        addButton.SetShadowMode(ImageLayout3.Horizontal);
+        addButton.SetFocusState(ImageLayout2.GradientAndGlow);
         addButton.Size = new Size(30, 20);
         addButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         addButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -192,7 +192,7 @@ partial class RecordGridPanel
 		this.Menu_Contextual_Reset.Click += new System.EventHandler(this.ListReport_Click);
 
 		// Barra_Titulo_1_Uno
-		this.Barra_Titulo_1_Uno.SetButtonStyle(ButtonStyle.Glass);
+		this.Barra_Titulo_1_Uno.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.Barra_Titulo_1_Uno.BackColor = System.Drawing.Color.Transparent;
 		this.Barra_Titulo_1_Uno.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.Barra_Titulo_1_Uno.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -209,7 +209,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Uno.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.Barra_Titulo_1_Uno.SetCornerRadius(3);
 		this.Barra_Titulo_1_Uno.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.Barra_Titulo_1_Uno.SetGlowMode(ButtonState.Normal);
+		this.Barra_Titulo_1_Uno.SetGlowMode(ButtonState.Pressed);
 		this.Barra_Titulo_1_Uno.SetHoverImage(null);
 		this.Barra_Titulo_1_Uno.Dock = System.Windows.Forms.DockStyle.Left;
 		this.Barra_Titulo_1_Uno.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -221,8 +221,8 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Uno.Location = new System.Drawing.Point(95, 0);
 		this.Barra_Titulo_1_Uno.Margin = new System.Windows.Forms.Padding(0);
 		this.Barra_Titulo_1_Uno.Name = StringTable.GetText(-399881162);
-		this.Barra_Titulo_1_Uno.SetShadowMode(ImageLayout3.Tile);
-		this.Barra_Titulo_1_Uno.SetFocusState(ImageLayout2.Stretch);
+		this.Barra_Titulo_1_Uno.SetShadowMode(ImageLayout3.Horizontal);
+		this.Barra_Titulo_1_Uno.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.Barra_Titulo_1_Uno.Size = new System.Drawing.Size(30, 20);
 		this.Barra_Titulo_1_Uno.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.Barra_Titulo_1_Uno.SetIconAlignment(ButtonBorderStyle.None);
@@ -250,7 +250,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Uno.Visible = false;
 
 		// Barra_Titulo_1_Cuatro
-		this.Barra_Titulo_1_Cuatro.SetButtonStyle(ButtonStyle.Glass);
+		this.Barra_Titulo_1_Cuatro.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.Barra_Titulo_1_Cuatro.BackColor = System.Drawing.Color.Transparent;
 		this.Barra_Titulo_1_Cuatro.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.Barra_Titulo_1_Cuatro.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -267,7 +267,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Cuatro.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.Barra_Titulo_1_Cuatro.SetCornerRadius(3);
 		this.Barra_Titulo_1_Cuatro.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.Barra_Titulo_1_Cuatro.SetGlowMode(ButtonState.Normal);
+		this.Barra_Titulo_1_Cuatro.SetGlowMode(ButtonState.Pressed);
 		this.Barra_Titulo_1_Cuatro.SetHoverImage(null);
 		this.Barra_Titulo_1_Cuatro.Dock = System.Windows.Forms.DockStyle.Left;
 		this.Barra_Titulo_1_Cuatro.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -279,8 +279,8 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Cuatro.Location = new System.Drawing.Point(30, 0);
 		this.Barra_Titulo_1_Cuatro.Margin = new System.Windows.Forms.Padding(0);
 		this.Barra_Titulo_1_Cuatro.Name = StringTable.GetText(-399812065);
-		this.Barra_Titulo_1_Cuatro.SetShadowMode(ImageLayout3.Tile);
-		this.Barra_Titulo_1_Cuatro.SetFocusState(ImageLayout2.Stretch);
+		this.Barra_Titulo_1_Cuatro.SetShadowMode(ImageLayout3.Horizontal);
+		this.Barra_Titulo_1_Cuatro.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.Barra_Titulo_1_Cuatro.Size = new System.Drawing.Size(30, 20);
 		this.Barra_Titulo_1_Cuatro.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.Barra_Titulo_1_Cuatro.SetIconAlignment(ButtonBorderStyle.None);
@@ -308,7 +308,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Cuatro.Click += new System.EventHandler(this.EditRecord_Click);
 
 		// Barra_Titulo_1_Dos
-		this.Barra_Titulo_1_Dos.SetButtonStyle(ButtonStyle.Glass);
+		this.Barra_Titulo_1_Dos.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.Barra_Titulo_1_Dos.BackColor = System.Drawing.Color.Transparent;
 		this.Barra_Titulo_1_Dos.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.Barra_Titulo_1_Dos.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -325,7 +325,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Dos.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.Barra_Titulo_1_Dos.SetCornerRadius(3);
 		this.Barra_Titulo_1_Dos.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.Barra_Titulo_1_Dos.SetGlowMode(ButtonState.Normal);
+		this.Barra_Titulo_1_Dos.SetGlowMode(ButtonState.Pressed);
 		this.Barra_Titulo_1_Dos.SetHoverImage(null);
 		this.Barra_Titulo_1_Dos.Dock = System.Windows.Forms.DockStyle.Left;
 		this.Barra_Titulo_1_Dos.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -337,8 +337,8 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Dos.Location = new System.Drawing.Point(60, 0);
 		this.Barra_Titulo_1_Dos.Margin = new System.Windows.Forms.Padding(0);
 		this.Barra_Titulo_1_Dos.Name = StringTable.GetText(-399812015);
-		this.Barra_Titulo_1_Dos.SetShadowMode(ImageLayout3.Tile);
-		this.Barra_Titulo_1_Dos.SetFocusState(ImageLayout2.Stretch);
+		this.Barra_Titulo_1_Dos.SetShadowMode(ImageLayout3.Horizontal);
+		this.Barra_Titulo_1_Dos.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.Barra_Titulo_1_Dos.Size = new System.Drawing.Size(30, 20);
 		this.Barra_Titulo_1_Dos.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.Barra_Titulo_1_Dos.SetIconAlignment(ButtonBorderStyle.None);
@@ -366,7 +366,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Dos.Click += new System.EventHandler(this.DeleteRecord_Click);
 
 		// Barra_Titulo_1_Tres
-		this.Barra_Titulo_1_Tres.SetButtonStyle(ButtonStyle.Glass);
+		this.Barra_Titulo_1_Tres.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.Barra_Titulo_1_Tres.BackColor = System.Drawing.Color.Transparent;
 		this.Barra_Titulo_1_Tres.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.Barra_Titulo_1_Tres.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -383,7 +383,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Tres.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.Barra_Titulo_1_Tres.SetCornerRadius(3);
 		this.Barra_Titulo_1_Tres.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.Barra_Titulo_1_Tres.SetGlowMode(ButtonState.Normal);
+		this.Barra_Titulo_1_Tres.SetGlowMode(ButtonState.Pressed);
 		this.Barra_Titulo_1_Tres.SetHoverImage(null);
 		this.Barra_Titulo_1_Tres.Dock = System.Windows.Forms.DockStyle.Left;
 		this.Barra_Titulo_1_Tres.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -395,8 +395,8 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Tres.Location = new System.Drawing.Point(0, 0);
 		this.Barra_Titulo_1_Tres.Margin = new System.Windows.Forms.Padding(0);
 		this.Barra_Titulo_1_Tres.Name = StringTable.GetText(-399811639);
-		this.Barra_Titulo_1_Tres.SetShadowMode(ImageLayout3.Tile);
-		this.Barra_Titulo_1_Tres.SetFocusState(ImageLayout2.Stretch);
+		this.Barra_Titulo_1_Tres.SetShadowMode(ImageLayout3.Horizontal);
+		this.Barra_Titulo_1_Tres.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.Barra_Titulo_1_Tres.Size = new System.Drawing.Size(30, 20);
 		this.Barra_Titulo_1_Tres.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.Barra_Titulo_1_Tres.SetIconAlignment(ButtonBorderStyle.None);
@@ -424,7 +424,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Tres.Click += new System.EventHandler(this.NewRecord_Click);
 
 		// Barra_Titulo_1_Cinco
-		this.Barra_Titulo_1_Cinco.SetButtonStyle(ButtonStyle.Glass);
+		this.Barra_Titulo_1_Cinco.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.Barra_Titulo_1_Cinco.BackColor = System.Drawing.Color.Transparent;
 		this.Barra_Titulo_1_Cinco.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.Barra_Titulo_1_Cinco.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -441,7 +441,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Cinco.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.Barra_Titulo_1_Cinco.SetCornerRadius(3);
 		this.Barra_Titulo_1_Cinco.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.Barra_Titulo_1_Cinco.SetGlowMode(ButtonState.Normal);
+		this.Barra_Titulo_1_Cinco.SetGlowMode(ButtonState.Pressed);
 		this.Barra_Titulo_1_Cinco.SetHoverImage(null);
 		this.Barra_Titulo_1_Cinco.Dock = System.Windows.Forms.DockStyle.Right;
 		this.Barra_Titulo_1_Cinco.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -453,8 +453,8 @@ partial class RecordGridPanel
 		this.Barra_Titulo_1_Cinco.Location = new System.Drawing.Point(821, 0);
 		this.Barra_Titulo_1_Cinco.Margin = new System.Windows.Forms.Padding(0);
 		this.Barra_Titulo_1_Cinco.Name = StringTable.GetText(-399880782);
-		this.Barra_Titulo_1_Cinco.SetShadowMode(ImageLayout3.Tile);
-		this.Barra_Titulo_1_Cinco.SetFocusState(ImageLayout2.Stretch);
+		this.Barra_Titulo_1_Cinco.SetShadowMode(ImageLayout3.Horizontal);
+		this.Barra_Titulo_1_Cinco.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.Barra_Titulo_1_Cinco.Size = new System.Drawing.Size(30, 20);
 		this.Barra_Titulo_1_Cinco.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.Barra_Titulo_1_Cinco.SetIconAlignment(ButtonBorderStyle.None);
@@ -875,7 +875,7 @@ partial class RecordGridPanel
 		this.Tab1.AddSelectedIndexChanged(new SmartTabsControls.TabsCtrl.SelectedIndexChangedHandler(this.Tab1_SelectedIndexChanged));
 
 		// Barra_Titulo_0
-		this.Barra_Titulo_0.SetButtonStyle(ButtonStyle.Glass);
+		this.Barra_Titulo_0.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.Barra_Titulo_0.BackColor = System.Drawing.Color.Transparent;
 		this.Barra_Titulo_0.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.Barra_Titulo_0.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -904,7 +904,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_0.Location = new System.Drawing.Point(0, 0);
 		this.Barra_Titulo_0.Margin = new System.Windows.Forms.Padding(0);
 		this.Barra_Titulo_0.Name = StringTable.GetText(-399883383);
-		this.Barra_Titulo_0.SetShadowMode(ImageLayout3.Tile);
+		this.Barra_Titulo_0.SetShadowMode(ImageLayout3.Horizontal);
 		this.Barra_Titulo_0.Size = new System.Drawing.Size(851, 20);
 		this.Barra_Titulo_0.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.Barra_Titulo_0.SetIconAlignment(ButtonBorderStyle.None);
@@ -935,7 +935,7 @@ partial class RecordGridPanel
 		this.Barra_Titulo_0_1.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.Barra_Titulo_0_1.Location = new System.Drawing.Point(90, 0);
 		this.Barra_Titulo_0_1.Name = StringTable.GetText(-399826607);
-		this.Barra_Titulo_0_1.SetOrientation(ImageLayout3.None);
+		this.Barra_Titulo_0_1.SetOrientation(ImageLayout3.Vertical);
 		this.Barra_Titulo_0_1.Size = new System.Drawing.Size(5, 20);
 		this.Barra_Titulo_0_1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.Barra_Titulo_0_1.TabIndex = 48;

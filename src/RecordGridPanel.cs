@@ -915,7 +915,7 @@ public sealed partial class RecordGridPanel : UserControl
 				// text is stripped out. An empty result from the builder also adds nothing.
 				if (LookupValue() != null && LookupValue().Replace(StringTable.GetText(-399803011), string.Empty) != string.Empty)
 				{
-					string lookupFilter = MarkupBuilder.BlankMarkerOne.BuildLookupFilter(ConnectionKey(), LookupTableName(), LookupValue());
+					string lookupFilter = MarkupBuilder.BlankMarkerOne.ExtractCondition(ConnectionKey(), LookupTableName(), LookupValue());
 					if (lookupFilter != string.Empty)
 						where = where + StringTable.GetText(-399875343) + lookupFilter + StringTable.GetText(-399804914);
 				}
@@ -924,7 +924,7 @@ public sealed partial class RecordGridPanel : UserControl
 				// builder, and only an empty result is skipped.
 				if (ExtraFilter() != null)
 				{
-					string extra = MarkupBuilder.BlankMarkerOne.BuildFilter(ConnectionKey(), ExtraFilter(), false);
+					string extra = MarkupBuilder.BlankMarkerOne.ExtractValue(ConnectionKey(), ExtraFilter(), false);
 					if (extra != string.Empty)
 						where = where + StringTable.GetText(-399875343) + extra + StringTable.GetText(-399804914);
 				}

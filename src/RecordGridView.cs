@@ -1155,7 +1155,7 @@ public sealed class RecordGridView : UserControl
 				// filter".
 				if (FilterValue != null && FilterValue.Replace(StringTable.GetText(-399803011), string.Empty) != string.Empty)
 				{
-					filterClause = MarkupBuilder.BlankMarkerOne.bpp(TableName, KeyField, FilterValue);
+					filterClause = MarkupBuilder.BlankMarkerOne.ExtractCondition(TableName, KeyField, FilterValue);
 
 					// The builder returns an empty string when it has nothing to add. In that case
 					// the query stays unchanged, and no empty wrapper clause is appended.
@@ -1170,7 +1170,7 @@ public sealed class RecordGridView : UserControl
 				// which decides whether it yields a clause.
 				if (ExtraFilter != null)
 				{
-					extraClause = MarkupBuilder.BlankMarkerOne.bpo(TableName, ExtraFilter, false);
+					extraClause = MarkupBuilder.BlankMarkerOne.ExtractValue(TableName, ExtraFilter, false);
 
 					if (extraClause != String.Empty)
 					{
@@ -1581,7 +1581,7 @@ public sealed class RecordGridView : UserControl
 		// 
 		// extraButton
 		// 
-		this.extraButton.SetButtonStyle(ButtonStyle.Custom);
+		this.extraButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.extraButton.BackColor = System.Drawing.Color.Transparent;
 		this.extraButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.extraButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1598,7 +1598,7 @@ public sealed class RecordGridView : UserControl
 		this.extraButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.extraButton.SetCornerRadius(3);
 		this.extraButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.extraButton.SetGlowMode(ButtonState.Glow);
+		this.extraButton.SetGlowMode(ButtonState.Pressed);
 		this.extraButton.SetHoverImage(null);
 		this.extraButton.Dock = System.Windows.Forms.DockStyle.Left;
 		this.extraButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1610,8 +1610,8 @@ public sealed class RecordGridView : UserControl
 		this.extraButton.Location = new System.Drawing.Point(95, 0);
 		this.extraButton.Margin = new System.Windows.Forms.Padding(0);
 		this.extraButton.Name = StringTable.GetText(-399881162);
-		this.extraButton.SetShadowMode(ImageLayout3.Vertical);
-		this.extraButton.SetFocusState(ImageLayout2.Stretch);
+		this.extraButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.extraButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.extraButton.Size = new System.Drawing.Size(30, 20);
 		this.extraButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.extraButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1640,7 +1640,7 @@ public sealed class RecordGridView : UserControl
 		// 
 		// deleteToolButton
 		// 
-		this.deleteToolButton.SetButtonStyle(ButtonStyle.Custom);
+		this.deleteToolButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.deleteToolButton.BackColor = System.Drawing.Color.Transparent;
 		this.deleteToolButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.deleteToolButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1657,7 +1657,7 @@ public sealed class RecordGridView : UserControl
 		this.deleteToolButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.deleteToolButton.SetCornerRadius(3);
 		this.deleteToolButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.deleteToolButton.SetGlowMode(ButtonState.Glow);
+		this.deleteToolButton.SetGlowMode(ButtonState.Pressed);
 		this.deleteToolButton.SetHoverImage(null);
 		this.deleteToolButton.Dock = System.Windows.Forms.DockStyle.Left;
 		this.deleteToolButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1669,8 +1669,8 @@ public sealed class RecordGridView : UserControl
 		this.deleteToolButton.Location = new System.Drawing.Point(60, 0);
 		this.deleteToolButton.Margin = new System.Windows.Forms.Padding(0);
 		this.deleteToolButton.Name = StringTable.GetText(-399812015);
-		this.deleteToolButton.SetShadowMode(ImageLayout3.Vertical);
-		this.deleteToolButton.SetFocusState(ImageLayout2.Stretch);
+		this.deleteToolButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.deleteToolButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.deleteToolButton.Size = new System.Drawing.Size(30, 20);
 		this.deleteToolButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.deleteToolButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1699,7 +1699,7 @@ public sealed class RecordGridView : UserControl
 		// 
 		// editToolButton
 		// 
-		this.editToolButton.SetButtonStyle(ButtonStyle.Custom);
+		this.editToolButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.editToolButton.BackColor = System.Drawing.Color.Transparent;
 		this.editToolButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.editToolButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1716,7 +1716,7 @@ public sealed class RecordGridView : UserControl
 		this.editToolButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.editToolButton.SetCornerRadius(3);
 		this.editToolButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.editToolButton.SetGlowMode(ButtonState.Glow);
+		this.editToolButton.SetGlowMode(ButtonState.Pressed);
 		this.editToolButton.SetHoverImage(null);
 		this.editToolButton.Dock = System.Windows.Forms.DockStyle.Left;
 		this.editToolButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1728,8 +1728,8 @@ public sealed class RecordGridView : UserControl
 		this.editToolButton.Location = new System.Drawing.Point(30, 0);
 		this.editToolButton.Margin = new System.Windows.Forms.Padding(0);
 		this.editToolButton.Name = StringTable.GetText(-399812065);
-		this.editToolButton.SetShadowMode(ImageLayout3.Vertical);
-		this.editToolButton.SetFocusState(ImageLayout2.Stretch);
+		this.editToolButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.editToolButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.editToolButton.Size = new System.Drawing.Size(30, 20);
 		this.editToolButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.editToolButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1758,7 +1758,7 @@ public sealed class RecordGridView : UserControl
 		// 
 		// newToolButton
 		// 
-		this.newToolButton.SetButtonStyle(ButtonStyle.Custom);
+		this.newToolButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.newToolButton.BackColor = System.Drawing.Color.Transparent;
 		this.newToolButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.newToolButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1775,7 +1775,7 @@ public sealed class RecordGridView : UserControl
 		this.newToolButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.newToolButton.SetCornerRadius(3);
 		this.newToolButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.newToolButton.SetGlowMode(ButtonState.Glow);
+		this.newToolButton.SetGlowMode(ButtonState.Pressed);
 		this.newToolButton.SetHoverImage(null);
 		this.newToolButton.Dock = System.Windows.Forms.DockStyle.Left;
 		this.newToolButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1787,8 +1787,8 @@ public sealed class RecordGridView : UserControl
 		this.newToolButton.Location = new System.Drawing.Point(0, 0);
 		this.newToolButton.Margin = new System.Windows.Forms.Padding(0);
 		this.newToolButton.Name = StringTable.GetText(-399811639);
-		this.newToolButton.SetShadowMode(ImageLayout3.Vertical);
-		this.newToolButton.SetFocusState(ImageLayout2.Stretch);
+		this.newToolButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.newToolButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.newToolButton.Size = new System.Drawing.Size(30, 20);
 		this.newToolButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.newToolButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1817,7 +1817,7 @@ public sealed class RecordGridView : UserControl
 		// 
 		// menuButton
 		// 
-		this.menuButton.SetButtonStyle(ButtonStyle.Custom);
+		this.menuButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.menuButton.BackColor = System.Drawing.Color.Transparent;
 		this.menuButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.menuButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1834,7 +1834,7 @@ public sealed class RecordGridView : UserControl
 		this.menuButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.menuButton.SetCornerRadius(3);
 		this.menuButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.menuButton.SetGlowMode(ButtonState.Glow);
+		this.menuButton.SetGlowMode(ButtonState.Pressed);
 		this.menuButton.SetHoverImage(null);
 		this.menuButton.Dock = System.Windows.Forms.DockStyle.Right;
 		this.menuButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1846,8 +1846,8 @@ public sealed class RecordGridView : UserControl
 		this.menuButton.Location = new System.Drawing.Point(821, 0);
 		this.menuButton.Margin = new System.Windows.Forms.Padding(0);
 		this.menuButton.Name = StringTable.GetText(-399880782);
-		this.menuButton.SetShadowMode(ImageLayout3.Vertical);
-		this.menuButton.SetFocusState(ImageLayout2.Stretch);
+		this.menuButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.menuButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.menuButton.Size = new System.Drawing.Size(30, 20);
 		this.menuButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.menuButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1964,7 +1964,7 @@ public sealed class RecordGridView : UserControl
 		// 
 		// headerPanel
 		// 
-		this.headerPanel.SetButtonStyle(ButtonStyle.Custom);
+		this.headerPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.headerPanel.BackColor = System.Drawing.Color.Transparent;
 		this.headerPanel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.headerPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1993,7 +1993,7 @@ public sealed class RecordGridView : UserControl
 		this.headerPanel.Location = new System.Drawing.Point(0, 0);
 		this.headerPanel.Margin = new System.Windows.Forms.Padding(0);
 		this.headerPanel.Name = StringTable.GetText(-399883383);
-		this.headerPanel.SetShadowMode(ImageLayout3.Vertical);
+		this.headerPanel.SetShadowMode(ImageLayout3.Horizontal);
 		this.headerPanel.Size = new System.Drawing.Size(851, 20);
 		this.headerPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.headerPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -2025,7 +2025,7 @@ public sealed class RecordGridView : UserControl
 		this.divider.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.divider.Location = new System.Drawing.Point(90, 0);
 		this.divider.Name = StringTable.GetText(-399826607);
-		this.divider.SetOrientation(ImageLayout3.Horizontal);
+		this.divider.SetOrientation(ImageLayout3.Vertical);
 		this.divider.Size = new System.Drawing.Size(5, 20);
 		this.divider.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.divider.TabIndex = 48;

@@ -581,7 +581,7 @@ public sealed class RecordImagePicker : UserControl
         // 
         // picRefresh
         // 
-        this.picRefresh.SetButtonStyle(ButtonStyle.Rounded);
+        this.picRefresh.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.picRefresh.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         this.picRefresh.BackColor = Color.Transparent;
         this.picRefresh.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -599,7 +599,7 @@ public sealed class RecordImagePicker : UserControl
         this.picRefresh.SetCompositingQuality(CompositingQuality.HighQuality);
         this.picRefresh.SetCornerRadius(2);
         this.picRefresh.Cursor = Cursors.Hand;
-        this.picRefresh.SetGlowMode(ButtonState.Normal);
+        this.picRefresh.SetGlowMode(ButtonState.Pressed);
         this.picRefresh.SetHoverImage(null);
         this.picRefresh.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         this.picRefresh.SetTextHighlightColor(Color.AliceBlue);
@@ -610,8 +610,8 @@ public sealed class RecordImagePicker : UserControl
         this.picRefresh.Location = new Point(265, 20);
         this.picRefresh.Margin = new Padding(0);
         this.picRefresh.Name = StringTable.GetText(-399812065);
-        this.picRefresh.SetShadowMode(ImageLayout3.Center);
-        this.picRefresh.SetFocusState(ImageLayout2.Center);
+        this.picRefresh.SetShadowMode(ImageLayout3.Horizontal);
+        this.picRefresh.SetFocusState(ImageLayout2.GradientAndGlow);
         this.picRefresh.Size = new Size(25, 22);
         this.picRefresh.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.picRefresh.SetIconAlignment(ButtonBorderStyle.None);
@@ -640,7 +640,7 @@ public sealed class RecordImagePicker : UserControl
         // 
         // picAdd
         // 
-        this.picAdd.SetButtonStyle(ButtonStyle.Rounded);
+        this.picAdd.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.picAdd.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         this.picAdd.BackColor = Color.Transparent;
         this.picAdd.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -658,7 +658,7 @@ public sealed class RecordImagePicker : UserControl
         this.picAdd.SetCompositingQuality(CompositingQuality.HighQuality);
         this.picAdd.SetCornerRadius(2);
         this.picAdd.Cursor = Cursors.Hand;
-        this.picAdd.SetGlowMode(ButtonState.Normal);
+        this.picAdd.SetGlowMode(ButtonState.Pressed);
         this.picAdd.SetHoverImage(null);
         this.picAdd.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         this.picAdd.SetTextHighlightColor(Color.AliceBlue);
@@ -669,8 +669,8 @@ public sealed class RecordImagePicker : UserControl
         this.picAdd.Location = new Point(290, 20);
         this.picAdd.Margin = new Padding(0);
         this.picAdd.Name = StringTable.GetText(-399811639);
-        this.picAdd.SetShadowMode(ImageLayout3.Center);
-        this.picAdd.SetFocusState(ImageLayout2.Center);
+        this.picAdd.SetShadowMode(ImageLayout3.Horizontal);
+        this.picAdd.SetFocusState(ImageLayout2.GradientAndGlow);
         this.picAdd.Size = new Size(25, 22);
         this.picAdd.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.picAdd.SetIconAlignment(ButtonBorderStyle.None);
@@ -716,7 +716,7 @@ public sealed class RecordImagePicker : UserControl
         // 
         // picDropDown
         // 
-        this.picDropDown.SetButtonStyle(ButtonStyle.Rounded);
+        this.picDropDown.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.picDropDown.BackColor = Color.Transparent;
         this.picDropDown.SetHighlightColor(Color.FromArgb(254, 255, 255, 255));
         this.picDropDown.SetHoverHighlightColor(Color.FromArgb(254, 255, 255, 255));
@@ -733,7 +733,7 @@ public sealed class RecordImagePicker : UserControl
         this.picDropDown.SetCompositingQuality(CompositingQuality.HighQuality);
         this.picDropDown.SetCornerRadius(0);
         this.picDropDown.Cursor = Cursors.Hand;
-        this.picDropDown.SetGlowMode(ButtonState.Hot);
+        this.picDropDown.SetGlowMode(ButtonState.Hover);
         this.picDropDown.SetHoverImage(null);
         this.picDropDown.Dock = DockStyle.Right;
         this.picDropDown.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -745,8 +745,8 @@ public sealed class RecordImagePicker : UserControl
         this.picDropDown.Location = new Point(225, 0);
         this.picDropDown.Margin = new Padding(0);
         this.picDropDown.Name = StringTable.GetText(-399889847);
-        this.picDropDown.SetShadowMode(ImageLayout3.Center);
-        this.picDropDown.SetFocusState(ImageLayout2.Stretch);
+        this.picDropDown.SetShadowMode(ImageLayout3.Horizontal);
+        this.picDropDown.SetFocusState(ImageLayout2.Gradient);
         this.picDropDown.Size = new Size(25, 22);
         this.picDropDown.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.picDropDown.SetIconAlignment(ButtonBorderStyle.None);
@@ -775,7 +775,7 @@ public sealed class RecordImagePicker : UserControl
         // 
         // picDelete
         // 
-        this.picDelete.SetButtonStyle(ButtonStyle.Rounded);
+        this.picDelete.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.picDelete.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         this.picDelete.BackColor = Color.Transparent;
         this.picDelete.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -793,7 +793,7 @@ public sealed class RecordImagePicker : UserControl
         this.picDelete.SetCompositingQuality(CompositingQuality.HighQuality);
         this.picDelete.SetCornerRadius(2);
         this.picDelete.Cursor = Cursors.Hand;
-        this.picDelete.SetGlowMode(ButtonState.Normal);
+        this.picDelete.SetGlowMode(ButtonState.Pressed);
         this.picDelete.SetHoverImage(null);
         this.picDelete.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
         this.picDelete.ForeColor = SystemColors.ControlText;
@@ -805,8 +805,8 @@ public sealed class RecordImagePicker : UserControl
         this.picDelete.Location = new Point(315, 20);
         this.picDelete.Margin = new Padding(0);
         this.picDelete.Name = StringTable.GetText(-399812015);
-        this.picDelete.SetShadowMode(ImageLayout3.Center);
-        this.picDelete.SetFocusState(ImageLayout2.Center);
+        this.picDelete.SetShadowMode(ImageLayout3.Horizontal);
+        this.picDelete.SetFocusState(ImageLayout2.GradientAndGlow);
         this.picDelete.Size = new Size(25, 22);
         this.picDelete.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.picDelete.SetIconAlignment(ButtonBorderStyle.None);

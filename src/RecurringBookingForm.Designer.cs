@@ -117,8 +117,8 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		//
 		//statusPanel
 		//
-		this.statusPanel.SetButtonStyle(ButtonStyle.Rounded);
-		this.statusPanel.SetPanelState(FlashPanel.PanelState.Normal);
+		this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.statusPanel.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.statusPanel.BackColor = System.Drawing.Color.Transparent;
 		this.statusPanel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.statusPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -143,7 +143,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.statusPanel.Location = new System.Drawing.Point(0, 0);
 		this.statusPanel.Margin = new System.Windows.Forms.Padding(0);
 		this.statusPanel.Name = StringTable.GetText(-399809617);
-		this.statusPanel.SetShadowMode(ImageLayout3.Center);
+		this.statusPanel.SetShadowMode(ImageLayout3.Horizontal);
 		this.statusPanel.Size = new System.Drawing.Size(320, 20);
 		this.statusPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -187,7 +187,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		//
 		//okButton
 		//
-		this.okButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.okButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.okButton.BackColor = System.Drawing.Color.Transparent;
 		this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -205,7 +205,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.okButton.SetCornerRadius(0);
 		this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.okButton.SetGlowMode(ButtonState.Hover);
+		this.okButton.SetGlowMode(ButtonState.Pressed);
 		this.okButton.SetHoverImage(null);
 		this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
 		this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -217,8 +217,8 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.okButton.Location = new System.Drawing.Point(320, 0);
 		this.okButton.Margin = new System.Windows.Forms.Padding(0);
 		this.okButton.Name = StringTable.GetText(-399809861);
-		this.okButton.SetShadowMode(ImageLayout3.Center);
-		this.okButton.SetFocusState(ImageLayout2.Center);
+		this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.okButton.Size = new System.Drawing.Size(86, 20);
 		this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -247,7 +247,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		//
 		//cancelButton
 		//
-		this.cancelButton.SetButtonStyle(ButtonStyle.Rounded);
+		this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
 		this.cancelButton.BackColor = System.Drawing.Color.Transparent;
 		this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -265,7 +265,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.cancelButton.SetCornerRadius(0);
 		this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.cancelButton.SetGlowMode(ButtonState.Hover);
+		this.cancelButton.SetGlowMode(ButtonState.Pressed);
 		this.cancelButton.SetHoverImage(null);
 		this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
 		this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -277,8 +277,8 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.cancelButton.Location = new System.Drawing.Point(406, 0);
 		this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
 		this.cancelButton.Name = StringTable.GetText(-399809935);
-		this.cancelButton.SetShadowMode(ImageLayout3.Center);
-		this.cancelButton.SetFocusState(ImageLayout2.Center);
+		this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.cancelButton.Size = new System.Drawing.Size(86, 20);
 		this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -481,8 +481,8 @@ public sealed class ReportBrowserForm : Form
         // 
         // btnMostrarTodo
         // 
-        this.btnMostrarTodo.SetButtonStyle(ButtonStyle.Glass);
-        this.btnMostrarTodo.SetPanelState(FlashPanel.PanelState.Normal);
+        this.btnMostrarTodo.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.btnMostrarTodo.SetPanelState(FlashPanel.PanelState.Dessin);
         this.btnMostrarTodo.BackColor = System.Drawing.Color.Transparent;
         this.btnMostrarTodo.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.btnMostrarTodo.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -505,7 +505,7 @@ public sealed class ReportBrowserForm : Form
         this.btnMostrarTodo.Location = new System.Drawing.Point(105, 0);
         this.btnMostrarTodo.Margin = new System.Windows.Forms.Padding(0);
         this.btnMostrarTodo.Name = "btnMostrarTodo";
-        this.btnMostrarTodo.SetShadowMode(ImageLayout3.Center);
+        this.btnMostrarTodo.SetShadowMode(ImageLayout3.Horizontal);
         this.btnMostrarTodo.Size = new System.Drawing.Size(603, 20);
         this.btnMostrarTodo.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnMostrarTodo.SetIconAlignment(ButtonBorderStyle.None);
@@ -527,7 +527,7 @@ public sealed class ReportBrowserForm : Form
         // 
         // buttonItem4
         // 
-        this.buttonItem4.SetButtonStyle(ButtonStyle.Glass);
+        this.buttonItem4.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.buttonItem4.SetToggleMode(GlowButton.ToggleMode.None);
         this.buttonItem4.BackColor = System.Drawing.Color.Transparent;
         this.buttonItem4.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -545,7 +545,7 @@ public sealed class ReportBrowserForm : Form
         this.buttonItem4.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.buttonItem4.SetCornerRadius(0);
         this.buttonItem4.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.buttonItem4.SetGlowMode(ButtonState.Hover);
+        this.buttonItem4.SetGlowMode(ButtonState.Pressed);
         this.buttonItem4.SetHoverImage(null);
         this.buttonItem4.Dock = System.Windows.Forms.DockStyle.Right;
         this.buttonItem4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -557,8 +557,8 @@ public sealed class ReportBrowserForm : Form
         this.buttonItem4.Location = new System.Drawing.Point(708, 0);
         this.buttonItem4.Margin = new System.Windows.Forms.Padding(0);
         this.buttonItem4.Name = "buttonItem4";
-        this.buttonItem4.SetShadowMode(ImageLayout3.Center);
-        this.buttonItem4.SetFocusState(ImageLayout2.Center);
+        this.buttonItem4.SetShadowMode(ImageLayout3.Horizontal);
+        this.buttonItem4.SetFocusState(ImageLayout2.GradientAndGlow);
         this.buttonItem4.Size = new System.Drawing.Size(86, 20);
         this.buttonItem4.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.buttonItem4.SetIconAlignment(ButtonBorderStyle.None);
@@ -587,7 +587,7 @@ public sealed class ReportBrowserForm : Form
         // 
         // buttonItem3
         // 
-        this.buttonItem3.SetButtonStyle(ButtonStyle.Glass);
+        this.buttonItem3.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.buttonItem3.SetToggleMode(GlowButton.ToggleMode.None);
         this.buttonItem3.BackColor = System.Drawing.Color.Transparent;
         this.buttonItem3.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -605,7 +605,7 @@ public sealed class ReportBrowserForm : Form
         this.buttonItem3.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.buttonItem3.SetCornerRadius(0);
         this.buttonItem3.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.buttonItem3.SetGlowMode(ButtonState.Hover);
+        this.buttonItem3.SetGlowMode(ButtonState.Pressed);
         this.buttonItem3.SetHoverImage(null);
         this.buttonItem3.Dock = System.Windows.Forms.DockStyle.Left;
         this.buttonItem3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -617,8 +617,8 @@ public sealed class ReportBrowserForm : Form
         this.buttonItem3.Location = new System.Drawing.Point(0, 0);
         this.buttonItem3.Margin = new System.Windows.Forms.Padding(0);
         this.buttonItem3.Name = "buttonItem3";
-        this.buttonItem3.SetShadowMode(ImageLayout3.Center);
-        this.buttonItem3.SetFocusState(ImageLayout2.Center);
+        this.buttonItem3.SetShadowMode(ImageLayout3.Horizontal);
+        this.buttonItem3.SetFocusState(ImageLayout2.GradientAndGlow);
         this.buttonItem3.Size = new System.Drawing.Size(105, 20);
         this.buttonItem3.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.buttonItem3.SetIconAlignment(ButtonBorderStyle.None);

@@ -265,7 +265,7 @@ public sealed class ResultDialog : System.Windows.Forms.Form
         // 
         // downloadButton
         // 
-        this.downloadButton.SetButtonStyle(ButtonStyle.Glass);
+        this.downloadButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.downloadButton.BackColor = System.Drawing.Color.Transparent;
         this.downloadButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.downloadButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -282,7 +282,7 @@ public sealed class ResultDialog : System.Windows.Forms.Form
         this.downloadButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.downloadButton.SetCornerRadius(8);
         this.downloadButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.downloadButton.SetGlowMode(ButtonState.Hover);
+        this.downloadButton.SetGlowMode(ButtonState.Pressed);
         this.downloadButton.SetHoverImage(null);
         this.downloadButton.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.downloadButton.ForeColor = System.Drawing.Color.White;
@@ -294,11 +294,11 @@ public sealed class ResultDialog : System.Windows.Forms.Form
         this.downloadButton.Location = new System.Drawing.Point(185, 137);
         this.downloadButton.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
         this.downloadButton.Name = StringTable.GetText(-399778840);
-        this.downloadButton.SetShadowMode(ImageLayout3.Center);
-        this.downloadButton.SetFocusState(ImageLayout2.Center);
+        this.downloadButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.downloadButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.downloadButton.Size = new System.Drawing.Size(360, 25);
         this.downloadButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
-        this.downloadButton.SetIconAlignment(ButtonBorderStyle.Left);
+        this.downloadButton.SetIconAlignment(ButtonBorderStyle.None);
         this.downloadButton.SetSecondaryText("");
         this.downloadButton.SetTextColor(System.Drawing.Color.SteelBlue);
         this.downloadButton.SetTextFont(new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));

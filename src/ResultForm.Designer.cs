@@ -67,8 +67,8 @@ public sealed partial class ResultForm
 		// 
 		// btnCopiar
 		// 
-		this.btnCopiar.SetButtonStyle(ButtonStyle.Glass);
-		this.btnCopiar.SetToggleMode(GlowButton.ToggleMode.Normal);
+		this.btnCopiar.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnCopiar.SetToggleMode(GlowButton.ToggleMode.Toggle);
 		this.btnCopiar.BackColor = System.Drawing.Color.Transparent;
 		this.btnCopiar.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnCopiar.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -85,7 +85,7 @@ public sealed partial class ResultForm
 		this.btnCopiar.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnCopiar.SetCornerRadius(8);
 		this.btnCopiar.Cursor = Cursors.Hand;
-		this.btnCopiar.SetGlowMode(ButtonState.Normal);
+		this.btnCopiar.SetGlowMode(ButtonState.Hover);
 		this.btnCopiar.SetHoverImage(null);
 		this.btnCopiar.Font = new System.Drawing.Font("Helvetica", 12.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 		this.btnCopiar.ForeColor = System.Drawing.Color.SteelBlue;
@@ -97,8 +97,8 @@ public sealed partial class ResultForm
 		this.btnCopiar.Location = new System.Drawing.Point(72, 301);
 		this.btnCopiar.Margin = new Padding(6, 5, 6, 5);
 		this.btnCopiar.Name = "btnCopiar";
-		this.btnCopiar.SetShadowMode(ImageLayout3.Center);
-		this.btnCopiar.SetFocusState(ImageLayout2.Tile);
+		this.btnCopiar.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnCopiar.SetFocusState(ImageLayout2.Gradient);
 		this.btnCopiar.Size = new System.Drawing.Size(325, 55);
 		this.btnCopiar.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.btnCopiar.SetIconAlignment(ButtonBorderStyle.None);
@@ -204,8 +204,8 @@ public sealed partial class ResultForm
 		// 
 		// btnSI
 		// 
-		this.btnSI.SetButtonStyle(ButtonStyle.Glass);
-		this.btnSI.SetToggleMode(GlowButton.ToggleMode.Dialog);
+		this.btnSI.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnSI.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnSI.BackColor = System.Drawing.Color.Transparent;
 		this.btnSI.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnSI.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -222,7 +222,7 @@ public sealed partial class ResultForm
 		this.btnSI.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnSI.SetCornerRadius(8);
 		this.btnSI.Cursor = Cursors.Hand;
-		this.btnSI.SetGlowMode(ButtonState.Flat);
+		this.btnSI.SetGlowMode(ButtonState.Pressed);
 		this.btnSI.SetHoverImage(null);
 		this.btnSI.Dock = DockStyle.Right;
 		this.btnSI.Font = new System.Drawing.Font("Helvetica", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -234,8 +234,8 @@ public sealed partial class ResultForm
 		this.btnSI.Location = new System.Drawing.Point(190, 5);
 		this.btnSI.Margin = new Padding(10, 0, 10, 0);
 		this.btnSI.Name = "btnSI";
-		this.btnSI.SetShadowMode(ImageLayout3.Center);
-		this.btnSI.SetFocusState(ImageLayout2.Center);
+		this.btnSI.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnSI.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnSI.Padding = new Padding(10, 0, 10, 0);
 		this.btnSI.Size = new System.Drawing.Size(86, 20);
 		this.btnSI.SetSmoothingMode(SmoothingMode.AntiAlias);
@@ -277,8 +277,8 @@ public sealed partial class ResultForm
 		// 
 		// btnNO
 		// 
-		this.btnNO.SetButtonStyle(ButtonStyle.Glass);
-		this.btnNO.SetToggleMode(GlowButton.ToggleMode.Dialog);
+		this.btnNO.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnNO.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnNO.BackColor = System.Drawing.Color.Transparent;
 		this.btnNO.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnNO.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -295,7 +295,7 @@ public sealed partial class ResultForm
 		this.btnNO.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnNO.SetCornerRadius(8);
 		this.btnNO.Cursor = Cursors.Hand;
-		this.btnNO.SetGlowMode(ButtonState.Flat);
+		this.btnNO.SetGlowMode(ButtonState.Pressed);
 		this.btnNO.SetHoverImage(null);
 		this.btnNO.Dock = DockStyle.Right;
 		this.btnNO.Font = new System.Drawing.Font("Helvetica", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -307,8 +307,8 @@ public sealed partial class ResultForm
 		this.btnNO.Location = new System.Drawing.Point(286, 5);
 		this.btnNO.Margin = new Padding(0);
 		this.btnNO.Name = "btnNO";
-		this.btnNO.SetShadowMode(ImageLayout3.Center);
-		this.btnNO.SetFocusState(ImageLayout2.Center);
+		this.btnNO.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnNO.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnNO.Size = new System.Drawing.Size(86, 20);
 		this.btnNO.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.btnNO.SetIconAlignment(ButtonBorderStyle.None);
@@ -338,8 +338,8 @@ public sealed partial class ResultForm
 		// 
 		// btnCerrar
 		// 
-		this.btnCerrar.SetButtonStyle(ButtonStyle.Glass);
-		this.btnCerrar.SetToggleMode(GlowButton.ToggleMode.Dialog);
+		this.btnCerrar.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnCerrar.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnCerrar.BackColor = System.Drawing.Color.Transparent;
 		this.btnCerrar.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnCerrar.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -356,7 +356,7 @@ public sealed partial class ResultForm
 		this.btnCerrar.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnCerrar.SetCornerRadius(8);
 		this.btnCerrar.Cursor = Cursors.Hand;
-		this.btnCerrar.SetGlowMode(ButtonState.Flat);
+		this.btnCerrar.SetGlowMode(ButtonState.Pressed);
 		this.btnCerrar.SetHoverImage(null);
 		this.btnCerrar.Dock = DockStyle.Right;
 		this.btnCerrar.Font = new System.Drawing.Font("Helvetica", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -368,8 +368,8 @@ public sealed partial class ResultForm
 		this.btnCerrar.Location = new System.Drawing.Point(372, 5);
 		this.btnCerrar.Margin = new Padding(0);
 		this.btnCerrar.Name = "btnCerrar";
-		this.btnCerrar.SetShadowMode(ImageLayout3.Center);
-		this.btnCerrar.SetFocusState(ImageLayout2.Center);
+		this.btnCerrar.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnCerrar.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnCerrar.Size = new System.Drawing.Size(86, 20);
 		this.btnCerrar.SetSmoothingMode(SmoothingMode.AntiAlias);
 		this.btnCerrar.SetIconAlignment(ButtonBorderStyle.None);

@@ -21,14 +21,14 @@ public sealed class ResultsForm : Form
     private void ResultsForm_Load(object sender, System.EventArgs e)
     {
         formTitle = StringTable.GetText(-399894295) + CodeTables.WarrantyKinds.GetDisplayName(Workspace, true).ToLower();
-        tableName = DialogService.Labels.GetStatisticsTableName(Workspace);
+        tableName = DialogService.Labels.GetTableName(Workspace);
         //検索一覧表
         StatisticsResultCtrl1.BuildColumns();
         StatisticsResultCtrl1.Kind = Workspace;
         StatisticsResultCtrl1.TableName = tableName;
-        StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.letColumnDisplayOrder(Workspace);
-        StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.letSortKey(Workspace);
-        StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.letSortOn(Workspace);
+        StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.GetSortOrder(Workspace);
+        StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.GetQuery(Workspace);
+        StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Workspace);
         StatisticsResultCtrl1.RefreshRows(-1);
         SmartSearchResultCtrl0.LoadGridColumns();
         // The detail grid is keyed by the selected row of the main grid, so the main grid must be
@@ -66,7 +66,7 @@ public sealed class ResultsForm : Form
     {
         // The query button pulses only when a key column is set and a non-empty query condition
         // can be built for it; with a null key the builder is never called.
-        if (StatisticsResultCtrl1.KeyColumn != null && MarkupBuilder.BlankMarkerOne.BuildCondition(tableName, StatisticsResultCtrl1.KeyColumn, false) != string.Empty)
+        if (StatisticsResultCtrl1.KeyColumn != null && MarkupBuilder.BlankMarkerOne.ExtractValue(tableName, StatisticsResultCtrl1.KeyColumn, false) != string.Empty)
         {
             btn_ExecuteQuery.SetPulsing(true);
         }
@@ -117,7 +117,7 @@ public sealed class ResultsForm : Form
         bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Sort, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
         if (changed)
         {
-            StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.letColumnDisplayOrder(Workspace);
+            StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.GetSortOrder(Workspace);
             // Refreshing with the current selected index keeps the user's row after a dialog
             // change, while -1 is used when the grid is loaded from scratch.
             StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
@@ -131,7 +131,7 @@ public sealed class ResultsForm : Form
         // grid is not reloaded; they take effect on the next keyword change.
         if (changed && TxtSearchKeyword.Text != string.Empty)
         {
-            StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.letSortOn(Workspace);
+            StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Workspace);
             StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
         }
     }
@@ -150,7 +150,7 @@ public sealed class ResultsForm : Form
         bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Query, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
         if (changed)
         {
-            StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.letSortKey(Workspace);
+            StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.GetQuery(Workspace);
             StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
             // The pulsing state depends on KeyColumn, so it is recomputed only after KeyColumn has
             // been reassigned.
@@ -160,7 +160,7 @@ public sealed class ResultsForm : Form
 
     private void btn_Excel_OutPut_Click(object sender, System.EventArgs e)
     {
-        Dialogs.ReservedDialogC.ExportExcel(tableName, MarkupBuilder.BuildList(DialogService.Labels.PrimaryLabelSet.PrimaryNames), StringTable.GetText(-399871574), DialogService.Labels.GetLabelItemBykey(), StatisticsResultCtrl1.GetTableName().Replace(StringTable.GetText(-399814150), string.Empty), StatisticsResultCtrl1.GetTitle().Replace(StringTable.GetText(-399814199), string.Empty));
+        Dialogs.ReservedDialogC.ExportExcel(tableName, MarkupBuilder.BuildList(DialogService.Labels.PrimaryLabelSet.PrimaryNames), StringTable.GetText(-399871574), DialogService.Labels.GetTableName(), StatisticsResultCtrl1.GetTableName().Replace(StringTable.GetText(-399814150), string.Empty), StatisticsResultCtrl1.GetTitle().Replace(StringTable.GetText(-399814199), string.Empty));
     }
 
     /// <summary>
@@ -262,7 +262,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel6
         // 
-        Panel6.SetButtonStyle(ButtonStyle.Flat);
+        Panel6.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel6.BackColor = System.Drawing.Color.Transparent;
         Panel6.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel6.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -285,7 +285,7 @@ public sealed class ResultsForm : Form
         Panel6.Location = new System.Drawing.Point(530, 0);
         Panel6.Margin = new System.Windows.Forms.Padding(0);
         Panel6.Name = StringTable.GetText(-399809617);
-        Panel6.SetShadowMode(ImageLayout3.Center);
+        Panel6.SetShadowMode(ImageLayout3.Horizontal);
         Panel6.Size = new System.Drawing.Size(348, 20);
         Panel6.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel6.SetIconAlignment(ButtonBorderStyle.None);
@@ -320,7 +320,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel11
         // 
-        Panel11.SetButtonStyle(ButtonStyle.Flat);
+        Panel11.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel11.BackColor = System.Drawing.Color.Transparent;
         Panel11.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel11.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -337,7 +337,7 @@ public sealed class ResultsForm : Form
         Panel11.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         Panel11.SetCornerRadius(0);
         Panel11.Cursor = Cursors.Hand;
-        Panel11.SetGlowMode(ButtonState.Normal);
+        Panel11.SetGlowMode(ButtonState.Pressed);
         Panel11.SetHoverImage(null);
         Panel11.Dock = DockStyle.Left;
         Panel11.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -349,8 +349,8 @@ public sealed class ResultsForm : Form
         Panel11.Location = new System.Drawing.Point(220, 0);
         Panel11.Margin = new System.Windows.Forms.Padding(0);
         Panel11.Name = StringTable.GetText(-399830447);
-        Panel11.SetShadowMode(ImageLayout3.Center);
-        Panel11.SetFocusState(ImageLayout2.Center);
+        Panel11.SetShadowMode(ImageLayout3.Horizontal);
+        Panel11.SetFocusState(ImageLayout2.GradientAndGlow);
         Panel11.Size = new System.Drawing.Size(95, 20);
         Panel11.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel11.SetIconAlignment(ButtonBorderStyle.None);
@@ -380,7 +380,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel10
         // 
-        Panel10.SetButtonStyle(ButtonStyle.Flat);
+        Panel10.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel10.BackColor = System.Drawing.Color.Transparent;
         Panel10.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel10.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -403,7 +403,7 @@ public sealed class ResultsForm : Form
         Panel10.Location = new System.Drawing.Point(215, 0);
         Panel10.Margin = new System.Windows.Forms.Padding(0);
         Panel10.Name = StringTable.GetText(-399781363);
-        Panel10.SetShadowMode(ImageLayout3.Center);
+        Panel10.SetShadowMode(ImageLayout3.Horizontal);
         Panel10.Size = new System.Drawing.Size(5, 20);
         Panel10.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel10.SetIconAlignment(ButtonBorderStyle.None);
@@ -425,7 +425,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel9
         // 
-        Panel9.SetButtonStyle(ButtonStyle.Flat);
+        Panel9.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel9.BackColor = System.Drawing.Color.Transparent;
         Panel9.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel9.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -442,7 +442,7 @@ public sealed class ResultsForm : Form
         Panel9.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         Panel9.SetCornerRadius(0);
         Panel9.Cursor = Cursors.Hand;
-        Panel9.SetGlowMode(ButtonState.Normal);
+        Panel9.SetGlowMode(ButtonState.Pressed);
         Panel9.SetHoverImage(null);
         Panel9.Dock = DockStyle.Left;
         Panel9.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -454,8 +454,8 @@ public sealed class ResultsForm : Form
         Panel9.Location = new System.Drawing.Point(185, 0);
         Panel9.Margin = new System.Windows.Forms.Padding(0);
         Panel9.Name = StringTable.GetText(-399822120);
-        Panel9.SetShadowMode(ImageLayout3.Center);
-        Panel9.SetFocusState(ImageLayout2.Center);
+        Panel9.SetShadowMode(ImageLayout3.Horizontal);
+        Panel9.SetFocusState(ImageLayout2.GradientAndGlow);
         Panel9.Size = new System.Drawing.Size(30, 20);
         Panel9.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel9.SetIconAlignment(ButtonBorderStyle.None);
@@ -484,7 +484,7 @@ public sealed class ResultsForm : Form
         // 
         // btn_Excel_OutPut
         // 
-        btn_Excel_OutPut.SetButtonStyle(ButtonStyle.Flat);
+        btn_Excel_OutPut.SetButtonStyle(ButtonStyle.MiddleCenter);
         btn_Excel_OutPut.BackColor = System.Drawing.Color.Transparent;
         btn_Excel_OutPut.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btn_Excel_OutPut.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -501,7 +501,7 @@ public sealed class ResultsForm : Form
         btn_Excel_OutPut.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btn_Excel_OutPut.SetCornerRadius(0);
         btn_Excel_OutPut.Cursor = Cursors.Hand;
-        btn_Excel_OutPut.SetGlowMode(ButtonState.Normal);
+        btn_Excel_OutPut.SetGlowMode(ButtonState.Pressed);
         btn_Excel_OutPut.SetHoverImage(null);
         btn_Excel_OutPut.Dock = DockStyle.Left;
         btn_Excel_OutPut.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -513,8 +513,8 @@ public sealed class ResultsForm : Form
         btn_Excel_OutPut.Location = new System.Drawing.Point(155, 0);
         btn_Excel_OutPut.Margin = new System.Windows.Forms.Padding(0);
         btn_Excel_OutPut.Name = StringTable.GetText(-399822202);
-        btn_Excel_OutPut.SetShadowMode(ImageLayout3.Center);
-        btn_Excel_OutPut.SetFocusState(ImageLayout2.Center);
+        btn_Excel_OutPut.SetShadowMode(ImageLayout3.Horizontal);
+        btn_Excel_OutPut.SetFocusState(ImageLayout2.GradientAndGlow);
         btn_Excel_OutPut.Size = new System.Drawing.Size(30, 20);
         btn_Excel_OutPut.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btn_Excel_OutPut.SetIconAlignment(ButtonBorderStyle.None);
@@ -543,7 +543,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel7
         // 
-        Panel7.SetButtonStyle(ButtonStyle.Flat);
+        Panel7.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel7.BackColor = System.Drawing.Color.Transparent;
         Panel7.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel7.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -560,7 +560,7 @@ public sealed class ResultsForm : Form
         Panel7.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         Panel7.SetCornerRadius(0);
         Panel7.Cursor = Cursors.Hand;
-        Panel7.SetGlowMode(ButtonState.Normal);
+        Panel7.SetGlowMode(ButtonState.Pressed);
         Panel7.SetHoverImage(null);
         Panel7.Dock = DockStyle.Left;
         Panel7.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -572,8 +572,8 @@ public sealed class ResultsForm : Form
         Panel7.Location = new System.Drawing.Point(125, 0);
         Panel7.Margin = new System.Windows.Forms.Padding(0);
         Panel7.Name = StringTable.GetText(-399871077);
-        Panel7.SetShadowMode(ImageLayout3.Center);
-        Panel7.SetFocusState(ImageLayout2.Center);
+        Panel7.SetShadowMode(ImageLayout3.Horizontal);
+        Panel7.SetFocusState(ImageLayout2.GradientAndGlow);
         Panel7.Size = new System.Drawing.Size(30, 20);
         Panel7.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel7.SetIconAlignment(ButtonBorderStyle.None);
@@ -602,7 +602,7 @@ public sealed class ResultsForm : Form
         // 
         // btn_ExecuteQuery
         // 
-        btn_ExecuteQuery.SetButtonStyle(ButtonStyle.Flat);
+        btn_ExecuteQuery.SetButtonStyle(ButtonStyle.MiddleCenter);
         btn_ExecuteQuery.BackColor = System.Drawing.Color.Transparent;
         btn_ExecuteQuery.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btn_ExecuteQuery.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -619,7 +619,7 @@ public sealed class ResultsForm : Form
         btn_ExecuteQuery.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btn_ExecuteQuery.SetCornerRadius(0);
         btn_ExecuteQuery.Cursor = Cursors.Hand;
-        btn_ExecuteQuery.SetGlowMode(ButtonState.Normal);
+        btn_ExecuteQuery.SetGlowMode(ButtonState.Pressed);
         btn_ExecuteQuery.SetHoverImage(null);
         btn_ExecuteQuery.Dock = DockStyle.Left;
         btn_ExecuteQuery.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -631,8 +631,8 @@ public sealed class ResultsForm : Form
         btn_ExecuteQuery.Location = new System.Drawing.Point(95, 0);
         btn_ExecuteQuery.Margin = new System.Windows.Forms.Padding(0);
         btn_ExecuteQuery.Name = StringTable.GetText(-399826625);
-        btn_ExecuteQuery.SetShadowMode(ImageLayout3.Center);
-        btn_ExecuteQuery.SetFocusState(ImageLayout2.Center);
+        btn_ExecuteQuery.SetShadowMode(ImageLayout3.Horizontal);
+        btn_ExecuteQuery.SetFocusState(ImageLayout2.GradientAndGlow);
         btn_ExecuteQuery.Size = new System.Drawing.Size(30, 20);
         btn_ExecuteQuery.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btn_ExecuteQuery.SetIconAlignment(ButtonBorderStyle.None);
@@ -661,7 +661,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel4
         // 
-        Panel4.SetButtonStyle(ButtonStyle.Flat);
+        Panel4.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel4.BackColor = System.Drawing.Color.Transparent;
         Panel4.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel4.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -684,7 +684,7 @@ public sealed class ResultsForm : Form
         Panel4.Location = new System.Drawing.Point(90, 0);
         Panel4.Margin = new System.Windows.Forms.Padding(0);
         Panel4.Name = StringTable.GetText(-399871224);
-        Panel4.SetShadowMode(ImageLayout3.Center);
+        Panel4.SetShadowMode(ImageLayout3.Horizontal);
         Panel4.Size = new System.Drawing.Size(5, 20);
         Panel4.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel4.SetIconAlignment(ButtonBorderStyle.None);
@@ -706,7 +706,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel2
         // 
-        Panel2.SetButtonStyle(ButtonStyle.Flat);
+        Panel2.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel2.BackColor = System.Drawing.Color.Transparent;
         Panel2.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel2.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -723,7 +723,7 @@ public sealed class ResultsForm : Form
         Panel2.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         Panel2.SetCornerRadius(0);
         Panel2.Cursor = Cursors.Hand;
-        Panel2.SetGlowMode(ButtonState.Normal);
+        Panel2.SetGlowMode(ButtonState.Pressed);
         Panel2.SetHoverImage(null);
         Panel2.Dock = DockStyle.Left;
         Panel2.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -735,8 +735,8 @@ public sealed class ResultsForm : Form
         Panel2.Location = new System.Drawing.Point(60, 0);
         Panel2.Margin = new System.Windows.Forms.Padding(0);
         Panel2.Name = StringTable.GetText(-399812015);
-        Panel2.SetShadowMode(ImageLayout3.Center);
-        Panel2.SetFocusState(ImageLayout2.Center);
+        Panel2.SetShadowMode(ImageLayout3.Horizontal);
+        Panel2.SetFocusState(ImageLayout2.GradientAndGlow);
         Panel2.Size = new System.Drawing.Size(30, 20);
         Panel2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel2.SetIconAlignment(ButtonBorderStyle.None);
@@ -764,7 +764,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel5
         // 
-        Panel5.SetButtonStyle(ButtonStyle.Flat);
+        Panel5.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel5.BackColor = System.Drawing.Color.Transparent;
         Panel5.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel5.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -781,7 +781,7 @@ public sealed class ResultsForm : Form
         Panel5.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         Panel5.SetCornerRadius(0);
         Panel5.Cursor = Cursors.Hand;
-        Panel5.SetGlowMode(ButtonState.Normal);
+        Panel5.SetGlowMode(ButtonState.Pressed);
         Panel5.SetHoverImage(null);
         Panel5.Dock = DockStyle.Left;
         Panel5.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -793,8 +793,8 @@ public sealed class ResultsForm : Form
         Panel5.Location = new System.Drawing.Point(30, 0);
         Panel5.Margin = new System.Windows.Forms.Padding(0);
         Panel5.Name = StringTable.GetText(-399812065);
-        Panel5.SetShadowMode(ImageLayout3.Center);
-        Panel5.SetFocusState(ImageLayout2.Center);
+        Panel5.SetShadowMode(ImageLayout3.Horizontal);
+        Panel5.SetFocusState(ImageLayout2.GradientAndGlow);
         Panel5.Size = new System.Drawing.Size(30, 20);
         Panel5.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel5.SetIconAlignment(ButtonBorderStyle.None);
@@ -822,7 +822,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel1
         // 
-        Panel1.SetButtonStyle(ButtonStyle.Flat);
+        Panel1.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel1.BackColor = System.Drawing.Color.Transparent;
         Panel1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -839,7 +839,7 @@ public sealed class ResultsForm : Form
         Panel1.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         Panel1.SetCornerRadius(0);
         Panel1.Cursor = Cursors.Hand;
-        Panel1.SetGlowMode(ButtonState.Normal);
+        Panel1.SetGlowMode(ButtonState.Pressed);
         Panel1.SetHoverImage(null);
         Panel1.Dock = DockStyle.Left;
         Panel1.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -851,8 +851,8 @@ public sealed class ResultsForm : Form
         Panel1.Location = new System.Drawing.Point(0, 0);
         Panel1.Margin = new System.Windows.Forms.Padding(0);
         Panel1.Name = StringTable.GetText(-399811639);
-        Panel1.SetShadowMode(ImageLayout3.Center);
-        Panel1.SetFocusState(ImageLayout2.Center);
+        Panel1.SetShadowMode(ImageLayout3.Horizontal);
+        Panel1.SetFocusState(ImageLayout2.GradientAndGlow);
         Panel1.Size = new System.Drawing.Size(30, 20);
         Panel1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel1.SetIconAlignment(ButtonBorderStyle.None);
@@ -880,7 +880,7 @@ public sealed class ResultsForm : Form
         // 
         // Panel91
         // 
-        Panel91.SetButtonStyle(ButtonStyle.Flat);
+        Panel91.SetButtonStyle(ButtonStyle.MiddleCenter);
         Panel91.BackColor = System.Drawing.Color.Transparent;
         Panel91.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         Panel91.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -897,7 +897,7 @@ public sealed class ResultsForm : Form
         Panel91.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         Panel91.SetCornerRadius(0);
         Panel91.Cursor = Cursors.Hand;
-        Panel91.SetGlowMode(ButtonState.Normal);
+        Panel91.SetGlowMode(ButtonState.Pressed);
         Panel91.SetHoverImage(null);
         Panel91.Dock = DockStyle.Right;
         Panel91.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
@@ -909,8 +909,8 @@ public sealed class ResultsForm : Form
         Panel91.Location = new System.Drawing.Point(878, 0);
         Panel91.Margin = new System.Windows.Forms.Padding(0);
         Panel91.Name = StringTable.GetText(-399809988);
-        Panel91.SetShadowMode(ImageLayout3.Center);
-        Panel91.SetFocusState(ImageLayout2.Center);
+        Panel91.SetShadowMode(ImageLayout3.Horizontal);
+        Panel91.SetFocusState(ImageLayout2.GradientAndGlow);
         Panel91.Size = new System.Drawing.Size(86, 20);
         Panel91.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         Panel91.SetIconAlignment(ButtonBorderStyle.None);

@@ -298,8 +298,8 @@ public sealed class ScanSettingsDialog : Form
 		buttonPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		buttonPanel.TabIndex = 197;
 		buttonPanel.SetPrimaryColor(System.Drawing.Color.White);
-		okButton.SetButtonStyle(ButtonStyle.Rounded);
-		okButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+		okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		okButton.SetToggleMode(GlowButton.ToggleMode.None);
 		okButton.BackColor = System.Drawing.Color.Transparent;
 		okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -316,7 +316,7 @@ public sealed class ScanSettingsDialog : Form
 		okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		okButton.SetCornerRadius(8);
 		okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		okButton.SetGlowMode(ButtonState.Normal);
+		okButton.SetGlowMode(ButtonState.Pressed);
 		okButton.SetHoverImage(null);
 		okButton.Dock = System.Windows.Forms.DockStyle.Right;
 		okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -328,8 +328,8 @@ public sealed class ScanSettingsDialog : Form
 		okButton.Location = new System.Drawing.Point(267, 5);
 		okButton.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		okButton.Name = StringTable.GetText(-399809861);
-		okButton.SetShadowMode(ImageLayout3.Normal);
-		okButton.SetFocusState(ImageLayout2.Center);
+		okButton.SetShadowMode(ImageLayout3.Horizontal);
+		okButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		okButton.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		okButton.Size = new System.Drawing.Size(86, 20);
 		okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -363,8 +363,8 @@ public sealed class ScanSettingsDialog : Form
 		spacerPanel.Name = StringTable.GetText(-399809895);
 		spacerPanel.Size = new System.Drawing.Size(10, 20);
 		spacerPanel.TabIndex = 36;
-		cancelButton.SetButtonStyle(ButtonStyle.Rounded);
-		cancelButton.SetToggleMode(GlowButton.ToggleMode.Normal);
+		cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
 		cancelButton.BackColor = System.Drawing.Color.Transparent;
 		cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -381,7 +381,7 @@ public sealed class ScanSettingsDialog : Form
 		cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		cancelButton.SetCornerRadius(8);
 		cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		cancelButton.SetGlowMode(ButtonState.Normal);
+		cancelButton.SetGlowMode(ButtonState.Pressed);
 		cancelButton.SetHoverImage(null);
 		cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
 		cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -393,8 +393,8 @@ public sealed class ScanSettingsDialog : Form
 		cancelButton.Location = new System.Drawing.Point(363, 5);
 		cancelButton.Margin = new System.Windows.Forms.Padding(0);
 		cancelButton.Name = StringTable.GetText(-399809935);
-		cancelButton.SetShadowMode(ImageLayout3.Normal);
-		cancelButton.SetFocusState(ImageLayout2.Center);
+		cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		cancelButton.Size = new System.Drawing.Size(86, 20);
 		cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		cancelButton.SetIconAlignment(ButtonBorderStyle.None);

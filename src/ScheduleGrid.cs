@@ -141,13 +141,13 @@ public sealed partial class ScheduleGrid : UserControl
 					base[i].startTime.GetTotalMinutes() < from.GetTotalMinutes() && base[i].endTime.GetTotalMinutes() > to.GetTotalMinutes())
 					if (i == 0)
 					{
-						columns[0].SetFrom(base[i].endTime);
+						columns[0].Set(base[i].endTime);
 					} else
 					{
 						int column = columns.FindColumnIndex(base[i].startTime);
 						if (column != -1)
 						{
-							columns[column].SetFrom(base[i].endTime);
+							columns[column].Set(base[i].endTime);
 						} else
 						{
 							columns.Add(new DateUtil.TimeOfDay(base[i].endTime));
@@ -229,7 +229,7 @@ public sealed partial class ScheduleGrid : UserControl
 				wasSelected = true;
 			}
 
-			base[index].startTime.SetFrom(start);
+			base[index].startTime.Set(start);
 			int target = -1;
 			for (int i = 0; i < Count; i++)
 				if (i != index && base[i].startTime.GetTotalMinutes() >= start.GetTotalMinutes())
@@ -285,14 +285,14 @@ public sealed partial class ScheduleGrid : UserControl
 				base[i].columnCount = CountColumns(base[i].startTime, base[i].endTime);
 				if (i == 0)
 				{
-					columns[0].SetFrom(base[i].endTime);
+					columns[0].Set(base[i].endTime);
 					column = 1;
 				} else
 				{
 					int found = columns.FindColumnIndex(base[i].startTime);
 					if (found != -1)
 					{
-						columns[found].SetFrom(base[i].endTime);
+						columns[found].Set(base[i].endTime);
 						column = found + 1;
 					} else
 					{
@@ -1513,7 +1513,7 @@ public sealed partial class ScheduleGrid : UserControl
 	{
 		TextPainter.FillRoundedRect(g, bounds, 2, new SolidBrush(backColor), flags);
 		TextPainter.DrawRoundedRect(g, bounds, 2, new Pen(backColor), flags);
-		TextPainter.DrawText(g, YToTime(y).ToShortString(), font, textColor, Color.FromArgb(0, 0, 0, 0), 0, new Rectangle(bounds.Left - 5, bounds.Top, bounds.Width + 10, bounds.Height), ContentAlignment.MiddleCenter,
+		TextPainter.DrawText(g, YToTime(y).ToString(), font, textColor, Color.FromArgb(0, 0, 0, 0), 0, new Rectangle(bounds.Left - 5, bounds.Top, bounds.Width + 10, bounds.Height), ContentAlignment.MiddleCenter,
 			TextRenderingHint.ClearTypeGridFit, StringTrimming.None);
 	}
 
@@ -1858,7 +1858,7 @@ public sealed partial class ScheduleGrid : UserControl
 						// offset of 75 px is 1h 30m.
 						DateUtil.TimeOfDay span = new DateUtil.TimeOfDay((Math.Abs(offset) / GetHourHeight()), (int)((float)(Math.Abs(offset) - Math.Abs(offset) / GetHourHeight() * GetHourHeight()) / (float)GetHourHeight() * 60f));
 						// Dragging down shows earlier times, so the sign is inverted.
-						int minutes = span.ToMinutes() * (offset < 0 ? 1 : -1);
+						int minutes = span.GetTotalMinutes() * (offset < 0 ? 1 : -1);
 						DateUtil.TimeOfDay target = new DateUtil.TimeOfDay(dragStartTime);
 						target.AddMinutes(minutes);
 						// The view moves only while the new top stays between the start hour and
@@ -2487,7 +2487,7 @@ public sealed partial class ScheduleGrid : UserControl
 			scrollTarget.SetTotalMinutes(GetEndHour() * 60 - GetVisibleTimeSpan().GetTotalMinutes());
 		} else
 		{
-			scrollTarget.SetFrom(time);
+			scrollTarget.Set(time);
 		}
 
 		if (currentTime.GetTotalMinutes() > scrollTarget.GetTotalMinutes())

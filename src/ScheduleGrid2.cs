@@ -795,7 +795,7 @@ public sealed class ScheduleGrid2 : UserControl
                     start = new DateUtil.TimeOfDay(Convert.ToDateTime(it[StringTable.GetText(-399940448)]).Hour, Convert.ToDateTime(it[StringTable.GetText(-399940448)]).Minute),
                     end = new DateUtil.TimeOfDay(Convert.ToDateTime(it[StringTable.GetText(-399875119)]).Hour, Convert.ToDateTime(it[StringTable.GetText(-399875119)]).Minute);
 
-                gph.FillRectangle(new SolidBrush(Color.FromArgb(100, 100, 100, 130)), new Rectangle(this.ContentLeft() + 3, this.TimeToY(start), this.Width - (this.ContentLeft() + 6), this.TimeToHeight(DateUtil.TimeOfDay.bpx(start, end))));
+                gph.FillRectangle(new SolidBrush(Color.FromArgb(100, 100, 100, 130)), new Rectangle(this.ContentLeft() + 3, this.TimeToY(start), this.Width - (this.ContentLeft() + 6), this.TimeToHeight(DateUtil.TimeOfDay.Between(start, end))));
             }
         }
     }
@@ -948,7 +948,7 @@ public sealed class ScheduleGrid2 : UserControl
     void HandleMouseWheel(object sender, MouseEventArgs e)
     {
         DateUtil.TimeOfDay time = new DateUtil.TimeOfDay(this.CursorTime());
-        time.bpy(30 * (e.Delta < 1 ? 1 : -1));
+        time.AddMinutes(30 * (e.Delta < 1 ? 1 : -1));
 
         this.CursorTime(this.ClampTime(time));
         this.Refresh();

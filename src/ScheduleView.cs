@@ -611,11 +611,11 @@ public sealed class ScheduleView : UserControl
 		DateUtil.TimeOfDay target = new DateUtil.TimeOfDay(this.grid.GetStartHour(), 0, 0);
 		if (this.grid.GetShowHourLabels())
 		{
-			target.bpx(this.grid.GetHeaderHeight(), 0, 0);
+			target.Set(this.grid.GetHeaderHeight(), 0, 0);
 		}
 		if (this.grid.GetItemCount() > 0)
 		{
-			target.bpx(this.grid.GetFirstItemStart());
+			target.Set(this.grid.GetFirstItemStart());
 		}
 		// Centring on the current time applies only when the selected day is today and the current
 		// hour lies within the start and end hours, inclusive at both ends.
@@ -632,12 +632,12 @@ public sealed class ScheduleView : UserControl
 					// The current time is moved back by half the visible span so that now lands
 					// mid-view. For example, at 14:30 with a four-hour visible span the centred
 					// value becomes 12:30.
-					centered.bpy(this.grid.GetVisibleTimeSpan().bpx() / 2 * -1);
+					centered.AddMinutes(this.grid.GetVisibleTimeSpan().GetTotalMinutes() / 2 * -1);
 					// The centred time is added only while the target has not fallen before the
 					// start hour.
 					if (target.Hours >= this.grid.GetStartHour())
 					{
-						target.bpx(centered);
+						target.Set(centered);
 					}
 				}
 			}

@@ -92,7 +92,7 @@ public sealed partial class ScheduleView2 : UserControl
 			time = new DateUtil.TimeOfDay(now.Hour, DateTime.Now.Minute);
 			// Moves the scroll point back by half the visible span to centre the current time,
 			// e.g. 14:00 with a 240-minute span scrolls to 12:00.
-			time.AddMinutes(-(planner.VisibleSpan().TotalMinutes() / 2));
+			time.AddMinutes(-(planner.VisibleSpan().GetTotalMinutes() / 2));
 			planner.ScrollTo(time);
 		}
 		else

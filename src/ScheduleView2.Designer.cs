@@ -2650,7 +2650,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         miniPanel.Name = StringTable.GetText(-399819956);
         miniPanel.Size = new System.Drawing.Size(1118, 30);
         miniPanel.TabIndex = 84;
-        navigator.SetButtonStyle(ButtonStyle.Gradient);
+        navigator.SetButtonStyle(ButtonStyle.MiddleCenter);
         navigator.BackColor = System.Drawing.Color.Transparent;
         navigator.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         navigator.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -2690,7 +2690,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         navigator.Location = new System.Drawing.Point(0, 0);
         navigator.Margin = new System.Windows.Forms.Padding(0);
         navigator.Name = StringTable.GetText(-399809617);
-        navigator.SetShadowMode(ImageLayout3.Center);
+        navigator.SetShadowMode(ImageLayout3.Horizontal);
         navigator.Size = new System.Drawing.Size(1118, 30);
         navigator.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         navigator.SetIconAlignment(ButtonBorderStyle.None);

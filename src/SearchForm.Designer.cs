@@ -103,7 +103,7 @@ public sealed partial class SearchForm {
         panelBottom.Name = StringTable.GetText(-399809854);
         panelBottom.Size = new System.Drawing.Size(998, 20);
         panelBottom.TabIndex = 18;
-        panelFiller.SetButtonStyle(ButtonStyle.Custom);
+        panelFiller.SetButtonStyle(ButtonStyle.MiddleCenter);
         panelFiller.BackColor = System.Drawing.Color.Transparent;
         panelFiller.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         panelFiller.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -126,7 +126,7 @@ public sealed partial class SearchForm {
         panelFiller.Location = new System.Drawing.Point(540, 0);
         panelFiller.Margin = new System.Windows.Forms.Padding(0);
         panelFiller.Name = StringTable.GetText(-399809617);
-        panelFiller.SetShadowMode(ImageLayout3.Center);
+        panelFiller.SetShadowMode(ImageLayout3.Horizontal);
         panelFiller.Size = new System.Drawing.Size(398, 20);
         panelFiller.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         panelFiller.SetIconAlignment(ButtonBorderStyle.None);
@@ -145,7 +145,7 @@ public sealed partial class SearchForm {
         panelFiller.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
         panelFiller.SetBackMidColor(System.Drawing.Color.LightGray);
         panelFiller.SetShowBorder(true);
-        btnOk.SetButtonStyle(ButtonStyle.Custom);
+        btnOk.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnOk.BackColor = System.Drawing.Color.Transparent;
         btnOk.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnOk.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -162,7 +162,7 @@ public sealed partial class SearchForm {
         btnOk.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnOk.SetCornerRadius(0);
         btnOk.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnOk.SetGlowMode(ButtonState.Highlight);
+        btnOk.SetGlowMode(ButtonState.Pressed);
         btnOk.SetHoverImage(null);
         btnOk.Dock = System.Windows.Forms.DockStyle.Right;
         btnOk.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -174,8 +174,8 @@ public sealed partial class SearchForm {
         btnOk.Location = new System.Drawing.Point(938, 0);
         btnOk.Margin = new System.Windows.Forms.Padding(0);
         btnOk.Name = StringTable.GetText(-399809861);
-        btnOk.SetShadowMode(ImageLayout3.Center);
-        btnOk.SetFocusState(ImageLayout2.Center);
+        btnOk.SetShadowMode(ImageLayout3.Horizontal);
+        btnOk.SetFocusState(ImageLayout2.GradientAndGlow);
         btnOk.Size = new System.Drawing.Size(30, 20);
         btnOk.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnOk.SetIconAlignment(ButtonBorderStyle.None);
@@ -201,7 +201,7 @@ public sealed partial class SearchForm {
         btnOk.SetAlternateTooltipText(string.Empty);
         btnOk.SetPressedImage(null);
         btnOk.Click += new System.EventHandler(btnOk_Click);
-        btnCancel.SetButtonStyle(ButtonStyle.Custom);
+        btnCancel.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnCancel.BackColor = System.Drawing.Color.Transparent;
         btnCancel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnCancel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -218,7 +218,7 @@ public sealed partial class SearchForm {
         btnCancel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnCancel.SetCornerRadius(0);
         btnCancel.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnCancel.SetGlowMode(ButtonState.Highlight);
+        btnCancel.SetGlowMode(ButtonState.Pressed);
         btnCancel.SetHoverImage(null);
         btnCancel.Dock = System.Windows.Forms.DockStyle.Right;
         btnCancel.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -230,8 +230,8 @@ public sealed partial class SearchForm {
         btnCancel.Location = new System.Drawing.Point(968, 0);
         btnCancel.Margin = new System.Windows.Forms.Padding(0);
         btnCancel.Name = StringTable.GetText(-399809935);
-        btnCancel.SetShadowMode(ImageLayout3.Center);
-        btnCancel.SetFocusState(ImageLayout2.Center);
+        btnCancel.SetShadowMode(ImageLayout3.Horizontal);
+        btnCancel.SetFocusState(ImageLayout2.GradientAndGlow);
         btnCancel.Size = new System.Drawing.Size(30, 20);
         btnCancel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnCancel.SetIconAlignment(ButtonBorderStyle.None);
@@ -267,7 +267,7 @@ public sealed partial class SearchForm {
         txtSearch.TabIndex = 55;
         toolTip.SetToolTip(txtSearch, StringTable.GetText(-399870993));
         txtSearch.TextChanged += new System.EventHandler(txtSearch_TextChanged);
-        btnKeyword.SetButtonStyle(ButtonStyle.Custom);
+        btnKeyword.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnKeyword.BackColor = System.Drawing.Color.Transparent;
         btnKeyword.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnKeyword.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -284,7 +284,7 @@ public sealed partial class SearchForm {
         btnKeyword.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnKeyword.SetCornerRadius(0);
         btnKeyword.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnKeyword.SetGlowMode(ButtonState.Highlight);
+        btnKeyword.SetGlowMode(ButtonState.Pressed);
         btnKeyword.SetHoverImage(null);
         btnKeyword.Dock = System.Windows.Forms.DockStyle.Left;
         btnKeyword.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -296,8 +296,8 @@ public sealed partial class SearchForm {
         btnKeyword.Location = new System.Drawing.Point(230, 0);
         btnKeyword.Margin = new System.Windows.Forms.Padding(0);
         btnKeyword.Name = StringTable.GetText(-399830447);
-        btnKeyword.SetShadowMode(ImageLayout3.Center);
-        btnKeyword.SetFocusState(ImageLayout2.Center);
+        btnKeyword.SetShadowMode(ImageLayout3.Horizontal);
+        btnKeyword.SetFocusState(ImageLayout2.GradientAndGlow);
         btnKeyword.Size = new System.Drawing.Size(95, 20);
         btnKeyword.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnKeyword.SetIconAlignment(ButtonBorderStyle.None);
@@ -324,7 +324,7 @@ public sealed partial class SearchForm {
         btnKeyword.SetAlternateTooltipText(string.Empty);
         btnKeyword.SetPressedImage(null);
         btnKeyword.Click += new System.EventHandler(btnKeyword_Click);
-        panelSeparator2.SetButtonStyle(ButtonStyle.Custom);
+        panelSeparator2.SetButtonStyle(ButtonStyle.MiddleCenter);
         panelSeparator2.BackColor = System.Drawing.Color.Transparent;
         panelSeparator2.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         panelSeparator2.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -347,7 +347,7 @@ public sealed partial class SearchForm {
         panelSeparator2.Location = new System.Drawing.Point(220, 0);
         panelSeparator2.Margin = new System.Windows.Forms.Padding(0);
         panelSeparator2.Name = StringTable.GetText(-399781363);
-        panelSeparator2.SetShadowMode(ImageLayout3.Center);
+        panelSeparator2.SetShadowMode(ImageLayout3.Horizontal);
         panelSeparator2.Size = new System.Drawing.Size(10, 20);
         panelSeparator2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         panelSeparator2.SetIconAlignment(ButtonBorderStyle.None);
@@ -367,7 +367,7 @@ public sealed partial class SearchForm {
         panelSeparator2.SetBackMidColor(System.Drawing.Color.LightGray);
         panelSeparator2.SetShowBorder(true);
         panelSeparator2.Visible = false;
-        btnMenu.SetButtonStyle(ButtonStyle.Custom);
+        btnMenu.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnMenu.BackColor = System.Drawing.Color.Transparent;
         btnMenu.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnMenu.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -384,7 +384,7 @@ public sealed partial class SearchForm {
         btnMenu.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnMenu.SetCornerRadius(0);
         btnMenu.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnMenu.SetGlowMode(ButtonState.Highlight);
+        btnMenu.SetGlowMode(ButtonState.Pressed);
         btnMenu.SetHoverImage(null);
         btnMenu.Dock = System.Windows.Forms.DockStyle.Left;
         btnMenu.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -396,8 +396,8 @@ public sealed partial class SearchForm {
         btnMenu.Location = new System.Drawing.Point(190, 0);
         btnMenu.Margin = new System.Windows.Forms.Padding(0);
         btnMenu.Name = StringTable.GetText(-399822120);
-        btnMenu.SetShadowMode(ImageLayout3.Center);
-        btnMenu.SetFocusState(ImageLayout2.Center);
+        btnMenu.SetShadowMode(ImageLayout3.Horizontal);
+        btnMenu.SetFocusState(ImageLayout2.GradientAndGlow);
         btnMenu.Size = new System.Drawing.Size(30, 20);
         btnMenu.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnMenu.SetIconAlignment(ButtonBorderStyle.None);
@@ -423,7 +423,7 @@ public sealed partial class SearchForm {
         btnMenu.SetPressedImage(null);
         btnMenu.Visible = false;
         btnMenu.MouseClick += new System.Windows.Forms.MouseEventHandler(btnMenu_MouseClick);
-        btnOption3.SetButtonStyle(ButtonStyle.Custom);
+        btnOption3.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnOption3.BackColor = System.Drawing.Color.Transparent;
         btnOption3.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnOption3.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -440,7 +440,7 @@ public sealed partial class SearchForm {
         btnOption3.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnOption3.SetCornerRadius(0);
         btnOption3.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnOption3.SetGlowMode(ButtonState.Highlight);
+        btnOption3.SetGlowMode(ButtonState.Pressed);
         btnOption3.SetHoverImage(null);
         btnOption3.Dock = System.Windows.Forms.DockStyle.Left;
         btnOption3.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -452,8 +452,8 @@ public sealed partial class SearchForm {
         btnOption3.Location = new System.Drawing.Point(160, 0);
         btnOption3.Margin = new System.Windows.Forms.Padding(0);
         btnOption3.Name = StringTable.GetText(-399822202);
-        btnOption3.SetShadowMode(ImageLayout3.Center);
-        btnOption3.SetFocusState(ImageLayout2.Center);
+        btnOption3.SetShadowMode(ImageLayout3.Horizontal);
+        btnOption3.SetFocusState(ImageLayout2.GradientAndGlow);
         btnOption3.Size = new System.Drawing.Size(30, 20);
         btnOption3.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnOption3.SetIconAlignment(ButtonBorderStyle.None);
@@ -480,7 +480,7 @@ public sealed partial class SearchForm {
         btnOption3.SetPressedImage(null);
         btnOption3.Visible = false;
         btnOption3.Click += new System.EventHandler(btnOption3_Click);
-        btnOption2.SetButtonStyle(ButtonStyle.Custom);
+        btnOption2.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnOption2.BackColor = System.Drawing.Color.Transparent;
         btnOption2.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnOption2.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -497,7 +497,7 @@ public sealed partial class SearchForm {
         btnOption2.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnOption2.SetCornerRadius(0);
         btnOption2.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnOption2.SetGlowMode(ButtonState.Highlight);
+        btnOption2.SetGlowMode(ButtonState.Pressed);
         btnOption2.SetHoverImage(null);
         btnOption2.Dock = System.Windows.Forms.DockStyle.Left;
         btnOption2.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -509,8 +509,8 @@ public sealed partial class SearchForm {
         btnOption2.Location = new System.Drawing.Point(130, 0);
         btnOption2.Margin = new System.Windows.Forms.Padding(0);
         btnOption2.Name = StringTable.GetText(-399871077);
-        btnOption2.SetShadowMode(ImageLayout3.Center);
-        btnOption2.SetFocusState(ImageLayout2.Center);
+        btnOption2.SetShadowMode(ImageLayout3.Horizontal);
+        btnOption2.SetFocusState(ImageLayout2.GradientAndGlow);
         btnOption2.Size = new System.Drawing.Size(30, 20);
         btnOption2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnOption2.SetIconAlignment(ButtonBorderStyle.None);
@@ -536,7 +536,7 @@ public sealed partial class SearchForm {
         btnOption2.SetAlternateTooltipText(string.Empty);
         btnOption2.SetPressedImage(null);
         btnOption2.Visible = false;
-        btnOption1.SetButtonStyle(ButtonStyle.Custom);
+        btnOption1.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnOption1.BackColor = System.Drawing.Color.Transparent;
         btnOption1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnOption1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -553,7 +553,7 @@ public sealed partial class SearchForm {
         btnOption1.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnOption1.SetCornerRadius(0);
         btnOption1.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnOption1.SetGlowMode(ButtonState.Highlight);
+        btnOption1.SetGlowMode(ButtonState.Pressed);
         btnOption1.SetHoverImage(null);
         btnOption1.Dock = System.Windows.Forms.DockStyle.Left;
         btnOption1.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -565,8 +565,8 @@ public sealed partial class SearchForm {
         btnOption1.Location = new System.Drawing.Point(100, 0);
         btnOption1.Margin = new System.Windows.Forms.Padding(0);
         btnOption1.Name = StringTable.GetText(-399826625);
-        btnOption1.SetShadowMode(ImageLayout3.Center);
-        btnOption1.SetFocusState(ImageLayout2.Center);
+        btnOption1.SetShadowMode(ImageLayout3.Horizontal);
+        btnOption1.SetFocusState(ImageLayout2.GradientAndGlow);
         btnOption1.Size = new System.Drawing.Size(30, 20);
         btnOption1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnOption1.SetIconAlignment(ButtonBorderStyle.None);
@@ -593,7 +593,7 @@ public sealed partial class SearchForm {
         btnOption1.SetPressedImage(null);
         btnOption1.Visible = false;
         btnOption1.Click += new System.EventHandler(btnOption1_Click);
-        panelSeparator1.SetButtonStyle(ButtonStyle.Custom);
+        panelSeparator1.SetButtonStyle(ButtonStyle.MiddleCenter);
         panelSeparator1.BackColor = System.Drawing.Color.Transparent;
         panelSeparator1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         panelSeparator1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -616,7 +616,7 @@ public sealed partial class SearchForm {
         panelSeparator1.Location = new System.Drawing.Point(90, 0);
         panelSeparator1.Margin = new System.Windows.Forms.Padding(0);
         panelSeparator1.Name = StringTable.GetText(-399871224);
-        panelSeparator1.SetShadowMode(ImageLayout3.Center);
+        panelSeparator1.SetShadowMode(ImageLayout3.Horizontal);
         panelSeparator1.Size = new System.Drawing.Size(10, 20);
         panelSeparator1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         panelSeparator1.SetIconAlignment(ButtonBorderStyle.None);
@@ -636,7 +636,7 @@ public sealed partial class SearchForm {
         panelSeparator1.SetBackMidColor(System.Drawing.Color.LightGray);
         panelSeparator1.SetShowBorder(true);
         panelSeparator1.Visible = false;
-        btnDelete.SetButtonStyle(ButtonStyle.Custom);
+        btnDelete.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnDelete.BackColor = System.Drawing.Color.Transparent;
         btnDelete.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnDelete.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -653,7 +653,7 @@ public sealed partial class SearchForm {
         btnDelete.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnDelete.SetCornerRadius(0);
         btnDelete.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnDelete.SetGlowMode(ButtonState.Highlight);
+        btnDelete.SetGlowMode(ButtonState.Pressed);
         btnDelete.SetHoverImage(null);
         btnDelete.Dock = System.Windows.Forms.DockStyle.Left;
         btnDelete.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -665,8 +665,8 @@ public sealed partial class SearchForm {
         btnDelete.Location = new System.Drawing.Point(60, 0);
         btnDelete.Margin = new System.Windows.Forms.Padding(0);
         btnDelete.Name = StringTable.GetText(-399812015);
-        btnDelete.SetShadowMode(ImageLayout3.Center);
-        btnDelete.SetFocusState(ImageLayout2.Center);
+        btnDelete.SetShadowMode(ImageLayout3.Horizontal);
+        btnDelete.SetFocusState(ImageLayout2.GradientAndGlow);
         btnDelete.Size = new System.Drawing.Size(30, 20);
         btnDelete.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnDelete.SetIconAlignment(ButtonBorderStyle.None);
@@ -691,7 +691,7 @@ public sealed partial class SearchForm {
         btnDelete.SetAlternateTooltipText(string.Empty);
         btnDelete.SetPressedImage(null);
         btnDelete.Visible = false;
-        btnEdit.SetButtonStyle(ButtonStyle.Custom);
+        btnEdit.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnEdit.BackColor = System.Drawing.Color.Transparent;
         btnEdit.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnEdit.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -708,7 +708,7 @@ public sealed partial class SearchForm {
         btnEdit.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnEdit.SetCornerRadius(0);
         btnEdit.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnEdit.SetGlowMode(ButtonState.Highlight);
+        btnEdit.SetGlowMode(ButtonState.Pressed);
         btnEdit.SetHoverImage(null);
         btnEdit.Dock = System.Windows.Forms.DockStyle.Left;
         btnEdit.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -720,8 +720,8 @@ public sealed partial class SearchForm {
         btnEdit.Location = new System.Drawing.Point(30, 0);
         btnEdit.Margin = new System.Windows.Forms.Padding(0);
         btnEdit.Name = StringTable.GetText(-399812065);
-        btnEdit.SetShadowMode(ImageLayout3.Center);
-        btnEdit.SetFocusState(ImageLayout2.Center);
+        btnEdit.SetShadowMode(ImageLayout3.Horizontal);
+        btnEdit.SetFocusState(ImageLayout2.GradientAndGlow);
         btnEdit.Size = new System.Drawing.Size(30, 20);
         btnEdit.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnEdit.SetIconAlignment(ButtonBorderStyle.None);
@@ -746,7 +746,7 @@ public sealed partial class SearchForm {
         btnEdit.SetAlternateTooltipText(string.Empty);
         btnEdit.SetPressedImage(null);
         btnEdit.Visible = false;
-        btnAdd.SetButtonStyle(ButtonStyle.Custom);
+        btnAdd.SetButtonStyle(ButtonStyle.MiddleCenter);
         btnAdd.BackColor = System.Drawing.Color.Transparent;
         btnAdd.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         btnAdd.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -763,7 +763,7 @@ public sealed partial class SearchForm {
         btnAdd.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         btnAdd.SetCornerRadius(0);
         btnAdd.Cursor = System.Windows.Forms.Cursors.Hand;
-        btnAdd.SetGlowMode(ButtonState.Highlight);
+        btnAdd.SetGlowMode(ButtonState.Pressed);
         btnAdd.SetHoverImage(null);
         btnAdd.Dock = System.Windows.Forms.DockStyle.Left;
         btnAdd.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -775,8 +775,8 @@ public sealed partial class SearchForm {
         btnAdd.Location = new System.Drawing.Point(0, 0);
         btnAdd.Margin = new System.Windows.Forms.Padding(0);
         btnAdd.Name = StringTable.GetText(-399811639);
-        btnAdd.SetShadowMode(ImageLayout3.Center);
-        btnAdd.SetFocusState(ImageLayout2.Center);
+        btnAdd.SetShadowMode(ImageLayout3.Horizontal);
+        btnAdd.SetFocusState(ImageLayout2.GradientAndGlow);
         btnAdd.Size = new System.Drawing.Size(30, 20);
         btnAdd.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         btnAdd.SetIconAlignment(ButtonBorderStyle.None);

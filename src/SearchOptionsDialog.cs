@@ -338,7 +338,7 @@ public sealed class SearchOptionsDialog : Form
 		this.keywordPicker.TabIndex = 114;
 		this.keywordPicker.SourceXml(string.Empty);
 		this.keywordPicker.SelectedXml(string.Empty);
-		this.statusPanel.SetButtonStyle(ButtonStyle.Callout);
+		this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.statusPanel.BackColor = System.Drawing.Color.Transparent;
 		this.statusPanel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.statusPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -361,7 +361,7 @@ public sealed class SearchOptionsDialog : Form
 		this.statusPanel.Location = new System.Drawing.Point(0, 0);
 		this.statusPanel.Margin = new System.Windows.Forms.Padding(0);
 		this.statusPanel.Name = StringTable.GetText(-399809617);
-		this.statusPanel.SetShadowMode(ImageLayout3.ImageBeforeText);
+		this.statusPanel.SetShadowMode(ImageLayout3.Horizontal);
 		this.statusPanel.Size = new System.Drawing.Size(625, 20);
 		this.statusPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.statusPanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -380,7 +380,7 @@ public sealed class SearchOptionsDialog : Form
 		this.statusPanel.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
 		this.statusPanel.SetBackMidColor(System.Drawing.Color.LightGray);
 		this.statusPanel.SetShowBorder(true);
-		this.okButton.SetButtonStyle(ButtonStyle.Callout);
+		this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.okButton.BackColor = System.Drawing.Color.Transparent;
 		this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -397,7 +397,7 @@ public sealed class SearchOptionsDialog : Form
 		this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.okButton.SetCornerRadius(0);
 		this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.okButton.SetGlowMode(ButtonState.Callout);
+		this.okButton.SetGlowMode(ButtonState.Pressed);
 		this.okButton.SetHoverImage(null);
 		this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
 		this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -409,8 +409,8 @@ public sealed class SearchOptionsDialog : Form
 		this.okButton.Location = new System.Drawing.Point(625, 0);
 		this.okButton.Margin = new System.Windows.Forms.Padding(0);
 		this.okButton.Name = StringTable.GetText(-399809861);
-		this.okButton.SetShadowMode(ImageLayout3.ImageBeforeText);
-		this.okButton.SetFocusState(ImageLayout2.Default);
+		this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.okButton.Size = new System.Drawing.Size(86, 20);
 		this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -436,7 +436,7 @@ public sealed class SearchOptionsDialog : Form
 		this.okButton.SetAlternateTooltipText(StringTable.GetText(-399809906));
 		this.okButton.SetPressedImage(null);
 		this.okButton.Click += new System.EventHandler(this.okButton_Click);
-		this.cancelButton.SetButtonStyle(ButtonStyle.Callout);
+		this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.cancelButton.BackColor = System.Drawing.Color.Transparent;
 		this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -453,7 +453,7 @@ public sealed class SearchOptionsDialog : Form
 		this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.cancelButton.SetCornerRadius(0);
 		this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.cancelButton.SetGlowMode(ButtonState.Callout);
+		this.cancelButton.SetGlowMode(ButtonState.Pressed);
 		this.cancelButton.SetHoverImage(null);
 		this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
 		this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -465,8 +465,8 @@ public sealed class SearchOptionsDialog : Form
 		this.cancelButton.Location = new System.Drawing.Point(711, 0);
 		this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
 		this.cancelButton.Name = StringTable.GetText(-399809935);
-		this.cancelButton.SetShadowMode(ImageLayout3.ImageBeforeText);
-		this.cancelButton.SetFocusState(ImageLayout2.Default);
+		this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.cancelButton.Size = new System.Drawing.Size(86, 20);
 		this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -436,7 +436,7 @@ public sealed class SearchTextBox : System.Windows.Forms.UserControl
         this.rightSideArc.SetLeftOffset(1);
         this.rightSideArc.Location = new System.Drawing.Point(198, 2);
         this.rightSideArc.Name = "rightSideArc";
-        this.rightSideArc.SetOrientation(ImageLayout3.None);
+        this.rightSideArc.SetOrientation(ImageLayout3.Vertical);
         this.rightSideArc.SetRightOffset(1);
         this.rightSideArc.Size = new System.Drawing.Size(8, 14);
         this.rightSideArc.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -459,7 +459,7 @@ public sealed class SearchTextBox : System.Windows.Forms.UserControl
         this.leftSideArc.SetLeftOffset(1);
         this.leftSideArc.Location = new System.Drawing.Point(19, 2);
         this.leftSideArc.Name = "leftSideArc";
-        this.leftSideArc.SetOrientation(ImageLayout3.None);
+        this.leftSideArc.SetOrientation(ImageLayout3.Vertical);
         this.leftSideArc.SetRightOffset(1);
         this.leftSideArc.Size = new System.Drawing.Size(8, 14);
         this.leftSideArc.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);

@@ -119,7 +119,7 @@ partial class SelectionDialog
         // 
         // btnOptions
         // 
-        this.btnOptions.SetButtonStyle(ButtonStyle.Flat);
+        this.btnOptions.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnOptions.BackColor = System.Drawing.Color.Transparent;
         this.btnOptions.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnOptions.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -142,7 +142,7 @@ partial class SelectionDialog
         this.btnOptions.Location = new System.Drawing.Point(540, 0);
         this.btnOptions.Margin = new System.Windows.Forms.Padding(0);
         this.btnOptions.Name = "btnOptions";
-        this.btnOptions.SetShadowMode(ImageLayout3.Center);
+        this.btnOptions.SetShadowMode(ImageLayout3.Horizontal);
         this.btnOptions.Size = new System.Drawing.Size(398, 20);
         this.btnOptions.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnOptions.SetIconAlignment(ButtonBorderStyle.None);
@@ -164,7 +164,7 @@ partial class SelectionDialog
         // 
         // btnSelect
         // 
-        this.btnSelect.SetButtonStyle(ButtonStyle.Flat);
+        this.btnSelect.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnSelect.BackColor = System.Drawing.Color.Transparent;
         this.btnSelect.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnSelect.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -179,7 +179,7 @@ partial class SelectionDialog
         this.btnSelect.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnSelect.SetCornerRadius(0);
         this.btnSelect.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnSelect.SetGlowMode(ButtonState.Normal);
+        this.btnSelect.SetGlowMode(ButtonState.Pressed);
         this.btnSelect.Dock = System.Windows.Forms.DockStyle.Right;
         this.btnSelect.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnSelect.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -190,8 +190,8 @@ partial class SelectionDialog
         this.btnSelect.Location = new System.Drawing.Point(938, 0);
         this.btnSelect.Margin = new System.Windows.Forms.Padding(0);
         this.btnSelect.Name = "btnClose";
-        this.btnSelect.SetShadowMode(ImageLayout3.Center);
-        this.btnSelect.SetFocusState(ImageLayout2.Center);
+        this.btnSelect.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnSelect.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnSelect.Size = new System.Drawing.Size(30, 20);
         this.btnSelect.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnSelect.SetIconAlignment(ButtonBorderStyle.None);
@@ -218,7 +218,7 @@ partial class SelectionDialog
         // 
         // btnCancel
         // 
-        this.btnCancel.SetButtonStyle(ButtonStyle.Flat);
+        this.btnCancel.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnCancel.BackColor = System.Drawing.Color.Transparent;
         this.btnCancel.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnCancel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -233,7 +233,7 @@ partial class SelectionDialog
         this.btnCancel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnCancel.SetCornerRadius(0);
         this.btnCancel.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnCancel.SetGlowMode(ButtonState.Normal);
+        this.btnCancel.SetGlowMode(ButtonState.Pressed);
         this.btnCancel.Dock = System.Windows.Forms.DockStyle.Right;
         this.btnCancel.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnCancel.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -244,8 +244,8 @@ partial class SelectionDialog
         this.btnCancel.Location = new System.Drawing.Point(968, 0);
         this.btnCancel.Margin = new System.Windows.Forms.Padding(0);
         this.btnCancel.Name = StringTable.GetText(-399809935);
-        this.btnCancel.SetShadowMode(ImageLayout3.Center);
-        this.btnCancel.SetFocusState(ImageLayout2.Center);
+        this.btnCancel.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnCancel.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnCancel.Size = new System.Drawing.Size(30, 20);
         this.btnCancel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnCancel.SetIconAlignment(ButtonBorderStyle.None);
@@ -285,7 +285,7 @@ partial class SelectionDialog
         // 
         // btnFind
         // 
-        this.btnFind.SetButtonStyle(ButtonStyle.Flat);
+        this.btnFind.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnFind.BackColor = System.Drawing.Color.Transparent;
         this.btnFind.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnFind.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -300,7 +300,7 @@ partial class SelectionDialog
         this.btnFind.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnFind.SetCornerRadius(0);
         this.btnFind.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnFind.SetGlowMode(ButtonState.Normal);
+        this.btnFind.SetGlowMode(ButtonState.Pressed);
         this.btnFind.Dock = System.Windows.Forms.DockStyle.Left;
         this.btnFind.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnFind.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -311,8 +311,8 @@ partial class SelectionDialog
         this.btnFind.Location = new System.Drawing.Point(230, 0);
         this.btnFind.Margin = new System.Windows.Forms.Padding(0);
         this.btnFind.Name = StringTable.GetText(-399830447);
-        this.btnFind.SetShadowMode(ImageLayout3.Center);
-        this.btnFind.SetFocusState(ImageLayout2.Center);
+        this.btnFind.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnFind.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnFind.Size = new System.Drawing.Size(95, 20);
         this.btnFind.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnFind.SetIconAlignment(ButtonBorderStyle.None);
@@ -340,7 +340,7 @@ partial class SelectionDialog
         // 
         // pnlSeparator2
         // 
-        this.pnlSeparator2.SetButtonStyle(ButtonStyle.Flat);
+        this.pnlSeparator2.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.pnlSeparator2.BackColor = System.Drawing.Color.Transparent;
         this.pnlSeparator2.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.pnlSeparator2.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -363,7 +363,7 @@ partial class SelectionDialog
         this.pnlSeparator2.Location = new System.Drawing.Point(220, 0);
         this.pnlSeparator2.Margin = new System.Windows.Forms.Padding(0);
         this.pnlSeparator2.Name = StringTable.GetText(-399781363);
-        this.pnlSeparator2.SetShadowMode(ImageLayout3.Center);
+        this.pnlSeparator2.SetShadowMode(ImageLayout3.Horizontal);
         this.pnlSeparator2.Size = new System.Drawing.Size(10, 20);
         this.pnlSeparator2.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.pnlSeparator2.SetIconAlignment(ButtonBorderStyle.None);
@@ -386,7 +386,7 @@ partial class SelectionDialog
         // 
         // btnMenu
         // 
-        this.btnMenu.SetButtonStyle(ButtonStyle.Flat);
+        this.btnMenu.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnMenu.BackColor = System.Drawing.Color.Transparent;
         this.btnMenu.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnMenu.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -401,7 +401,7 @@ partial class SelectionDialog
         this.btnMenu.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnMenu.SetCornerRadius(0);
         this.btnMenu.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnMenu.SetGlowMode(ButtonState.Normal);
+        this.btnMenu.SetGlowMode(ButtonState.Pressed);
         this.btnMenu.Dock = System.Windows.Forms.DockStyle.Left;
         this.btnMenu.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnMenu.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -412,8 +412,8 @@ partial class SelectionDialog
         this.btnMenu.Location = new System.Drawing.Point(190, 0);
         this.btnMenu.Margin = new System.Windows.Forms.Padding(0);
         this.btnMenu.Name = StringTable.GetText(-399822120);
-        this.btnMenu.SetShadowMode(ImageLayout3.Center);
-        this.btnMenu.SetFocusState(ImageLayout2.Center);
+        this.btnMenu.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnMenu.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnMenu.Size = new System.Drawing.Size(30, 20);
         this.btnMenu.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnMenu.SetIconAlignment(ButtonBorderStyle.None);
@@ -440,7 +440,7 @@ partial class SelectionDialog
         // 
         // btnExport
         // 
-        this.btnExport.SetButtonStyle(ButtonStyle.Flat);
+        this.btnExport.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnExport.BackColor = System.Drawing.Color.Transparent;
         this.btnExport.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnExport.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -455,7 +455,7 @@ partial class SelectionDialog
         this.btnExport.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnExport.SetCornerRadius(0);
         this.btnExport.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnExport.SetGlowMode(ButtonState.Normal);
+        this.btnExport.SetGlowMode(ButtonState.Pressed);
         this.btnExport.Dock = System.Windows.Forms.DockStyle.Left;
         this.btnExport.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnExport.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -466,8 +466,8 @@ partial class SelectionDialog
         this.btnExport.Location = new System.Drawing.Point(160, 0);
         this.btnExport.Margin = new System.Windows.Forms.Padding(0);
         this.btnExport.Name = StringTable.GetText(-399822202);
-        this.btnExport.SetShadowMode(ImageLayout3.Center);
-        this.btnExport.SetFocusState(ImageLayout2.Center);
+        this.btnExport.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnExport.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnExport.Size = new System.Drawing.Size(30, 20);
         this.btnExport.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnExport.SetIconAlignment(ButtonBorderStyle.None);
@@ -495,7 +495,7 @@ partial class SelectionDialog
         // 
         // btnSort
         // 
-        this.btnSort.SetButtonStyle(ButtonStyle.Flat);
+        this.btnSort.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnSort.BackColor = System.Drawing.Color.Transparent;
         this.btnSort.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnSort.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -510,7 +510,7 @@ partial class SelectionDialog
         this.btnSort.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnSort.SetCornerRadius(0);
         this.btnSort.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnSort.SetGlowMode(ButtonState.Normal);
+        this.btnSort.SetGlowMode(ButtonState.Pressed);
         this.btnSort.Dock = System.Windows.Forms.DockStyle.Left;
         this.btnSort.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnSort.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -521,8 +521,8 @@ partial class SelectionDialog
         this.btnSort.Location = new System.Drawing.Point(130, 0);
         this.btnSort.Margin = new System.Windows.Forms.Padding(0);
         this.btnSort.Name = StringTable.GetText(-399871077);
-        this.btnSort.SetShadowMode(ImageLayout3.Center);
-        this.btnSort.SetFocusState(ImageLayout2.Center);
+        this.btnSort.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnSort.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnSort.Size = new System.Drawing.Size(30, 20);
         this.btnSort.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnSort.SetIconAlignment(ButtonBorderStyle.None);
@@ -550,7 +550,7 @@ partial class SelectionDialog
         // 
         // btnFilter
         // 
-        this.btnFilter.SetButtonStyle(ButtonStyle.Flat);
+        this.btnFilter.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnFilter.BackColor = System.Drawing.Color.Transparent;
         this.btnFilter.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnFilter.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -565,7 +565,7 @@ partial class SelectionDialog
         this.btnFilter.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnFilter.SetCornerRadius(0);
         this.btnFilter.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnFilter.SetGlowMode(ButtonState.Normal);
+        this.btnFilter.SetGlowMode(ButtonState.Pressed);
         this.btnFilter.Dock = System.Windows.Forms.DockStyle.Left;
         this.btnFilter.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnFilter.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -576,8 +576,8 @@ partial class SelectionDialog
         this.btnFilter.Location = new System.Drawing.Point(100, 0);
         this.btnFilter.Margin = new System.Windows.Forms.Padding(0);
         this.btnFilter.Name = StringTable.GetText(-399826625);
-        this.btnFilter.SetShadowMode(ImageLayout3.Center);
-        this.btnFilter.SetFocusState(ImageLayout2.Center);
+        this.btnFilter.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnFilter.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnFilter.Size = new System.Drawing.Size(30, 20);
         this.btnFilter.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnFilter.SetIconAlignment(ButtonBorderStyle.None);
@@ -605,7 +605,7 @@ partial class SelectionDialog
         // 
         // pnlSeparator1
         // 
-        this.pnlSeparator1.SetButtonStyle(ButtonStyle.Flat);
+        this.pnlSeparator1.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.pnlSeparator1.BackColor = System.Drawing.Color.Transparent;
         this.pnlSeparator1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.pnlSeparator1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -628,7 +628,7 @@ partial class SelectionDialog
         this.pnlSeparator1.Location = new System.Drawing.Point(90, 0);
         this.pnlSeparator1.Margin = new System.Windows.Forms.Padding(0);
         this.pnlSeparator1.Name = StringTable.GetText(-399871224);
-        this.pnlSeparator1.SetShadowMode(ImageLayout3.Center);
+        this.pnlSeparator1.SetShadowMode(ImageLayout3.Horizontal);
         this.pnlSeparator1.Size = new System.Drawing.Size(10, 20);
         this.pnlSeparator1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.pnlSeparator1.SetIconAlignment(ButtonBorderStyle.None);
@@ -651,7 +651,7 @@ partial class SelectionDialog
         // 
         // btnRemove
         // 
-        this.btnRemove.SetButtonStyle(ButtonStyle.Flat);
+        this.btnRemove.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnRemove.BackColor = System.Drawing.Color.Transparent;
         this.btnRemove.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnRemove.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -666,7 +666,7 @@ partial class SelectionDialog
         this.btnRemove.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnRemove.SetCornerRadius(0);
         this.btnRemove.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnRemove.SetGlowMode(ButtonState.Normal);
+        this.btnRemove.SetGlowMode(ButtonState.Pressed);
         this.btnRemove.Dock = System.Windows.Forms.DockStyle.Left;
         this.btnRemove.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnRemove.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -677,8 +677,8 @@ partial class SelectionDialog
         this.btnRemove.Location = new System.Drawing.Point(60, 0);
         this.btnRemove.Margin = new System.Windows.Forms.Padding(0);
         this.btnRemove.Name = StringTable.GetText(-399812015);
-        this.btnRemove.SetShadowMode(ImageLayout3.Center);
-        this.btnRemove.SetFocusState(ImageLayout2.Center);
+        this.btnRemove.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnRemove.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnRemove.Size = new System.Drawing.Size(30, 20);
         this.btnRemove.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnRemove.SetIconAlignment(ButtonBorderStyle.None);
@@ -704,7 +704,7 @@ partial class SelectionDialog
         // 
         // btnShow
         // 
-        this.btnShow.SetButtonStyle(ButtonStyle.Flat);
+        this.btnShow.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnShow.BackColor = System.Drawing.Color.Transparent;
         this.btnShow.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.btnShow.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -719,7 +719,7 @@ partial class SelectionDialog
         this.btnShow.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.btnShow.SetCornerRadius(0);
         this.btnShow.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btnShow.SetGlowMode(ButtonState.Normal);
+        this.btnShow.SetGlowMode(ButtonState.Pressed);
         this.btnShow.Dock = System.Windows.Forms.DockStyle.Left;
         this.btnShow.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnShow.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -730,8 +730,8 @@ partial class SelectionDialog
         this.btnShow.Location = new System.Drawing.Point(30, 0);
         this.btnShow.Margin = new System.Windows.Forms.Padding(0);
         this.btnShow.Name = StringTable.GetText(-399812065);
-        this.btnShow.SetShadowMode(ImageLayout3.Center);
-        this.btnShow.SetFocusState(ImageLayout2.Center);
+        this.btnShow.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnShow.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnShow.Size = new System.Drawing.Size(30, 20);
         this.btnShow.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.btnShow.SetIconAlignment(ButtonBorderStyle.None);
@@ -757,7 +757,7 @@ partial class SelectionDialog
         // 
         // oButton00
         // 
-        this.oButton00.SetButtonStyle(ButtonStyle.Flat);
+        this.oButton00.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.oButton00.BackColor = System.Drawing.Color.Transparent;
         this.oButton00.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.oButton00.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -772,7 +772,7 @@ partial class SelectionDialog
         this.oButton00.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.oButton00.SetCornerRadius(0);
         this.oButton00.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.oButton00.SetGlowMode(ButtonState.Normal);
+        this.oButton00.SetGlowMode(ButtonState.Pressed);
         this.oButton00.Dock = System.Windows.Forms.DockStyle.Left;
         this.oButton00.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.oButton00.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -783,8 +783,8 @@ partial class SelectionDialog
         this.oButton00.Location = new System.Drawing.Point(0, 0);
         this.oButton00.Margin = new System.Windows.Forms.Padding(0);
         this.oButton00.Name = StringTable.GetText(-399811639);
-        this.oButton00.SetShadowMode(ImageLayout3.Center);
-        this.oButton00.SetFocusState(ImageLayout2.Center);
+        this.oButton00.SetShadowMode(ImageLayout3.Horizontal);
+        this.oButton00.SetFocusState(ImageLayout2.GradientAndGlow);
         this.oButton00.Size = new System.Drawing.Size(30, 20);
         this.oButton00.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.oButton00.SetIconAlignment(ButtonBorderStyle.None);

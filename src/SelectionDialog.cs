@@ -91,7 +91,7 @@ public sealed partial class SelectionDialog : Form {
     // Update the filter button state
     private void subShowFunctionsOrNot() {
         // If the current filter applies, let the filter button pulse
-        if (oItemList.ExtraFilter != null && MarkupBuilder.BlankMarkerOne.bpo(strPriKy, oItemList.ExtraFilter, false) != string.Empty) {
+        if (oItemList.ExtraFilter != null && MarkupBuilder.BlankMarkerOne.ExtractValue(strPriKy, oItemList.ExtraFilter, false) != string.Empty) {
             // The button pulses only while an extra filter is set and it yields a non-empty
             // expression for the current table. A null filter always stops the pulsing.
             btnFilter.SetPulsing(true);

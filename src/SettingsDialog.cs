@@ -839,7 +839,7 @@ public sealed partial class SettingsDialog : Form
         // 
         // btn_GridRowInfoPanelColor
         // 
-        messagePanel.SetButtonStyle(ButtonStyle.Flat);
+        messagePanel.SetButtonStyle(ButtonStyle.MiddleCenter);
         messagePanel.BackColor = Color.Transparent;
         messagePanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         messagePanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -862,7 +862,7 @@ public sealed partial class SettingsDialog : Form
         messagePanel.Location = new Point(0, 0);
         messagePanel.Margin = new Padding(0);
         messagePanel.Name = "btn_GridRowInfoPanelColor";
-        messagePanel.SetShadowMode(ImageLayout3.Center);
+        messagePanel.SetShadowMode(ImageLayout3.Horizontal);
         messagePanel.Size = new Size(536, 20);
         messagePanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         messagePanel.SetIconAlignment(ButtonBorderStyle.None);
@@ -884,7 +884,7 @@ public sealed partial class SettingsDialog : Form
         // 
         // btn_Ok
         // 
-        okButton.SetButtonStyle(ButtonStyle.Flat);
+        okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         okButton.BackColor = Color.Transparent;
         okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -901,7 +901,7 @@ public sealed partial class SettingsDialog : Form
         okButton.SetCompositingQuality(CompositingQuality.HighQuality);
         okButton.SetCornerRadius(0);
         okButton.Cursor = Cursors.Hand;
-        okButton.SetGlowMode(ButtonState.Normal);
+        okButton.SetGlowMode(ButtonState.Pressed);
         okButton.SetHoverImage(null);
         okButton.Dock = DockStyle.Right;
         okButton.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -913,8 +913,8 @@ public sealed partial class SettingsDialog : Form
         okButton.Location = new Point(536, 0);
         okButton.Margin = new Padding(0);
         okButton.Name = "btn_Ok";
-        okButton.SetShadowMode(ImageLayout3.Center);
-        okButton.SetFocusState(ImageLayout2.Center);
+        okButton.SetShadowMode(ImageLayout3.Horizontal);
+        okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         okButton.Size = new Size(86, 20);
         okButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         okButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -943,7 +943,7 @@ public sealed partial class SettingsDialog : Form
         // 
         // btn_CancelChanges
         // 
-        cancelButton.SetButtonStyle(ButtonStyle.Flat);
+        cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
         cancelButton.BackColor = Color.Transparent;
         cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
         cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -960,7 +960,7 @@ public sealed partial class SettingsDialog : Form
         cancelButton.SetCompositingQuality(CompositingQuality.HighQuality);
         cancelButton.SetCornerRadius(0);
         cancelButton.Cursor = Cursors.Hand;
-        cancelButton.SetGlowMode(ButtonState.Normal);
+        cancelButton.SetGlowMode(ButtonState.Pressed);
         cancelButton.SetHoverImage(null);
         cancelButton.Dock = DockStyle.Right;
         cancelButton.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -972,8 +972,8 @@ public sealed partial class SettingsDialog : Form
         cancelButton.Location = new Point(622, 0);
         cancelButton.Margin = new Padding(0);
         cancelButton.Name = "btn_CancelChanges";
-        cancelButton.SetShadowMode(ImageLayout3.Center);
-        cancelButton.SetFocusState(ImageLayout2.Center);
+        cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         cancelButton.Size = new Size(86, 20);
         cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
         cancelButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -602,8 +602,8 @@ public sealed class SettingsForm2 : Form
 		//
 		// applyButton
 		//
-		applyButton.SetButtonStyle(ButtonStyle.Rounded);
-		applyButton.SetToggleMode(GlowButton.ToggleMode.Push);
+		applyButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		applyButton.SetToggleMode(GlowButton.ToggleMode.None);
 		applyButton.BackColor = Color.Transparent;
 		applyButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		applyButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -620,7 +620,7 @@ public sealed class SettingsForm2 : Form
 		applyButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		applyButton.SetCornerRadius(8);
 		applyButton.Cursor = Cursors.Hand;
-		applyButton.SetGlowMode(ButtonState.Normal);
+		applyButton.SetGlowMode(ButtonState.Pressed);
 		applyButton.SetHoverImage(null);
 		applyButton.Font = new Font(StringTable.GetText(-399803699), 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
 		applyButton.ForeColor = Color.Green;
@@ -632,8 +632,8 @@ public sealed class SettingsForm2 : Form
 		applyButton.Location = new Point(150, 204);
 		applyButton.Margin = new Padding(6, 5, 6, 5);
 		applyButton.Name = StringTable.GetText(-399814861);
-		applyButton.SetShadowMode(ImageLayout3.Left);
-		applyButton.SetFocusState(ImageLayout2.Center);
+		applyButton.SetShadowMode(ImageLayout3.Horizontal);
+		applyButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		applyButton.Size = new Size(394, 50);
 		applyButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		applyButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -891,8 +891,8 @@ public sealed class SettingsForm2 : Form
 		//
 		// okButton
 		//
-		okButton.SetButtonStyle(ButtonStyle.Rounded);
-		okButton.SetToggleMode(GlowButton.ToggleMode.Push);
+		okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		okButton.SetToggleMode(GlowButton.ToggleMode.None);
 		okButton.BackColor = Color.Transparent;
 		okButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		okButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -909,7 +909,7 @@ public sealed class SettingsForm2 : Form
 		okButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		okButton.SetCornerRadius(8);
 		okButton.Cursor = Cursors.Hand;
-		okButton.SetGlowMode(ButtonState.Normal);
+		okButton.SetGlowMode(ButtonState.Pressed);
 		okButton.SetHoverImage(null);
 		okButton.Dock = DockStyle.Right;
 		okButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -921,8 +921,8 @@ public sealed class SettingsForm2 : Form
 		okButton.Location = new Point(335, 5);
 		okButton.Margin = new Padding(10, 0, 10, 0);
 		okButton.Name = StringTable.GetText(-399809861);
-		okButton.SetShadowMode(ImageLayout3.Left);
-		okButton.SetFocusState(ImageLayout2.Center);
+		okButton.SetShadowMode(ImageLayout3.Horizontal);
+		okButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		okButton.Padding = new Padding(10, 0, 10, 0);
 		okButton.Size = new Size(86, 20);
 		okButton.SetSmoothingMode(SmoothingMode.AntiAlias);
@@ -964,8 +964,8 @@ public sealed class SettingsForm2 : Form
 		//
 		// cancelButton
 		//
-		cancelButton.SetButtonStyle(ButtonStyle.Rounded);
-		cancelButton.SetToggleMode(GlowButton.ToggleMode.Push);
+		cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
 		cancelButton.BackColor = Color.Transparent;
 		cancelButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		cancelButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -982,7 +982,7 @@ public sealed class SettingsForm2 : Form
 		cancelButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		cancelButton.SetCornerRadius(8);
 		cancelButton.Cursor = Cursors.Hand;
-		cancelButton.SetGlowMode(ButtonState.Normal);
+		cancelButton.SetGlowMode(ButtonState.Pressed);
 		cancelButton.SetHoverImage(null);
 		cancelButton.Dock = DockStyle.Right;
 		cancelButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -994,8 +994,8 @@ public sealed class SettingsForm2 : Form
 		cancelButton.Location = new Point(431, 5);
 		cancelButton.Margin = new Padding(0);
 		cancelButton.Name = StringTable.GetText(-399809935);
-		cancelButton.SetShadowMode(ImageLayout3.Left);
-		cancelButton.SetFocusState(ImageLayout2.Center);
+		cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+		cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		cancelButton.Size = new Size(86, 20);
 		cancelButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		cancelButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1025,8 +1025,8 @@ public sealed class SettingsForm2 : Form
 		//
 		// closeButton
 		//
-		closeButton.SetButtonStyle(ButtonStyle.Rounded);
-		closeButton.SetToggleMode(GlowButton.ToggleMode.Push);
+		closeButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+		closeButton.SetToggleMode(GlowButton.ToggleMode.None);
 		closeButton.BackColor = Color.Transparent;
 		closeButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		closeButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -1043,7 +1043,7 @@ public sealed class SettingsForm2 : Form
 		closeButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		closeButton.SetCornerRadius(8);
 		closeButton.Cursor = Cursors.Hand;
-		closeButton.SetGlowMode(ButtonState.Normal);
+		closeButton.SetGlowMode(ButtonState.Pressed);
 		closeButton.SetHoverImage(null);
 		closeButton.Dock = DockStyle.Right;
 		closeButton.Font = new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1055,8 +1055,8 @@ public sealed class SettingsForm2 : Form
 		closeButton.Location = new Point(517, 5);
 		closeButton.Margin = new Padding(0);
 		closeButton.Name = StringTable.GetText(-399809988);
-		closeButton.SetShadowMode(ImageLayout3.Left);
-		closeButton.SetFocusState(ImageLayout2.Center);
+		closeButton.SetShadowMode(ImageLayout3.Horizontal);
+		closeButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		closeButton.Size = new Size(86, 20);
 		closeButton.SetSmoothingMode(SmoothingMode.AntiAlias);
 		closeButton.SetIconAlignment(ButtonBorderStyle.None);

@@ -505,7 +505,7 @@ public sealed class SupplierPicker : UserControl
         this.pnlName.Name = StringTable.GetText(-399889775);
         this.pnlName.Size = new Size(250, 22);
         this.pnlName.TabIndex = 156;
-        this.btnPick.SetButtonStyle(ButtonStyle.Glass);
+        this.btnPick.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnPick.BackColor = Color.Transparent;
         this.btnPick.SetHighlightColor(Color.FromArgb(254, 255, 255, 255));
         this.btnPick.SetHoverHighlightColor(Color.FromArgb(254, 255, 255, 255));
@@ -520,7 +520,7 @@ public sealed class SupplierPicker : UserControl
         this.btnPick.SetCompositingQuality(CompositingQuality.HighQuality);
         this.btnPick.SetCornerRadius(0);
         this.btnPick.Cursor = Cursors.Hand;
-        this.btnPick.SetGlowMode(ButtonState.Soft);
+        this.btnPick.SetGlowMode(ButtonState.Hover);
         this.btnPick.Dock = DockStyle.Right;
         this.btnPick.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.btnPick.SetTextHighlightColor(Color.AliceBlue);
@@ -531,8 +531,8 @@ public sealed class SupplierPicker : UserControl
         this.btnPick.Location = new Point(225, 0);
         this.btnPick.Margin = new Padding(0);
         this.btnPick.Name = StringTable.GetText(-399889847);
-        this.btnPick.SetShadowMode(ImageLayout3.Center);
-        this.btnPick.SetFocusState(ImageLayout2.Right);
+        this.btnPick.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnPick.SetFocusState(ImageLayout2.Gradient);
         this.btnPick.Size = new Size(25, 22);
         this.btnPick.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.btnPick.SetIconAlignment(ButtonBorderStyle.None);
@@ -556,7 +556,7 @@ public sealed class SupplierPicker : UserControl
         this.btnPick.SetGradientMidColor(Color.FromArgb(217, 240, 252));
         this.btnPick.SetAnimateHover(true);
         this.btnPick.MouseClick += new MouseEventHandler(this.btnPick_MouseClick);
-        this.btnClear.SetButtonStyle(ButtonStyle.Glass);
+        this.btnClear.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnClear.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
         this.btnClear.BackColor = Color.Transparent;
         this.btnClear.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -572,7 +572,7 @@ public sealed class SupplierPicker : UserControl
         this.btnClear.SetCompositingQuality(CompositingQuality.HighQuality);
         this.btnClear.SetCornerRadius(2);
         this.btnClear.Cursor = Cursors.Hand;
-        this.btnClear.SetGlowMode(ButtonState.Glow);
+        this.btnClear.SetGlowMode(ButtonState.Pressed);
         this.btnClear.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.btnClear.ForeColor = SystemColors.ControlText;
         this.btnClear.SetTextHighlightColor(Color.AliceBlue);
@@ -583,8 +583,8 @@ public sealed class SupplierPicker : UserControl
         this.btnClear.Location = new Point(315, 20);
         this.btnClear.Margin = new Padding(0);
         this.btnClear.Name = StringTable.GetText(-399812015);
-        this.btnClear.SetShadowMode(ImageLayout3.Center);
-        this.btnClear.SetFocusState(ImageLayout2.Center);
+        this.btnClear.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnClear.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnClear.Size = new Size(25, 22);
         this.btnClear.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.btnClear.SetIconAlignment(ButtonBorderStyle.None);
@@ -608,7 +608,7 @@ public sealed class SupplierPicker : UserControl
         this.btnClear.SetGradientMidColor(Color.LightGray);
         this.btnClear.SetAnimateHover(true);
         this.btnClear.Click += new EventHandler(this.btnClear_Click);
-        this.btnNew.SetButtonStyle(ButtonStyle.Glass);
+        this.btnNew.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnNew.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
         this.btnNew.BackColor = Color.Transparent;
         this.btnNew.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -624,7 +624,7 @@ public sealed class SupplierPicker : UserControl
         this.btnNew.SetCompositingQuality(CompositingQuality.HighQuality);
         this.btnNew.SetCornerRadius(2);
         this.btnNew.Cursor = Cursors.Hand;
-        this.btnNew.SetGlowMode(ButtonState.Glow);
+        this.btnNew.SetGlowMode(ButtonState.Pressed);
         this.btnNew.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.btnNew.SetTextHighlightColor(Color.AliceBlue);
         this.btnNew.SetNormalImage((Bitmap)componentResourceManager.GetObject(StringTable.GetText(-399811587)));
@@ -634,8 +634,8 @@ public sealed class SupplierPicker : UserControl
         this.btnNew.Location = new Point(290, 20);
         this.btnNew.Margin = new Padding(0);
         this.btnNew.Name = StringTable.GetText(-399811639);
-        this.btnNew.SetShadowMode(ImageLayout3.Center);
-        this.btnNew.SetFocusState(ImageLayout2.Center);
+        this.btnNew.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnNew.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnNew.Size = new Size(25, 22);
         this.btnNew.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.btnNew.SetIconAlignment(ButtonBorderStyle.None);
@@ -659,7 +659,7 @@ public sealed class SupplierPicker : UserControl
         this.btnNew.SetGradientMidColor(Color.LightGray);
         this.btnNew.SetAnimateHover(true);
         this.btnNew.Click += new EventHandler(this.btnNew_Click);
-        this.btnEdit.SetButtonStyle(ButtonStyle.Glass);
+        this.btnEdit.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.btnEdit.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
         this.btnEdit.BackColor = Color.Transparent;
         this.btnEdit.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -675,7 +675,7 @@ public sealed class SupplierPicker : UserControl
         this.btnEdit.SetCompositingQuality(CompositingQuality.HighQuality);
         this.btnEdit.SetCornerRadius(2);
         this.btnEdit.Cursor = Cursors.Hand;
-        this.btnEdit.SetGlowMode(ButtonState.Glow);
+        this.btnEdit.SetGlowMode(ButtonState.Pressed);
         this.btnEdit.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.btnEdit.SetTextHighlightColor(Color.AliceBlue);
         this.btnEdit.SetNormalImage((Bitmap)componentResourceManager.GetObject(StringTable.GetText(-399812048)));
@@ -685,8 +685,8 @@ public sealed class SupplierPicker : UserControl
         this.btnEdit.Location = new Point(265, 20);
         this.btnEdit.Margin = new Padding(0);
         this.btnEdit.Name = StringTable.GetText(-399812065);
-        this.btnEdit.SetShadowMode(ImageLayout3.Center);
-        this.btnEdit.SetFocusState(ImageLayout2.Center);
+        this.btnEdit.SetShadowMode(ImageLayout3.Horizontal);
+        this.btnEdit.SetFocusState(ImageLayout2.GradientAndGlow);
         this.btnEdit.Size = new Size(25, 22);
         this.btnEdit.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.btnEdit.SetIconAlignment(ButtonBorderStyle.None);

@@ -278,14 +278,14 @@ public sealed partial class Dialogs
 			// Input Menunggu Respond
 			bool Result = false;
 			TextEntryForm oInput = new TextEntryForm();
-			oInput.InputText = Text;
+			oInput.pcs_nome = Text;
 
 			oInput.Text = Title;
 			if (oInput.ShowDialog() == DialogResult.OK)
 			{
-				Text = oInput.InputText;
-				Width = oInput.InputWidth;
-				Multiline = oInput.IsMultiline;
+				Text = oInput.pcs_nome;
+				Width = oInput.MaxCount;
+				Multiline = oInput.ShowAll;
 				Result = true;
 			}
 			oInput.Dispose();
@@ -635,7 +635,7 @@ public sealed partial class Dialogs
 			frmUser.SelectedIndex = AppConfig.PendingId;
 			if (frmUser.ShowDialog() == DialogResult.OK)
 			{
-				Result = ImportService.Import(frmUser.SelectedIndex);
+				Result = ImportService.TrySetCurrent(frmUser.SelectedIndex);
 			}
 			frmUser.Dispose();
 			return Result;

@@ -254,8 +254,8 @@ sealed public class TextEntryForm : System.Windows.Forms.Form
         // 
         // okButton
         // 
-        this.okButton.SetButtonStyle(ButtonStyle.Rounded);
-        this.okButton.SetToggleMode(GlowButton.ToggleMode.Push);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.okButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -272,7 +272,7 @@ sealed public class TextEntryForm : System.Windows.Forms.Form
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(8);
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.okButton.SetGlowMode(ButtonState.Normal);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.SetHoverImage(null);
         this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.okButton.Font = new System.Drawing.Font("Lucida Sans Unicode", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -284,8 +284,8 @@ sealed public class TextEntryForm : System.Windows.Forms.Form
         this.okButton.Location = new System.Drawing.Point(98, 5);
         this.okButton.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.okButton.Name = "okButton";
-        this.okButton.SetShadowMode(ImageLayout3.Center);
-        this.okButton.SetFocusState(ImageLayout2.Center);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.okButton.Size = new System.Drawing.Size(86, 20);
         this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -325,8 +325,8 @@ sealed public class TextEntryForm : System.Windows.Forms.Form
         // 
         // cancelButton
         // 
-        this.cancelButton.SetButtonStyle(ButtonStyle.Rounded);
-        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.Push);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -343,7 +343,7 @@ sealed public class TextEntryForm : System.Windows.Forms.Form
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(8);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Normal);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage(null);
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font("Lucida Sans Unicode", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -355,8 +355,8 @@ sealed public class TextEntryForm : System.Windows.Forms.Form
         this.cancelButton.Location = new System.Drawing.Point(194, 5);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = "cancelButton";
-        this.cancelButton.SetShadowMode(ImageLayout3.Center);
-        this.cancelButton.SetFocusState(ImageLayout2.Center);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);

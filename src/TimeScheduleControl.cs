@@ -833,9 +833,9 @@ public sealed partial class TimeScheduleControl : UserControl
 		// Times before SelectedTime map above the top edge (negative y), and later times map below
 		// it.
 		if ((pTime.Hours < SelectedTime.Hours) || ((pTime.Hours == SelectedTime.Hours) && (pTime.Minutes < SelectedTime.Minutes)))
-			result = -GetVerticalPosition(DateUtil.TimeOfDay.Subtract(pTime, SelectedTime));
+			result = -GetVerticalPosition(DateUtil.TimeOfDay.Between(pTime, SelectedTime));
 		else
-			result = GetVerticalPosition(DateUtil.TimeOfDay.Subtract(SelectedTime, pTime));
+			result = GetVerticalPosition(DateUtil.TimeOfDay.Between(SelectedTime, pTime));
 		return result;
 	}
 	private int GetVerticalPosition(DateUtil.TimeOfDay pTime)
@@ -950,7 +950,7 @@ public sealed partial class TimeScheduleControl : UserControl
 			// Dragging up (negative dy) moves the view later, and dragging down moves it earlier.
 			// With HourHeight 50, a 75 px upward drag is 1 h 30 min, so the offset is +90 minutes
 			// from DragAnchorTime.
-			int num2 = time.ToMinutes() * ((num < 0) ? 1 : -1);
+			int num2 = time.GetTotalMinutes() * ((num < 0) ? 1 : -1);
 			// The offset is applied to the time captured at mouse-down, not to the current
 			// SelectedTime, so every move event recomputes from the same anchor.
 			DateUtil.TimeOfDay time2 = new DateUtil.TimeOfDay(DragAnchorTime);
@@ -1000,14 +1000,14 @@ public sealed partial class TimeScheduleControl : UserControl
 		// the visible span, so the window never scrolls past EndHour.
 		if (ptime.Hours < StartHour()) {
 			AutoTarget.Set(StartHour(), 0, 0);
-		} else if (ptime.TotalMinutes() > (EndHour() * 60) - VisibleSpan().TotalMinutes()) {
-			AutoTarget.SetTotalMinutes((EndHour() * 60) - VisibleSpan().TotalMinutes());
+		} else if (ptime.GetTotalMinutes() > (EndHour() * 60) - VisibleSpan().GetTotalMinutes()) {
+			AutoTarget.SetTotalMinutes((EndHour() * 60) - VisibleSpan().GetTotalMinutes());
 		} else {
 			AutoTarget.Set(ptime);
 		}
 
 		//Определяем какой ход надо сделать - прямой или обратный
-		if (SelectedTime.TotalMinutes() > AutoTarget.TotalMinutes()) {
+		if (SelectedTime.GetTotalMinutes() > AutoTarget.GetTotalMinutes()) {
 			AutoTarDirect = ScrollDirection.Backward;
 		} else {
 			AutoTarDirect = ScrollDirection.Forward;
@@ -1027,18 +1027,18 @@ public sealed partial class TimeScheduleControl : UserControl
 		SelectedTime.AddMinutes(AutoSpeed * (AutoTarDirect == ScrollDirection.Backward ? -1 : 1));
 
 		// 2. Проверяем, не проехали ли
-		if (((AutoTarDirect == ScrollDirection.Backward) && (SelectedTime.TotalMinutes() < AutoTarget.TotalMinutes())) || ((AutoTarDirect == ScrollDirection.Forward) && (SelectedTime.TotalMinutes() > AutoTarget.TotalMinutes())))
-			SelectedTime.SetTotalMinutes(AutoTarget.TotalMinutes());
+		if (((AutoTarDirect == ScrollDirection.Backward) && (SelectedTime.GetTotalMinutes() < AutoTarget.GetTotalMinutes())) || ((AutoTarDirect == ScrollDirection.Forward) && (SelectedTime.GetTotalMinutes() > AutoTarget.GetTotalMinutes())))
+			SelectedTime.SetTotalMinutes(AutoTarget.GetTotalMinutes());
 
 		// 3. Отрисовываем состояние
 		Refresh();
 
 		// 4. Меняем скорость, если надо
-		if ((Math.Abs(SelectedTime.TotalMinutes() - AutoTarget.TotalMinutes()) < 2 * 60) && (AutoSpeed > 1)) // Если осталось меньше 2 часов, то тормозим
+		if ((Math.Abs(SelectedTime.GetTotalMinutes() - AutoTarget.GetTotalMinutes()) < 2 * 60) && (AutoSpeed > 1)) // Если осталось меньше 2 часов, то тормозим
 			AutoSpeed--;
 
 		// 5. Проверяем, не пора ли заканчивать
-		if (SelectedTime.TotalMinutes() == AutoTarget.TotalMinutes()) {
+		if (SelectedTime.GetTotalMinutes() == AutoTarget.GetTotalMinutes()) {
 			AutoTimer.Enabled = false;
 			SetEnabled(true);
 		}

@@ -198,7 +198,7 @@ private void InitializeComponent()
     // 
     // statusPanel
     // 
-    this.statusPanel.SetButtonStyle(ButtonStyle.Rounded);
+    this.statusPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.statusPanel.BackColor = System.Drawing.Color.Transparent;
     this.statusPanel.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
     this.statusPanel.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -221,7 +221,7 @@ private void InitializeComponent()
     this.statusPanel.Location = new System.Drawing.Point(90, 0);
     this.statusPanel.Margin = new System.Windows.Forms.Padding(0);
     this.statusPanel.Name = StringTable.GetText(-399809617);
-    this.statusPanel.SetShadowMode(((ImageLayout3)(ImageLayout3.Center)));
+    this.statusPanel.SetShadowMode(((ImageLayout3)(ImageLayout3.Horizontal)));
     this.statusPanel.Size = new System.Drawing.Size(358, 20);
     this.statusPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.statusPanel.SetIconAlignment(((ButtonBorderStyle)(ButtonBorderStyle.None)));
@@ -243,7 +243,7 @@ private void InitializeComponent()
     // 
     // deleteButton
     // 
-    this.deleteButton.SetButtonStyle(ButtonStyle.Rounded);
+    this.deleteButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.deleteButton.BackColor = System.Drawing.Color.Transparent;
     this.deleteButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
     this.deleteButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -258,7 +258,7 @@ private void InitializeComponent()
     this.deleteButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.deleteButton.SetCornerRadius(0);
     this.deleteButton.Cursor = System.Windows.Forms.Cursors.Hand;
-    this.deleteButton.SetGlowMode(((ButtonState)(ButtonState.Normal)));
+    this.deleteButton.SetGlowMode(((ButtonState)(ButtonState.Pressed)));
     this.deleteButton.Dock = System.Windows.Forms.DockStyle.Left;
     this.deleteButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
     this.deleteButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -269,8 +269,8 @@ private void InitializeComponent()
     this.deleteButton.Location = new System.Drawing.Point(60, 0);
     this.deleteButton.Margin = new System.Windows.Forms.Padding(0);
     this.deleteButton.Name = StringTable.GetText(-399812015);
-    this.deleteButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Center)));
-    this.deleteButton.SetFocusState(((ImageLayout2)(ImageLayout2.Center)));
+    this.deleteButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Horizontal)));
+    this.deleteButton.SetFocusState(((ImageLayout2)(ImageLayout2.GradientAndGlow)));
     this.deleteButton.Size = new System.Drawing.Size(30, 20);
     this.deleteButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.deleteButton.SetIconAlignment(((ButtonBorderStyle)(ButtonBorderStyle.None)));
@@ -296,7 +296,7 @@ private void InitializeComponent()
     // 
     // renameButton
     // 
-    this.renameButton.SetButtonStyle(ButtonStyle.Rounded);
+    this.renameButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.renameButton.BackColor = System.Drawing.Color.Transparent;
     this.renameButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
     this.renameButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -311,7 +311,7 @@ private void InitializeComponent()
     this.renameButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.renameButton.SetCornerRadius(0);
     this.renameButton.Cursor = System.Windows.Forms.Cursors.Hand;
-    this.renameButton.SetGlowMode(((ButtonState)(ButtonState.Normal)));
+    this.renameButton.SetGlowMode(((ButtonState)(ButtonState.Pressed)));
     this.renameButton.Dock = System.Windows.Forms.DockStyle.Left;
     this.renameButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
     this.renameButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -322,8 +322,8 @@ private void InitializeComponent()
     this.renameButton.Location = new System.Drawing.Point(30, 0);
     this.renameButton.Margin = new System.Windows.Forms.Padding(0);
     this.renameButton.Name = StringTable.GetText(-399812065);
-    this.renameButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Center)));
-    this.renameButton.SetFocusState(((ImageLayout2)(ImageLayout2.Center)));
+    this.renameButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Horizontal)));
+    this.renameButton.SetFocusState(((ImageLayout2)(ImageLayout2.GradientAndGlow)));
     this.renameButton.Size = new System.Drawing.Size(30, 20);
     this.renameButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.renameButton.SetIconAlignment(((ButtonBorderStyle)(ButtonBorderStyle.None)));
@@ -349,7 +349,7 @@ private void InitializeComponent()
     // 
     // addButton
     // 
-    this.addButton.SetButtonStyle(ButtonStyle.Rounded);
+    this.addButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.addButton.BackColor = System.Drawing.Color.Transparent;
     this.addButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
     this.addButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -364,7 +364,7 @@ private void InitializeComponent()
     this.addButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.addButton.SetCornerRadius(0);
     this.addButton.Cursor = System.Windows.Forms.Cursors.Hand;
-    this.addButton.SetGlowMode(((ButtonState)(ButtonState.Normal)));
+    this.addButton.SetGlowMode(((ButtonState)(ButtonState.Pressed)));
     this.addButton.Dock = System.Windows.Forms.DockStyle.Left;
     this.addButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
     this.addButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -375,8 +375,8 @@ private void InitializeComponent()
     this.addButton.Location = new System.Drawing.Point(0, 0);
     this.addButton.Margin = new System.Windows.Forms.Padding(0);
     this.addButton.Name = StringTable.GetText(-399811639);
-    this.addButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Center)));
-    this.addButton.SetFocusState(((ImageLayout2)(ImageLayout2.Center)));
+    this.addButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Horizontal)));
+    this.addButton.SetFocusState(((ImageLayout2)(ImageLayout2.GradientAndGlow)));
     this.addButton.Size = new System.Drawing.Size(30, 20);
     this.addButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.addButton.SetIconAlignment(((ButtonBorderStyle)(ButtonBorderStyle.None)));
@@ -402,7 +402,7 @@ private void InitializeComponent()
     // 
     // okButton
     // 
-    this.okButton.SetButtonStyle(ButtonStyle.Rounded);
+    this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.okButton.BackColor = System.Drawing.Color.Transparent;
     this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
     this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -417,7 +417,7 @@ private void InitializeComponent()
     this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.okButton.SetCornerRadius(0);
     this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-    this.okButton.SetGlowMode(((ButtonState)(ButtonState.Normal)));
+    this.okButton.SetGlowMode(((ButtonState)(ButtonState.Pressed)));
     this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
     this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
     this.okButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -428,8 +428,8 @@ private void InitializeComponent()
     this.okButton.Location = new System.Drawing.Point(448, 0);
     this.okButton.Margin = new System.Windows.Forms.Padding(0);
     this.okButton.Name = StringTable.GetText(-399809861);
-    this.okButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Center)));
-    this.okButton.SetFocusState(((ImageLayout2)(ImageLayout2.Center)));
+    this.okButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Horizontal)));
+    this.okButton.SetFocusState(((ImageLayout2)(ImageLayout2.GradientAndGlow)));
     this.okButton.Size = new System.Drawing.Size(86, 20);
     this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.okButton.SetIconAlignment(((ButtonBorderStyle)(ButtonBorderStyle.None)));
@@ -456,7 +456,7 @@ private void InitializeComponent()
     // 
     // cancelButton
     // 
-    this.cancelButton.SetButtonStyle(ButtonStyle.Rounded);
+    this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
     this.cancelButton.BackColor = System.Drawing.Color.Transparent;
     this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
     this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
@@ -471,7 +471,7 @@ private void InitializeComponent()
     this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
     this.cancelButton.SetCornerRadius(0);
     this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-    this.cancelButton.SetGlowMode(((ButtonState)(ButtonState.Normal)));
+    this.cancelButton.SetGlowMode(((ButtonState)(ButtonState.Pressed)));
     this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
     this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
     this.cancelButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -482,8 +482,8 @@ private void InitializeComponent()
     this.cancelButton.Location = new System.Drawing.Point(534, 0);
     this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
     this.cancelButton.Name = StringTable.GetText(-399809935);
-    this.cancelButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Center)));
-    this.cancelButton.SetFocusState(((ImageLayout2)(ImageLayout2.Center)));
+    this.cancelButton.SetShadowMode(((ImageLayout3)(ImageLayout3.Horizontal)));
+    this.cancelButton.SetFocusState(((ImageLayout2)(ImageLayout2.GradientAndGlow)));
     this.cancelButton.Size = new System.Drawing.Size(86, 20);
     this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
     this.cancelButton.SetIconAlignment(((ButtonBorderStyle)(ButtonBorderStyle.None)));

@@ -1021,8 +1021,8 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.moveUpButton.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
         this.toolTip.SetToolTip(this.moveUpButton, StringTable.GetText(-399809396));
         this.moveUpButton.Click += new System.EventHandler(this.moveUpMenuItem_Click);
-        this.okButton.SetButtonStyle(ButtonStyle.Tile);
-        this.okButton.SetToggleMode(GlowButton.ToggleMode.Constrain);
+        this.okButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.okButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.okButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1039,7 +1039,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.okButton.SetCornerRadius(8);
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.okButton.SetGlowMode(ButtonState.Highlighted);
+        this.okButton.SetGlowMode(ButtonState.Pressed);
         this.okButton.SetHoverImage((System.Drawing.Bitmap)null);
         this.okButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1051,8 +1051,8 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.okButton.Location = new System.Drawing.Point(398, 5);
         this.okButton.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.okButton.Name = StringTable.GetText(-399809861);
-        this.okButton.SetShadowMode(ImageLayout3.Vertical);
-        this.okButton.SetFocusState(ImageLayout2.Center);
+        this.okButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.okButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.okButton.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
         this.okButton.Size = new System.Drawing.Size(86, 20);
         this.okButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -1086,8 +1086,8 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.spacerPanel.Name = StringTable.GetText(-399809895);
         this.spacerPanel.Size = new System.Drawing.Size(10, 20);
         this.spacerPanel.TabIndex = 36;
-        this.cancelButton.SetButtonStyle(ButtonStyle.Tile);
-        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.Constrain);
+        this.cancelButton.SetButtonStyle(ButtonStyle.MiddleCenter);
+        this.cancelButton.SetToggleMode(GlowButton.ToggleMode.None);
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.cancelButton.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -1104,7 +1104,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.cancelButton.SetCornerRadius(8);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.cancelButton.SetGlowMode(ButtonState.Highlighted);
+        this.cancelButton.SetGlowMode(ButtonState.Pressed);
         this.cancelButton.SetHoverImage((System.Drawing.Bitmap)null);
         this.cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         this.cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1116,8 +1116,8 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.cancelButton.Location = new System.Drawing.Point(494, 5);
         this.cancelButton.Margin = new System.Windows.Forms.Padding(0);
         this.cancelButton.Name = StringTable.GetText(-399809935);
-        this.cancelButton.SetShadowMode(ImageLayout3.Vertical);
-        this.cancelButton.SetFocusState(ImageLayout2.Center);
+        this.cancelButton.SetShadowMode(ImageLayout3.Horizontal);
+        this.cancelButton.SetFocusState(ImageLayout2.GradientAndGlow);
         this.cancelButton.Size = new System.Drawing.Size(86, 20);
         this.cancelButton.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.cancelButton.SetIconAlignment(ButtonBorderStyle.None);
@@ -1143,7 +1143,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.cancelButton.SetAlternateTooltipText(string.Empty);
         this.cancelButton.SetPressedImage((System.Drawing.Bitmap)null);
         this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
-        this.divider.SetAlignment(DividerControl.LineAlignment.Separator);
+        this.divider.SetAlignment(DividerControl.LineAlignment.Center);
         this.divider.BackColor = System.Drawing.Color.Transparent;
         this.divider.SetEndOffset(1);
         this.divider.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
@@ -1154,7 +1154,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.divider.SetLeftOffset(1);
         this.divider.Location = new System.Drawing.Point(85, 5);
         this.divider.Name = StringTable.GetText(-399811973);
-        this.divider.SetOrientation(ImageLayout3.Horizontal);
+        this.divider.SetOrientation(ImageLayout3.Vertical);
         this.divider.SetRightOffset(1);
         this.divider.Size = new System.Drawing.Size(8, 20);
         this.divider.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);

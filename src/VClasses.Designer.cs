@@ -113,7 +113,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.panel1.Size = new System.Drawing.Size(355, 20);
 		this.panel1.TabIndex = 17;
 			// flashPanel1
-		this.flashPanel1.SetButtonStyle(ButtonStyle.Rounded);
+		this.flashPanel1.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.flashPanel1.BackColor = System.Drawing.Color.Transparent;
 		this.flashPanel1.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.flashPanel1.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -133,7 +133,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.flashPanel1.Location = new System.Drawing.Point(0, 0);
 		this.flashPanel1.Margin = new System.Windows.Forms.Padding(0);
 		this.flashPanel1.Name = StringTable.GetText(-399809617);
-		this.flashPanel1.SetShadowMode(ImageLayout3.Tile);
+		this.flashPanel1.SetShadowMode(ImageLayout3.Horizontal);
 		this.flashPanel1.Size = new System.Drawing.Size(183, 20);
 		this.flashPanel1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.flashPanel1.SetIconAlignment(ButtonBorderStyle.None);
@@ -148,7 +148,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.flashPanel1.SetBackTopColor(System.Drawing.Color.WhiteSmoke);
 		this.flashPanel1.SetBackMidColor(System.Drawing.Color.LightGray);
 			// btnValider
-		this.btnValider.SetButtonStyle(ButtonStyle.Rounded);
+		this.btnValider.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnValider.BackColor = System.Drawing.Color.Transparent;
 		this.btnValider.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnValider.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -162,7 +162,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.btnValider.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnValider.SetCornerRadius(0);
 		this.btnValider.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnValider.SetGlowMode(ButtonState.Hover);
+		this.btnValider.SetGlowMode(ButtonState.Pressed);
 		this.btnValider.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnValider.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.btnValider.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -171,8 +171,8 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.btnValider.Location = new System.Drawing.Point(183, 0);
 		this.btnValider.Margin = new System.Windows.Forms.Padding(0);
 		this.btnValider.Name = "btnValider";
-		this.btnValider.SetShadowMode(ImageLayout3.Tile);
-		this.btnValider.SetFocusState(ImageLayout2.Tile);
+		this.btnValider.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnValider.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnValider.Size = new System.Drawing.Size(86, 20);
 		this.btnValider.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnValider.SetIconAlignment(ButtonBorderStyle.None);
@@ -190,7 +190,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.btnValider.SetGradientMidColor(System.Drawing.Color.LightGray);
 		this.btnValider.Click += new EventHandler(this.btnValider_Click);
 			// btnAnnuler
-		this.btnAnnuler.SetButtonStyle(ButtonStyle.Rounded);
+		this.btnAnnuler.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnAnnuler.BackColor = System.Drawing.Color.Transparent;
 		this.btnAnnuler.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnAnnuler.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -204,7 +204,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.btnAnnuler.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnAnnuler.SetCornerRadius(0);
 		this.btnAnnuler.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnAnnuler.SetGlowMode(ButtonState.Hover);
+		this.btnAnnuler.SetGlowMode(ButtonState.Pressed);
 		this.btnAnnuler.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnAnnuler.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.btnAnnuler.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -213,8 +213,8 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.btnAnnuler.Location = new System.Drawing.Point(269, 0);
 		this.btnAnnuler.Margin = new System.Windows.Forms.Padding(0);
 		this.btnAnnuler.Name = "btnAnnuler";
-		this.btnAnnuler.SetShadowMode(ImageLayout3.Tile);
-		this.btnAnnuler.SetFocusState(ImageLayout2.Tile);
+		this.btnAnnuler.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnAnnuler.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnAnnuler.Size = new System.Drawing.Size(86, 20);
 		this.btnAnnuler.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnAnnuler.SetIconAlignment(ButtonBorderStyle.None);
@@ -253,7 +253,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.previewBox.TabStop = false;
 		this.previewBox.Click += new EventHandler(this.pbLogo_Click);
 		// btnLogoAdd
-		this.btnLogoAdd.SetButtonStyle(ButtonStyle.Rounded);
+		this.btnLogoAdd.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.btnLogoAdd.BackColor = System.Drawing.Color.Transparent;
 		this.btnLogoAdd.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnLogoAdd.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -267,7 +267,7 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.btnLogoAdd.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnLogoAdd.SetCornerRadius(2);
 		this.btnLogoAdd.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnLogoAdd.SetGlowMode(ButtonState.Hover);
+		this.btnLogoAdd.SetGlowMode(ButtonState.Pressed);
 		this.btnLogoAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.btnLogoAdd.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
 		this.btnLogoAdd.SetNormalImage((System.Drawing.Bitmap)(resources.GetObject("btnLogoAdd.Image")));
@@ -275,8 +275,8 @@ public sealed class ImageEditDialog : System.Windows.Forms.Form
 		this.btnLogoAdd.Location = new System.Drawing.Point(318, 10);
 		this.btnLogoAdd.Margin = new System.Windows.Forms.Padding(0);
 		this.btnLogoAdd.Name = "btnLogoAdd";
-		this.btnLogoAdd.SetShadowMode(ImageLayout3.Tile);
-		this.btnLogoAdd.SetFocusState(ImageLayout2.Tile);
+		this.btnLogoAdd.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnLogoAdd.SetFocusState(ImageLayout2.GradientAndGlow);
 		this.btnLogoAdd.Size = new System.Drawing.Size(29, 20);
 		this.btnLogoAdd.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnLogoAdd.SetIconAlignment(ButtonBorderStyle.None);
@@ -453,8 +453,8 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.panel1.TabIndex = 198;
 		this.panel1.SetPrimaryColor(System.Drawing.Color.White);
 			// btnValider
-		this.btnValider.SetButtonStyle(ButtonStyle.Rounded);
-		this.btnValider.SetToggleMode(GlowButton.ToggleMode.Push);
+		this.btnValider.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnValider.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnValider.BackColor = System.Drawing.Color.Transparent;
 		this.btnValider.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnValider.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -471,7 +471,7 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.btnValider.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnValider.SetCornerRadius(8);
 		this.btnValider.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnValider.SetGlowMode(ButtonState.Pressed);
+		this.btnValider.SetGlowMode(ButtonState.Hover);
 		this.btnValider.SetHoverImage(null);
 		this.btnValider.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnValider.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -483,8 +483,8 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.btnValider.Location = new System.Drawing.Point(112, 5);
 		this.btnValider.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this.btnValider.Name = "btnValider";
-		this.btnValider.SetShadowMode(ImageLayout3.Tile);
-		this.btnValider.SetFocusState(ImageLayout2.Center);
+		this.btnValider.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnValider.SetFocusState(ImageLayout2.Gradient);
 		this.btnValider.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
 		this.btnValider.Size = new System.Drawing.Size(86, 20);
 		this.btnValider.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
@@ -520,8 +520,8 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.spacerPanel1.Size = new System.Drawing.Size(10, 20);
 		this.spacerPanel1.TabIndex = 36;
 			// btnAnnuler
-		this.btnAnnuler.SetButtonStyle(ButtonStyle.Rounded);
-		this.btnAnnuler.SetToggleMode(GlowButton.ToggleMode.Push);
+		this.btnAnnuler.SetButtonStyle(ButtonStyle.MiddleCenter);
+		this.btnAnnuler.SetToggleMode(GlowButton.ToggleMode.None);
 		this.btnAnnuler.BackColor = System.Drawing.Color.Transparent;
 		this.btnAnnuler.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
 		this.btnAnnuler.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -538,7 +538,7 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.btnAnnuler.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.btnAnnuler.SetCornerRadius(8);
 		this.btnAnnuler.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnAnnuler.SetGlowMode(ButtonState.Pressed);
+		this.btnAnnuler.SetGlowMode(ButtonState.Hover);
 		this.btnAnnuler.SetHoverImage(null);
 		this.btnAnnuler.Dock = System.Windows.Forms.DockStyle.Right;
 		this.btnAnnuler.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -550,8 +550,8 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.btnAnnuler.Location = new System.Drawing.Point(208, 5);
 		this.btnAnnuler.Margin = new System.Windows.Forms.Padding(0);
 		this.btnAnnuler.Name = "btnAnnuler";
-		this.btnAnnuler.SetShadowMode(ImageLayout3.Tile);
-		this.btnAnnuler.SetFocusState(ImageLayout2.Center);
+		this.btnAnnuler.SetShadowMode(ImageLayout3.Horizontal);
+		this.btnAnnuler.SetFocusState(ImageLayout2.Gradient);
 		this.btnAnnuler.Size = new System.Drawing.Size(86, 20);
 		this.btnAnnuler.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.btnAnnuler.SetIconAlignment(ButtonBorderStyle.None);

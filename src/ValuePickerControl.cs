@@ -360,7 +360,7 @@ public sealed class ValuePickerControl : UserControl {
         divider.SetLeftOffset(1);
         divider.Location = new Point(29, 0);
         divider.Name = StringTable.GetText(-399826607);
-        divider.SetOrientation(ImageLayout3.Horizontal);
+        divider.SetOrientation(ImageLayout3.Vertical);
         divider.SetRightOffset(1);
         divider.Size = new Size(10, 16);
         divider.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);

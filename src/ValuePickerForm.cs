@@ -201,7 +201,7 @@ public sealed class ValuePickerForm : Form
         this.toolStripMenuItem2.Size = new System.Drawing.Size(102, 22);
         this.toolStripMenuItem2.Text = StringTable.GetText(-399777975);
         //botonAceptar
-        this.botonAceptar.SetButtonStyle(ButtonStyle.Rounded);
+        this.botonAceptar.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.botonAceptar.BackColor = System.Drawing.Color.Transparent;
         this.botonAceptar.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.botonAceptar.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -218,7 +218,7 @@ public sealed class ValuePickerForm : Form
         this.botonAceptar.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.botonAceptar.SetCornerRadius(0);
         this.botonAceptar.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.botonAceptar.SetGlowMode(ButtonState.Normal);
+        this.botonAceptar.SetGlowMode(ButtonState.Pressed);
         this.botonAceptar.SetHoverImage(null);
         this.botonAceptar.Dock = System.Windows.Forms.DockStyle.Right;
         this.botonAceptar.Font = new System.Drawing.Font(StringTable.GetText(-399803699), (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -230,8 +230,8 @@ public sealed class ValuePickerForm : Form
         this.botonAceptar.Location = new System.Drawing.Point(26, 0);
         this.botonAceptar.Margin = new System.Windows.Forms.Padding(0);
         this.botonAceptar.Name = StringTable.GetText(-399809861);
-        this.botonAceptar.SetShadowMode(ImageLayout3.Center);
-        this.botonAceptar.SetFocusState(ImageLayout2.Center);
+        this.botonAceptar.SetShadowMode(ImageLayout3.Horizontal);
+        this.botonAceptar.SetFocusState(ImageLayout2.GradientAndGlow);
         this.botonAceptar.Size = new System.Drawing.Size(30, 20);
         this.botonAceptar.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.botonAceptar.SetIconAlignment(ButtonBorderStyle.None);
@@ -258,7 +258,7 @@ public sealed class ValuePickerForm : Form
         this.botonAceptar.SetPressedImage(null);
         this.botonAceptar.Click += new System.EventHandler(this.boton_AbrirCarpeta_MouseClick);
         //botonCancelar
-        this.botonCancelar.SetButtonStyle(ButtonStyle.Rounded);
+        this.botonCancelar.SetButtonStyle(ButtonStyle.MiddleCenter);
         this.botonCancelar.BackColor = System.Drawing.Color.Transparent;
         this.botonCancelar.SetHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
         this.botonCancelar.SetHoverHighlightColor(System.Drawing.Color.FromArgb(100, 255, 255, 255));
@@ -275,7 +275,7 @@ public sealed class ValuePickerForm : Form
         this.botonCancelar.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.botonCancelar.SetCornerRadius(0);
         this.botonCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.botonCancelar.SetGlowMode(ButtonState.Normal);
+        this.botonCancelar.SetGlowMode(ButtonState.Pressed);
         this.botonCancelar.SetHoverImage(null);
         this.botonCancelar.Dock = System.Windows.Forms.DockStyle.Right;
         this.botonCancelar.Font = new System.Drawing.Font(StringTable.GetText(-399803699), (float)8.25, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -287,8 +287,8 @@ public sealed class ValuePickerForm : Form
         this.botonCancelar.Location = new System.Drawing.Point(56, 0);
         this.botonCancelar.Margin = new System.Windows.Forms.Padding(0);
         this.botonCancelar.Name = StringTable.GetText(-399809935);
-        this.botonCancelar.SetShadowMode(ImageLayout3.Center);
-        this.botonCancelar.SetFocusState(ImageLayout2.Center);
+        this.botonCancelar.SetShadowMode(ImageLayout3.Horizontal);
+        this.botonCancelar.SetFocusState(ImageLayout2.GradientAndGlow);
         this.botonCancelar.Size = new System.Drawing.Size(30, 20);
         this.botonCancelar.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.botonCancelar.SetIconAlignment(ButtonBorderStyle.None);

@@ -282,7 +282,7 @@ public sealed class ValueSelector : UserControl
 		pickButton = new GlowButton();
 		selectorPanel.SuspendLayout();
 		SuspendLayout();
-		selectorPanel.SetButtonStyle(ButtonStyle.Glass);
+		selectorPanel.SetButtonStyle(ButtonStyle.MiddleCenter);
 		selectorPanel.BackColor = Color.Transparent;
 		selectorPanel.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		selectorPanel.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -308,10 +308,10 @@ public sealed class ValueSelector : UserControl
 		selectorPanel.Location = new Point(0, 0);
 		selectorPanel.Margin = new Padding(0);
 		selectorPanel.Name = "baFullDeper";
-		selectorPanel.SetShadowMode(ImageLayout3.Control);
+		selectorPanel.SetShadowMode(ImageLayout3.Horizontal);
 		selectorPanel.Size = new Size(389, 25);
 		selectorPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
-		selectorPanel.SetIconAlignment(ButtonBorderStyle.Rectangle);
+		selectorPanel.SetIconAlignment(ButtonBorderStyle.None);
 		selectorPanel.SetSecondaryText(string.Empty);
 		selectorPanel.SetTextColor(Color.Black);
 		selectorPanel.SetTextFont(new Font("Arial", 10f));
@@ -355,7 +355,7 @@ public sealed class ValueSelector : UserControl
 		nameLabel.asi(StringTrimming.EllipsisCharacter);
 		nameLabel.DoubleClick += nameLabel_DoubleClick;
 		nameLabel.Click += nameLabel_Click;
-		pickButton.SetButtonStyle(ButtonStyle.Glass);
+		pickButton.SetButtonStyle(ButtonStyle.MiddleCenter);
 		pickButton.BackColor = Color.Transparent;
 		pickButton.SetHighlightColor(Color.FromArgb(100, 255, 255, 255));
 		pickButton.SetHoverHighlightColor(Color.FromArgb(100, 255, 255, 255));
@@ -369,7 +369,7 @@ public sealed class ValueSelector : UserControl
 		pickButton.SetAnimatePress(true);
 		pickButton.SetCompositingQuality(CompositingQuality.HighQuality);
 		pickButton.SetCornerRadius(0);
-		pickButton.SetGlowMode(ButtonState.Selected);
+		pickButton.SetGlowMode(ButtonState.Pressed);
 		pickButton.Dock = DockStyle.Right;
 		pickButton.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		pickButton.SetTextHighlightColor(Color.FromArgb(255, 255, 220));
@@ -379,11 +379,11 @@ public sealed class ValueSelector : UserControl
 		pickButton.SetPulseInterval(700);
 		pickButton.Location = new Point(359, 0);
 		pickButton.Name = "pcbFullDeper";
-		pickButton.SetShadowMode(ImageLayout3.Control);
-		pickButton.SetFocusState(ImageLayout2.Hovered);
+		pickButton.SetShadowMode(ImageLayout3.Horizontal);
+		pickButton.SetFocusState(ImageLayout2.GradientAndGlow);
 		pickButton.Size = new Size(30, 25);
 		pickButton.SetSmoothingMode(SmoothingMode.AntiAlias);
-		pickButton.SetIconAlignment(ButtonBorderStyle.Rectangle);
+		pickButton.SetIconAlignment(ButtonBorderStyle.None);
 		pickButton.SetSecondaryText(string.Empty);
 		pickButton.SetTextColor(Color.Black);
 		pickButton.SetTextFont(new Font("Arial", 10f));

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Xml;
 using CommonLib;
 
 public sealed partial class DialogHelper
@@ -174,6 +177,36 @@ public sealed partial class DialogHelper
     {
         public static string DefaultTitle = StringTable.GetText(-399853828);
 
+        /// <summary>
+        /// The settings XML of the record columns that the column pickers, the export and the
+        /// import mapping read: one row per PrimaryKeys column with its key, its text, its SQL
+        /// expression (the column itself) and the flags that let it be imported and exported.
+        /// </summary>
+        public static string LoadKeyword()
+        {
+            DataSet settings = new DataSet();
+            DataTable columns = settings.Tables.Add(StringTable.GetText(-399813435));
+            columns.Columns.Add(StringTable.GetText(-399805287));
+            columns.Columns.Add(StringTable.GetText(-399814215));
+            columns.Columns.Add(StringTable.GetText(-399814629));
+            columns.Columns.Add(StringTable.GetText(-399813420), typeof(bool));
+            columns.Columns.Add(StringTable.GetText(-399813104), typeof(bool));
+            foreach (string column in MainKeys.PrimaryKeys)
+            {
+                columns.Rows.Add(column, column, column, true, true);
+            }
+            string xml = settings.GetXml();
+            settings.Dispose();
+            return xml;
+        }
+
+        public static string GetReportTitle()
+        {
+            return DefaultTitle;
+        }
+
+        public static string ldo() { return GetReportTitle(); }
+
         public sealed class MainKeys
         {
             public static string[] PrimaryKeys = new string[]
@@ -230,6 +263,37 @@ public sealed partial class DialogHelper
                 StringTable.GetText(-399855170),
                 StringTable.GetText(-399855250)
             };
+
+            /// <summary>
+            /// Imports the rows of a delimited file as new records of the current file. The mapping
+            /// XML pairs a column key with a source column name; the first row gives each source
+            /// column's position, and the settings XML each key's database column. With
+            /// hasHeaderRow the first row is not imported.
+            /// </summary>
+            public static void lgs(string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
+            {
+                DataSet mapping = new DataSet();
+                mapping.ReadXml(new XmlTextReader(new StringReader(mappingText)) { XmlResolver = null });
+                DataTable pairs = mapping.Tables[0];
+                string[] header = rows[0].Split(delimiter.ToCharArray());
+                string table = StringTable.GetText(-399784929);
+                for (int rowIndex = hasHeaderRow ? 1 : 0; rowIndex < rows.Length; rowIndex++)
+                {
+                    string[] values = rows[rowIndex].Split(delimiter.ToCharArray());
+                    int recordId = DatabaseHelper.DbQueries.GetLastId(table);
+                    DatabaseHelper.SqlHelpers.ilf(table, StringTable.GetText(-399808943), recordId, AppConfig.PendingId);
+                    foreach (DataRow pair in pairs.Rows)
+                    {
+                        int position = Array.IndexOf(header, pair[pairs.Columns.Count - 1].ToString());
+                        if (position > -1 && position < values.Length)
+                        {
+                            string column = DataSetHelper.oon(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
+                            DatabaseHelper.SqlHelpers.ilf(table, column, recordId, values[position]);
+                        }
+                    }
+                }
+                mapping.Dispose();
+            }
         }
 
         public sealed class SecondaryKeyTables
@@ -257,6 +321,11 @@ public sealed partial class DialogHelper
                 StringTable.GetText(-399854653),
                 StringTable.GetText(-399854673)
             };
+
+            public static string GetFilterField()
+            {
+                return MarkupBuilder.BuildList(SecondaryKeys);
+            }
         }
 
         public sealed class LookupGrid
@@ -274,11 +343,23 @@ public sealed partial class DialogHelper
                 table[1, 1] = StringTable.GetText(-399873873);
                 LookupTable = table;
             }
+
+            public static string GetSearchField()
+            {
+                return MarkupBuilder.BuildTable(LookupTable);
+            }
         }
 
         public sealed class EmptyStringHolder
         {
             public static string EmptyValue = string.Empty;
+
+            public static string GetValue()
+            {
+                return EmptyValue;
+            }
+
+            public static string GetOrderField() { return GetValue(); }
         }
     }
 
@@ -299,7 +380,164 @@ public sealed partial class DialogHelper
                 lhc(name);
                 lhd(count);
             }
+
+            public int lhc()
+            {
+                return id;
+            }
+
+            public void lhc(int value)
+            {
+                id = value;
+            }
+
+            public string qjo()
+            {
+                return name;
+            }
+
+            public void lhc(string value)
+            {
+                name = value;
+            }
+
+            public int lhd()
+            {
+                return count;
+            }
+
+            public void lhd(int value)
+            {
+                count = value;
+            }
         }
+
+        /// <summary>
+        /// The shares of a target in a role (the allocation rows of the current file), in the
+        /// order the allocation dialog lists them.
+        /// </summary>
+        private static DatabaseHelper.TableSession OpenShares(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        {
+            DatabaseHelper.TableSession session = new DatabaseHelper.TableSession(StringTable.GetText(-399854347) + targetId.ToString() + StringTable.GetText(-399882330) + Convert.ToInt32(role) + StringTable.GetText(-399887239));
+            session.Open();
+            return session;
+        }
+
+        /// <summary>
+        /// The number of shares of the target in the role.
+        /// </summary>
+        public static int qji(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        {
+            DatabaseHelper.TableSession session = OpenShares(targetId, role);
+            int count = session.RowCount();
+            session.Dispose();
+            return count;
+        }
+
+        /// <summary>
+        /// The id of the first share of the target in the role, or -1.
+        /// </summary>
+        public static int ldu(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        {
+            DatabaseHelper.TableSession session = OpenShares(targetId, role);
+            int id = session.IsEmpty() ? -1 : Convert.ToInt32(session.GetValue(StringTable.GetText(-399807019)));
+            session.Dispose();
+            return id;
+        }
+
+        /// <summary>
+        /// Whether the owner already holds a share of the target in the role.
+        /// </summary>
+        public static bool ldt(int ownerId, int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        {
+            bool found = false;
+            DatabaseHelper.TableSession session = OpenShares(targetId, role);
+            while (!session.IsEmpty() && !session.IsLoaded && !found)
+            {
+                found = Convert.ToInt32(session.GetValue(StringTable.GetText(-399895582))) == ownerId;
+                session.MoveNext();
+            }
+            session.Dispose();
+            return found;
+        }
+
+        /// <summary>
+        /// Loads the shares of the target in the role, each with its owner's summary and its
+        /// percentage; false when there are none.
+        /// </summary>
+        public static bool ldt(int targetId, CodeTables.OwnershipKinds.OwnershipKind role, ref List<RowRecord> shares)
+        {
+            shares = new List<RowRecord>();
+            DatabaseHelper.TableSession session = OpenShares(targetId, role);
+            while (!session.IsEmpty() && !session.IsLoaded)
+            {
+                shares.Add(new RowRecord(Convert.ToInt32(session.GetValue(StringTable.GetText(-399807019))), QueryRecordSummary(Convert.ToInt32(session.GetValue(StringTable.GetText(-399895582)))), Convert.ToInt32(session.GetValue(StringTable.GetText(-399883858)))));
+                session.MoveNext();
+            }
+            session.Dispose();
+            return shares.Count > 0;
+        }
+
+        /// <summary>
+        /// Stores the percentage of every share.
+        /// </summary>
+        public static void ldt(List<RowRecord> shares)
+        {
+            foreach (RowRecord share in shares)
+            {
+                DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784946), StringTable.GetText(-399883858), share.lhc(), share.lhd());
+            }
+        }
+
+        /// <summary>
+        /// Deletes one share.
+        /// </summary>
+        public static void ldt(int id)
+        {
+            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399784946), id);
+        }
+
+        /// <summary>
+        /// Adds (id -1) or edits a share of the target in the role; on OK id holds the share.
+        /// </summary>
+        public static bool ldt(ref int id, int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        {
+            bool result = false;
+            AllocationDialog dialog = new AllocationDialog();
+            dialog.draftId = id;
+            dialog.targetId = targetId;
+            dialog.Role = role;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                id = dialog.draftId;
+                result = true;
+            }
+            dialog.Dispose();
+            return result;
+        }
+
+        /// <summary>
+        /// Shows the percentages of all shares of the target in the role for editing.
+        /// </summary>
+        public static bool ldt(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        {
+            AllocationDialog2 dialog = new AllocationDialog2();
+            dialog.selectedId = targetId;
+            dialog.ownerType = role;
+            bool result = dialog.ShowDialog() == DialogResult.OK;
+            dialog.Dispose();
+            return result;
+        }
+
+        /// <summary>
+        /// Whether rows that LogAndNotify deletes with the record still refer to it.
+        /// </summary>
+        public static bool qjj(int id)
+        {
+            return DatabaseHelper.QueryRunner.Count(StringTable.GetText(-399853912), StringTable.GetText(-399853979) + id.ToString()) > 0;
+        }
+
+        public static bool IsLocked(int id) { return qjj(id); }
     }
 
     public sealed class Values

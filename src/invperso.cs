@@ -641,8 +641,8 @@ public sealed class ImageGalleryView : UserControl
                 try { ms = new MemoryStream((byte[])dr.Reader[StringTable.GetText(-399823477)]); imgg = Image.FromStream(ms); } catch (Exception) { }
             int pk = Convert.ToInt32(dr.Reader[StringTable.GetText(-399807019)]);
             // The title shown in the tile is the name column plus a separator and the result of
-            // ImportService.gfk for the id.
-            items.Add(new GalleryItem(pk, dr.Reader[StringTable.GetText(-399814215)].ToString() + StringTable.GetText(-399803696) + ImportService.gfk(pk), dr.Reader[StringTable.GetText(-399823470)].ToString(), imgg));
+            // ImportService.GetEmptyLabel for the id.
+            items.Add(new GalleryItem(pk, dr.Reader[StringTable.GetText(-399814215)].ToString() + StringTable.GetText(-399803696) + ImportService.GetEmptyLabel(pk), dr.Reader[StringTable.GetText(-399823470)].ToString(), imgg));
             listView.Items.Add(dr.Reader[StringTable.GetText(-399814215)].ToString());
             if (k == Convert.ToInt32(dr.Reader[StringTable.GetText(-399807019)]))
             { selectt = items.Count - 1; }
@@ -834,6 +834,11 @@ public sealed class ImageGalleryView : UserControl
         #endregion
 
         private int selectedValue;
+
+        public int bxa()
+        {
+            return selectedValue;
+        }
     }
 
     #endregion
