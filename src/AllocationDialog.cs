@@ -44,7 +44,7 @@ public sealed class AllocationDialog : Form {
 
 	#region - Form Event -
 	private void Form_Load(object sender, EventArgs e) {
-		this.Text = StringTable.GetText(-399893234) + CodeTables.OwnershipKinds.noc(Role).ToLower();
+		this.Text = StringTable.GetText(-399893234) + CodeTables.OwnershipKinds.GetName(Role).ToLower();
 		iSerialNo = DialogHelper.Rows.qji(targetId, Role);
 		// A draftId of -1 means a new entry. The draft row created here is tracked by mSerialWork
 		// so it can be removed on cancel.
@@ -224,7 +224,7 @@ public sealed class AllocationDialog : Form {
 				if (_BranchSearch.SelectedIndex != -1) {
 					if (_BranchSearch.SelectedIndex != previousOwnerId) {
 						if (DialogHelper.Rows.ldt(_BranchSearch.SelectedIndex, targetId, Role)) {
-							MessageBox.Show(StringTable.GetText(-399895587) + CodeTables.OwnershipKinds.noc(Role).ToLower() + StringTable.GetText(-399803059), StringTable.GetText(-399802827), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+							MessageBox.Show(StringTable.GetText(-399895587) + CodeTables.OwnershipKinds.GetName(Role).ToLower() + StringTable.GetText(-399803059), StringTable.GetText(-399802827), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 							// Reverts to the owner last loaded when this owner is already assigned
 							// to the target.
 							_BranchSearch.SelectedIndex = previousOwnerId;

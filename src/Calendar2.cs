@@ -1381,7 +1381,7 @@ public sealed partial class Calendar2
 			for (i = 1; i <= 7; i++)
 			{
 				builder.AddItem(text2, StringTable.GetText(-399819740), StringTable.GetText(-399945559) + i.ToString(), string.Empty);
-				builder.AddNode(text2, StringTable.GetText(-399945559) + i.ToString(), StringTable.GetText(-399829105), StringTable.GetText(-399940482) + AppConfig.PendingId.ToString() + StringTable.GetText(-399780281) + DottedNameParser.Resources2.Categories.Lookup(StringTable.GetText(-399940514), StringTable.GetText(-399813939), date.AddDays(i - 1)));
+				builder.AddNode(text2, StringTable.GetText(-399945559) + i.ToString(), StringTable.GetText(-399829105), StringTable.GetText(-399940482) + AppConfig.PendingId.ToString() + StringTable.GetText(-399780281) + DottedNameParser.Resources2.Categories.FormatDate(StringTable.GetText(-399940514), StringTable.GetText(-399813939), date.AddDays(i - 1)));
 				builder.AddItem(text2, StringTable.GetText(-399819315), StringTable.GetText(-399945540) + i.ToString(), StringHelper.CapitalizeWord(date.AddDays(i - 1).ToString(StringTable.GetText(-399945585))));
 			}
 			builder.AddItem(text2, StringTable.GetText(-399819315), StringTable.GetText(-399871310), AppConstants.CurrencySymbol);

@@ -246,7 +246,7 @@ public sealed partial class ColumnMappingDialog : Form
             if (Convert.ToBoolean(dataSet.Tables[StringTable.GetText(-399813435)].Rows[rowIndex][StringTable.GetText(-399813420)]))
             {
                 standardFieldsList.Items.Add(new FieldEntry(dataSet.Tables[StringTable.GetText(-399813435)].Rows[rowIndex][StringTable.GetText(-399805287)].ToString(),
-                    DottedNameParser.Resources2.jxe(dataSet.Tables[StringTable.GetText(-399813435)].Rows[rowIndex][StringTable.GetText(-399814215)].ToString())));
+                    DottedNameParser.Resources2.GetString(dataSet.Tables[StringTable.GetText(-399813435)].Rows[rowIndex][StringTable.GetText(-399814215)].ToString())));
             }
         }
 

@@ -31,292 +31,292 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
 
     public System.Drawing.Bitmap NormalImage()
     {
-        return this.badgeButton.dei();
+        return this.badgeButton.GetNormalImage();
     }
 
     public void NormalImage(System.Drawing.Bitmap value)
     {
-        this.badgeButton.dei(value);
+        this.badgeButton.SetNormalImage(value);
     }
 
     public System.Drawing.Point NormalOffset()
     {
-        return this.badgeButton.oun();
+        return this.badgeButton.GetNormalImageOffset();
     }
 
     public void NormalOffset(System.Drawing.Point value)
     {
-        this.badgeButton.deh(value);
+        this.badgeButton.SetNormalImageOffset(value);
     }
 
     public int Spacing()
     {
-        return this.badgeButton.oup();
+        return this.badgeButton.GetNormalShadowDepth();
     }
 
     public void Spacing(int value)
     {
-        this.badgeButton.deh(value);
+        this.badgeButton.SetNormalShadowDepth(value);
     }
 
     public int Rotation()
     {
-        return this.badgeButton.oux();
+        return this.badgeButton.GetNormalShadowBrightness();
     }
 
     public void Rotation(int value)
     {
-        this.badgeButton.dei(value);
+        this.badgeButton.SetNormalShadowBrightness(value);
     }
 
     public int HoverRotation()
     {
-        return this.badgeButton.dej();
+        return this.badgeButton.GetNormalBrightness();
     }
 
     public void HoverRotation(int value)
     {
-        this.badgeButton.dej(value);
+        this.badgeButton.SetNormalBrightness(value);
     }
 
     public System.Drawing.Bitmap HoverImage()
     {
-        return this.badgeButton.ovi();
+        return this.badgeButton.GetHoverImage();
     }
 
     public void HoverImage(System.Drawing.Bitmap value)
     {
-        this.badgeButton.dek(value);
+        this.badgeButton.SetHoverImage(value);
     }
 
     public System.Drawing.Point HoverOffset()
     {
-        return this.badgeButton.ouz();
+        return this.badgeButton.GetHoverImageOffset();
     }
 
     public void HoverOffset(System.Drawing.Point value)
     {
-        this.badgeButton.dei(value);
+        this.badgeButton.SetHoverImageOffset(value);
     }
 
     public int HoverSpacing()
     {
-        return this.badgeButton.dem();
+        return this.badgeButton.GetHoverShadowDepth();
     }
 
     public void HoverSpacing(int value)
     {
-        this.badgeButton.dem(value);
+        this.badgeButton.SetHoverShadowDepth(value);
     }
 
     public int PressedSpacing()
     {
-        return this.badgeButton.den();
+        return this.badgeButton.GetHoverShadowBrightness();
     }
 
     public void PressedSpacing(int value)
     {
-        this.badgeButton.den(value);
+        this.badgeButton.SetHoverShadowBrightness(value);
     }
 
     public int OffsetX()
     {
-        return this.badgeButton.deo();
+        return this.badgeButton.GetHoverBrightness();
     }
 
     public void OffsetX(int value)
     {
-        this.badgeButton.deo(value);
+        this.badgeButton.SetHoverBrightness(value);
     }
 
     public System.Drawing.Bitmap PressedImage()
     {
-        return this.badgeButton.ovl();
+        return this.badgeButton.GetPressedImage();
     }
 
     public void PressedImage(System.Drawing.Bitmap value)
     {
-        this.badgeButton.del(value);
+        this.badgeButton.SetPressedImage(value);
     }
 
     public System.Drawing.Point PressedOffset()
     {
-        return this.badgeButton.ovf();
+        return this.badgeButton.GetPressedImageOffset();
     }
 
     public void PressedOffset(System.Drawing.Point value)
     {
-        this.badgeButton.dej(value);
+        this.badgeButton.SetPressedImageOffset(value);
     }
 
     public int Thickness()
     {
-        return this.badgeButton.deq();
+        return this.badgeButton.GetPressedShadowDepth();
     }
 
     public void Thickness(int value)
     {
-        this.badgeButton.deq(value);
+        this.badgeButton.SetPressedShadowDepth(value);
     }
 
     public int ShadowAngle()
     {
-        return this.badgeButton.der();
+        return this.badgeButton.GetPressedShadowBrightness();
     }
 
     public void ShadowAngle(int value)
     {
-        this.badgeButton.der(value);
+        this.badgeButton.SetPressedShadowBrightness(value);
     }
 
     public int ShadowOffset()
     {
-        return this.badgeButton.des();
+        return this.badgeButton.GetPressedBrightness();
     }
 
     public void ShadowOffset(int value)
     {
-        this.badgeButton.des(value);
+        this.badgeButton.SetPressedBrightness(value);
     }
 
     public System.Drawing.Text.TextRenderingHint TextRendering()
     {
-        return this.badgeButton.our();
+        return this.badgeButton.GetTextRenderingHint();
     }
 
     public void TextRendering(System.Drawing.Text.TextRenderingHint value)
     {
-        this.badgeButton.deh(value);
+        this.badgeButton.SetTextRenderingHint(value);
     }
 
     public System.Drawing.StringTrimming TextTrimming()
     {
-        return this.badgeButton.ous();
+        return this.badgeButton.GetTextTrimming();
     }
 
     public void TextTrimming(System.Drawing.StringTrimming value)
     {
-        this.badgeButton.deh(value);
+        this.badgeButton.SetTextTrimming(value);
     }
 
     public System.Drawing.ContentAlignment TextAlignment()
     {
-        return this.badgeButton.ouu();
+        return this.badgeButton.GetTextAlign();
     }
 
     public void TextAlignment(System.Drawing.ContentAlignment value)
     {
-        this.badgeButton.deh(value);
+        this.badgeButton.SetTextAlign(value);
     }
 
     public System.Drawing.Rectangle TextBounds()
     {
-        return this.badgeButton.ovb();
+        return this.badgeButton.GetTextBounds();
     }
 
     public void TextBounds(System.Drawing.Rectangle value)
     {
-        this.badgeButton.dei(value);
+        this.badgeButton.SetTextBounds(value);
     }
 
     public System.Drawing.Font TextFont()
     {
-        return this.badgeButton.ouv();
+        return this.badgeButton.GetTextFont();
     }
 
     public void TextFont(System.Drawing.Font value)
     {
-        this.badgeButton.deh(value);
+        this.badgeButton.SetTextFont(value);
     }
 
     public System.Drawing.Color TextColor()
     {
-        return this.badgeButton.ouw();
+        return this.badgeButton.GetTextColor();
     }
 
     public void TextColor(System.Drawing.Color value)
     {
-        this.badgeButton.deh(value);
+        this.badgeButton.SetTextColor(value);
     }
 
     public System.Drawing.Color ShadowColor()
     {
-        return this.badgeButton.ovc();
+        return this.badgeButton.GetTextShadowColor();
     }
 
     public void ShadowColor(System.Drawing.Color value)
     {
-        this.badgeButton.dei(value);
+        this.badgeButton.SetTextShadowColor(value);
     }
 
     public int ShadowSize()
     {
-        return this.badgeButton.dew();
+        return this.badgeButton.GetTextShadowOffset();
     }
 
     public void ShadowSize(int value)
     {
-        this.badgeButton.dew(value);
+        this.badgeButton.SetTextShadowOffset(value);
     }
 
     public bool ShowFrame()
     {
-        return this.badgeButton.ovr();
+        return this.badgeButton.IsTextBlink();
     }
 
     public void ShowFrame(bool value)
     {
-        this.badgeButton.dep(value);
+        this.badgeButton.SetTextBlink(value);
     }
 
     public int AnimationDuration()
     {
-        return this.badgeButton.dex();
+        return this.badgeButton.GetTextBlinkInterval();
     }
 
     public void AnimationDuration(int value)
     {
-        this.badgeButton.dex(value);
+        this.badgeButton.SetTextBlinkInterval(value);
     }
 
     public bool ShowText()
     {
-        return this.badgeButton.ovs();
+        return this.badgeButton.IsTextShadowEnabled();
     }
 
     public void ShowText(bool value)
     {
-        this.badgeButton.deq(value);
+        this.badgeButton.SetTextShadowEnabled(value);
     }
 
     public System.Drawing.Color HoverColor()
     {
-        return this.badgeButton.ovh();
+        return this.badgeButton.GetBadgeColor();
     }
 
     public void HoverColor(System.Drawing.Color value)
     {
-        this.badgeButton.dej(value);
+        this.badgeButton.SetBadgeColor(value);
     }
 
     public System.Drawing.Color PressedColor()
     {
-        return this.badgeButton.ovk();
+        return this.badgeButton.GetBadgeShadowColor();
     }
 
     public void PressedColor(System.Drawing.Color value)
     {
-        this.badgeButton.dek(value);
+        this.badgeButton.SetBadgeShadowColor(value);
     }
 
     public int ShadowBlur()
     {
-        return this.badgeButton.dey();
+        return this.badgeButton.GetBadgeShadowOffset();
     }
 
     public void ShadowBlur(int value)
     {
-        this.badgeButton.dey(value);
+        this.badgeButton.SetBadgeShadowOffset(value);
     }
 
     public System.DateTime LastRefresh()
@@ -394,7 +394,7 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
         // editable even with a zero total.
         if ((total <= 0) && !this.DesignMode)
         {
-            this.badgeButton.dem(false);
+            this.badgeButton.SetShowText(false);
             this.badgeButton.Text = string.Empty;
             if (this.HideWhenEmpty())
             {
@@ -411,7 +411,7 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
         }
         else
         {
-            this.badgeButton.dem(true);
+            this.badgeButton.SetShowText(true);
             this.badgeButton.Text = total.ToString();
             this.badgeButton.Visible = true;
             this.Enabled = true;
@@ -566,50 +566,50 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
         this.SuspendLayout();
         this.badgeButton.BackColor = System.Drawing.Color.Transparent;
         this.badgeButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.badgeButton.dev(-180);
+        this.badgeButton.SetDisabledBrightness(-180);
         this.badgeButton.Dock = System.Windows.Forms.DockStyle.Fill;
         this.badgeButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-        this.badgeButton.dei((System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399962073)));
-        this.badgeButton.dej(-20);
-        this.badgeButton.deh(new System.Drawing.Point(10, 5));
-        this.badgeButton.dei(-200);
-        this.badgeButton.deh(2);
+        this.badgeButton.SetNormalImage((System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399962073)));
+        this.badgeButton.SetNormalBrightness(-20);
+        this.badgeButton.SetNormalImageOffset(new System.Drawing.Point(10, 5));
+        this.badgeButton.SetNormalShadowBrightness(-200);
+        this.badgeButton.SetNormalShadowDepth(2);
         this.badgeButton.Location = new System.Drawing.Point(0, 0);
         this.badgeButton.Name = StringTable.GetText(-399962057);
-        this.badgeButton.dek((System.Drawing.Bitmap)null);
-        this.badgeButton.deo(0);
-        this.badgeButton.dei(new System.Drawing.Point(10, 5));
-        this.badgeButton.den(-200);
-        this.badgeButton.dem(2);
-        this.badgeButton.del((System.Drawing.Bitmap)null);
-        this.badgeButton.des(0);
-        this.badgeButton.dej(new System.Drawing.Point(12, 7));
-        this.badgeButton.der(-200);
-        this.badgeButton.deq(1);
-        this.badgeButton.dem((System.Drawing.Bitmap)null);
-        this.badgeButton.den(false);
-        this.badgeButton.deu(700);
-        this.badgeButton.deh(new System.Drawing.Rectangle(0x23, 40, 0x10, 14));
-        this.badgeButton.dem(true);
+        this.badgeButton.SetHoverImage((System.Drawing.Bitmap)null);
+        this.badgeButton.SetHoverBrightness(0);
+        this.badgeButton.SetHoverImageOffset(new System.Drawing.Point(10, 5));
+        this.badgeButton.SetHoverShadowBrightness(-200);
+        this.badgeButton.SetHoverShadowDepth(2);
+        this.badgeButton.SetPressedImage((System.Drawing.Bitmap)null);
+        this.badgeButton.SetPressedBrightness(0);
+        this.badgeButton.SetPressedImageOffset(new System.Drawing.Point(12, 7));
+        this.badgeButton.SetPressedShadowBrightness(-200);
+        this.badgeButton.SetPressedShadowDepth(1);
+        this.badgeButton.SetOverlayImage((System.Drawing.Bitmap)null);
+        this.badgeButton.SetOverlayBlink(false);
+        this.badgeButton.SetOverlayBlinkInterval(700);
+        this.badgeButton.SetOverlayBounds(new System.Drawing.Rectangle(0x23, 40, 0x10, 14));
+        this.badgeButton.SetShowText(true);
         this.badgeButton.Size = new System.Drawing.Size(0x40, 70);
-        this.badgeButton.deo(false);
+        this.badgeButton.SetStretchImage(false);
         this.badgeButton.TabIndex = 0x98;
         this.badgeButton.TabStop = false;
         this.badgeButton.Text = StringTable.GetText(-399804234);
-        this.badgeButton.deh(System.Drawing.ContentAlignment.MiddleCenter);
-        this.badgeButton.dep(false);
-        this.badgeButton.dex(0x3e8);
-        this.badgeButton.deh(System.Drawing.Color.White);
-        this.badgeButton.deh(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0));
-        this.badgeButton.dei(new System.Drawing.Rectangle(0x2d, 0x34, 20, 14));
-        this.badgeButton.deh(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
-        this.badgeButton.dei(Color.FromArgb(50, 0, 0, 0));
-        this.badgeButton.dew(1);
-        this.badgeButton.deq(true);
-        this.badgeButton.dej(System.Drawing.Color.Red);
-        this.badgeButton.dek(Color.FromArgb(60, 0, 0, 0));
-        this.badgeButton.dey(2);
-        this.badgeButton.deh(System.Drawing.StringTrimming.EllipsisCharacter);
+        this.badgeButton.SetTextAlign(System.Drawing.ContentAlignment.MiddleCenter);
+        this.badgeButton.SetTextBlink(false);
+        this.badgeButton.SetTextBlinkInterval(0x3e8);
+        this.badgeButton.SetTextColor(System.Drawing.Color.White);
+        this.badgeButton.SetTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0));
+        this.badgeButton.SetTextBounds(new System.Drawing.Rectangle(0x2d, 0x34, 20, 14));
+        this.badgeButton.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+        this.badgeButton.SetTextShadowColor(Color.FromArgb(50, 0, 0, 0));
+        this.badgeButton.SetTextShadowOffset(1);
+        this.badgeButton.SetTextShadowEnabled(true);
+        this.badgeButton.SetBadgeColor(System.Drawing.Color.Red);
+        this.badgeButton.SetBadgeShadowColor(Color.FromArgb(60, 0, 0, 0));
+        this.badgeButton.SetBadgeShadowOffset(2);
+        this.badgeButton.SetTextTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
         this.toolTip.SetToolTip(this.badgeButton, StringTable.GetText(-399949473));
         this.badgeButton.Click += new System.EventHandler(this.badgeButton_Click);
         this.refreshTimer.Interval = 0x1388;

@@ -48,292 +48,292 @@ public sealed class CountdownPanel : UserControl
 
 	public Bitmap GetImage()
 	{
-		return button.dei();
+		return button.GetNormalImage();
 	}
 
 	public void SetImage(Bitmap value)
 	{
-		button.dei(value);
+		button.SetNormalImage(value);
 	}
 
 	public Point GetHotspot()
 	{
-		return button.oun();
+		return button.GetNormalImageOffset();
 	}
 
 	public void SetHotspot(Point value)
 	{
-		button.deh(value);
+		button.SetNormalImageOffset(value);
 	}
 
 	public int GetTopMargin()
 	{
-		return button.oup();
+		return button.GetNormalShadowDepth();
 	}
 
 	public void SetTopMargin(int value)
 	{
-		button.deh(value);
+		button.SetNormalShadowDepth(value);
 	}
 
 	public int GetLeftMargin()
 	{
-		return button.oux();
+		return button.GetNormalShadowBrightness();
 	}
 
 	public void SetLeftMargin(int value)
 	{
-		button.dei(value);
+		button.SetNormalShadowBrightness(value);
 	}
 
 	public int GetRightMargin()
 	{
-		return button.dej();
+		return button.GetNormalBrightness();
 	}
 
 	public void SetRightMargin(int value)
 	{
-		button.dej(value);
+		button.SetNormalBrightness(value);
 	}
 
 	public Bitmap GetHoverImage()
 	{
-		return button.ovi();
+		return button.GetHoverImage();
 	}
 
 	public void SetHoverImage(Bitmap value)
 	{
-		button.dek(value);
+		button.SetHoverImage(value);
 	}
 
 	public Point GetHoverOffset()
 	{
-		return button.ouz();
+		return button.GetHoverImageOffset();
 	}
 
 	public void SetHoverOffset(Point value)
 	{
-		button.dei(value);
+		button.SetHoverImageOffset(value);
 	}
 
 	public int GetBottomMargin()
 	{
-		return button.dem();
+		return button.GetHoverShadowDepth();
 	}
 
 	public void SetBottomMargin(int value)
 	{
-		button.dem(value);
+		button.SetHoverShadowDepth(value);
 	}
 
 	public int GetGlowRadius()
 	{
-		return button.den();
+		return button.GetHoverShadowBrightness();
 	}
 
 	public void SetGlowRadius(int value)
 	{
-		button.den(value);
+		button.SetHoverShadowBrightness(value);
 	}
 
 	public int GetShadowDepth()
 	{
-		return button.deo();
+		return button.GetHoverBrightness();
 	}
 
 	public void SetShadowDepth(int value)
 	{
-		button.deo(value);
+		button.SetHoverBrightness(value);
 	}
 
 	public Bitmap GetPressedImage()
 	{
-		return button.ovl();
+		return button.GetPressedImage();
 	}
 
 	public void SetPressedImage(Bitmap value)
 	{
-		button.del(value);
+		button.SetPressedImage(value);
 	}
 
 	public Point GetPressedOffset()
 	{
-		return button.ovf();
+		return button.GetPressedImageOffset();
 	}
 
 	public void SetPressedOffset(Point value)
 	{
-		button.dej(value);
+		button.SetPressedImageOffset(value);
 	}
 
 	public int GetHoverOpacity()
 	{
-		return button.deq();
+		return button.GetPressedShadowDepth();
 	}
 
 	public void SetHoverOpacity(int value)
 	{
-		button.deq(value);
+		button.SetPressedShadowDepth(value);
 	}
 
 	public int GetPressedOpacity()
 	{
-		return button.der();
+		return button.GetPressedShadowBrightness();
 	}
 
 	public void SetPressedOpacity(int value)
 	{
-		button.der(value);
+		button.SetPressedShadowBrightness(value);
 	}
 
 	public int GetDisabledOpacity()
 	{
-		return button.des();
+		return button.GetPressedBrightness();
 	}
 
 	public void SetDisabledOpacity(int value)
 	{
-		button.des(value);
+		button.SetPressedBrightness(value);
 	}
 
 	public TextRenderingHint GetTextRendering()
 	{
-		return button.our();
+		return button.GetTextRenderingHint();
 	}
 
 	public void SetTextRendering(TextRenderingHint value)
 	{
-		button.deh(value);
+		button.SetTextRenderingHint(value);
 	}
 
 	public StringTrimming GetTextTrimming()
 	{
-		return button.ous();
+		return button.GetTextTrimming();
 	}
 
 	public void SetTextTrimming(StringTrimming value)
 	{
-		button.deh(value);
+		button.SetTextTrimming(value);
 	}
 
 	public ContentAlignment GetTextAlignment()
 	{
-		return button.ouu();
+		return button.GetTextAlign();
 	}
 
 	public void SetTextAlignment(ContentAlignment value)
 	{
-		button.deh(value);
+		button.SetTextAlign(value);
 	}
 
 	public Rectangle GetTextBounds()
 	{
-		return button.ovb();
+		return button.GetTextBounds();
 	}
 
 	public void SetTextBounds(Rectangle value)
 	{
-		button.dei(value);
+		button.SetTextBounds(value);
 	}
 
 	public Font GetTextFont()
 	{
-		return button.ouv();
+		return button.GetTextFont();
 	}
 
 	public void SetTextFont(Font value)
 	{
-		button.deh(value);
+		button.SetTextFont(value);
 	}
 
 	public Color GetTextColor()
 	{
-		return button.ouw();
+		return button.GetTextColor();
 	}
 
 	public void SetTextColor(Color value)
 	{
-		button.deh(value);
+		button.SetTextColor(value);
 	}
 
 	public Color GetBorderColor()
 	{
-		return button.ovc();
+		return button.GetTextShadowColor();
 	}
 
 	public void SetBorderColor(Color value)
 	{
-		button.dei(value);
+		button.SetTextShadowColor(value);
 	}
 
 	public int GetBorderThickness()
 	{
-		return button.dew();
+		return button.GetTextShadowOffset();
 	}
 
 	public void SetBorderThickness(int value)
 	{
-		button.dew(value);
+		button.SetTextShadowOffset(value);
 	}
 
 	public bool GetAutoSize()
 	{
-		return button.ovr();
+		return button.IsTextBlink();
 	}
 
 	public void SetAutoSize(bool value)
 	{
-		button.dep(value);
+		button.SetTextBlink(value);
 	}
 
 	public int GetCornerRadius()
 	{
-		return button.dex();
+		return button.GetTextBlinkInterval();
 	}
 
 	public void SetCornerRadius(int value)
 	{
-		button.dex(value);
+		button.SetTextBlinkInterval(value);
 	}
 
 	public bool GetTransparent()
 	{
-		return button.ovs();
+		return button.IsTextShadowEnabled();
 	}
 
 	public void SetTransparent(bool value)
 	{
-		button.deq(value);
+		button.SetTextShadowEnabled(value);
 	}
 
 	public Color GetHoverColor()
 	{
-		return button.ovh();
+		return button.GetBadgeColor();
 	}
 
 	public void SetHoverColor(Color value)
 	{
-		button.dej(value);
+		button.SetBadgeColor(value);
 	}
 
 	public Color GetPressedColor()
 	{
-		return button.ovk();
+		return button.GetBadgeShadowColor();
 	}
 
 	public void SetPressedColor(Color value)
 	{
-		button.dek(value);
+		button.SetBadgeShadowColor(value);
 	}
 
 	public int GetFadeTime()
 	{
-		return button.dey();
+		return button.GetBadgeShadowOffset();
 	}
 
 	public void SetFadeTime(int value)
 	{
-		button.dey(value);
+		button.SetBadgeShadowOffset(value);
 	}
 
 	public DateTime GetStartTime()
@@ -422,14 +422,14 @@ public sealed class CountdownPanel : UserControl
 		bool hasItems = count > 0 || base.DesignMode;
 		if (hasItems)
 		{
-			this.button.dem(true);
+			this.button.SetShowText(true);
 			this.button.Text = count.ToString();
 			this.button.Visible = true;
 			base.Enabled = true;
 		}
 		else
 		{
-			this.button.dem(false);
+			this.button.SetShowText(false);
 			this.button.Text = string.Empty;
 			bool hide = this.GetHideWhenEmpty();
 			if (hide)
@@ -481,50 +481,50 @@ public sealed class CountdownPanel : UserControl
 		base.SuspendLayout();
 		this.button.BackColor = Color.Transparent;
 		this.button.Cursor = Cursors.Hand;
-		this.button.dev(-180);
+		this.button.SetDisabledBrightness(-180);
 		this.button.Dock = DockStyle.Fill;
 		this.button.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-		this.button.dei((Bitmap)componentResourceManager.GetObject(StringTable.GetText(-399962073)));
-		this.button.dej(-20);
-		this.button.deh(new Point(0, 0));
-		this.button.dei(-200);
-		this.button.deh(2);
+		this.button.SetNormalImage((Bitmap)componentResourceManager.GetObject(StringTable.GetText(-399962073)));
+		this.button.SetNormalBrightness(-20);
+		this.button.SetNormalImageOffset(new Point(0, 0));
+		this.button.SetNormalShadowBrightness(-200);
+		this.button.SetNormalShadowDepth(2);
 		this.button.Location = new Point(0, 0);
 		this.button.Name = StringTable.GetText(-399962057);
-		this.button.dek((Bitmap)null);
-		this.button.deo(0);
-		this.button.dei(new Point(0, 0));
-		this.button.den(-200);
-		this.button.dem(2);
-		this.button.del((Bitmap)null);
-		this.button.des(0);
-		this.button.dej(new Point(2, 2));
-		this.button.der(-200);
-		this.button.deq(1);
-		this.button.dem((Bitmap)null);
-		this.button.den(false);
-		this.button.deu(700);
-		this.button.deh(new Rectangle(35, 40, 16, 14));
-		this.button.dem(true);
+		this.button.SetHoverImage((Bitmap)null);
+		this.button.SetHoverBrightness(0);
+		this.button.SetHoverImageOffset(new Point(0, 0));
+		this.button.SetHoverShadowBrightness(-200);
+		this.button.SetHoverShadowDepth(2);
+		this.button.SetPressedImage((Bitmap)null);
+		this.button.SetPressedBrightness(0);
+		this.button.SetPressedImageOffset(new Point(2, 2));
+		this.button.SetPressedShadowBrightness(-200);
+		this.button.SetPressedShadowDepth(1);
+		this.button.SetOverlayImage((Bitmap)null);
+		this.button.SetOverlayBlink(false);
+		this.button.SetOverlayBlinkInterval(700);
+		this.button.SetOverlayBounds(new Rectangle(35, 40, 16, 14));
+		this.button.SetShowText(true);
 		this.button.Size = new Size(64, 75);
-		this.button.deo(false);
+		this.button.SetStretchImage(false);
 		this.button.TabIndex = 151;
 		this.button.TabStop = false;
 		this.button.Text = StringTable.GetText(-399960766);
-		this.button.deh(ContentAlignment.MiddleCenter);
-		this.button.dep(false);
-		this.button.dex(1000);
-		this.button.deh(Color.White);
-		this.button.deh(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0));
-		this.button.dei(new Rectangle(45, 57, 20, 14));
-		this.button.deh(TextRenderingHint.ClearTypeGridFit);
-		this.button.dei(Color.FromArgb(50, 0, 0, 0));
-		this.button.dew(1);
-		this.button.deq(true);
-		this.button.dej(Color.Red);
-		this.button.dek(Color.FromArgb(60, 0, 0, 0));
-		this.button.dey(2);
-		this.button.deh(StringTrimming.EllipsisCharacter);
+		this.button.SetTextAlign(ContentAlignment.MiddleCenter);
+		this.button.SetTextBlink(false);
+		this.button.SetTextBlinkInterval(1000);
+		this.button.SetTextColor(Color.White);
+		this.button.SetTextFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0));
+		this.button.SetTextBounds(new Rectangle(45, 57, 20, 14));
+		this.button.SetTextRenderingHint(TextRenderingHint.ClearTypeGridFit);
+		this.button.SetTextShadowColor(Color.FromArgb(50, 0, 0, 0));
+		this.button.SetTextShadowOffset(1);
+		this.button.SetTextShadowEnabled(true);
+		this.button.SetBadgeColor(Color.Red);
+		this.button.SetBadgeShadowColor(Color.FromArgb(60, 0, 0, 0));
+		this.button.SetBadgeShadowOffset(2);
+		this.button.SetTextTrimming(StringTrimming.EllipsisCharacter);
 		this.toolTip.SetToolTip(this.button, StringTable.GetText(-399960747));
 		this.button.Click += this.OnButtonClick;
 		this.refreshTimer.Interval = 5000;

@@ -50,10 +50,38 @@ public sealed class DottedNameParser
         {
         }
 
+        /// <summary>
+        /// The text to show for a column caption of the column settings; captions are stored as
+        /// they are shown.
+        /// </summary>
+        public static string GetString(string caption)
+        {
+            return caption;
+        }
+
         public sealed class Categories
         {
             public Categories()
             {
+            }
+
+            /// <summary>
+            /// SQL condition: the date column, formatted with the SQLite strftime format, equals the
+            /// date formatted the same way. ("day", "%Y-%m-%d", 31 Jan 2024) gives
+            /// strftime('%Y-%m-%d', day) = '2024-01-31'.
+            /// </summary>
+            public static string FormatDate(string column, string format, DateTime date)
+            {
+                string netFormat = format.Replace("%Y", "yyyy").Replace("%m", "MM").Replace("%d", "dd").Replace("%H", "HH").Replace("%M", "mm").Replace("%S", "ss");
+                return "strftime('" + format + "', " + column + ") = '" + date.ToString(netFormat, System.Globalization.CultureInfo.InvariantCulture) + "'";
+            }
+
+            /// <summary>
+            /// A date and time as SQLite stores it as text, such as 2024-01-31 14:05:00.
+            /// </summary>
+            public static string ToSqlDate(DateTime date)
+            {
+                return date.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
             }
 
             public sealed class CategoryOne
@@ -75,6 +103,26 @@ public sealed class DottedNameParser
         {
             public Markers()
             {
+            }
+
+            /// <summary>
+            /// The ORDER BY list of the non-empty sort columns, in their order; empty when there are
+            /// none.
+            /// </summary>
+            public static string BuildOrderBy(string[] columns)
+            {
+                string result = string.Empty;
+                if (columns != null)
+                {
+                    foreach (string column in columns)
+                    {
+                        if (column != null && column.Trim() != string.Empty)
+                        {
+                            result += (result == string.Empty ? string.Empty : ", ") + column.Trim();
+                        }
+                    }
+                }
+                return result;
             }
         }
 

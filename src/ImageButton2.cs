@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Windows.Forms;
 
@@ -8,7 +9,8 @@ using System.Windows.Forms;
 /// its own image (the normal image when none is set), brightness, greyscale, offset, size and a
 /// drop shadow; the shadow is the image darkened by its shadow brightness and moved down and right
 /// by its depth. A checked image replaces the image while checked. The text is drawn in its
-/// bounds over a badge of the badge colour; the image, the overlay and the text can blink.
+/// bounds over a badge of the badge colour. The hover look can fade in and out; the overlay and
+/// the text can blink.
 /// </summary>
 public sealed class ImageButton2 : UserControl
 {
@@ -57,9 +59,16 @@ public sealed class ImageButton2 : UserControl
 
 	private bool drawFocusRectangle;
 
-	private bool imageBlink;
+	private bool hoverFade;
 
-	private int imageBlinkInterval = 700;
+	private int hoverFadeDuration = 700;
+
+	/// <summary>
+	/// How far the hover look has faded in, from 0 to 1, while hoverFade is on.
+	/// </summary>
+	private float hoverLevel;
+
+	private int lastTick;
 
 	private Bitmap overlayImage;
 
@@ -177,17 +186,15 @@ public sealed class ImageButton2 : UserControl
 		this.Invalidate();
 	}
 
-	public void SetImageBlink(bool value)
+	public void SetHoverFade(bool value)
 	{
-		this.imageBlink = value;
-		this.UpdateBlinkTimer();
+		this.hoverFade = value;
 		this.Invalidate();
 	}
 
-	public void SetImageBlinkInterval(int value)
+	public void SetHoverFadeDuration(int value)
 	{
-		this.imageBlinkInterval = value;
-		this.UpdateBlinkTimer();
+		this.hoverFadeDuration = value;
 		this.Invalidate();
 	}
 
@@ -592,11 +599,33 @@ public sealed class ImageButton2 : UserControl
 
 	private void UpdateBlinkTimer()
 	{
-		this.blinkTimer.Enabled = this.imageBlink || this.overlayBlink || this.textBlink;
+		float target = this.mouseState == MouseState.Hover ? 1f : 0f;
+		bool fading = this.hoverFade && this.hoverLevel != target;
+		if (fading && !this.blinkTimer.Enabled)
+		{
+			this.lastTick = Environment.TickCount;
+		}
+		this.blinkTimer.Enabled = fading || this.overlayBlink || this.textBlink;
 	}
 
+	/// <summary>
+	/// Moves the hover fade toward its target by the time passed since the last tick, so a full
+	/// fade takes hoverFadeDuration milliseconds.
+	/// </summary>
 	private void OnBlinkTimerTick(object sender, EventArgs e)
 	{
+		int now = Environment.TickCount;
+		float step = this.hoverFadeDuration <= 0 ? 1f : (now - this.lastTick) / (float)this.hoverFadeDuration;
+		this.lastTick = now;
+		if (this.mouseState == MouseState.Hover)
+		{
+			this.hoverLevel = Math.Min(1f, this.hoverLevel + step);
+		}
+		else
+		{
+			this.hoverLevel = Math.Max(0f, this.hoverLevel - step);
+		}
+		this.UpdateBlinkTimer();
 		this.Invalidate();
 	}
 
@@ -617,43 +646,24 @@ public sealed class ImageButton2 : UserControl
 	{
 		base.OnPaint(e);
 		Graphics g = e.Graphics;
-		ImageLook look = this.Enabled ? this.CurrentLook() : this.normal;
-		Image image = look.Image ?? this.normal.Image;
-		if (this.isChecked && this.checkedImage != null)
+		if (!this.Enabled)
 		{
-			image = this.checkedImage;
+			this.DrawLook(g, this.normal, 1f);
 		}
-		if (image != null && IsBlinkShown(this.imageBlink, this.imageBlinkInterval))
+		else if (this.hoverFade && this.mouseState != MouseState.Pressed)
 		{
-			Rectangle bounds = this.ClientRectangle;
-			if (!this.stretchImage)
+			if (this.hoverLevel < 1f)
 			{
-				Size size = look.Size.Width == -1 ? image.Size : look.Size;
-				bounds = new Rectangle(look.Offset, size);
+				this.DrawLook(g, this.normal, 1f - this.hoverLevel);
 			}
-			if (!this.Enabled)
+			if (this.hoverLevel > 0f)
 			{
-				g.DrawImage(ImageHelper.ToGrayscaleWithBrightness(image, this.disabledBrightness), bounds);
+				this.DrawLook(g, this.hover, this.hoverLevel);
 			}
-			else
-			{
-				if (look.ShadowDepth > 0)
-				{
-					Rectangle shadowBounds = bounds;
-					shadowBounds.Offset(look.ShadowDepth, look.ShadowDepth);
-					g.DrawImage(ImageHelper.AdjustBrightness(image, look.ShadowBrightness), shadowBounds);
-				}
-				Image shown = image;
-				if (look.Grayscale)
-				{
-					shown = ImageHelper.ToGrayscaleWithBrightness(shown, look.GrayscaleBrightness);
-				}
-				if (look.Brightness != 0)
-				{
-					shown = ImageHelper.AdjustBrightness(shown, look.Brightness);
-				}
-				g.DrawImage(shown, bounds);
-			}
+		}
+		else
+		{
+			this.DrawLook(g, this.CurrentLook(), 1f);
 		}
 		if (this.overlayImage != null && IsBlinkShown(this.overlayBlink, this.overlayBlinkInterval))
 		{
@@ -684,6 +694,65 @@ public sealed class ImageButton2 : UserControl
 		}
 	}
 
+	/// <summary>
+	/// Draws the image of one look with its shadow, at the given opacity.
+	/// </summary>
+	private void DrawLook(Graphics g, ImageLook look, float opacity)
+	{
+		Image image = look.Image ?? this.normal.Image;
+		if (this.isChecked && this.checkedImage != null)
+		{
+			image = this.checkedImage;
+		}
+		if (image == null)
+		{
+			return;
+		}
+		Rectangle bounds = this.ClientRectangle;
+		if (!this.stretchImage)
+		{
+			Size size = look.Size.Width == -1 ? image.Size : look.Size;
+			bounds = new Rectangle(look.Offset, size);
+		}
+		if (!this.Enabled)
+		{
+			DrawImage(g, ImageHelper.ToGrayscaleWithBrightness(image, this.disabledBrightness), bounds, opacity);
+			return;
+		}
+		if (look.ShadowDepth > 0)
+		{
+			Rectangle shadowBounds = bounds;
+			shadowBounds.Offset(look.ShadowDepth, look.ShadowDepth);
+			DrawImage(g, ImageHelper.AdjustBrightness(image, look.ShadowBrightness), shadowBounds, opacity);
+		}
+		Image shown = image;
+		if (look.Grayscale)
+		{
+			shown = ImageHelper.ToGrayscaleWithBrightness(shown, look.GrayscaleBrightness);
+		}
+		if (look.Brightness != 0)
+		{
+			shown = ImageHelper.AdjustBrightness(shown, look.Brightness);
+		}
+		DrawImage(g, shown, bounds, opacity);
+	}
+
+	private static void DrawImage(Graphics g, Image image, Rectangle bounds, float opacity)
+	{
+		if (opacity >= 1f)
+		{
+			g.DrawImage(image, bounds);
+			return;
+		}
+		ColorMatrix matrix = new ColorMatrix();
+		matrix.Matrix33 = opacity;
+		using (ImageAttributes attributes = new ImageAttributes())
+		{
+			attributes.SetColorMatrix(matrix);
+			g.DrawImage(image, bounds, 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, attributes);
+		}
+	}
+
 	protected override void OnTextChanged(EventArgs e)
 	{
 		base.OnTextChanged(e);
@@ -699,6 +768,7 @@ public sealed class ImageButton2 : UserControl
 	protected override void OnMouseEnter(EventArgs e)
 	{
 		this.mouseState = MouseState.Hover;
+		this.UpdateBlinkTimer();
 		this.Invalidate();
 		base.OnMouseEnter(e);
 	}
@@ -706,6 +776,7 @@ public sealed class ImageButton2 : UserControl
 	protected override void OnMouseLeave(EventArgs e)
 	{
 		this.mouseState = MouseState.Normal;
+		this.UpdateBlinkTimer();
 		this.Invalidate();
 		base.OnMouseLeave(e);
 	}
@@ -726,6 +797,7 @@ public sealed class ImageButton2 : UserControl
 	protected override void OnMouseUp(MouseEventArgs e)
 	{
 		this.mouseState = this.ClientRectangle.Contains(e.Location) ? MouseState.Hover : MouseState.Normal;
+		this.UpdateBlinkTimer();
 		this.Invalidate();
 		base.OnMouseUp(e);
 	}

@@ -824,7 +824,7 @@ public sealed class ItemGridControl2 : UserControl
         }
         else
         {
-            MessageBox.Show("Nombre maximum de " + CodeTables.OwnershipKinds.noc(AccessLevel()).ToLower() + "s atteint", "Familledeces", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show("Nombre maximum de " + CodeTables.OwnershipKinds.GetName(AccessLevel()).ToLower() + "s atteint", "Familledeces", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
     }
 

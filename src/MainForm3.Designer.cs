@@ -57,7 +57,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private void MainForm3_Load(object sender, System.EventArgs e)
     {
-        this.strForm = StringTable.GetText(-399894295) + CodeTables.ServiceKinds.GetFormName(Role, true).ToLower();
+        this.strForm = StringTable.GetText(-399894295) + CodeTables.ServiceKinds.GetName(Role).ToLower();
         strTable = DialogHelper5.LookupTables.GetActiveTable(Role);
 
         this.mbsProductTree.LoadColumns();

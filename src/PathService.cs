@@ -117,7 +117,7 @@ public sealed partial class                     PathService
 					string missingPath      = path;
 
 					AppConfig.DefaultLaunchMode     = FolderKind.Root;
-					AppConfig.ConfigGroup.SetLaunchMode(FolderKind.Root);
+					AppConfig.ConfigGroup.UpdateConnection(FolderKind.Root);
 
 					path                    = DriveHelper.GetSystemDrivePath() + StringTable.GetText(-399802637);
 

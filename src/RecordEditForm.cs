@@ -89,7 +89,7 @@ public sealed class RecordEditForm : Form
     void RecordEditForm_Load(object sender, EventArgs e)
     {
         // The middle part of the title is added for every kind except Supplier.
-        Text = StringTable.GetText(-399890919) + (Party != CodeTables.ServiceKinds.ServiceKind.Supplier ? StringTable.GetText(-399781628) : string.Empty) + StringTable.GetText(-399803011) + CodeTables.ServiceKinds.GetDisplayName(Party);
+        Text = StringTable.GetText(-399890919) + (Party != CodeTables.ServiceKinds.ServiceKind.Supplier ? StringTable.GetText(-399781628) : string.Empty) + StringTable.GetText(-399803011) + CodeTables.ServiceKinds.GetName(Party);
         counterKey = Party.ToString() + DialogHelper5.GetDefaultName();
         if (recordId == -1)
         {

@@ -81,7 +81,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 		// Set title
 		txtPrice.SetSymbol(AppConstants.CurrencySymbol);
 
-		this.Text = StringTable.GetText(-399894097) + CodeTables.WarrantyKinds.EntryType(Subject).ToLower();
+		this.Text = StringTable.GetText(-399894097) + CodeTables.WarrantyKinds.GetName(Subject, false).ToLower();
 
 		// Privately store the documents folder
 		documentsKey = Subject.ToString() + DialogService.GetAppTitle();

@@ -642,7 +642,7 @@ public sealed partial class RecordGridControl : UserControl
                         db.Statements.fis.Add("txt_logdate1");
                         db.Statements.fis.Add("txt_logdate2");
                         db.Statements.fis.Add("id_user=" + AppConfig.PendingId.ToString() + " and "
-                            + DottedNameParser.Resources2.Categories.CategoryTwo.jxs("txt_logdate1", "%Y-%m-%d", GetReferenceDate()));
+                            + DottedNameParser.Resources2.Categories.FormatDate("txt_logdate1", "%Y-%m-%d", GetReferenceDate()));
                         db.Statements.fis.Add("txt_time1");
                         db.ilp();
                         if (!db.pzh())
@@ -686,7 +686,7 @@ public sealed partial class RecordGridControl : UserControl
                         DatabaseHelper.TableSession db2 = new DatabaseHelper.TableSession();
                         db2.Statements.fis.Add("txt_date");
                         db2.Statements.fis.Add("txt_date");
-                        db2.Statements.fis.Add("id_user=" + AppConfig.PendingId.ToString() + " and " + DottedNameParser.Resources2.Categories.CategoryTwo.jxs("txt_date", "%Y-%m-%d", GetReferenceDate()));
+                        db2.Statements.fis.Add("id_user=" + AppConfig.PendingId.ToString() + " and " + DottedNameParser.Resources2.Categories.FormatDate("txt_date", "%Y-%m-%d", GetReferenceDate()));
                         db2.Statements.fis.Add("txt_time");
                         db2.ilp();
                         if (!db2.pzh())

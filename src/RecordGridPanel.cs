@@ -741,7 +741,7 @@ public sealed partial class RecordGridPanel : UserControl
 	/// </summary>
 	private void Datos_Detalle_VisibleChanged(object sender, EventArgs e)
 	{
-		if (!DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && tableSession.IsLoaded())
+		if (!DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && tableSession.HasResults())
 		{
 			ApplyColumnLayout();
 			AdjustLookupColumn();

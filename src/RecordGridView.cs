@@ -1195,7 +1195,7 @@ public sealed class RecordGridView : UserControl
 				// is used instead.
 				if (!SortOnLoad)
 				{
-					string orderClause = DottedNameParser.Resources2.Markers.jxn(ColumnNames);
+					string orderClause = DottedNameParser.Resources2.Markers.BuildOrderBy(ColumnNames);
 
 					if (orderClause == String.Empty)
 					{

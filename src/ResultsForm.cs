@@ -20,7 +20,7 @@ public sealed class ResultsForm : Form
 
     private void ResultsForm_Load(object sender, System.EventArgs e)
     {
-        formTitle = StringTable.GetText(-399894295) + CodeTables.WarrantyKinds.GetDisplayName(Workspace, true).ToLower();
+        formTitle = StringTable.GetText(-399894295) + CodeTables.WarrantyKinds.GetName(Workspace, true).ToLower();
         tableName = DialogService.Labels.GetTableName(Workspace);
         //検索一覧表
         StatisticsResultCtrl1.BuildColumns();

@@ -158,7 +158,7 @@ public sealed class SupplierPicker : UserControl
         this.source = e;
         // The frame caption follows the record kind, so it must be set again whenever the source
         // changes.
-        this.grpAddress.Text = CodeTables.ServiceKinds.noa(e);
+        this.grpAddress.Text = CodeTables.ServiceKinds.GetName(e);
     }
     public int GetSelectedIndex()
     {

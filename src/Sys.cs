@@ -549,7 +549,7 @@ public sealed partial class Dialogs
 					string VisibleName = oSqlDataAdapterExport.Tables[StringTable.GetText(-399813435)].Rows[i][StringTable.GetText(-399805287)].ToString();
 					// Nama Kolom Asli
 
-					string VisibleRealName = DottedNameParser.Resources2.Decode(oSqlDataAdapterExport.Tables[StringTable.GetText(-399813435)].Rows[i][StringTable.GetText(-399814215)].ToString());
+					string VisibleRealName = DottedNameParser.Resources2.GetString(oSqlDataAdapterExport.Tables[StringTable.GetText(-399813435)].Rows[i][StringTable.GetText(-399814215)].ToString());
 					// A column starts checked when its visible name is in the saved list.
 					oFilter.itemList.Items.Add(new FilterPopupForm.ListItem(VisibleName, VisibleRealName), oSortir.IndexOf(VisibleName) != -1 ? true : false);
 

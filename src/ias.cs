@@ -1099,8 +1099,54 @@ public sealed class AppConfig
     public static PathService.FolderKind DefaultLaunchMode = PathService.FolderKind.Application;
     public static string Prefix = string.Empty;
     public static string Title = string.Concat(StringTable.GetText(-399803888), AppInfo.dataFolder);
+    /// <summary>
+    /// The stored start-up configuration: the data folder kind, the custom folder and whether the
+    /// activation code has already been checked.
+    /// </summary>
     public sealed class ConfigGroup
     {
         public ConfigGroup() { }
+
+        private const string LaunchModeKey = "LaunchMode";
+        private const string FolderKey = "Folder";
+        private const string CheckedKey = "CodeChecked";
+
+        public static PathService.FolderKind ccs()
+        {
+            return (PathService.FolderKind)SettingsStore.ReadValue(Title, LaunchModeKey, (int)PathService.FolderKind.Root);
+        }
+
+        public static string oot()
+        {
+            return SettingsStore.ReadValue(Title, FolderKey, string.Empty);
+        }
+
+        public static void UpdateConnection(PathService.FolderKind mode)
+        {
+            SettingsStore.WriteInt(Title, LaunchModeKey, (int)mode);
+        }
+
+        public static void UpdateConnection(string folder)
+        {
+            SettingsStore.WriteString(Title, FolderKey, folder);
+        }
+
+        public static bool oou()
+        {
+            return SettingsStore.ReadValue(Title, CheckedKey, false);
+        }
+
+        public static void ccs(bool value)
+        {
+            SettingsStore.WriteBool(Title, CheckedKey, value);
+        }
+
+        /// <summary>
+        /// A check that is no longer pending counts as done.
+        /// </summary>
+        public static void SetCheckPending(bool value)
+        {
+            ccs(!value);
+        }
     }
 }
