@@ -407,7 +407,7 @@ public sealed class ActivationForm : Form
         this.keepStationButton.SetAlternateTooltipText(string.Empty);
         this.keepStationButton.SetPressedImage(null);
         this.keepStationButton.Click += new System.EventHandler(this.OnKeepStationClick);
-        this.footerPanel.SetPanelMode(GradientPanel.PanelMode.Gradient);
+        this.footerPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
         this.footerPanel.SetHoverEnabled(false);
         this.footerPanel.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
         this.footerPanel.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
@@ -459,7 +459,7 @@ public sealed class ActivationForm : Form
         this.footerPanel.SetShowOutline(false);
         this.footerPanel.SetOutlineColor(System.Drawing.Color.White);
         this.footerPanel.SetCornerRadius(1);
-        this.footerPanel.SetFillMode(GradientPanel.FillMode.Solid);
+        this.footerPanel.SetFillMode(GradientPanel.FillMode.None);
         this.footerPanel.Size = new System.Drawing.Size(424, 30);
         this.footerPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.footerPanel.TabIndex = 197;

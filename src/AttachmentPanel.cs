@@ -1924,7 +1924,7 @@ public sealed class AttachmentPanel : UserControl
         pan_Header.SetShowOutline(false);
         pan_Header.SetOutlineColor(Color.White);
         pan_Header.SetCornerRadius(1);
-        pan_Header.SetFillMode(GradientPanel.FillMode.Solid);
+        pan_Header.SetFillMode(GradientPanel.FillMode.None);
         pan_Header.Size = new Size(500, 22);
         pan_Header.SetSmoothingMode(SmoothingMode.AntiAlias);
         pan_Header.TabIndex = 155;

@@ -213,20 +213,20 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		//
 		//Fip0
 		//
-		this._Fip0.SetPanelMode(GradientPanel.PanelMode.Gradient);
+		this._Fip0.SetPanelMode(GradientPanel.PanelMode.Normal);
 		this._Fip0.SetHoverEnabled(false);
 		this._Fip0.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
 		this._Fip0.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
-		this._Fip0.GetPanelBorder().SetShowBottom(false);
+		this._Fip0.GetPanelBorder().SetBottomVisible(false);
 		this._Fip0.GetPanelBorder().SetBottomWidth(1);
 		this._Fip0.GetPanelBorder().SetLeftColor(System.Drawing.Color.Gray);
-		this._Fip0.GetPanelBorder().SetShowLeft(false);
+		this._Fip0.GetPanelBorder().SetLeftVisible(false);
 		this._Fip0.GetPanelBorder().SetLeftWidth(1);
 		this._Fip0.GetPanelBorder().SetRightColor(System.Drawing.Color.Gray);
-		this._Fip0.GetPanelBorder().SetShowRight(false);
+		this._Fip0.GetPanelBorder().SetRightVisible(false);
 		this._Fip0.GetPanelBorder().SetRightWidth(1);
 		this._Fip0.GetPanelBorder().SetTopColor(System.Drawing.Color.Gray);
-		this._Fip0.GetPanelBorder().SetShowTop(false);
+		this._Fip0.GetPanelBorder().SetTopVisible(false);
 		this._Fip0.GetPanelBorder().SetTopWidth(1);
 		this._Fip0.SetSecondaryColor(System.Drawing.Color.Silver);
 		this._Fip0.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
@@ -264,7 +264,7 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		this._Fip0.SetShowOutline(false);
 		this._Fip0.SetOutlineColor(System.Drawing.Color.White);
 		this._Fip0.SetCornerRadius(1);
-		this._Fip0.SetFillMode(GradientPanel.FillMode.Solid);
+		this._Fip0.SetFillMode(GradientPanel.FillMode.None);
 		this._Fip0.Size = new System.Drawing.Size(380, 30);
 		this._Fip0.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this._Fip0.TabIndex = 198;

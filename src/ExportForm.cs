@@ -402,21 +402,21 @@ public sealed class ExportForm : Form
         // 
         // footer
         // 
-        this.footerPanel.SetPanelMode(GradientPanel.PanelMode.Footer);
+        this.footerPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
         this.footerPanel.SetHoverEnabled(false);
         this.footerPanel.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
-        this.footerPanel.GetPanelBorder().nqn(System.Drawing.Color.Gray);
-        this.footerPanel.GetPanelBorder().nqn(false);
-        this.footerPanel.GetPanelBorder().nqn(1);
-        this.footerPanel.GetPanelBorder().nqk(System.Drawing.Color.Gray);
-        this.footerPanel.GetPanelBorder().nqk(false);
-        this.footerPanel.GetPanelBorder().nqk(1);
-        this.footerPanel.GetPanelBorder().nqm(System.Drawing.Color.Gray);
-        this.footerPanel.GetPanelBorder().nqm(false);
-        this.footerPanel.GetPanelBorder().nqm(1);
-        this.footerPanel.GetPanelBorder().nql(System.Drawing.Color.Gray);
-        this.footerPanel.GetPanelBorder().nql(false);
-        this.footerPanel.GetPanelBorder().nql(1);
+        this.footerPanel.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
+        this.footerPanel.GetPanelBorder().SetBottomVisible(false);
+        this.footerPanel.GetPanelBorder().SetBottomWidth(1);
+        this.footerPanel.GetPanelBorder().SetLeftColor(System.Drawing.Color.Gray);
+        this.footerPanel.GetPanelBorder().SetLeftVisible(false);
+        this.footerPanel.GetPanelBorder().SetLeftWidth(1);
+        this.footerPanel.GetPanelBorder().SetRightColor(System.Drawing.Color.Gray);
+        this.footerPanel.GetPanelBorder().SetRightVisible(false);
+        this.footerPanel.GetPanelBorder().SetRightWidth(1);
+        this.footerPanel.GetPanelBorder().SetTopColor(System.Drawing.Color.Gray);
+        this.footerPanel.GetPanelBorder().SetTopVisible(false);
+        this.footerPanel.GetPanelBorder().SetTopWidth(1);
         this.footerPanel.SetSecondaryColor(Color.Silver);
         this.footerPanel.SetCompositingQuality(CompositingQuality.HighQuality);
         this.footerPanel.Controls.Add(this.saveSelectionButton);
@@ -455,7 +455,7 @@ public sealed class ExportForm : Form
         this.footerPanel.SetShowOutline(false);
         this.footerPanel.SetOutlineColor(Color.White);
         this.footerPanel.SetCornerRadius(1);
-        this.footerPanel.SetFillMode(GradientPanel.FillMode.Gradient);
+        this.footerPanel.SetFillMode(GradientPanel.FillMode.None);
         this.footerPanel.Size = new System.Drawing.Size(575, 30);
         this.footerPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         this.footerPanel.TabIndex = 194;

@@ -223,21 +223,21 @@ public sealed class FilterPopupForm : Form
             // 
             // StatusBar1
             // 
-            this.StatusBar1.SetPanelMode(GradientPanel.PanelMode.Gradient);
+            this.StatusBar1.SetPanelMode(GradientPanel.PanelMode.Normal);
             this.StatusBar1.SetHoverEnabled(false);
             this.StatusBar1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
-            this.StatusBar1.GetPanelBorder().nqn(System.Drawing.Color.Gray);
-            this.StatusBar1.GetPanelBorder().nqn(false);
-            this.StatusBar1.GetPanelBorder().nqn(1);
-            this.StatusBar1.GetPanelBorder().nqk(System.Drawing.Color.Gray);
-            this.StatusBar1.GetPanelBorder().nqk(false);
-            this.StatusBar1.GetPanelBorder().nqk(1);
-            this.StatusBar1.GetPanelBorder().nqm(System.Drawing.Color.Gray);
-            this.StatusBar1.GetPanelBorder().nqm(false);
-            this.StatusBar1.GetPanelBorder().nqm(1);
-            this.StatusBar1.GetPanelBorder().nql(System.Drawing.Color.Gray);
-            this.StatusBar1.GetPanelBorder().nql(false);
-            this.StatusBar1.GetPanelBorder().nql(1);
+            this.StatusBar1.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
+            this.StatusBar1.GetPanelBorder().SetBottomVisible(false);
+            this.StatusBar1.GetPanelBorder().SetBottomWidth(1);
+            this.StatusBar1.GetPanelBorder().SetLeftColor(System.Drawing.Color.Gray);
+            this.StatusBar1.GetPanelBorder().SetLeftVisible(false);
+            this.StatusBar1.GetPanelBorder().SetLeftWidth(1);
+            this.StatusBar1.GetPanelBorder().SetRightColor(System.Drawing.Color.Gray);
+            this.StatusBar1.GetPanelBorder().SetRightVisible(false);
+            this.StatusBar1.GetPanelBorder().SetRightWidth(1);
+            this.StatusBar1.GetPanelBorder().SetTopColor(System.Drawing.Color.Gray);
+            this.StatusBar1.GetPanelBorder().SetTopVisible(false);
+            this.StatusBar1.GetPanelBorder().SetTopWidth(1);
             this.StatusBar1.SetSecondaryColor(System.Drawing.Color.Silver);
             this.StatusBar1.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
             this.StatusBar1.Controls.Add(this.Button3);

@@ -922,21 +922,21 @@ public sealed class FolderPickerForm : Form
         // 
         // bottomPanel
         // 
-        bottomPanel.SetPanelMode(GradientPanel.PanelMode.Gradient);
+        bottomPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
         bottomPanel.SetHoverEnabled(false);
         bottomPanel.BackColor = Color.FromArgb(235, 235, 235);
-        bottomPanel.GetPanelBorder().nqn(Color.Gray);
-        bottomPanel.GetPanelBorder().nqn(false);
-        bottomPanel.GetPanelBorder().nqn(1);
-        bottomPanel.GetPanelBorder().nqk(Color.Gray);
-        bottomPanel.GetPanelBorder().nqk(false);
-        bottomPanel.GetPanelBorder().nqk(1);
-        bottomPanel.GetPanelBorder().nqm(Color.Gray);
-        bottomPanel.GetPanelBorder().nqm(false);
-        bottomPanel.GetPanelBorder().nqm(1);
-        bottomPanel.GetPanelBorder().nql(Color.Gray);
-        bottomPanel.GetPanelBorder().nql(false);
-        bottomPanel.GetPanelBorder().nql(1);
+        bottomPanel.GetPanelBorder().SetBottomColor(Color.Gray);
+        bottomPanel.GetPanelBorder().SetBottomVisible(false);
+        bottomPanel.GetPanelBorder().SetBottomWidth(1);
+        bottomPanel.GetPanelBorder().SetLeftColor(Color.Gray);
+        bottomPanel.GetPanelBorder().SetLeftVisible(false);
+        bottomPanel.GetPanelBorder().SetLeftWidth(1);
+        bottomPanel.GetPanelBorder().SetRightColor(Color.Gray);
+        bottomPanel.GetPanelBorder().SetRightVisible(false);
+        bottomPanel.GetPanelBorder().SetRightWidth(1);
+        bottomPanel.GetPanelBorder().SetTopColor(Color.Gray);
+        bottomPanel.GetPanelBorder().SetTopVisible(false);
+        bottomPanel.GetPanelBorder().SetTopWidth(1);
         bottomPanel.SetSecondaryColor(Color.Silver);
         bottomPanel.SetCompositingQuality(CompositingQuality.HighQuality);
         bottomPanel.Controls.Add(moveDownButton);
@@ -978,7 +978,7 @@ public sealed class FolderPickerForm : Form
         bottomPanel.SetShowOutline(false);
         bottomPanel.SetOutlineColor(Color.White);
         bottomPanel.SetCornerRadius(1);
-        bottomPanel.SetFillMode(GradientPanel.FillMode.Solid);
+        bottomPanel.SetFillMode(GradientPanel.FillMode.None);
         bottomPanel.Size = new Size(590, 30);
         bottomPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         bottomPanel.TabIndex = 197;

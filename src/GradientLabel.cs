@@ -250,21 +250,21 @@ public partial class GradientLabel : UserControl
         //  - Draw the outer border
         e.Graphics.SmoothingMode = SmoothingMode.None;
         Ctrls.Properties.Border border = GetBorder();
-        if (border.GetLeft())
+        if (border.GetLeftVisible())
         {
             // These outer borders draw at 1 and at Width/Height, so right and bottom lines sit on
             // the edge and are mostly clipped for one-pixel pens.
             e.Graphics.DrawLine(new Pen(border.GetLeftColor(), (float)border.GetLeftWidth()), 1, 0, 1, this.Height);
         }
-        if (border.GetRight())
+        if (border.GetRightVisible())
         {
             e.Graphics.DrawLine(new Pen(border.GetRightColor(), (float)border.GetRightWidth()), this.Width, 0, this.Width, this.Height);
         }
-        if (border.GetTop())
+        if (border.GetTopVisible())
         {
             e.Graphics.DrawLine(new Pen(border.GetTopColor(), (float)border.GetTopWidth()), 0, 1, this.Width, 1);
         }
-        if (border.GetBottom())
+        if (border.GetBottomVisible())
         {
             e.Graphics.DrawLine(new Pen(border.GetBottomColor(), (float)border.GetBottomWidth()), 0, this.Height, this.Width, this.Height);
         }

@@ -40,6 +40,26 @@ public sealed partial class GradientPanel : Panel
 
     private Bitmap rightBottomImage;
 
+    /// <summary>
+    /// Custom turns the panel into a fixed header strip when the mode is read.
+    /// </summary>
+    public enum PanelMode
+    {
+        Normal,
+        Custom
+    }
+
+    /// <summary>
+    /// Fill painted over everything else in the fill colour; None leaves the gradient, images and
+    /// borders visible.
+    /// </summary>
+    public enum FillMode
+    {
+        None,
+        Square,
+        Rounded
+    }
+
     private PanelMode panelMode;
 
     private FillMode fillMode;
@@ -615,20 +635,20 @@ public sealed partial class GradientPanel : Panel
     private void PaintBorders(Graphics e)
     {
         e.SmoothingMode = SmoothingMode.None;
-        if (GetPanelBorder().GetShowLeft())
+        if (GetPanelBorder().GetLeftVisible())
         {
             // Lines sit on the outermost pixel row or column, hence Width - 1 and Height - 1.
             e.DrawLine(new Pen(GetPanelBorder().GetLeftColor(), (float)GetPanelBorder().GetLeftWidth()), 0, 0, 0, Height - 1);
         }
-        if (GetPanelBorder().GetShowRight())
+        if (GetPanelBorder().GetRightVisible())
         {
             e.DrawLine(new Pen(GetPanelBorder().GetRightColor(), (float)GetPanelBorder().GetRightWidth()), Width - 1, 0, Width - 1, Height - 1);
         }
-        if (GetPanelBorder().GetShowTop())
+        if (GetPanelBorder().GetTopVisible())
         {
             e.DrawLine(new Pen(GetPanelBorder().GetTopColor(), (float)GetPanelBorder().GetTopWidth()), 0, 0, Width - 1, 0);
         }
-        if (GetPanelBorder().GetShowBottom())
+        if (GetPanelBorder().GetBottomVisible())
         {
             e.DrawLine(new Pen(GetPanelBorder().GetBottomColor(), (float)GetPanelBorder().GetBottomWidth()), 0, Height - 1, Width - 1, Height - 1);
         }

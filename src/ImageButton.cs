@@ -853,50 +853,50 @@ public sealed class ImageButton : UserControl
 		e.Graphics.SmoothingMode = SmoothingMode.None;
 		// The normal border is the fallback. Hover and pressed replace every edge setting at once,
 		// not edge by edge.
-		bool drawLeft = this.GetNormalBorder().nqk();
-		bool drawRight = this.GetNormalBorder().nqm();
-		bool drawTop = this.GetNormalBorder().nql();
-		bool drawBottom = this.GetNormalBorder().nqn();
-		int leftWidth = this.GetNormalBorder().rck();
-		int rightWidth = this.GetNormalBorder().rco();
-		int topWidth = this.GetNormalBorder().rcm();
-		int bottomWidth = this.GetNormalBorder().rcq();
-		Color leftColor = this.GetNormalBorder().rcj();
-		Color rightColor = this.GetNormalBorder().rcn();
-		Color topColor = this.GetNormalBorder().rcl();
-		Color bottomColor = this.GetNormalBorder().rcp();
+		bool drawLeft = this.GetNormalBorder().GetLeftVisible();
+		bool drawRight = this.GetNormalBorder().GetRightVisible();
+		bool drawTop = this.GetNormalBorder().GetTopVisible();
+		bool drawBottom = this.GetNormalBorder().GetBottomVisible();
+		int leftWidth = this.GetNormalBorder().GetLeftWidth();
+		int rightWidth = this.GetNormalBorder().GetRightWidth();
+		int topWidth = this.GetNormalBorder().GetTopWidth();
+		int bottomWidth = this.GetNormalBorder().GetBottomWidth();
+		Color leftColor = this.GetNormalBorder().GetLeftColor();
+		Color rightColor = this.GetNormalBorder().GetRightColor();
+		Color topColor = this.GetNormalBorder().GetTopColor();
+		Color bottomColor = this.GetNormalBorder().GetBottomColor();
 		// When disabled, no border is drawn at all.
 		if (this.Enabled)
 		{
 			if (this.visualState == ImageButton.VisualState.MouseOver)
 			{
-				drawLeft = this.GetHoverBorder().nqk();
-				drawRight = this.GetHoverBorder().nqm();
-				drawTop = this.GetHoverBorder().nql();
-				drawBottom = this.GetHoverBorder().nqn();
-				leftWidth = this.GetHoverBorder().rck();
-				rightWidth = this.GetHoverBorder().rco();
-				topWidth = this.GetHoverBorder().rcm();
-				bottomWidth = this.GetHoverBorder().rcq();
-				leftColor = this.GetHoverBorder().rcj();
-				rightColor = this.GetHoverBorder().rcn();
-				topColor = this.GetHoverBorder().rcl();
-				bottomColor = this.GetHoverBorder().rcp();
+				drawLeft = this.GetHoverBorder().GetLeftVisible();
+				drawRight = this.GetHoverBorder().GetRightVisible();
+				drawTop = this.GetHoverBorder().GetTopVisible();
+				drawBottom = this.GetHoverBorder().GetBottomVisible();
+				leftWidth = this.GetHoverBorder().GetLeftWidth();
+				rightWidth = this.GetHoverBorder().GetRightWidth();
+				topWidth = this.GetHoverBorder().GetTopWidth();
+				bottomWidth = this.GetHoverBorder().GetBottomWidth();
+				leftColor = this.GetHoverBorder().GetLeftColor();
+				rightColor = this.GetHoverBorder().GetRightColor();
+				topColor = this.GetHoverBorder().GetTopColor();
+				bottomColor = this.GetHoverBorder().GetBottomColor();
 			}
 			else if (this.visualState == ImageButton.VisualState.Drag)
 			{
-				drawLeft = this.GetPressedBorder().nqk();
-				drawRight = this.GetPressedBorder().nqm();
-				drawTop = this.GetPressedBorder().nql();
-				drawBottom = this.GetPressedBorder().nqn();
-				leftWidth = this.GetPressedBorder().rck();
-				rightWidth = this.GetPressedBorder().rco();
-				topWidth = this.GetPressedBorder().rcm();
-				bottomWidth = this.GetPressedBorder().rcq();
-				leftColor = this.GetPressedBorder().rcj();
-				rightColor = this.GetPressedBorder().rcn();
-				topColor = this.GetPressedBorder().rcl();
-				bottomColor = this.GetPressedBorder().rcp();
+				drawLeft = this.GetPressedBorder().GetLeftVisible();
+				drawRight = this.GetPressedBorder().GetRightVisible();
+				drawTop = this.GetPressedBorder().GetTopVisible();
+				drawBottom = this.GetPressedBorder().GetBottomVisible();
+				leftWidth = this.GetPressedBorder().GetLeftWidth();
+				rightWidth = this.GetPressedBorder().GetRightWidth();
+				topWidth = this.GetPressedBorder().GetTopWidth();
+				bottomWidth = this.GetPressedBorder().GetBottomWidth();
+				leftColor = this.GetPressedBorder().GetLeftColor();
+				rightColor = this.GetPressedBorder().GetRightColor();
+				topColor = this.GetPressedBorder().GetTopColor();
+				bottomColor = this.GetPressedBorder().GetBottomColor();
 			}
 			// Right and bottom lines sit at Width-1 and Height-1 so they stay inside the client
 			// area. A thick pen straddles the line and is partly clipped.

@@ -127,33 +127,33 @@ public sealed class LinesEditorDialog : Form
         // 
         // buttonPanel
         // 
-        this.buttonPanel.SetPanelMode(GradientPanel.PanelMode.CustomImage);
+        this.buttonPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
         this.buttonPanel.SetHoverEnabled(false);
         this.buttonPanel.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
         // 
         // buttonPanel.PanelBorder.BorderColor
         // 
-        this.buttonPanel.GetPanelBorder().nqn(System.Drawing.Color.Gray);
-        this.buttonPanel.GetPanelBorder().nqn(false);
-        this.buttonPanel.GetPanelBorder().nqn(1);
+        this.buttonPanel.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
+        this.buttonPanel.GetPanelBorder().SetBottomVisible(false);
+        this.buttonPanel.GetPanelBorder().SetBottomWidth(1);
         // 
         // buttonPanel.PanelBorder.BorderColorActive
         // 
-        this.buttonPanel.GetPanelBorder().nqk(System.Drawing.Color.Gray);
-        this.buttonPanel.GetPanelBorder().nqk(false);
-        this.buttonPanel.GetPanelBorder().nqk(1);
+        this.buttonPanel.GetPanelBorder().SetLeftColor(System.Drawing.Color.Gray);
+        this.buttonPanel.GetPanelBorder().SetLeftVisible(false);
+        this.buttonPanel.GetPanelBorder().SetLeftWidth(1);
         // 
         // buttonPanel.PanelBorder.BorderColorDisabled
         // 
-        this.buttonPanel.GetPanelBorder().nqm(System.Drawing.Color.Gray);
-        this.buttonPanel.GetPanelBorder().nqm(false);
-        this.buttonPanel.GetPanelBorder().nqm(1);
+        this.buttonPanel.GetPanelBorder().SetRightColor(System.Drawing.Color.Gray);
+        this.buttonPanel.GetPanelBorder().SetRightVisible(false);
+        this.buttonPanel.GetPanelBorder().SetRightWidth(1);
         // 
         // buttonPanel.PanelBorder.BorderColorOver
         // 
-        this.buttonPanel.GetPanelBorder().nql(System.Drawing.Color.Gray);
-        this.buttonPanel.GetPanelBorder().nql(false);
-        this.buttonPanel.GetPanelBorder().nql(1);
+        this.buttonPanel.GetPanelBorder().SetTopColor(System.Drawing.Color.Gray);
+        this.buttonPanel.GetPanelBorder().SetTopVisible(false);
+        this.buttonPanel.GetPanelBorder().SetTopWidth(1);
         this.buttonPanel.SetSecondaryColor(System.Drawing.Color.Silver);
         this.buttonPanel.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         this.buttonPanel.Controls.Add(this.okButton);
@@ -192,7 +192,7 @@ public sealed class LinesEditorDialog : Form
         this.buttonPanel.SetShowOutline(false);
         this.buttonPanel.SetOutlineColor(System.Drawing.Color.White);
         this.buttonPanel.SetCornerRadius(1);
-        this.buttonPanel.SetFillMode(GradientPanel.FillMode.RoundedCorners);
+        this.buttonPanel.SetFillMode(GradientPanel.FillMode.None);
         this.buttonPanel.Size = new System.Drawing.Size(294, 30);
         this.buttonPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.buttonPanel.TabIndex = 198;

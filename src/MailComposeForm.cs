@@ -906,21 +906,21 @@ public sealed class MailComposeForm : Form
 		// 
 		// resaltadord
 		// 
-		this.resaltadord.SetPanelMode(GradientPanel.PanelMode.Gradient);
+		this.resaltadord.SetPanelMode(GradientPanel.PanelMode.Normal);
 		this.resaltadord.SetHoverEnabled(false);
 		this.resaltadord.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
 		this.resaltadord.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
-		this.resaltadord.GetPanelBorder().SetBottomShow(false);
-		this.resaltadord.GetPanelBorder().SetBottomSize(1);
+		this.resaltadord.GetPanelBorder().SetBottomVisible(false);
+		this.resaltadord.GetPanelBorder().SetBottomWidth(1);
 		this.resaltadord.GetPanelBorder().SetLeftColor(System.Drawing.Color.Gray);
-		this.resaltadord.GetPanelBorder().SetLeftShow(false);
-		this.resaltadord.GetPanelBorder().SetLeftSize(1);
+		this.resaltadord.GetPanelBorder().SetLeftVisible(false);
+		this.resaltadord.GetPanelBorder().SetLeftWidth(1);
 		this.resaltadord.GetPanelBorder().SetRightColor(System.Drawing.Color.Gray);
-		this.resaltadord.GetPanelBorder().SetRightShow(false);
-		this.resaltadord.GetPanelBorder().SetRightSize(1);
+		this.resaltadord.GetPanelBorder().SetRightVisible(false);
+		this.resaltadord.GetPanelBorder().SetRightWidth(1);
 		this.resaltadord.GetPanelBorder().SetTopColor(System.Drawing.Color.Gray);
-		this.resaltadord.GetPanelBorder().SetTopShow(false);
-		this.resaltadord.GetPanelBorder().SetTopSize(1);
+		this.resaltadord.GetPanelBorder().SetTopVisible(false);
+		this.resaltadord.GetPanelBorder().SetTopWidth(1);
 		this.resaltadord.SetSecondaryColor(System.Drawing.Color.Silver);
 		this.resaltadord.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
 		this.resaltadord.Controls.Add(this.btn_OK);
@@ -957,7 +957,7 @@ public sealed class MailComposeForm : Form
 		this.resaltadord.SetShowOutline(false);
 		this.resaltadord.SetOutlineColor(System.Drawing.Color.White);
 		this.resaltadord.SetCornerRadius(1);
-		this.resaltadord.SetFillMode(GradientPanel.FillMode.Solid);
+		this.resaltadord.SetFillMode(GradientPanel.FillMode.None);
 		this.resaltadord.Size = new System.Drawing.Size(891, 30);
 		this.resaltadord.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.resaltadord.TabIndex = 208;

@@ -404,7 +404,7 @@ partial class OptionsDialog
 		// 
 		// pFondo
 		// 
-		this.bgPanel.SetPanelMode(GradientPanel.PanelMode.Gradient);
+		this.bgPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
 		this.bgPanel.SetHoverEnabled(false);
 		this.bgPanel.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
 		this.bgPanel.GetPanelBorder().SetTopColor(System.Drawing.Color.Gray);
@@ -454,7 +454,7 @@ partial class OptionsDialog
 		this.bgPanel.SetShowOutline(false);
 		this.bgPanel.SetOutlineColor(System.Drawing.Color.White);
 		this.bgPanel.SetCornerRadius(1);
-		this.bgPanel.SetFillMode(GradientPanel.FillMode.Solid);
+		this.bgPanel.SetFillMode(GradientPanel.FillMode.None);
 		this.bgPanel.Size = new System.Drawing.Size(358, 30);
 		this.bgPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.bgPanel.TabIndex = 198;

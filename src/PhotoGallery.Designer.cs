@@ -1060,7 +1060,7 @@ partial class PhotoGallery
         this.pnToolbar.SetShowOutline(false);
         this.pnToolbar.SetOutlineColor(System.Drawing.Color.White);
         this.pnToolbar.SetCornerRadius(1);
-        this.pnToolbar.SetFillMode(GradientPanel.FillMode.Gradient);
+        this.pnToolbar.SetFillMode(GradientPanel.FillMode.None);
         this.pnToolbar.Size = new System.Drawing.Size(500, 22);
         this.pnToolbar.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.pnToolbar.TabIndex = 154;

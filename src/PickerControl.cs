@@ -484,52 +484,52 @@ public sealed class PickerControl : UserControl
         // 
         // showCalendarButton.NormalBorder.BorderColor
         // 
-        this.showCalendarButton.GetNormalBorder().nqn(System.Drawing.Color.FromArgb(23,23,23));
-        this.showCalendarButton.GetNormalBorder().nqn(false);
-        this.showCalendarButton.GetNormalBorder().nqn(1);
+        this.showCalendarButton.GetNormalBorder().SetBottomColor(System.Drawing.Color.FromArgb(23,23,23));
+        this.showCalendarButton.GetNormalBorder().SetBottomVisible(false);
+        this.showCalendarButton.GetNormalBorder().SetBottomWidth(1);
         // 
         // showCalendarButton.NormalBorder.BorderColorActive
         // 
-        this.showCalendarButton.GetNormalBorder().nqk(System.Drawing.Color.FromArgb(23, 23, 23));
-        this.showCalendarButton.GetNormalBorder().nqk(false);
-        this.showCalendarButton.GetNormalBorder().nqk(1);
+        this.showCalendarButton.GetNormalBorder().SetLeftColor(System.Drawing.Color.FromArgb(23, 23, 23));
+        this.showCalendarButton.GetNormalBorder().SetLeftVisible(false);
+        this.showCalendarButton.GetNormalBorder().SetLeftWidth(1);
         // 
         // showCalendarButton.NormalBorder.BorderColorDisabled
         // 
-        this.showCalendarButton.GetNormalBorder().nqm(System.Drawing.Color.FromArgb(23, 23, 23));
-        this.showCalendarButton.GetNormalBorder().nqm(false);
-        this.showCalendarButton.GetNormalBorder().nqm(1);
+        this.showCalendarButton.GetNormalBorder().SetRightColor(System.Drawing.Color.FromArgb(23, 23, 23));
+        this.showCalendarButton.GetNormalBorder().SetRightVisible(false);
+        this.showCalendarButton.GetNormalBorder().SetRightWidth(1);
         // 
         // showCalendarButton.NormalBorder.BorderColorOver
         // 
-        this.showCalendarButton.GetNormalBorder().nql(System.Drawing.Color.FromArgb(23, 23, 23));
-        this.showCalendarButton.GetNormalBorder().nql(false);
-        this.showCalendarButton.GetNormalBorder().nql(1);
+        this.showCalendarButton.GetNormalBorder().SetTopColor(System.Drawing.Color.FromArgb(23, 23, 23));
+        this.showCalendarButton.GetNormalBorder().SetTopVisible(false);
+        this.showCalendarButton.GetNormalBorder().SetTopWidth(1);
         this.showCalendarButton.SetPressedBackColor(System.Drawing.Color.Transparent);
         // 
         // showCalendarButton.PressedBorder.BorderColor
         // 
-        this.showCalendarButton.GetPressedBorder().nqn(System.Drawing.Color.FromArgb(23, 23, 23));
-        this.showCalendarButton.GetPressedBorder().nqn(false);
-        this.showCalendarButton.GetPressedBorder().nqn(1);
+        this.showCalendarButton.GetPressedBorder().SetBottomColor(System.Drawing.Color.FromArgb(23, 23, 23));
+        this.showCalendarButton.GetPressedBorder().SetBottomVisible(false);
+        this.showCalendarButton.GetPressedBorder().SetBottomWidth(1);
         // 
         // showCalendarButton.PressedBorder.BorderColorActive
         // 
-        this.showCalendarButton.GetPressedBorder().nqk(System.Drawing.Color.FromArgb(23, 23, 23));
-        this.showCalendarButton.GetPressedBorder().nqk(false);
-        this.showCalendarButton.GetPressedBorder().nqk(1);
+        this.showCalendarButton.GetPressedBorder().SetLeftColor(System.Drawing.Color.FromArgb(23, 23, 23));
+        this.showCalendarButton.GetPressedBorder().SetLeftVisible(false);
+        this.showCalendarButton.GetPressedBorder().SetLeftWidth(1);
         // 
         // showCalendarButton.PressedBorder.BorderColorDisabled
         // 
-        this.showCalendarButton.GetPressedBorder().nqm(System.Drawing.Color.FromArgb(23, 23, 23));
-        this.showCalendarButton.GetPressedBorder().nqm(false);
-        this.showCalendarButton.GetPressedBorder().nqm(1);
+        this.showCalendarButton.GetPressedBorder().SetRightColor(System.Drawing.Color.FromArgb(23, 23, 23));
+        this.showCalendarButton.GetPressedBorder().SetRightVisible(false);
+        this.showCalendarButton.GetPressedBorder().SetRightWidth(1);
         // 
         // showCalendarButton.PressedBorder.BorderColorOver
         // 
-        this.showCalendarButton.GetPressedBorder().nql(System.Drawing.Color.FromArgb(23, 23, 23));
-        this.showCalendarButton.GetPressedBorder().nql(false);
-        this.showCalendarButton.GetPressedBorder().nql(1);
+        this.showCalendarButton.GetPressedBorder().SetTopColor(System.Drawing.Color.FromArgb(23, 23, 23));
+        this.showCalendarButton.GetPressedBorder().SetTopVisible(false);
+        this.showCalendarButton.GetPressedBorder().SetTopWidth(1);
         this.showCalendarButton.SetPressedImage((System.Drawing.Bitmap)null);
         this.showCalendarButton.SetPressedImageOffset(new Point(0,3));
         this.showCalendarButton.SetPressedTextColor(System.Drawing.Color.Black);
@@ -547,21 +547,21 @@ public sealed class PickerControl : UserControl
         this.showCalendarButton.Location = new System.Drawing.Point(10, 0);
         this.showCalendarButton.Name = StringTable.GetText(-399862809);
         this.showCalendarButton.SetNormalBackColor(Color.Transparent);
-        this.showCalendarButton.GetHoverBorder().nqn(Color.FromArgb(0,120,215));
-        this.showCalendarButton.GetHoverBorder().nqn(false);
-        this.showCalendarButton.GetHoverBorder().nqn(1);
+        this.showCalendarButton.GetHoverBorder().SetBottomColor(Color.FromArgb(0,120,215));
+        this.showCalendarButton.GetHoverBorder().SetBottomVisible(false);
+        this.showCalendarButton.GetHoverBorder().SetBottomWidth(1);
 
-        this.showCalendarButton.GetHoverBorder().nqk(Color.FromArgb(0, 120, 215));
-        this.showCalendarButton.GetHoverBorder().nqk(false);
-        this.showCalendarButton.GetHoverBorder().nqk(1);
+        this.showCalendarButton.GetHoverBorder().SetLeftColor(Color.FromArgb(0, 120, 215));
+        this.showCalendarButton.GetHoverBorder().SetLeftVisible(false);
+        this.showCalendarButton.GetHoverBorder().SetLeftWidth(1);
 
-        this.showCalendarButton.GetHoverBorder().nqm(Color.FromArgb(0, 120, 215));
-        this.showCalendarButton.GetHoverBorder().nqm(false);
-        this.showCalendarButton.GetHoverBorder().nqm(1);
+        this.showCalendarButton.GetHoverBorder().SetRightColor(Color.FromArgb(0, 120, 215));
+        this.showCalendarButton.GetHoverBorder().SetRightVisible(false);
+        this.showCalendarButton.GetHoverBorder().SetRightWidth(1);
 
-        this.showCalendarButton.GetHoverBorder().nql(Color.FromArgb(0, 120, 215));
-        this.showCalendarButton.GetHoverBorder().nql(false);
-        this.showCalendarButton.GetHoverBorder().nql(1);
+        this.showCalendarButton.GetHoverBorder().SetTopColor(Color.FromArgb(0, 120, 215));
+        this.showCalendarButton.GetHoverBorder().SetTopVisible(false);
+        this.showCalendarButton.GetHoverBorder().SetTopWidth(1);
         this.showCalendarButton.SetHoverImage((Bitmap)null);
         this.showCalendarButton.SetHoverContentOffset(new Point(0,2));
         this.showCalendarButton.SetHoverTextColor(Color.Black);

@@ -200,7 +200,7 @@ public sealed class RecordEditDialog : Form
         descriptionTextBox.Size = new Size(700, 75);
         descriptionTextBox.TabIndex = 18;
         descriptionTextBox.TextChanged += InputChanged;
-        buttonPanel.SetPanelMode(GradientPanel.PanelMode.Gradient);
+        buttonPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
         buttonPanel.SetHoverEnabled(false);
         buttonPanel.BackColor = Color.FromArgb(235, 235, 235);
         buttonPanel.GetPanelBorder().SetBottomColor(Color.Gray);
@@ -250,7 +250,7 @@ public sealed class RecordEditDialog : Form
         buttonPanel.SetShowOutline(false);
         buttonPanel.SetOutlineColor(Color.White);
         buttonPanel.SetCornerRadius(1);
-        buttonPanel.SetFillMode(GradientPanel.FillMode.Solid);
+        buttonPanel.SetFillMode(GradientPanel.FillMode.None);
         buttonPanel.Size = new Size(719, 30);
         buttonPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
         buttonPanel.TabIndex = 210;

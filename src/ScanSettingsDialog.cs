@@ -241,7 +241,7 @@ public sealed class ScanSettingsDialog : Form
 		scannerComboBox.Size = new System.Drawing.Size(322, 22);
 		scannerComboBox.Sorted = true;
 		scannerComboBox.TabIndex = 16;
-		buttonPanel.SetPanelMode(GradientPanel.PanelMode.Rounded);
+		buttonPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
 		buttonPanel.SetHoverEnabled(false);
 		buttonPanel.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
 		buttonPanel.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
@@ -293,7 +293,7 @@ public sealed class ScanSettingsDialog : Form
 		buttonPanel.SetShowOutline(false);
 		buttonPanel.SetOutlineColor(System.Drawing.Color.White);
 		buttonPanel.SetCornerRadius(1);
-		buttonPanel.SetFillMode(GradientPanel.FillMode.Solid);
+		buttonPanel.SetFillMode(GradientPanel.FillMode.None);
 		buttonPanel.Size = new System.Drawing.Size(459, 30);
 		buttonPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		buttonPanel.TabIndex = 197;

@@ -832,7 +832,7 @@ public sealed class SettingsForm2 : Form
 		//
 		// bottomPanel
 		//
-		bottomPanel.SetPanelMode(GradientPanel.PanelMode.Gradient);
+		bottomPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
 		bottomPanel.SetHoverEnabled(false);
 		bottomPanel.BackColor = Color.FromArgb(235, 235, 235);
 		bottomPanel.GetPanelBorder().SetBottomColor(Color.Gray);
@@ -883,7 +883,7 @@ public sealed class SettingsForm2 : Form
 		bottomPanel.SetShowOutline(false);
 		bottomPanel.SetOutlineColor(Color.White);
 		bottomPanel.SetCornerRadius(1);
-		bottomPanel.SetFillMode(GradientPanel.FillMode.Solid);
+		bottomPanel.SetFillMode(GradientPanel.FillMode.None);
 		bottomPanel.Size = new Size(613, 30);
 		bottomPanel.SetSmoothingMode(SmoothingMode.AntiAlias);
 		bottomPanel.TabIndex = 229;

@@ -196,7 +196,7 @@ sealed public class TextEntryForm : System.Windows.Forms.Form
         // 
         // menuStrip_main
         // 
-        this.menuStrip_main.SetPanelMode(GradientPanel.PanelMode.Gradient);
+        this.menuStrip_main.SetPanelMode(GradientPanel.PanelMode.Normal);
         this.menuStrip_main.SetHoverEnabled(false);
         this.menuStrip_main.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
         this.menuStrip_main.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);

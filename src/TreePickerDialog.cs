@@ -834,7 +834,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.treeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView_AfterSelect);
         this.treeView.DragDrop += new System.Windows.Forms.DragEventHandler(this.treeView_DragDrop);
         this.treeView.DragEnter += new System.Windows.Forms.DragEventHandler(this.treeView_DragEnter);
-        this.buttonPanel.SetPanelMode(GradientPanel.PanelMode.SlantedSides);
+        this.buttonPanel.SetPanelMode(GradientPanel.PanelMode.Normal);
         this.buttonPanel.SetHoverEnabled(false);
         this.buttonPanel.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
         this.buttonPanel.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
@@ -890,7 +890,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.buttonPanel.SetShowOutline(false);
         this.buttonPanel.SetOutlineColor(System.Drawing.Color.White);
         this.buttonPanel.SetCornerRadius(1);
-        this.buttonPanel.SetFillMode(GradientPanel.FillMode.Solid);
+        this.buttonPanel.SetFillMode(GradientPanel.FillMode.None);
         this.buttonPanel.Size = new System.Drawing.Size(590, 30);
         this.buttonPanel.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
         this.buttonPanel.TabIndex = 196;

@@ -397,7 +397,7 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.inputBox.TabIndex = 18;
 		this.inputBox.TextChanged += new EventHandler(this.tbLibelle_TextChanged);
 		// panel1
-		this.panel1.SetPanelMode(GradientPanel.PanelMode.Rounded);
+		this.panel1.SetPanelMode(GradientPanel.PanelMode.Normal);
 		this.panel1.SetHoverEnabled(false);
 		this.panel1.BackColor = System.Drawing.Color.FromArgb(235, 235, 235);
 		this.panel1.GetPanelBorder().SetBottomColor(System.Drawing.Color.Gray);
@@ -447,7 +447,7 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 		this.panel1.SetShowOutline(false);
 		this.panel1.SetOutlineColor(System.Drawing.Color.White);
 		this.panel1.SetCornerRadius(1);
-		this.panel1.SetFillMode(GradientPanel.FillMode.Solid);
+		this.panel1.SetFillMode(GradientPanel.FillMode.None);
 		this.panel1.Size = new System.Drawing.Size(304, 30);
 		this.panel1.SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode.AntiAlias);
 		this.panel1.TabIndex = 198;

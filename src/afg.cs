@@ -632,5 +632,57 @@ internal sealed class ListPrompts
 
     public sealed class ReservedContainer
     {
+        /// <summary>
+        /// Lets the user replace the five folder icons of the open file, each with a picture file
+        /// chosen by a click on it. OK stores them where the folder trees read them; false on
+        /// cancel.
+        /// </summary>
+        public static bool mos()
+        {
+            bool changed = false;
+            int[] keys = new int[] { -399831392, -399831414, -399831447, -399831437, -399831467 };
+            int[] defaults = new int[] { -399831493, -399831535, -399831096, -399831130, -399831139 };
+            Image[] icons = new Image[keys.Length];
+            Form form = new Form();
+            FlowLayoutPanel panel = new FlowLayoutPanel();
+            panel.Dock = DockStyle.Fill;
+            for (int i = 0; i < keys.Length; i++)
+            {
+                int index = i;
+                icons[i] = SettingsStore2.GetImageValue(AppConfig.PendingId, StringTable.GetText(-399831336), StringTable.GetText(keys[i]), ResourceLoader.LoadResourceImage(StringTable.GetText(defaults[i])));
+                Button iconButton = new Button();
+                iconButton.Size = new Size(48, 48);
+                iconButton.Image = icons[i];
+                iconButton.Click += delegate
+                {
+                    string path = DialogHelper3.ShowOpenPictureDialog(string.Empty);
+                    if (path != string.Empty)
+                    {
+                        icons[index] = Image.FromFile(path);
+                        iconButton.Image = icons[index];
+                    }
+                };
+                panel.Controls.Add(iconButton);
+            }
+            Button okButton = new Button();
+            okButton.Text = "OK";
+            okButton.DialogResult = DialogResult.OK;
+            panel.Controls.Add(okButton);
+            form.Controls.Add(panel);
+            form.AcceptButton = okButton;
+            form.ClientSize = new Size(keys.Length * 54 + 84, 60);
+            form.FormBorderStyle = FormBorderStyle.FixedDialog;
+            form.StartPosition = FormStartPosition.CenterParent;
+            if (form.ShowDialog() == DialogResult.OK)
+            {
+                for (int i = 0; i < keys.Length; i++)
+                {
+                    SettingsStore2.SetImageValue(AppConfig.PendingId, StringTable.GetText(-399831336), StringTable.GetText(keys[i]), icons[i]);
+                }
+                changed = true;
+            }
+            form.Dispose();
+            return changed;
+        }
     }
 }

@@ -24,3 +24,81 @@ public class TabsMainformPageTests
 		components.Dispose();
 	}
 }
+
+[Collection("Windows Forms")]
+public class TabsMainformTabsPanelsTests
+{
+	static void Click(System.Windows.Forms.Control control, int x, int y)
+	{
+		typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+			.Invoke(control, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, x, y, 0) });
+	}
+
+	static SmartTabsControls.TabsPanels CreateTabs(Container components, System.Windows.Forms.Form form, int count)
+	{
+		SmartTabsControls.TabsPanels tabs = new SmartTabsControls.TabsPanels();
+		tabs.SetStyle(SmartTabsControls.TabsPanels.TabsStyle.Standard);
+		tabs.SetSide(SmartTabsControls.TabsPanels.TabsSide.Top);
+		tabs.Size = new System.Drawing.Size(300, 200);
+		for (int i = 0; i < count; i++)
+		{
+			TabPanel page = new TabPanel(components);
+			page.Name = "page" + i;
+			page.SetTabText("Page " + i);
+			tabs.Controls.Add(page);
+			tabs.GetTabs().Add(page);
+		}
+		form.Controls.Add(tabs);
+		return tabs;
+	}
+
+	[Fact]
+	public void ClickOnATabShowsItsPageAndHidesTheOthers()
+	{
+		using (Container components = new Container())
+		using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+		{
+			SmartTabsControls.TabsPanels tabs = CreateTabs(components, form, 3);
+			int raised = -1;
+			tabs.AddSelectedIndexChangedHandler((s, e) => raised = e.GetIndex());
+			form.Show();
+			Assert.Equal(0, tabs.GetSelectedIndex());
+			Assert.True(tabs.GetTabs().GetTab(0).Visible);
+
+			Click(tabs, 250, 10);
+
+			Assert.Equal(2, tabs.GetSelectedIndex());
+			Assert.Equal(2, raised);
+			Assert.True(tabs.GetTabs().GetTab(2).Visible);
+			Assert.False(tabs.GetTabs().GetTab(0).Visible);
+			Assert.False(tabs.GetTabs().GetTab(1).Visible);
+			Assert.Equal(tabs.GetTabs().GetTab(2).Top, tabs.GetTabHeight() + tabs.GetTabGap() + 1);
+		}
+	}
+
+	[Fact]
+	public void HiddenTabTakesNoSlotAndWithNoVisibleTabAClickChangesNothing()
+	{
+		using (Container components = new Container())
+		using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+		{
+			SmartTabsControls.TabsPanels tabs = CreateTabs(components, form, 3);
+			tabs.GetTabs().GetTab(1).SetTabVisible(false);
+			form.Show();
+
+			Click(tabs, 160, 10);
+			Assert.Equal(2, tabs.GetSelectedIndex());
+
+			tabs.SetSelectedIndex(0);
+			for (int i = 0; i < 3; i++)
+			{
+				tabs.GetTabs().GetTab(i).SetTabVisible(false);
+			}
+			Click(tabs, 160, 10);
+			Assert.Equal(0, tabs.GetSelectedIndex());
+			Assert.True(tabs.SelectTabByName("page2"));
+			Assert.False(tabs.SelectTabByName("missing"));
+			Assert.Equal(2, tabs.GetSelectedIndex());
+		}
+	}
+}
