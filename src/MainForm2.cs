@@ -810,7 +810,7 @@ public sealed class MainForm2 : Form
 		{
 			id = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
 		}
-		ViewTypes.ItemHolderThree.mog(string.Empty, string.Empty, (ViewTypes.ItemHolderThree.akp)id);
+		ViewTypes.ItemHolderThree.ShowReport(string.Empty, string.Empty, (ViewTypes.ItemHolderThree.ReportKind)id);
 	}
 	private void dateListReportMenuItem_Click(object sender, EventArgs e)
 	{
@@ -832,7 +832,7 @@ public sealed class MainForm2 : Form
 		{
 			id = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
 		}
-		ViewTypes.ItemHolderTwo.mof((CodeTables.WarrantyKinds.WarrantyKind)id, string.Empty, string.Empty);
+		ViewTypes.ItemHolderTwo.Show((CodeTables.WarrantyKinds.WarrantyKind)id, string.Empty, string.Empty);
 	}
 	private void restrictedTemplateMenuItem_Click(object sender, EventArgs e)
 	{
