@@ -35,8 +35,47 @@ public sealed class AddressValidator
         return address.Trim() + StringTable.GetText(-399935783) + text.Trim() + StringTable.GetText(-399829438);
     }
 
+    /// <summary>
+    /// The options a new mail starts with in the compose dialog.
+    /// </summary>
     public sealed class ValidatorScope
     {
+        public static System.Net.Mail.MailPriority ozf()
+        {
+            return System.Net.Mail.MailPriority.Normal;
+        }
+
+        /// <summary>
+        /// No read receipt is asked for.
+        /// </summary>
+        public static bool drf()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Not encrypted.
+        /// </summary>
+        public static bool drg()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Not signed.
+        /// </summary>
+        public static bool drh()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Not certified.
+        /// </summary>
+        public static bool dri()
+        {
+            return false;
+        }
     }
 
     public sealed class ValidationTables

@@ -100,7 +100,7 @@ public sealed partial class ColumnMappingDialog : Form
             Rows = sourceFile.fiu();
             MappingText = BuildMappingXml();
             HasHeaderRow = FirstRowHeader.Checked;
-            Delimiter = TextParser2.HelperGroup.jun(separatorComboBox.Text);
+            Delimiter = TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text);
             DialogResult = DialogResult.OK;
         }
     }
@@ -170,7 +170,7 @@ public sealed partial class ColumnMappingDialog : Form
         dataSet.Tables.Add(new System.Data.DataTable());
         // Line 0 supplies the column names. Every character of the separator string counts as a
         // delimiter, because Split takes a char array. An empty file makes fis[0] throw.
-        var headers = sourceFile.fis[0].Split(TextParser2.HelperGroup.jun(separatorComboBox.Text).ToCharArray());
+        var headers = sourceFile.fis[0].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray());
         foreach (var header in headers)
         {
             var columnName = header;
@@ -194,7 +194,7 @@ public sealed partial class ColumnMappingDialog : Form
         // says.
         for (var lineIndex = 1; lineIndex < sourceFile.fis.Count; lineIndex++)
         {
-            var rows = sourceFile.fis[lineIndex].Split(TextParser2.HelperGroup.jun(separatorComboBox.Text).ToCharArray());
+            var rows = sourceFile.fis[lineIndex].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray());
             // Lines with more fields than there are headers are skipped. Shorter lines are added,
             // and their missing cells stay empty.
             if (dataSet.Tables[0].Columns.Count >= rows.Length)
@@ -212,7 +212,7 @@ public sealed partial class ColumnMappingDialog : Form
         sourceFieldsList.Items.Clear();
         // Source headers whose text equals a standard field's fyu() value are paired
         // automatically. The standard field is then removed, so it can be paired only once.
-        string[] array = sourceFile.fis[0].Split(TextParser2.HelperGroup.jun(separatorComboBox.Text).ToCharArray());
+        string[] array = sourceFile.fis[0].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray());
         foreach (string sourceName in array)
         {
             int num = FindStandardField(sourceName);

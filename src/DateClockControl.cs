@@ -116,7 +116,7 @@ public sealed class DateClockControl : UserControl
     private Rectangle previousButtonBounds = new Rectangle(343, 3, 16, 16);
     private bool showRefreshButton = true;
     private Rectangle refreshButtonBounds = new Rectangle(376, 3, 16, 16);
-    private Widgets.ColorStyle refreshButtonStyle = Widgets.ColorStyle.Green;
+    private Widgets.ColorStyle refreshButtonStyle = Widgets.ColorStyle.Horizontal;
     private Color leftBorderColor = Color.Gray;
     private int leftBorderWidth = 1;
     private Color rightBorderColor = Color.Gray;
@@ -1054,7 +1054,7 @@ public sealed class DateClockControl : UserControl
     public void SetRefreshButtonStyle(Widgets.ColorStyle e)
     {
         refreshButtonStyle = e;
-        refreshButton.atk(e);
+        refreshButton.SetOrientation(e);
     }
     //-------------------------------
     public bool GetShowLeftBorder()
@@ -1413,8 +1413,8 @@ public sealed class DateClockControl : UserControl
         previousDayLabel.aql(GetCurrentTime());
         nextDayLabel.aql(GetCurrentTime());
         //--
-        refreshButton.oeu();
-        refreshButton.atl(GetCurrentTime());
+        refreshButton.ResetState();
+        refreshButton.ShowDate(GetCurrentTime());
         //--
         markerButton.PreviewingDate = GetCurrentTime();
         nextButton.aqh(GetCurrentTime());
@@ -2153,14 +2153,14 @@ public sealed class DateClockControl : UserControl
         // 
         refreshButton.BackColor = Color.Transparent;
         refreshButton.Cursor = Cursors.Hand;
-        refreshButton.atk(new DateTime(2013, 3, 18, 13, 15, 2, 118));
+        refreshButton.SetSelectedDate(new DateTime(2013, 3, 18, 13, 15, 2, 118));
         refreshButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         refreshButton.Location = new Point(397, 3);
         refreshButton.Name = StringTable.GetText(-399946805);
-        refreshButton.atk(Color.WhiteSmoke);
-        refreshButton.atl(Color.WhiteSmoke);
-        refreshButton.atm(Color.WhiteSmoke);
-        refreshButton.atk(Widgets.ColorStyle.Green);
+        refreshButton.SetColorLeft(Color.WhiteSmoke);
+        refreshButton.SetColorMiddle(Color.WhiteSmoke);
+        refreshButton.SetColorRight(Color.WhiteSmoke);
+        refreshButton.SetOrientation(Widgets.ColorStyle.Horizontal);
         refreshButton.Size = new Size(16, 16);
         refreshButton.TabIndex = 59;
         // 

@@ -78,13 +78,13 @@ public sealed partial class DateWidgetForm : System.Windows.Forms.Form
 		this.imgToday.TabIndex = 67;
 		this.btnHelp.BackColor = System.Drawing.Color.Transparent;
 		this.btnHelp.Cursor = System.Windows.Forms.Cursors.Hand;
-		this.btnHelp.SelectedDate = new System.DateTime(2013, 3, 18, 13, 15, 2, 118);
+		this.btnHelp.SetSelectedDate(new System.DateTime(2013, 3, 18, 13, 15, 2, 118));
 		this.btnHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.btnHelp.Location = new System.Drawing.Point(56, 6);
 		this.btnHelp.Name = "btnHelp";
-		this.btnHelp.ShadowColor = System.Drawing.Color.WhiteSmoke;
-		this.btnHelp.ShapeBackColor = System.Drawing.Color.WhiteSmoke;
-		this.btnHelp.ShapeForeColor = System.Drawing.Color.WhiteSmoke;
+		this.btnHelp.SetColorLeft(System.Drawing.Color.WhiteSmoke);
+		this.btnHelp.SetColorMiddle(System.Drawing.Color.WhiteSmoke);
+		this.btnHelp.SetColorRight(System.Drawing.Color.WhiteSmoke);
 		this.btnHelp.Size = new System.Drawing.Size(16, 16);
 		this.btnHelp.TabIndex = 66;
 		this.btnHelp.Visible = false;

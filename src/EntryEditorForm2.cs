@@ -311,7 +311,7 @@ public sealed class EntryEditorForm2 : Form
 		itemEditor.SourceXml(dataPath);
 		itemEditor.RulesXml(ReportMailer.Defaults.DefaultValues.SecondNote);
 		
-		itemEditor.ExtraCondition(ReservedContainer.ReservedMarker.GetCondition());
+		itemEditor.ExtraCondition(ReservedContainer.ReservedMarker.GetClause());
 				
 		itemEditor.LoadItems();
 	}	

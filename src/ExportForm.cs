@@ -198,7 +198,7 @@ public sealed class ExportForm : Form
                 // holds 2 separators and has none at the start or end.
                 if (column != columns[0])
                 {
-                    line = line + TextParser2.HelperGroup.jun(separatorComboBox.Text);
+                    line = line + TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text);
                 }
                 line = line + DottedNameParser.Resources2.GetString(DataSetHelper.oon(sourceDirectory, StringTable.GetText(-399805287), StringTable.GetText(-399814215), column));
             }
@@ -237,7 +237,7 @@ public sealed class ExportForm : Form
                         // same number of fields.
                         if (column != columns[0])
                         {
-                            line = line + TextParser2.HelperGroup.jun(separatorComboBox.Text);
+                            line = line + TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text);
                         }
                         line = line + session.pzo(column).ToString().Replace(StringTable.GetText(-399803696), StringTable.GetText(-399803011));
                     }

@@ -104,7 +104,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         this.SelectedFiles = new string[selectedList.Items.Count];
         this.selectedList.Items.CopyTo (this.SelectedFiles, 0);
 
-        this.Delimiter = TextParser2.HelperGroup.jun (this.separatorCombo.Text);
+        this.Delimiter = TextParser2.HelperGroup.GetSeparator (this.separatorCombo.Text);
         
         // Save the invpersonal
         string[] fields = new string[selectedList.Items.Count];
@@ -309,7 +309,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
             for (int i = 0; i < selectedList.Items.Count; i ++)
             {
                 if (text != String.Empty)
-                    text = text + TextParser2.HelperGroup.jun (this.separatorCombo.Text);
+                    text = text + TextParser2.HelperGroup.GetSeparator (this.separatorCombo.Text);
                 text = text + selectedList.Items [i];
             }
             output.fis.Add (text);  // Titol de les columnes
@@ -337,7 +337,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
                         // A separator goes only between fields, never after the last one. This
                         // keeps the column count equal to the header's.
                         if (i < selectedList.Items.Count - 1)
-                            text = text + TextParser2.HelperGroup.jun (this.separatorCombo.Text);
+                            text = text + TextParser2.HelperGroup.GetSeparator (this.separatorCombo.Text);
                     }
                     output.fis.Add (text);
                     session.ilv ();

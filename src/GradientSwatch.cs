@@ -9,6 +9,19 @@ public sealed partial class GradientSwatch : System.Windows.Forms.UserControl
     private System.Drawing.Size gradientSize = new System.Drawing.Size(100, 4);
     private bool fillWidth = true;
     private bool fillHeight = true;
+    /// <summary>
+    /// Horizontal is the linear gradient that any style not named below falls back to.
+    /// </summary>
+    public enum FillStyle
+    {
+        Solid,
+        Radial,
+        Horizontal,
+        Vertical,
+        ForwardDiagonal,
+        BackwardDiagonal
+    }
+
     private GradientSwatch.FillStyle fillStyle = GradientSwatch.FillStyle.Radial;
 
     public GradientSwatch()

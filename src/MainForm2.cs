@@ -791,13 +791,13 @@ public sealed class MainForm2 : Form
 	{
 		UsageTracker.ValidateSession();
 		this.recordEditor.ConfirmAndSave();
-		TypeContainer.SecondNested.drl(ContentKind.Query, CurrencyDialogs.ReservedOptions.drb(), ReservedContainer.ReservedMarker.moi(), StringTable.GetText(-399835691));
+		TypeContainer.SecondNested.drl(ContentKind.Query, CurrencyDialogs.ReservedOptions.drb(), ReservedContainer.ReservedMarker.GetClause(), StringTable.GetText(-399835691));
 	}
 	private void chart_Click(object sender, EventArgs e)
 	{
 		UsageTracker.ValidateSession();
 		this.recordEditor.ConfirmAndSave();
-		TypeContainer.SecondNested.drl(ContentKind.Chart, CurrencyDialogs.ReservedOptions.drc(), ReservedContainer.ReservedMarker.moi(), StringTable.GetText(-399835691));
+		TypeContainer.SecondNested.drl(ContentKind.Chart, CurrencyDialogs.ReservedOptions.drc(), ReservedContainer.ReservedMarker.GetClause(), StringTable.GetText(-399835691));
 	}
 	private void reportsButton_MouseClick(object sender, MouseEventArgs e)
 	{

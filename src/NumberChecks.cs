@@ -118,6 +118,62 @@ public sealed class NumberChecks
 			StringTable.GetText(-399785307),
 			StringTable.GetText(-399785285)
 		};
+
+		/// <summary>
+		/// Words of 0 to 999: hundreds, tens and units, the separator word between tens and units.
+		/// </summary>
+		private static string GroupWords(int number)
+		{
+			int hundreds = number / 100;
+			int tens = number % 100 / 10;
+			int units = number % 10;
+			string result = hundreds > 0 ? hundredWords[hundreds] : string.Empty;
+			if (tens > 0)
+			{
+				result = (result + " " + tenWords[tens]).Trim();
+			}
+			if (units > 0 || number == 0)
+			{
+				result = (result + (tens > 0 ? " " + separatorWord + " " : " ") + unitWords[units]).Trim();
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Words of a whole number below a thousand millions: millions, thousands and the rest, each
+		/// group followed by its scale word (the singular one for exactly one million).
+		/// </summary>
+		private static string NumberWords(long number)
+		{
+			int millions = (int)(number / 1000000);
+			int thousands = (int)(number / 1000 % 1000);
+			int rest = (int)(number % 1000);
+			string result = string.Empty;
+			if (millions > 0)
+			{
+				result = GroupWords(millions) + " " + scaleWords[millions == 1 ? 1 : 2];
+			}
+			if (thousands > 0)
+			{
+				result = (result + " " + GroupWords(thousands) + " " + scaleWords[0]).Trim();
+			}
+			if (rest > 0 || number == 0)
+			{
+				result = (result + " " + GroupWords(rest)).Trim();
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// An amount in words: the whole part with its unit word, then the hundredths with theirs,
+		/// each unit in the singular for exactly one.
+		/// </summary>
+		public static string ConvertirNumerosALetras(decimal amount)
+		{
+			long whole = (long)decimal.Truncate(amount);
+			int cents = (int)decimal.Round((amount - whole) * 100);
+			return NumberWords(whole) + " " + firstPair[whole == 1 ? 0 : 1] + " " + NumberWords(cents) + " " + secondPair[cents == 1 ? 0 : 1];
+		}
 	}
 
 	public sealed class NumericFormatHelper

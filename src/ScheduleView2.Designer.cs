@@ -1798,7 +1798,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         eventsPanel.Visible = false;
         SlotPanelBottom.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanelBottom.BackColor = System.Drawing.Color.White;
-        SlotPanelBottom.SetDisplayStyle(tf.DisplayStyle.Detailed);
+        SlotPanelBottom.SetDisplayStyle(tf.DisplayStyle.Plain);
         SlotPanelBottom.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanelBottom.SetShowBottomBorder(false);
         SlotPanelBottom.SetBottomBorderWidth(1);
@@ -1856,7 +1856,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         SlotPanelBottom.SetDayOfYearLabelShadowColor(System.Drawing.Color.FromArgb(40, 0, 0, 0));
         SlotPanelBottom.SetDayOfYearLabelShadowOffset(0);
         SlotPanelBottom.Dock = System.Windows.Forms.DockStyle.Fill;
-        SlotPanelBottom.SetRefreshButtonStyle(Widgets.ColorStyle.Light);
+        SlotPanelBottom.SetRefreshButtonStyle(Widgets.ColorStyle.Horizontal);
         SlotPanelBottom.SetRefreshButtonBounds(new System.Drawing.Rectangle(60, 85, 14, 14));
         SlotPanelBottom.SetFrameColor(System.Drawing.Color.FromArgb(255, 255, 255));
         SlotPanelBottom.Location = new System.Drawing.Point(840, 0);
@@ -1907,7 +1907,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel7.TabStop = false;
         SlotPanel2.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel2.BackColor = System.Drawing.Color.White;
-        SlotPanel2.SetDisplayStyle(tf.DisplayStyle.Detailed);
+        SlotPanel2.SetDisplayStyle(tf.DisplayStyle.Plain);
         SlotPanel2.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel2.SetShowBottomBorder(false);
         SlotPanel2.SetBottomBorderWidth(1);
@@ -1965,7 +1965,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         SlotPanel2.SetDayOfYearLabelShadowColor(System.Drawing.Color.FromArgb(40, 0, 0, 0));
         SlotPanel2.SetDayOfYearLabelShadowOffset(0);
         SlotPanel2.Dock = System.Windows.Forms.DockStyle.Left;
-        SlotPanel2.SetRefreshButtonStyle(Widgets.ColorStyle.Light);
+        SlotPanel2.SetRefreshButtonStyle(Widgets.ColorStyle.Horizontal);
         SlotPanel2.SetRefreshButtonBounds(new System.Drawing.Rectangle(60, 85, 14, 14));
         SlotPanel2.SetFrameColor(System.Drawing.Color.FromArgb(255, 255, 255));
         SlotPanel2.Location = new System.Drawing.Point(705, 0);
@@ -2016,7 +2016,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel8.TabStop = false;
         SlotPanel3.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel3.BackColor = System.Drawing.Color.White;
-        SlotPanel3.SetDisplayStyle(tf.DisplayStyle.Detailed);
+        SlotPanel3.SetDisplayStyle(tf.DisplayStyle.Plain);
         SlotPanel3.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel3.SetShowBottomBorder(false);
         SlotPanel3.SetBottomBorderWidth(1);
@@ -2074,7 +2074,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         SlotPanel3.SetDayOfYearLabelShadowColor(System.Drawing.Color.FromArgb(40, 0, 0, 0));
         SlotPanel3.SetDayOfYearLabelShadowOffset(0);
         SlotPanel3.Dock = System.Windows.Forms.DockStyle.Left;
-        SlotPanel3.SetRefreshButtonStyle(Widgets.ColorStyle.Light);
+        SlotPanel3.SetRefreshButtonStyle(Widgets.ColorStyle.Horizontal);
         SlotPanel3.SetRefreshButtonBounds(new System.Drawing.Rectangle(60, 85, 14, 14));
         SlotPanel3.SetFrameColor(System.Drawing.Color.FromArgb(255, 255, 255));
         SlotPanel3.Location = new System.Drawing.Point(570, 0);
@@ -2125,7 +2125,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel9.TabStop = false;
         SlotPanel4.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel4.BackColor = System.Drawing.Color.White;
-        SlotPanel4.SetDisplayStyle(tf.DisplayStyle.Detailed);
+        SlotPanel4.SetDisplayStyle(tf.DisplayStyle.Plain);
         SlotPanel4.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel4.SetShowBottomBorder(false);
         SlotPanel4.SetBottomBorderWidth(1);
@@ -2183,7 +2183,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         SlotPanel4.SetDayOfYearLabelShadowColor(System.Drawing.Color.FromArgb(40, 0, 0, 0));
         SlotPanel4.SetDayOfYearLabelShadowOffset(0);
         SlotPanel4.Dock = System.Windows.Forms.DockStyle.Left;
-        SlotPanel4.SetRefreshButtonStyle(Widgets.ColorStyle.Light);
+        SlotPanel4.SetRefreshButtonStyle(Widgets.ColorStyle.Horizontal);
         SlotPanel4.SetRefreshButtonBounds(new System.Drawing.Rectangle(60, 85, 14, 14));
         SlotPanel4.SetFrameColor(System.Drawing.Color.FromArgb(255, 255, 255));
         SlotPanel4.Location = new System.Drawing.Point(435, 0);
@@ -2234,7 +2234,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel10.TabStop = false;
         SlotPanel5.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel5.BackColor = System.Drawing.Color.White;
-        SlotPanel5.SetDisplayStyle(tf.DisplayStyle.Detailed);
+        SlotPanel5.SetDisplayStyle(tf.DisplayStyle.Plain);
         SlotPanel5.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel5.SetShowBottomBorder(false);
         SlotPanel5.SetBottomBorderWidth(1);
@@ -2292,7 +2292,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         SlotPanel5.SetDayOfYearLabelShadowColor(System.Drawing.Color.FromArgb(40, 0, 0, 0));
         SlotPanel5.SetDayOfYearLabelShadowOffset(0);
         SlotPanel5.Dock = System.Windows.Forms.DockStyle.Left;
-        SlotPanel5.SetRefreshButtonStyle(Widgets.ColorStyle.Light);
+        SlotPanel5.SetRefreshButtonStyle(Widgets.ColorStyle.Horizontal);
         SlotPanel5.SetRefreshButtonBounds(new System.Drawing.Rectangle(60, 85, 14, 14));
         SlotPanel5.SetFrameColor(System.Drawing.Color.FromArgb(255, 255, 255));
         SlotPanel5.Location = new System.Drawing.Point(300, 0);
@@ -2343,7 +2343,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel11.TabStop = false;
         SlotPanel6.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel6.BackColor = System.Drawing.Color.White;
-        SlotPanel6.SetDisplayStyle(tf.DisplayStyle.Detailed);
+        SlotPanel6.SetDisplayStyle(tf.DisplayStyle.Plain);
         SlotPanel6.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel6.SetShowBottomBorder(false);
         SlotPanel6.SetBottomBorderWidth(1);
@@ -2401,7 +2401,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         SlotPanel6.SetDayOfYearLabelShadowColor(System.Drawing.Color.FromArgb(40, 0, 0, 0));
         SlotPanel6.SetDayOfYearLabelShadowOffset(0);
         SlotPanel6.Dock = System.Windows.Forms.DockStyle.Left;
-        SlotPanel6.SetRefreshButtonStyle(Widgets.ColorStyle.Light);
+        SlotPanel6.SetRefreshButtonStyle(Widgets.ColorStyle.Horizontal);
         SlotPanel6.SetRefreshButtonBounds(new System.Drawing.Rectangle(60, 85, 14, 14));
         SlotPanel6.SetFrameColor(System.Drawing.Color.FromArgb(255, 255, 255));
         SlotPanel6.Location = new System.Drawing.Point(165, 0);
@@ -2452,7 +2452,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel12.TabStop = false;
         SlotPanelTop.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanelTop.BackColor = System.Drawing.Color.Transparent;
-        SlotPanelTop.SetDisplayStyle(tf.DisplayStyle.Detailed);
+        SlotPanelTop.SetDisplayStyle(tf.DisplayStyle.Plain);
         SlotPanelTop.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanelTop.SetShowBottomBorder(false);
         SlotPanelTop.SetBottomBorderWidth(1);
@@ -2510,7 +2510,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         SlotPanelTop.SetDayOfYearLabelShadowColor(System.Drawing.Color.FromArgb(10, 0, 0, 0));
         SlotPanelTop.SetDayOfYearLabelShadowOffset(1);
         SlotPanelTop.Dock = System.Windows.Forms.DockStyle.Left;
-        SlotPanelTop.SetRefreshButtonStyle(Widgets.ColorStyle.Light);
+        SlotPanelTop.SetRefreshButtonStyle(Widgets.ColorStyle.Horizontal);
         SlotPanelTop.SetRefreshButtonBounds(new System.Drawing.Rectangle(60, 85, 14, 14));
         SlotPanelTop.SetFrameColor(System.Drawing.Color.FromArgb(255, 255, 255));
         SlotPanelTop.Location = new System.Drawing.Point(30, 0);

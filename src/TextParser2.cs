@@ -11,6 +11,18 @@ public sealed class TextParser2
 		{
 		}
 
+		/// <summary>
+		/// The delimiter for a choice of the separator lists, which offer in order tab, semicolon,
+		/// comma and space; any other text is itself the delimiter.
+		/// </summary>
+		public static string GetSeparator(string choice)
+		{
+			string[] choices = new string[] { StringTable.GetText(-399813023), StringTable.GetText(-399813004), StringTable.GetText(-399813056), StringTable.GetText(-399813037) };
+			string[] delimiters = new string[] { "\t", ";", ",", " " };
+			int index = System.Array.IndexOf(choices, choice);
+			return index > -1 ? delimiters[index] : choice;
+		}
+
 		// Nested Types
 		public sealed class EmptyHelper
 		{

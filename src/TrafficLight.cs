@@ -8,8 +8,8 @@ public sealed partial class TrafficLight : UserControl
     //inits
     bool mousedownLeft = false;
     /// <summary>
-    /// None of these flags is ever set in this file, so the selected colours show only if another
-    /// part sets them.
+    /// ShowDate sets one of these flags from the date it shows and ResetState clears them; a set
+    /// flag paints its part in the selected colour.
     /// </summary>
     bool mousedownMiddle = false;
     bool mousedownRight = false;
@@ -140,6 +140,89 @@ public sealed partial class TrafficLight : UserControl
 
     protected override void OnMouseLeave(EventArgs e)
     {
+        this.Invalidate();
+    }
+
+    private void InitializeComponent()
+    {
+        this.SuspendLayout();
+        this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+        this.Name = "TrafficLight";
+        this.Size = new Size(48, 16);
+        this.ResumeLayout(false);
+    }
+
+    public Color GetColorLeft()
+    {
+        return _ColorLeft;
+    }
+
+    public void SetColorLeft(Color value)
+    {
+        _ColorLeft = value;
+        this.Invalidate();
+    }
+
+    public Color GetColorMiddle()
+    {
+        return _ColorMiddle;
+    }
+
+    public void SetColorMiddle(Color value)
+    {
+        _ColorMiddle = value;
+        this.Invalidate();
+    }
+
+    public Color GetColorRight()
+    {
+        return _ColorRight;
+    }
+
+    public void SetColorRight(Color value)
+    {
+        _ColorRight = value;
+        this.Invalidate();
+    }
+
+    public Widgets.ColorStyle GetOrientation()
+    {
+        return _Orientation;
+    }
+
+    public void SetOrientation(Widgets.ColorStyle value)
+    {
+        _Orientation = value;
+        this.OnResize(EventArgs.Empty);
+    }
+
+    public DateTime GetSelectedDate()
+    {
+        return start;
+    }
+
+    public void SetSelectedDate(DateTime value)
+    {
+        start = value;
+    }
+
+    /// <summary>
+    /// Lights the part for the date against today: left before, middle on, right after.
+    /// </summary>
+    public void ShowDate(DateTime date)
+    {
+        start = date;
+        mousedownLeft = date.Date < DateTime.Today;
+        mousedownMiddle = date.Date == DateTime.Today;
+        mousedownRight = date.Date > DateTime.Today;
+        this.Invalidate();
+    }
+
+    public void ResetState()
+    {
+        mousedownLeft = false;
+        mousedownMiddle = false;
+        mousedownRight = false;
         this.Invalidate();
     }
 }

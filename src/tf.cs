@@ -1,0 +1,15 @@
+/// <summary>
+/// Holds the background style of DateClockControl.
+/// </summary>
+public sealed class tf
+{
+	/// <summary>
+	/// Plain leaves the back colour, Gradient fills a gradient, Framed draws the framed panel.
+	/// </summary>
+	public enum DisplayStyle
+	{
+		Plain,
+		Gradient,
+		Framed
+	}
+}
