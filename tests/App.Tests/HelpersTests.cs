@@ -1,0 +1,141 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using Xunit;
+
+public class HelpersSettingsTests
+{
+	[Fact]
+	public void ScanSettingsSavedForAProfileAreReadBack()
+	{
+		string profile = Guid.NewGuid().ToString("N");
+		SettingsProfile.Current.ScannerIndex = 2;
+		SettingsProfile.Current.ScanOptionEnabled = true;
+		SettingsProfile.Current.ScanImageSize = 1200;
+		SettingsProfile.Current.ScanImageQuality = 40;
+		SettingsProfile.SaveSettings(profile);
+
+		SettingsProfile.Current = new RetrySettings();
+		SettingsProfile.LoadSettings(profile);
+
+		Assert.Equal(2, SettingsProfile.Current.ScannerIndex);
+		Assert.True(SettingsProfile.Current.ScanOptionEnabled);
+		Assert.Equal(1200, SettingsProfile.Current.ScanImageSize);
+		Assert.Equal(40, SettingsProfile.Current.ScanImageQuality);
+	}
+
+	[Fact]
+	public void AMissingSettingGivesItsDefaultAndKeepsIt()
+	{
+		string section = "Helpers\\" + Guid.NewGuid().ToString("N");
+		Assert.Equal(7, SettingsStore.ReadValue(section, "count", 7));
+		Assert.Equal(7, SettingsStore.ReadValue(section, "count", 9));
+	}
+
+	[Fact]
+	public void ATextOfSeveralLinesIsStoredAndReadBackWhole()
+	{
+		string section = "Helpers\\" + Guid.NewGuid().ToString("N");
+		SettingsStore.WriteString(section, "files", "a\\b\nc\r\nd");
+		Assert.Equal("a\\b\nc\r\nd", SettingsStore.ReadValue(section, "files", string.Empty));
+	}
+}
+
+public class HelpersZipTests
+{
+	private static string NewFolder()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "helpers" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+		Directory.CreateDirectory(folder);
+		return folder;
+	}
+
+	[Fact]
+	public void FilesArchivedForABackupAreRestoredWithTheirContent()
+	{
+		string source = NewFolder();
+		File.WriteAllText(source + "one.txt", "first");
+		File.WriteAllBytes(source + "two.bin", new byte[30000]);
+		string archive = NewFolder() + "backup.zip";
+
+		Assert.True(ZipHelper.CompressFiles(new string[] { source + "one.txt", source + "two.bin" }, 5, archive, false));
+		string target = NewFolder();
+		Assert.True(ZipHelper.ExtractAll(archive, target, false));
+
+		Assert.Equal("first", File.ReadAllText(target + "one.txt"));
+		Assert.Equal(30000, new FileInfo(target + "two.bin").Length);
+	}
+
+	[Fact]
+	public void AnEntryPointingOutsideTheTargetFolderIsNotWritten()
+	{
+		string folder = NewFolder();
+		string archive = folder + "evil.zip";
+		using (ICSharpCode.SharpZipLib.Zip.ZipOutputStream zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(File.Create(archive)))
+		{
+			zip.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry("../escaped.txt"));
+			zip.Write(new byte[] { 65 }, 0, 1);
+			zip.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry("kept.txt"));
+			zip.Write(new byte[] { 66 }, 0, 1);
+		}
+		string target = folder + "target" + Path.DirectorySeparatorChar;
+
+		ZipHelper.ExtractAll(archive, target, false);
+
+		Assert.True(File.Exists(target + "kept.txt"));
+		Assert.False(File.Exists(folder + "escaped.txt"));
+	}
+
+	[Fact]
+	public void AnAttachmentCompressedAloneIsExtractedToItsFile()
+	{
+		string folder = NewFolder();
+		File.WriteAllText(folder + "note.txt", "attached");
+		Assert.True(ZipHelper.CompressFile(folder + "note.txt", folder + "note.zip", 5, false));
+		Assert.True(ZipHelper.ExtractToFile(folder + "note.zip", folder + "copy.txt", false));
+		Assert.Equal("attached", File.ReadAllText(folder + "copy.txt"));
+	}
+}
+
+public class HelpersTextTests
+{
+	// The StringTable stand-in gives a key as its decimal text.
+	private static string Text(int key)
+	{
+		return key.ToString(System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	[Fact]
+	public void EachSeparatorChoiceGivesItsDelimiter()
+	{
+		Assert.Equal("\t", TextParser2.HelperGroup.GetSeparator(Text(-399813023)));
+		Assert.Equal(";", TextParser2.HelperGroup.GetSeparator(Text(-399813004)));
+		Assert.Equal(",", TextParser2.HelperGroup.GetSeparator(Text(-399813056)));
+		Assert.Equal(" ", TextParser2.HelperGroup.GetSeparator(Text(-399813037)));
+	}
+
+	[Fact]
+	public void AnAmountIsWrittenInWordsWithItsUnits()
+	{
+		Func<int, string> t = Text;
+		string expected = t(-399782779) + " " + t(-399782612) + " " + t(-399782899) + " " + t(-399785270) + " " + t(-399782779)
+			+ " " + t(-399785263) + " " + t(-399782779) + " " + t(-399785307);
+		Assert.Equal(expected, NumberChecks.StringTables.ConvertirNumerosALetras(1021.01m));
+	}
+
+	[Fact]
+	public void ADayConditionMatchesOnlyRowsOfThatDay()
+	{
+		using (SQLiteConnection connection = new SQLiteConnection("Data Source=:memory:"))
+		{
+			connection.Open();
+			new SQLiteCommand("CREATE TABLE entries (day TEXT)", connection).ExecuteNonQuery();
+			foreach (DateTime date in new DateTime[] { new DateTime(2024, 1, 31, 9, 30, 0), new DateTime(2024, 2, 1, 9, 30, 0) })
+			{
+				new SQLiteCommand("INSERT INTO entries VALUES ('" + DottedNameParser.Resources2.Categories.ToSqlDate(date) + "')", connection).ExecuteNonQuery();
+			}
+			string condition = DottedNameParser.Resources2.Categories.FormatDate("day", "%Y-%m-%d", new DateTime(2024, 1, 31, 18, 0, 0));
+			Assert.Equal(1L, new SQLiteCommand("SELECT COUNT(*) FROM entries WHERE " + condition, connection).ExecuteScalar());
+		}
+	}
+}
