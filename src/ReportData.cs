@@ -129,5 +129,28 @@ public sealed class ReportData
         public ReportOptions()
         {
         }
+
+        /// <summary>
+        /// Previews the list of the events that the condition gives, in the sort order; the report
+        /// is described the way ViewTypes describes the other lists.
+        /// </summary>
+        public static void ShowReport(string query, string sort)
+        {
+            string table = StringTable.GetText(-399944003);
+            string name = table + ViewTypes.ItemHolderThree.ReportKind.Listing.ToString();
+            XmlDocumentBuilder builder = new XmlDocumentBuilder();
+            builder.AddSection(name);
+            builder.AddItem(name, StringTable.GetText(-399828997), name, string.Empty);
+            builder.AddItem(name, StringTable.GetText(-399819757), table, string.Empty);
+            builder.AddItem(name, StringTable.GetText(-399819740), StringTable.GetText(-399944935), string.Empty);
+            builder.AddNode(name, StringTable.GetText(-399944935), StringTable.GetText(-399829105), StringTable.GetText(-399814150) + query + (sort == string.Empty ? string.Empty : " ORDER BY " + sort));
+            builder.AddNode(name, StringTable.GetText(-399944935), StringTable.GetText(-399829140), StringTable.GetText(-399814199) + table);
+            builder.AddItem(name, StringTable.GetText(-399819315), StringTable.GetText(-399819299), AppTitles.WindowTitle);
+            string xml = builder.ToXml();
+            builder.Dispose();
+            ReportDialogs.ShowDocument(name, xml);
+        }
+
+        public static void lcv(string query, string sort) { ShowReport(query, sort); }
     }
 }
