@@ -429,7 +429,7 @@ public sealed class EntryEditorForm2 : Form
 	{
 		// In this case the prompt is shown and the method returns, so nothing is saved and the
 		// grid is left as it was.
-		if(AppConfig.DebugEnabled&&NumberChecks.NumericFormatHelper.Check())
+		if(AppConfig.DebugEnabled&&NumberChecks.NumericFormatHelper.IsOverLimit())
 		{
 			RestartPrompt.ShowRestartPrompt();
 			return;

@@ -6,6 +6,7 @@ using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
+using DisplayMode = AppDefaults.DisplayMode;
 
 public partial class GradientLabel : UserControl
 {
@@ -326,5 +327,375 @@ public partial class GradientLabel : UserControl
         // Calls base.OnClick, not OnDoubleClick, so a double-click raises Click and DoubleClick
         // subscribers receive nothing.
         base.OnClick(e);
+    }
+
+    /// <summary>
+    /// Double-buffered user painting over a transparent back colour. The cursor check runs only
+    /// while HideText or ImageCanAnimate asks for a mouse-over state.
+    /// </summary>
+    private void InitializeComponent()
+    {
+        this.SuspendLayout();
+        this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint, true);
+        this.BackColor = Color.Transparent;
+        this.cursorCheck.Interval = 100;
+        this.cursorCheck.Tick += this.CursorCheck_Tick;
+        this.Name = "GradientLabel";
+        this.Size = new Size(100, 20);
+        this.ResumeLayout(false);
+    }
+
+    public Ctrls.Properties.Border GetBorder()
+    {
+        return _Border;
+    }
+
+    public Ctrls.Properties.GradientBackground GetGradientBackground()
+    {
+        return _GradientBackground;
+    }
+
+    public void SetAutoSizeText(bool value)
+    {
+        _AutoSizeText = value;
+        RefreshText();
+    }
+
+    public void SetFadeDuration(int value)
+    {
+        _FadeDuration = value;
+    }
+
+    public void SetFadeStep(int value)
+    {
+        _FadeStep = value;
+    }
+
+    public Color GetBorderColor()
+    {
+        return _BorderColor;
+    }
+
+    public void SetBorderColor(Color value)
+    {
+        _BorderColor = value;
+        this.Invalidate();
+    }
+
+    public int GetBorderWidth()
+    {
+        return _BorderWidth;
+    }
+
+    public void SetBorderWidth(int value)
+    {
+        _BorderWidth = value;
+        this.Invalidate();
+    }
+
+    public bool GetClickable()
+    {
+        return _Clickable;
+    }
+
+    public void SetClickable(bool value)
+    {
+        _Clickable = value;
+    }
+
+    public bool GetToggleable()
+    {
+        return _Toggleable;
+    }
+
+    public void SetToggleable(bool value)
+    {
+        _Toggleable = value;
+        this.Invalidate();
+    }
+
+    public void SetLinkText(string value)
+    {
+        _LinkText = value;
+    }
+
+    public void SetToolTipText(string value)
+    {
+        _ToolTipText = value;
+        toolTip.SetToolTip(this, value);
+    }
+
+    public Bitmap GetImage()
+    {
+        return _Image;
+    }
+
+    public void SetImage(Bitmap value)
+    {
+        _Image = value;
+        this.Invalidate();
+    }
+
+    public void SetImageTransition(int value)
+    {
+        _ImageTransition = value;
+    }
+
+    public bool GetImageCanAnimate()
+    {
+        return _ImageCanAnimate;
+    }
+
+    public void SetImageCanAnimate(bool value)
+    {
+        _ImageCanAnimate = value;
+        UpdateCursorCheck();
+    }
+
+    public void SetImageTransitionAngle(int value)
+    {
+        _ImageTransitionAngle = value;
+    }
+
+    public bool GetToggled()
+    {
+        return _Toggled;
+    }
+
+    public void SetToggled(bool value)
+    {
+        _Toggled = value;
+        this.Invalidate();
+    }
+
+    public Font GetMouseoverFont()
+    {
+        return _MouseoverFont;
+    }
+
+    public void SetMouseoverFont(Font value)
+    {
+        _MouseoverFont = value;
+        this.Invalidate();
+    }
+
+    public Color GetMouseoverForeColor()
+    {
+        return _MouseoverForeColor;
+    }
+
+    public void SetMouseoverForeColor(Color value)
+    {
+        _MouseoverForeColor = value;
+        this.Invalidate();
+    }
+
+    public bool GetMiddleLine()
+    {
+        return _MiddleLine;
+    }
+
+    public void SetMiddleLine(bool value)
+    {
+        _MiddleLine = value;
+        this.Invalidate();
+    }
+
+    public bool GetBorderBottom()
+    {
+        return _BorderBottom;
+    }
+
+    public void SetBorderBottom(bool value)
+    {
+        _BorderBottom = value;
+        this.Invalidate();
+    }
+
+    public bool GetBorderLeft()
+    {
+        return _BorderLeft;
+    }
+
+    public void SetBorderLeft(bool value)
+    {
+        _BorderLeft = value;
+        this.Invalidate();
+    }
+
+    public bool GetBorderRight()
+    {
+        return _BorderRight;
+    }
+
+    public void SetBorderRight(bool value)
+    {
+        _BorderRight = value;
+        this.Invalidate();
+    }
+
+    public bool GetBorderTop()
+    {
+        return _BorderTop;
+    }
+
+    public void SetBorderTop(bool value)
+    {
+        _BorderTop = value;
+        this.Invalidate();
+    }
+
+    public ContentAlignment GetTextAlign()
+    {
+        return _TextAlign;
+    }
+
+    public void SetTextAlign(ContentAlignment value)
+    {
+        _TextAlign = value;
+        this.Invalidate();
+    }
+
+    public bool GetHideText()
+    {
+        return _HideText;
+    }
+
+    public void SetHideText(bool value)
+    {
+        _HideText = value;
+        UpdateCursorCheck();
+    }
+
+    public void SetTransitionAngle(int value)
+    {
+        _TransitionAngle = value;
+    }
+
+    public void SetTextImageRelation(TextImageRelation value)
+    {
+        _TextImageRelation = value;
+        this.Invalidate();
+    }
+
+    public Padding GetTextPadding()
+    {
+        return _TextPadding;
+    }
+
+    public void SetTextPadding(Padding value)
+    {
+        _TextPadding = value;
+        RefreshText();
+    }
+
+    public TextRenderingHint GetTextRenderingHint()
+    {
+        return _TextRenderingHint;
+    }
+
+    public void SetTextRenderingHint(TextRenderingHint value)
+    {
+        _TextRenderingHint = value;
+        this.Invalidate();
+    }
+
+    public Color GetShadowColor()
+    {
+        return _ShadowColor;
+    }
+
+    public void SetShadowColor(Color value)
+    {
+        _ShadowColor = value;
+        this.Invalidate();
+    }
+
+    public int GetShadowDepth()
+    {
+        return _ShadowDepth;
+    }
+
+    public void SetShadowDepth(int value)
+    {
+        _ShadowDepth = value;
+        this.Invalidate();
+    }
+
+    public StringTrimming GetTrimming()
+    {
+        return _Trimming;
+    }
+
+    public void SetTrimming(StringTrimming value)
+    {
+        _Trimming = value;
+        this.Invalidate();
+    }
+
+    public string GetToggledText()
+    {
+        return _ToggledText;
+    }
+
+    public void SetToggledText(string value)
+    {
+        _ToggledText = value;
+        this.Invalidate();
+    }
+
+    /// <summary>
+    /// Counts the lines of Text and, with AutoSizeText, fits the height to them and the padding.
+    /// </summary>
+    private void RefreshText()
+    {
+        string text = Text ?? string.Empty;
+        _Lines = text.Split('\n').Length;
+        if (_AutoSizeText)
+        {
+            int height = TextRenderer.MeasureText(text.Length == 0 ? " " : text, this.Font).Height + _TextPadding.Vertical;
+            if (this.Height != height)
+            {
+                this.Height = height;
+            }
+        }
+    }
+
+    private void ApplyToggle()
+    {
+        this.Invalidate();
+    }
+
+    private void RaiseClicked(EventArgs e)
+    {
+        if (clickedHandler != null)
+        {
+            clickedHandler(this, e);
+        }
+    }
+
+    private void UpdateCursorCheck()
+    {
+        cursorCheck.Enabled = _HideText || _ImageCanAnimate;
+        if (!cursorCheck.Enabled)
+        {
+            _TextState = DisplayMode.Normal;
+            _ImageState = DisplayMode.Normal;
+        }
+        this.Invalidate();
+    }
+
+    /// <summary>
+    /// Text and image switch to their mouse-over state while the pointer is over the label.
+    /// </summary>
+    private void CursorCheck_Tick(object sender, EventArgs e)
+    {
+        DisplayMode state = this.ClientRectangle.Contains(this.PointToClient(Cursor.Position)) ? DisplayMode.Mouseover : DisplayMode.Normal;
+        if (state != _TextState || state != _ImageState)
+        {
+            _TextState = state;
+            _ImageState = state;
+            this.Invalidate();
+        }
     }
 }

@@ -181,5 +181,15 @@ public sealed class NumberChecks
 		public NumericFormatHelper()
 		{
 		}
+
+		/// <summary>
+		/// Counts one more of the actions that are limited while the saved code is invalid; true
+		/// once more than AppConfig.Limit of them were counted.
+		/// </summary>
+		public static bool IsOverLimit()
+		{
+			AppConfig.Counter++;
+			return AppConfig.Counter > AppConfig.Limit;
+		}
 	}
 }
