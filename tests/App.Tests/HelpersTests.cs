@@ -139,3 +139,70 @@ public class HelpersTextTests
 		}
 	}
 }
+
+public class HelpersDateTests
+{
+	[Fact]
+	public void AScheduleTimeIsParsedMovedAndMeasured()
+	{
+		DateUtil.TimeOfDay start = new DateUtil.TimeOfDay("08:30");
+		start.AddMinutes(-45);
+		Assert.Equal(7, start.Hours);
+		Assert.Equal(45, start.Minutes);
+		Assert.Equal(75, DateUtil.TimeOfDay.Between(start, new DateUtil.TimeOfDay(9, 0)).GetTotalMinutes());
+
+		DateUtil.TimeRange range = new DateUtil.TimeRange(90, 150);
+		Assert.Equal(1, range.Start.Hours);
+		Assert.Equal(30, range.Start.Minutes);
+		Assert.Equal(150, range.End.GetTotalMinutes());
+	}
+
+	[Fact]
+	public void MonthAndDayNamesOfQueryRulesTurnBackIntoTheirNumbers()
+	{
+		Assert.Equal(3, DateUtil.MonthNameTable.Translate(DateUtil.MonthNameTable.Translate(3)));
+		Assert.Equal(7, DateUtil.DateFormats.Translate(DateUtil.DateFormats.Translate(7)));
+		Assert.Equal(string.Empty, DateUtil.MonthNameTable.Translate(13));
+		Assert.Equal(0, DateUtil.MonthNameTable.Translate("unknown"));
+	}
+}
+
+public class HelpersListTests
+{
+	private static string Separator()
+	{
+		return (-399813939).ToString(System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	[Fact]
+	public void SavedLinesOfAListComeBackAsTheSameLines()
+	{
+		string[] lines = new string[] { "first", "second", "third" };
+		Assert.Equal(lines, StringHelper.SplitLines(StringHelper.JoinWithSeparator(lines)));
+	}
+
+	[Fact]
+	public void ACheckedLineIsFoundByItsNameWithoutTheMark()
+	{
+		string[] lines = new string[] { "*first" + Separator() + "1", "second" + Separator() + "2" };
+		Assert.Equal("first", StringHelper.FilterTextParser.GetFieldName(lines[0]));
+		Assert.Equal("1", ArrayHelper.GetValue(lines, "first"));
+		Assert.Equal("second", ArrayHelper.FindCaptionByField(lines, "2"));
+		Assert.Equal(string.Empty, ArrayHelper.GetValue(lines, "third"));
+	}
+
+	[Fact]
+	public void ACopyKeepsAnExistingTargetUnlessToldToOverwriteAndFailsWithoutSource()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), "helpers" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+		Directory.CreateDirectory(folder);
+		File.WriteAllText(folder + "source.txt", "new");
+		File.WriteAllText(folder + "target.txt", "old");
+
+		Assert.True(FileUtilities.CopyFile(folder + "source.txt", folder + "target.txt", false));
+		Assert.Equal("old", File.ReadAllText(folder + "target.txt"));
+		Assert.True(FileUtilities.CopyFile(folder + "source.txt", folder + "target.txt", true));
+		Assert.Equal("new", File.ReadAllText(folder + "target.txt"));
+		Assert.False(FileUtilities.CopyFile(folder + "missing.txt", folder + "other.txt", true));
+	}
+}
