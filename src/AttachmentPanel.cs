@@ -1932,11 +1932,11 @@ public sealed class AttachmentPanel : UserControl
         //
         // lbl_Title
         //
-        lbl_Title.SetBlinking(false);
-        lbl_Title.SetMarqueeSpeed(200);
-        lbl_Title.SetMarqueeStep(10);
+        lbl_Title.SetAutoSizeText(false);
+        lbl_Title.SetFadeDuration(200);
+        lbl_Title.SetFadeStep(10);
         lbl_Title.BackColor = Color.Transparent;
-        lbl_Title.SetFillColor(Color.FromArgb(107, 173, 246));
+        lbl_Title.SetBorderColor(Color.FromArgb(107, 173, 246));
         lbl_Title.GetBorder().SetBottomColor(Color.Gray);
         lbl_Title.GetBorder().SetBottomVisible(false);
         lbl_Title.GetBorder().SetBottomWidth(1);
@@ -1950,10 +1950,10 @@ public sealed class AttachmentPanel : UserControl
         lbl_Title.GetBorder().SetLeftVisible(false);
         lbl_Title.GetBorder().SetLeftWidth(1);
         lbl_Title.SetBorderWidth(1);
-        lbl_Title.SetShowBorder(false);
-        lbl_Title.SetMarquee(false);
-        lbl_Title.SetPrefixText(string.Empty);
-        lbl_Title.SetSuffixText(string.Empty);
+        lbl_Title.SetClickable(false);
+        lbl_Title.SetToggleable(false);
+        lbl_Title.SetLinkText(string.Empty);
+        lbl_Title.SetToolTipText(string.Empty);
         lbl_Title.Dock = DockStyle.Fill;
         lbl_Title.Font = new Font(StringTable.GetText(-399803699), 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
         lbl_Title.ForeColor = Color.White;
@@ -1962,29 +1962,29 @@ public sealed class AttachmentPanel : UserControl
         lbl_Title.GetGradientBackground().SetEnabled(false);
         lbl_Title.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
         lbl_Title.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
-        lbl_Title.SetShowHighlight(false);
-        lbl_Title.SetHighlightFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))));
-        lbl_Title.SetHighlightColor(Color.Gold);
+        lbl_Title.SetToggled(false);
+        lbl_Title.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))));
+        lbl_Title.SetMouseoverForeColor(Color.Gold);
         lbl_Title.Location = new Point(5, 0);
         lbl_Title.Margin = new Padding(0);
         lbl_Title.Name = StringTable.GetText(-399813738);
         lbl_Title.Padding = new Padding(0, 2, 0, 0);
-        lbl_Title.SetUnderline(false);
-        lbl_Title.SetWordWrap(false);
-        lbl_Title.SetVertical(false);
-        lbl_Title.SetRightToLeftText(false);
+        lbl_Title.SetBorderBottom(false);
+        lbl_Title.SetBorderLeft(false);
+        lbl_Title.SetBorderRight(false);
+        lbl_Title.SetBorderTop(false);
         lbl_Title.Size = new Size(495, 22);
         lbl_Title.TabIndex = 129;
         lbl_Title.Text = StringTable.GetText(-399878607);
         lbl_Title.SetTextAlign(ContentAlignment.MiddleCenter);
-        lbl_Title.SetFlashing(false);
-        lbl_Title.SetFlashInterval(700);
+        lbl_Title.SetHideText(false);
+        lbl_Title.SetTransitionAngle(700);
         lbl_Title.SetTextPadding(new Padding(0));
         lbl_Title.SetTextRenderingHint(TextRenderingHint.ClearTypeGridFit);
         lbl_Title.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
-        lbl_Title.SetShadowOffset(1);
-        lbl_Title.SetTextTrimming(StringTrimming.EllipsisCharacter);
-        lbl_Title.SetHighlightText(string.Empty);
+        lbl_Title.SetShadowDepth(1);
+        lbl_Title.SetTrimming(StringTrimming.EllipsisCharacter);
+        lbl_Title.SetToggledText(string.Empty);
         //
         // AttachmentPanel
         //

@@ -148,11 +148,11 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		//
 		//Separator0
 		//
-		this._Separator0.SetCoverControls(false);
-		this._Separator0.SetLineLength(200);
-		this._Separator0.SetLineSpacing(10);
+		this._Separator0.SetAutoSizeText(false);
+		this._Separator0.SetFadeDuration(200);
+		this._Separator0.SetFadeStep(10);
 		this._Separator0.BackColor = System.Drawing.Color.Transparent;
-		this._Separator0.SetLineColor(System.Drawing.Color.Gray);
+		this._Separator0.SetBorderColor(System.Drawing.Color.Gray);
 		this._Separator0.GetBorder().SetBottomColor(System.Drawing.Color.Gray);
 		this._Separator0.GetBorder().SetShowBottom(false);
 		this._Separator0.GetBorder().SetBottomWidth(1);
@@ -165,11 +165,11 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		this._Separator0.GetBorder().SetTopColor(System.Drawing.Color.Gray);
 		this._Separator0.GetBorder().SetShowTop(false);
 		this._Separator0.GetBorder().SetTopWidth(1);
-		this._Separator0.SetLineAlign(1);
-		this._Separator0.SetUseThemeColor(false);
-		this._Separator0.SetTimerEnabled(false);
-		this._Separator0.SetPrefixText(string.Empty);
-		this._Separator0.SetSuffixText(string.Empty);
+		this._Separator0.SetBorderWidth(1);
+		this._Separator0.SetClickable(false);
+		this._Separator0.SetToggleable(false);
+		this._Separator0.SetLinkText(string.Empty);
+		this._Separator0.SetToolTipText(string.Empty);
 		this._Separator0.Font = new System.Drawing.Font("Segoe UI", 12.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
 		this._Separator0.ForeColor = System.Drawing.Color.SteelBlue;
 		this._Separator0.GetGradientBackground().SetColor1(System.Drawing.Color.Blue);
@@ -177,28 +177,28 @@ public sealed class ChoiceForm : System.Windows.Forms.Form
 		this._Separator0.GetGradientBackground().SetEnabled(false);
 		this._Separator0.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
 		this._Separator0.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-		this._Separator0.SetShowWatermark(false);
-		this._Separator0.SetWatermarkFont(new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0));
-		this._Separator0.SetWatermarkActiveColor(System.Drawing.Color.Gold);
+		this._Separator0.SetToggled(false);
+		this._Separator0.SetMouseoverFont(new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0));
+		this._Separator0.SetMouseoverForeColor(System.Drawing.Color.Gold);
 		this._Separator0.Location = new System.Drawing.Point(143, 27);
 		this._Separator0.Margin = new System.Windows.Forms.Padding(0);
 		this._Separator0.Name = "_Separator0";
-		this._Separator0.SetOuterLine(false);
-		this._Separator0.SetReadOnly(false);
-		this._Separator0.SetShowLinesCombined(false);
-		this._Separator0.SetVertical(false);
+		this._Separator0.SetBorderBottom(false);
+		this._Separator0.SetBorderLeft(false);
+		this._Separator0.SetBorderRight(false);
+		this._Separator0.SetBorderTop(false);
 		this._Separator0.Size = new System.Drawing.Size(255, 48);
 		this._Separator0.TabIndex = 172;
 		this._Separator0.Text = "Χρήστης";
 		this._Separator0.SetTextAlign(System.Drawing.ContentAlignment.MiddleLeft);
-		this._Separator0.SetTextForceEllipsis(false);
-		this._Separator0.SetTextWeight(700);
-		this._Separator0.SetTextIndent(new System.Windows.Forms.Padding(0));
+		this._Separator0.SetHideText(false);
+		this._Separator0.SetTransitionAngle(700);
+		this._Separator0.SetTextPadding(new System.Windows.Forms.Padding(0));
 		this._Separator0.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.AntiAliasGridFit);
-		this._Separator0.SetTextShadowColor(System.Drawing.Color.FromArgb(30, 0, 0, 0));
-		this._Separator0.SetTextShadowDepth(1);
-		this._Separator0.SetTextTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
-		this._Separator0.SetWatermarkText(string.Empty);
+		this._Separator0.SetShadowColor(System.Drawing.Color.FromArgb(30, 0, 0, 0));
+		this._Separator0.SetShadowDepth(1);
+		this._Separator0.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
+		this._Separator0.SetToggledText(string.Empty);
 		//
 		//Picturehhh0
 		//

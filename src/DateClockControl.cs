@@ -296,7 +296,7 @@ public sealed class DateClockControl : UserControl
     public void SetTimeLabelTextRendering(TextRenderingHint e)
     {
         timeLabelTextRendering = e;
-        timeLabel.asi(e);
+        timeLabel.SetTextRenderingHint(e);
     }
     //-------------------------------
     public ContentAlignment GetTimeLabelAlignment()
@@ -307,7 +307,7 @@ public sealed class DateClockControl : UserControl
     public void SetTimeLabelAlignment(ContentAlignment e)
     {
         timeLabelAlignment = e;
-        timeLabel.asi(e);
+        timeLabel.SetTextAlign(e);
     }
     //-------------------------------
     public Font GetTimeLabelFont()
@@ -340,7 +340,7 @@ public sealed class DateClockControl : UserControl
     public void SetTimeLabelShadowColor(Color e)
     {
         timeLabelShadowColor = e;
-        timeLabel.asi(e);
+        timeLabel.SetShadowColor(e);
     }
     //-------------------------------
     public int GetTimeLabelShadowOffset()
@@ -351,7 +351,7 @@ public sealed class DateClockControl : UserControl
     public void SetTimeLabelShadowOffset(int e)
     {
         timeLabelShadowOffset = e;
-        timeLabel.asi(e);
+        timeLabel.SetShadowDepth(e);
     }
     //-------------------------------
     public string GetTimeFormat()
@@ -396,7 +396,7 @@ public sealed class DateClockControl : UserControl
     public void SetDateLabelTextRendering(TextRenderingHint e)
     {
         dateLabelTextRendering = e;
-        dateLabel.asi(e);
+        dateLabel.SetTextRenderingHint(e);
     }
     //-------------------------------
     public ContentAlignment GetDateLabelAlignment()
@@ -407,7 +407,7 @@ public sealed class DateClockControl : UserControl
     public void SetDateLabelAlignment(ContentAlignment e)
     {
         dateLabelAlignment = e;
-        dateLabel.asi(e);
+        dateLabel.SetTextAlign(e);
     }
     //-------------------------------
     public Font GetDateLabelFont()
@@ -440,7 +440,7 @@ public sealed class DateClockControl : UserControl
     public void SetDateLabelShadowColor(Color e)
     {
         dateLabelShadowColor = e;
-        dateLabel.asi(e);
+        dateLabel.SetShadowColor(e);
     }
     //-------------------------------
     public int GetDateLabelShadowOffset()
@@ -451,7 +451,7 @@ public sealed class DateClockControl : UserControl
     public void SetDateLabelShadowOffset(int e)
     {
         dateLabelShadowOffset = e;
-        dateLabel.asi(e);
+        dateLabel.SetShadowDepth(e);
     }
     //-------------------------------
     public string GetDateFormat()
@@ -496,7 +496,7 @@ public sealed class DateClockControl : UserControl
     public void SetWeekdayLabelTextRendering(TextRenderingHint e)
     {
         weekdayLabelTextRendering = e;
-        weekdayLabel.asi(e);
+        weekdayLabel.SetTextRenderingHint(e);
     }
     //-------------------------------
     public ContentAlignment GetWeekdayLabelAlignment()
@@ -507,7 +507,7 @@ public sealed class DateClockControl : UserControl
     public void SetWeekdayLabelAlignment(ContentAlignment e)
     {
         weekdayLabelAlignment = e;
-        weekdayLabel.asi(e);
+        weekdayLabel.SetTextAlign(e);
     }
     //-------------------------------
     public Font GetWeekdayLabelFont()
@@ -540,7 +540,7 @@ public sealed class DateClockControl : UserControl
     public void SetWeekdayLabelShadowColor(Color e)
     {
         weekdayLabelShadowColor = e;
-        weekdayLabel.asi(e);
+        weekdayLabel.SetShadowColor(e);
     }
     //-------------------------------
     public int GetWeekdayLabelShadowOffset()
@@ -551,7 +551,7 @@ public sealed class DateClockControl : UserControl
     public void SetWeekdayLabelShadowOffset(int e)
     {
         weekdayLabelShadowOffset = e;
-        weekdayLabel.asi(e);
+        weekdayLabel.SetShadowDepth(e);
     }
     //-------------------------------
     public string GetWeekdayFormat()
@@ -596,7 +596,7 @@ public sealed class DateClockControl : UserControl
     public void SetMonthLabelTextRendering(TextRenderingHint e)
     {
         monthLabelTextRendering = e;
-        monthLabel.asi(e);
+        monthLabel.SetTextRenderingHint(e);
     }
     //-------------------------------
     public ContentAlignment GetMonthLabelAlignment()
@@ -607,7 +607,7 @@ public sealed class DateClockControl : UserControl
     public void SetMonthLabelAlignment(ContentAlignment e)
     {
         monthLabelAlignment = e;
-        monthLabel.asi(e);
+        monthLabel.SetTextAlign(e);
     }
     //-------------------------------
     public Font GetMonthLabelFont()
@@ -640,7 +640,7 @@ public sealed class DateClockControl : UserControl
     public void SetMonthLabelShadowColor(Color e)
     {
         monthLabelShadowColor = e;
-        monthLabel.asi(e);
+        monthLabel.SetShadowColor(e);
     }
     //-------------------------------
     public int GetMonthLabelShadowOffset()
@@ -651,7 +651,7 @@ public sealed class DateClockControl : UserControl
     public void SetMonthLabelShadowOffset(int e)
     {
         monthLabelShadowOffset = e;
-        monthLabel.asi(e);
+        monthLabel.SetShadowDepth(e);
     }
     //-------------------------------
     public string GetMonthFormat()
@@ -696,7 +696,7 @@ public sealed class DateClockControl : UserControl
     public void SetDayOfYearLabelTextRendering(TextRenderingHint e)
     {
         dayOfYearLabelTextRendering = e;
-        dayOfYearLabel.asi(e);
+        dayOfYearLabel.SetTextRenderingHint(e);
     }
     //-------------------------------
     public ContentAlignment GetDayOfYearLabelAlignment()
@@ -707,7 +707,7 @@ public sealed class DateClockControl : UserControl
     public void SetDayOfYearLabelAlignment(ContentAlignment e)
     {
         dayOfYearLabelAlignment = e;
-        dayOfYearLabel.asi(e);
+        dayOfYearLabel.SetTextAlign(e);
     }
     //-------------------------------
     public Font GetDayOfYearLabelFont()
@@ -740,7 +740,7 @@ public sealed class DateClockControl : UserControl
     public void SetDayOfYearLabelShadowColor(Color e)
     {
         dayOfYearLabelShadowColor = e;
-        dayOfYearLabel.asi(e);
+        dayOfYearLabel.SetShadowColor(e);
     }
     //-------------------------------
     public int GetDayOfYearLabelShadowOffset()
@@ -751,7 +751,7 @@ public sealed class DateClockControl : UserControl
     public void SetDayOfYearLabelShadowOffset(int e)
     {
         dayOfYearLabelShadowOffset = e;
-        dayOfYearLabel.asi(e);
+        dayOfYearLabel.SetShadowDepth(e);
     }
     //-------------------------------
     public bool GetShowPreviousDayLabel()
@@ -785,7 +785,7 @@ public sealed class DateClockControl : UserControl
     public void SetPreviousDayLabelTextRendering(TextRenderingHint e)
     {
         previousDayLabelTextRendering = e;
-        previousDayLabel.asi(e);
+        previousDayLabel.SetTextRenderingHint(e);
     }
     //-------------------------------
     public ContentAlignment GetPreviousDayLabelAlignment()
@@ -796,7 +796,7 @@ public sealed class DateClockControl : UserControl
     public void SetPreviousDayLabelAlignment(ContentAlignment e)
     {
         previousDayLabelAlignment = e;
-        previousDayLabel.asi(e);
+        previousDayLabel.SetTextAlign(e);
     }
     //-------------------------------
     public Font GetPreviousDayLabelFont()
@@ -829,7 +829,7 @@ public sealed class DateClockControl : UserControl
     public void SetPreviousDayLabelShadowColor(Color e)
     {
         previousDayLabelShadowColor = e;
-        previousDayLabel.asi(e);
+        previousDayLabel.SetShadowColor(e);
     }
     //-------------------------------
     public int GetPreviousDayLabelShadowOffset()
@@ -840,7 +840,7 @@ public sealed class DateClockControl : UserControl
     public void SetPreviousDayLabelShadowOffset(int e)
     {
         previousDayLabelShadowOffset = e;
-        previousDayLabel.asi(e);
+        previousDayLabel.SetShadowDepth(e);
     }
     //-------------------------------
     public bool GetShowNextDayLabel()
@@ -874,7 +874,7 @@ public sealed class DateClockControl : UserControl
     public void SetNextDayLabelTextRendering(TextRenderingHint e)
     {
         nextDayLabelTextRendering = e;
-        nextDayLabel.asi(e);
+        nextDayLabel.SetTextRenderingHint(e);
     }
     //-------------------------------
     public ContentAlignment GetNextDayLabelAlignment()
@@ -885,7 +885,7 @@ public sealed class DateClockControl : UserControl
     public void SetNextDayLabelAlignment(ContentAlignment e)
     {
         nextDayLabelAlignment = e;
-        nextDayLabel.asi(e);
+        nextDayLabel.SetTextAlign(e);
     }
     //-------------------------------
     public Font GetNextDayLabelFont()
@@ -918,7 +918,7 @@ public sealed class DateClockControl : UserControl
     public void SetNextDayLabelShadowColor(Color e)
     {
         nextDayLabelShadowColor = e;
-        nextDayLabel.asi(e);
+        nextDayLabel.SetShadowColor(e);
     }
     //-------------------------------
     public int GetNextDayLabelShadowOffset()
@@ -929,7 +929,7 @@ public sealed class DateClockControl : UserControl
     public void SetNextDayLabelShadowOffset(int e)
     {
         nextDayLabelShadowOffset = e;
-        nextDayLabel.asi(e);
+        nextDayLabel.SetShadowDepth(e);
     }
     //-------------------------------
     public bool GetShowMarkerButton()
@@ -1410,8 +1410,8 @@ public sealed class DateClockControl : UserControl
     {
         previousButton.ShowDate(GetCurrentTime());
         //--
-        previousDayLabel.aql(GetCurrentTime());
-        nextDayLabel.aql(GetCurrentTime());
+        previousDayLabel.ShowDate(GetCurrentTime());
+        nextDayLabel.ShowDate(GetCurrentTime());
         //--
         refreshButton.ResetState();
         refreshButton.ShowDate(GetCurrentTime());
@@ -1852,114 +1852,114 @@ public sealed class DateClockControl : UserControl
         // 
         // dayOfYearLabel
         // 
-        dayOfYearLabel.asm(false);
-        dayOfYearLabel.ask(200);
-        dayOfYearLabel.asl(10);
+        dayOfYearLabel.SetAutoSizeText(false);
+        dayOfYearLabel.SetFadeDuration(200);
+        dayOfYearLabel.SetFadeStep(10);
         dayOfYearLabel.BackColor = Color.Transparent;
-        dayOfYearLabel.asj(Color.Gray);
-        dayOfYearLabel.asj(1);
+        dayOfYearLabel.SetBorderColor(Color.Gray);
+        dayOfYearLabel.SetBorderWidth(1);
         dayOfYearLabel.Font = new Font(StringTable.GetText(-399803699), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
         dayOfYearLabel.ForeColor = Color.Black;
-        dayOfYearLabel.oea().SetColor1(Color.Blue);
-        dayOfYearLabel.oea().SetColor2(Color.White);
-        dayOfYearLabel.oea().SetEnabled(false);
-        dayOfYearLabel.oea().SetGradientMode(GradientBackground.Mode.Horizontal);
-        dayOfYearLabel.oea().SetMargin(new Rectangle(-1, -1, 2, 2));
-        dayOfYearLabel.aso(false);
-        dayOfYearLabel.asi(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        dayOfYearLabel.ask(Color.Gold);
+        dayOfYearLabel.GetGradientBackground().SetColor1(Color.Blue);
+        dayOfYearLabel.GetGradientBackground().SetColor2(Color.White);
+        dayOfYearLabel.GetGradientBackground().SetEnabled(false);
+        dayOfYearLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
+        dayOfYearLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        dayOfYearLabel.SetToggled(false);
+        dayOfYearLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        dayOfYearLabel.SetMouseoverForeColor(Color.Gold);
         dayOfYearLabel.Location = new Point(302, 22);
         dayOfYearLabel.Margin = new Padding(0);
         dayOfYearLabel.Name = StringTable.GetText(-399947541);
-        dayOfYearLabel.asl(false);
-        dayOfYearLabel.asi(false);
-        dayOfYearLabel.asj(false);
-        dayOfYearLabel.ask(false);
+        dayOfYearLabel.SetBorderBottom(false);
+        dayOfYearLabel.SetBorderLeft(false);
+        dayOfYearLabel.SetBorderRight(false);
+        dayOfYearLabel.SetBorderTop(false);
         dayOfYearLabel.Size = new Size(48, 15);
         dayOfYearLabel.TabIndex = 49;
         dayOfYearLabel.Text = StringTable.GetText(-399947257);
-        dayOfYearLabel.asi(ContentAlignment.TopLeft);
-        dayOfYearLabel.asn(false);
-        dayOfYearLabel.asm(700);
-        dayOfYearLabel.asi(TextRenderingHint.AntiAliasGridFit);
-        dayOfYearLabel.asi(Color.FromArgb(30, 0, 0, 0));
-        dayOfYearLabel.asi(1);
-        dayOfYearLabel.asi(StringTrimming.EllipsisCharacter);
+        dayOfYearLabel.SetTextAlign(ContentAlignment.TopLeft);
+        dayOfYearLabel.SetHideText(false);
+        dayOfYearLabel.SetTransitionAngle(700);
+        dayOfYearLabel.SetTextRenderingHint(TextRenderingHint.AntiAliasGridFit);
+        dayOfYearLabel.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        dayOfYearLabel.SetShadowDepth(1);
+        dayOfYearLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         toolTip.SetToolTip(dayOfYearLabel, StringTable.GetText(-399954543));
         // 
         // nextDayLabel
         // 
-        nextDayLabel.asm(false);
-        nextDayLabel.ask(200);
-        nextDayLabel.asl(10);
+        nextDayLabel.SetAutoSizeText(false);
+        nextDayLabel.SetFadeDuration(200);
+        nextDayLabel.SetFadeStep(10);
         nextDayLabel.BackColor = Color.Transparent;
-        nextDayLabel.asj(Color.Gray);
-        nextDayLabel.asj(1);
-        nextDayLabel.aqk(new DateTime(2013, 3, 17, 16, 4, 49, 765));
+        nextDayLabel.SetBorderColor(Color.Gray);
+        nextDayLabel.SetBorderWidth(1);
+        nextDayLabel.SetSelectedDate(new DateTime(2013, 3, 17, 16, 4, 49, 765));
         nextDayLabel.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        nextDayLabel.oea().SetColor1(Color.Blue);
-        nextDayLabel.oea().SetColor2(Color.White);
-        nextDayLabel.oea().SetEnabled(false);
-        nextDayLabel.oea().SetGradientMode(GradientBackground.Mode.Horizontal);
-        nextDayLabel.oea().SetMargin(new Rectangle(-1, -1, 2, 2));
-        nextDayLabel.aso(false);
-        nextDayLabel.asi(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        nextDayLabel.ask(Color.Gold);
+        nextDayLabel.GetGradientBackground().SetColor1(Color.Blue);
+        nextDayLabel.GetGradientBackground().SetColor2(Color.White);
+        nextDayLabel.GetGradientBackground().SetEnabled(false);
+        nextDayLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
+        nextDayLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        nextDayLabel.SetToggled(false);
+        nextDayLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        nextDayLabel.SetMouseoverForeColor(Color.Gold);
         nextDayLabel.Location = new Point(189, 33);
         nextDayLabel.Name = StringTable.GetText(-399946857);
-        nextDayLabel.asl(false);
-        nextDayLabel.asi(false);
-        nextDayLabel.asj(false);
-        nextDayLabel.ask(false);
+        nextDayLabel.SetBorderBottom(false);
+        nextDayLabel.SetBorderLeft(false);
+        nextDayLabel.SetBorderRight(false);
+        nextDayLabel.SetBorderTop(false);
         nextDayLabel.Size = new Size(100, 15);
         nextDayLabel.TabIndex = 57;
         nextDayLabel.Text = StringTable.GetText(-399946887);
-        nextDayLabel.asi(ContentAlignment.MiddleRight);
-        nextDayLabel.asn(false);
-        nextDayLabel.asm(700);
-        nextDayLabel.asi(TextRenderingHint.ClearTypeGridFit);
-        nextDayLabel.asi(Color.FromArgb(30, 0, 0, 0));
-        nextDayLabel.asi(1);
-        nextDayLabel.asi(StringTrimming.EllipsisCharacter);
+        nextDayLabel.SetTextAlign(ContentAlignment.MiddleRight);
+        nextDayLabel.SetHideText(false);
+        nextDayLabel.SetTransitionAngle(700);
+        nextDayLabel.SetTextRenderingHint(TextRenderingHint.ClearTypeGridFit);
+        nextDayLabel.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        nextDayLabel.SetShadowDepth(1);
+        nextDayLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         toolTip.SetToolTip(nextDayLabel, StringTable.GetText(-399950812));
-        nextDayLabel.aqk(DisplayMode2.Next);
+        nextDayLabel.SetDisplayMode(DisplayMode2.Next);
         // 
         // previousDayLabel
         // 
-        previousDayLabel.asm(false);
-        previousDayLabel.ask(200);
-        previousDayLabel.asl(10);
+        previousDayLabel.SetAutoSizeText(false);
+        previousDayLabel.SetFadeDuration(200);
+        previousDayLabel.SetFadeStep(10);
         previousDayLabel.BackColor = Color.Transparent;
-        previousDayLabel.asj(Color.Gray);
-        previousDayLabel.asj(1);
-        previousDayLabel.aqk(new DateTime(2013, 3, 17, 16, 4, 49, 781));
+        previousDayLabel.SetBorderColor(Color.Gray);
+        previousDayLabel.SetBorderWidth(1);
+        previousDayLabel.SetSelectedDate(new DateTime(2013, 3, 17, 16, 4, 49, 781));
         previousDayLabel.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        previousDayLabel.oea().SetColor1(Color.Blue);
-        previousDayLabel.oea().SetColor2(Color.White);
-        previousDayLabel.oea().SetEnabled(false);
-        previousDayLabel.oea().SetGradientMode(GradientBackground.Mode.Horizontal);
-        previousDayLabel.oea().SetMargin(new Rectangle(-1, -1, 2, 2));
-        previousDayLabel.aso(false);
-        previousDayLabel.asi(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        previousDayLabel.ask(Color.Gold);
+        previousDayLabel.GetGradientBackground().SetColor1(Color.Blue);
+        previousDayLabel.GetGradientBackground().SetColor2(Color.White);
+        previousDayLabel.GetGradientBackground().SetEnabled(false);
+        previousDayLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
+        previousDayLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        previousDayLabel.SetToggled(false);
+        previousDayLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        previousDayLabel.SetMouseoverForeColor(Color.Gold);
         previousDayLabel.Location = new Point(0, 33);
         previousDayLabel.Name = StringTable.GetText(-399946935);
-        previousDayLabel.asl(false);
-        previousDayLabel.asi(false);
-        previousDayLabel.asj(false);
-        previousDayLabel.ask(false);
+        previousDayLabel.SetBorderBottom(false);
+        previousDayLabel.SetBorderLeft(false);
+        previousDayLabel.SetBorderRight(false);
+        previousDayLabel.SetBorderTop(false);
         previousDayLabel.Size = new Size(100, 15);
         previousDayLabel.TabIndex = 56;
         previousDayLabel.Text = StringTable.GetText(-399946926);
-        previousDayLabel.asi(ContentAlignment.MiddleLeft);
-        previousDayLabel.asn(false);
-        previousDayLabel.asm(700);
-        previousDayLabel.asi(TextRenderingHint.ClearTypeGridFit);
-        previousDayLabel.asi(Color.FromArgb(30, 0, 0, 0));
-        previousDayLabel.asi(1);
-        previousDayLabel.asi(StringTrimming.EllipsisCharacter);
+        previousDayLabel.SetTextAlign(ContentAlignment.MiddleLeft);
+        previousDayLabel.SetHideText(false);
+        previousDayLabel.SetTransitionAngle(700);
+        previousDayLabel.SetTextRenderingHint(TextRenderingHint.ClearTypeGridFit);
+        previousDayLabel.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        previousDayLabel.SetShadowDepth(1);
+        previousDayLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         toolTip.SetToolTip(previousDayLabel, StringTable.GetText(-399954592));
-        previousDayLabel.aqk(DisplayMode2.Previous);
+        previousDayLabel.SetDisplayMode(DisplayMode2.Previous);
         // 
         // bottomLinePanel
         // 
@@ -1973,39 +1973,39 @@ public sealed class DateClockControl : UserControl
         // 
         // monthLabel
         // 
-        monthLabel.asm(false);
-        monthLabel.ask(200);
-        monthLabel.asl(10);
+        monthLabel.SetAutoSizeText(false);
+        monthLabel.SetFadeDuration(200);
+        monthLabel.SetFadeStep(10);
         monthLabel.BackColor = Color.Transparent;
-        monthLabel.asj(Color.DarkGray);
-        monthLabel.asj(1);
+        monthLabel.SetBorderColor(Color.DarkGray);
+        monthLabel.SetBorderWidth(1);
         monthLabel.Font = new Font(StringTable.GetText(-399803699), 54.75f);
         monthLabel.ForeColor = Color.Gray;
-        monthLabel.oea().SetColor1(Color.Blue);
-        monthLabel.oea().SetColor2(Color.White);
-        monthLabel.oea().SetEnabled(false);
-        monthLabel.oea().SetGradientMode(GradientBackground.Mode.Horizontal);
-        monthLabel.oea().SetMargin(new Rectangle(-1, -1, 2, 2));
-        monthLabel.aso(false);
-        monthLabel.asi(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        monthLabel.ask(Color.Gold);
+        monthLabel.GetGradientBackground().SetColor1(Color.Blue);
+        monthLabel.GetGradientBackground().SetColor2(Color.White);
+        monthLabel.GetGradientBackground().SetEnabled(false);
+        monthLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
+        monthLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        monthLabel.SetToggled(false);
+        monthLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        monthLabel.SetMouseoverForeColor(Color.Gold);
         monthLabel.Location = new Point(14, 123);
         monthLabel.Margin = new Padding(0);
         monthLabel.Name = StringTable.GetText(-399954612);
-        monthLabel.asl(false);
-        monthLabel.asi(false);
-        monthLabel.asj(false);
-        monthLabel.ask(false);
+        monthLabel.SetBorderBottom(false);
+        monthLabel.SetBorderLeft(false);
+        monthLabel.SetBorderRight(false);
+        monthLabel.SetBorderTop(false);
         monthLabel.Size = new Size(367, 83);
         monthLabel.TabIndex = 66;
         monthLabel.Text = StringTable.GetText(-399778673);
-        monthLabel.asi(ContentAlignment.TopLeft);
-        monthLabel.asn(false);
-        monthLabel.asm(700);
-        monthLabel.asi(TextRenderingHint.AntiAliasGridFit);
-        monthLabel.asi(Color.FromArgb(30, 0, 0, 0));
-        monthLabel.asi(1);
-        monthLabel.asi(StringTrimming.EllipsisCharacter);
+        monthLabel.SetTextAlign(ContentAlignment.TopLeft);
+        monthLabel.SetHideText(false);
+        monthLabel.SetTransitionAngle(700);
+        monthLabel.SetTextRenderingHint(TextRenderingHint.AntiAliasGridFit);
+        monthLabel.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        monthLabel.SetShadowDepth(1);
+        monthLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         monthLabel.Visible = false;
         // 
         // calendar
@@ -2060,76 +2060,76 @@ public sealed class DateClockControl : UserControl
         // 
         // weekdayLabel
         // 
-        weekdayLabel.asm(false);
-        weekdayLabel.ask(200);
-        weekdayLabel.asl(10);
+        weekdayLabel.SetAutoSizeText(false);
+        weekdayLabel.SetFadeDuration(200);
+        weekdayLabel.SetFadeStep(10);
         weekdayLabel.BackColor = Color.Transparent;
-        weekdayLabel.asj(Color.DarkGray);
-        weekdayLabel.asj(1);
+        weekdayLabel.SetBorderColor(Color.DarkGray);
+        weekdayLabel.SetBorderWidth(1);
         weekdayLabel.Font = new Font(StringTable.GetText(-399803699), 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
         weekdayLabel.ForeColor = Color.SteelBlue;
-        weekdayLabel.oea().SetColor1(Color.Blue);
-        weekdayLabel.oea().SetColor2(Color.White);
-        weekdayLabel.oea().SetEnabled(false);
-        weekdayLabel.oea().SetGradientMode(GradientBackground.Mode.Horizontal);
-        weekdayLabel.oea().SetMargin(new Rectangle(-1, -1, 2, 2));
-        weekdayLabel.aso(false);
-        weekdayLabel.asi(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        weekdayLabel.ask(Color.Gold);
+        weekdayLabel.GetGradientBackground().SetColor1(Color.Blue);
+        weekdayLabel.GetGradientBackground().SetColor2(Color.White);
+        weekdayLabel.GetGradientBackground().SetEnabled(false);
+        weekdayLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
+        weekdayLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        weekdayLabel.SetToggled(false);
+        weekdayLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        weekdayLabel.SetMouseoverForeColor(Color.Gold);
         weekdayLabel.Location = new Point(-33, 81);
         weekdayLabel.Margin = new Padding(0);
         weekdayLabel.Name = StringTable.GetText(-399954681);
-        weekdayLabel.asl(false);
-        weekdayLabel.asi(false);
-        weekdayLabel.asj(false);
-        weekdayLabel.ask(false);
+        weekdayLabel.SetBorderBottom(false);
+        weekdayLabel.SetBorderLeft(false);
+        weekdayLabel.SetBorderRight(false);
+        weekdayLabel.SetBorderTop(false);
         weekdayLabel.Size = new Size(275, 30);
         weekdayLabel.TabIndex = 64;
         weekdayLabel.Text = StringTable.GetText(-399954665);
-        weekdayLabel.asi(ContentAlignment.TopLeft);
-        weekdayLabel.asn(false);
-        weekdayLabel.asm(700);
-        weekdayLabel.asi(TextRenderingHint.AntiAliasGridFit);
-        weekdayLabel.asi(Color.FromArgb(30, 0, 0, 0));
-        weekdayLabel.asi(1);
-        weekdayLabel.asi(StringTrimming.EllipsisCharacter);
+        weekdayLabel.SetTextAlign(ContentAlignment.TopLeft);
+        weekdayLabel.SetHideText(false);
+        weekdayLabel.SetTransitionAngle(700);
+        weekdayLabel.SetTextRenderingHint(TextRenderingHint.AntiAliasGridFit);
+        weekdayLabel.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        weekdayLabel.SetShadowDepth(1);
+        weekdayLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         weekdayLabel.Visible = false;
         // 
         // dateLabel
         // 
-        dateLabel.asm(false);
-        dateLabel.ask(200);
-        dateLabel.asl(10);
+        dateLabel.SetAutoSizeText(false);
+        dateLabel.SetFadeDuration(200);
+        dateLabel.SetFadeStep(10);
         dateLabel.BackColor = Color.Transparent;
-        dateLabel.asj(Color.DarkGray);
-        dateLabel.asj(1);
+        dateLabel.SetBorderColor(Color.DarkGray);
+        dateLabel.SetBorderWidth(1);
         dateLabel.Font = new Font(StringTable.GetText(-399803699), 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
         dateLabel.ForeColor = Color.SteelBlue;
-        dateLabel.oea().SetColor1(Color.Blue);
-        dateLabel.oea().SetColor2(Color.White);
-        dateLabel.oea().SetEnabled(false);
-        dateLabel.oea().SetGradientMode(GradientBackground.Mode.Horizontal);
-        dateLabel.oea().SetMargin(new Rectangle(-1, -1, 2, 2));
-        dateLabel.aso(false);
-        dateLabel.asi(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        dateLabel.ask(Color.Gold);
+        dateLabel.GetGradientBackground().SetColor1(Color.Blue);
+        dateLabel.GetGradientBackground().SetColor2(Color.White);
+        dateLabel.GetGradientBackground().SetEnabled(false);
+        dateLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
+        dateLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        dateLabel.SetToggled(false);
+        dateLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        dateLabel.SetMouseoverForeColor(Color.Gold);
         dateLabel.Location = new Point(-33, 51);
         dateLabel.Margin = new Padding(0);
         dateLabel.Name = StringTable.GetText(-399957260);
-        dateLabel.asl(false);
-        dateLabel.asi(false);
-        dateLabel.asj(false);
-        dateLabel.ask(false);
+        dateLabel.SetBorderBottom(false);
+        dateLabel.SetBorderLeft(false);
+        dateLabel.SetBorderRight(false);
+        dateLabel.SetBorderTop(false);
         dateLabel.Size = new Size(275, 30);
         dateLabel.TabIndex = 63;
         dateLabel.Text = StringTable.GetText(-399954665);
-        dateLabel.asi(ContentAlignment.TopLeft);
-        dateLabel.asn(false);
-        dateLabel.asm(700);
-        dateLabel.asi(TextRenderingHint.AntiAliasGridFit);
-        dateLabel.asi(Color.FromArgb(30, 0, 0, 0));
-        dateLabel.asi(1);
-        dateLabel.asi(StringTrimming.EllipsisCharacter);
+        dateLabel.SetTextAlign(ContentAlignment.TopLeft);
+        dateLabel.SetHideText(false);
+        dateLabel.SetTransitionAngle(700);
+        dateLabel.SetTextRenderingHint(TextRenderingHint.AntiAliasGridFit);
+        dateLabel.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        dateLabel.SetShadowDepth(1);
+        dateLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         dateLabel.Visible = false;
         // 
         // nextButton
@@ -2195,39 +2195,39 @@ public sealed class DateClockControl : UserControl
         // 
         // timeLabel
         // 
-        timeLabel.asm(false);
-        timeLabel.ask(200);
-        timeLabel.asl(10);
+        timeLabel.SetAutoSizeText(false);
+        timeLabel.SetFadeDuration(200);
+        timeLabel.SetFadeStep(10);
         timeLabel.BackColor = Color.Transparent;
-        timeLabel.asj(Color.DarkGray);
-        timeLabel.asj(1);
+        timeLabel.SetBorderColor(Color.DarkGray);
+        timeLabel.SetBorderWidth(1);
         timeLabel.Font = new Font(StringTable.GetText(-399803699), 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
         timeLabel.ForeColor = Color.SteelBlue;
-        timeLabel.oea().SetColor1(Color.Blue);
-        timeLabel.oea().SetColor2(Color.White);
-        timeLabel.oea().SetEnabled(false);
-        timeLabel.oea().SetGradientMode(GradientBackground.Mode.Horizontal);
-        timeLabel.oea().SetMargin(new Rectangle(-1, -1, 2, 2));
-        timeLabel.aso(false);
-        timeLabel.asi(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        timeLabel.ask(Color.Gold);
+        timeLabel.GetGradientBackground().SetColor1(Color.Blue);
+        timeLabel.GetGradientBackground().SetColor2(Color.White);
+        timeLabel.GetGradientBackground().SetEnabled(false);
+        timeLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
+        timeLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        timeLabel.SetToggled(false);
+        timeLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        timeLabel.SetMouseoverForeColor(Color.Gold);
         timeLabel.Location = new Point(0, 0);
         timeLabel.Margin = new Padding(0);
         timeLabel.Name = StringTable.GetText(-399957308);
-        timeLabel.asl(false);
-        timeLabel.asi(false);
-        timeLabel.asj(false);
-        timeLabel.ask(false);
+        timeLabel.SetBorderBottom(false);
+        timeLabel.SetBorderLeft(false);
+        timeLabel.SetBorderRight(false);
+        timeLabel.SetBorderTop(false);
         timeLabel.Size = new Size(275, 30);
         timeLabel.TabIndex = 48;
         timeLabel.Text = StringTable.GetText(-399954665);
-        timeLabel.asi(ContentAlignment.TopLeft);
-        timeLabel.asn(false);
-        timeLabel.asm(700);
-        timeLabel.asi(TextRenderingHint.AntiAliasGridFit);
-        timeLabel.asi(Color.FromArgb(30, 0, 0, 0));
-        timeLabel.asi(1);
-        timeLabel.asi(StringTrimming.EllipsisCharacter);
+        timeLabel.SetTextAlign(ContentAlignment.TopLeft);
+        timeLabel.SetHideText(false);
+        timeLabel.SetTransitionAngle(700);
+        timeLabel.SetTextRenderingHint(TextRenderingHint.AntiAliasGridFit);
+        timeLabel.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
+        timeLabel.SetShadowDepth(1);
+        timeLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         // 
         // DateClockControl
         // 

@@ -530,27 +530,27 @@ public sealed class HalfYearPickerDialog : Form
         halfYearLabel.SetBorderWidth(1);
         halfYearLabel.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 14.25F, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, (byte)0);
         halfYearLabel.ForeColor = Color.Black;
-        halfYearLabel.SetBlinking(false);
-        halfYearLabel.SetSubTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular,
+        halfYearLabel.SetToggled(false);
+        halfYearLabel.SetMouseoverFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular,
         GraphicsUnit.Point, (byte)0));
-        halfYearLabel.SetHighlightColor(System.Drawing.Color.Gold);
+        halfYearLabel.SetMouseoverForeColor(System.Drawing.Color.Gold);
         halfYearLabel.Location = new Point(27, 1);
         halfYearLabel.Margin = new Padding(0);
         halfYearLabel.Name = StringTable.GetText(-399947073);
-        halfYearLabel.SetShowBorder(false);
-        halfYearLabel.SetShowShadow(false);
-        halfYearLabel.SetShowGradient(false);
-        halfYearLabel.SetShowHighlight(false);
+        halfYearLabel.SetBorderBottom(false);
+        halfYearLabel.SetBorderLeft(false);
+        halfYearLabel.SetBorderRight(false);
+        halfYearLabel.SetBorderTop(false);
         halfYearLabel.Size = new Size(185, 29);
         halfYearLabel.TabIndex = 49;
         halfYearLabel.Text = StringTable.GetText(-399947128);
         halfYearLabel.SetTextAlign(ContentAlignment.MiddleRight);
-        halfYearLabel.SetAnimate(false);
-        halfYearLabel.SetBlinkInterval(700);
+        halfYearLabel.SetHideText(false);
+        halfYearLabel.SetTransitionAngle(700);
         halfYearLabel.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
         halfYearLabel.SetShadowColor(System.Drawing.Color.FromArgb(30, 0, 0, 0));
-        halfYearLabel.SetShadowOffset(0);
-        halfYearLabel.SetTextTrimming(StringTrimming.EllipsisCharacter);
+        halfYearLabel.SetShadowDepth(0);
+        halfYearLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         calendarBar.PanelsVisible(true);
         calendarBar.BackColor = Color.Transparent;
         calendarBar.Dock = DockStyle.Fill;

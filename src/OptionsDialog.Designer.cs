@@ -152,9 +152,9 @@ partial class OptionsDialog
 		// 
 		// lbl2
 		// 
-		this.lbl2.SetAllowFadeOut(false);
+		this.lbl2.SetAutoSizeText(false);
 		this.lbl2.SetFadeDuration(200);
-		this.lbl2.SetFadeSteps(10);
+		this.lbl2.SetFadeStep(10);
 		this.lbl2.BackColor = System.Drawing.Color.Transparent;
 		this.lbl2.SetBorderColor(System.Drawing.Color.Gray);
 		this.lbl2.GetBorder().SetTopColor(System.Drawing.Color.Gray);
@@ -169,37 +169,37 @@ partial class OptionsDialog
 		this.lbl2.GetBorder().SetBottomColor(System.Drawing.Color.Gray);
 		this.lbl2.GetBorder().SetBottomVisible(false);
 		this.lbl2.GetBorder().SetBottomWidth(1);
-		this.lbl2.SetFadeOutDistance(1);
-		this.lbl2.SetBoldFont(false);
-		this.lbl2.SetUnderlineFont(false);
-		this.lbl2.SetTipText(string.Empty);
+		this.lbl2.SetBorderWidth(1);
+		this.lbl2.SetClickable(false);
+		this.lbl2.SetToggleable(false);
+		this.lbl2.SetLinkText(string.Empty);
 		this.lbl2.SetToolTipText(string.Empty);
 		this.lbl2.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lbl2.GetGradient().SetColor1(System.Drawing.Color.Blue);
-		this.lbl2.GetGradient().SetColor2(System.Drawing.Color.White);
-		this.lbl2.GetGradient().SetEnabled(false);
-		this.lbl2.GetGradient().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
-		this.lbl2.GetGradient().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-		this.lbl2.SetShowShadow(false);
-		this.lbl2.SetHoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-		this.lbl2.SetHoverBorderColor(System.Drawing.Color.Gold);
+		this.lbl2.GetGradientBackground().SetColor1(System.Drawing.Color.Blue);
+		this.lbl2.GetGradientBackground().SetColor2(System.Drawing.Color.White);
+		this.lbl2.GetGradientBackground().SetEnabled(false);
+		this.lbl2.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
+		this.lbl2.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
+		this.lbl2.SetToggled(false);
+		this.lbl2.SetMouseoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+		this.lbl2.SetMouseoverForeColor(System.Drawing.Color.Gold);
 		this.lbl2.Location = new System.Drawing.Point(126, 174);
 		this.lbl2.Name = "lbl2";
-		this.lbl2.SetOnlyBackImage(true);
-		this.lbl2.SetPressEffect(true);
-		this.lbl2.SetShowBorder(false);
-		this.lbl2.SetShowHoverBorder(false);
+		this.lbl2.SetBorderBottom(true);
+		this.lbl2.SetBorderLeft(true);
+		this.lbl2.SetBorderRight(false);
+		this.lbl2.SetBorderTop(false);
 		this.lbl2.Size = new System.Drawing.Size(20, 20);
 		this.lbl2.TabIndex = 7;
 		this.lbl2.SetTextAlign(System.Drawing.ContentAlignment.MiddleLeft);
-		this.lbl2.SetShowHoverForeColor(false);
-		this.lbl2.SetHoverTime(700);
+		this.lbl2.SetHideText(false);
+		this.lbl2.SetTransitionAngle(700);
 		this.lbl2.SetTextPadding(new System.Windows.Forms.Padding(0));
-		this.lbl2.SetTextRendering(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+		this.lbl2.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
 		this.lbl2.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
-		this.lbl2.SetBorderWidth(1);
+		this.lbl2.SetShadowDepth(1);
 		this.lbl2.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
-		this.lbl2.SetHintText(string.Empty);
+		this.lbl2.SetToggledText(string.Empty);
 		// 
 		// eTxtCampo4
 		// 
@@ -227,9 +227,9 @@ partial class OptionsDialog
 		// 
 		// lbl4
 		// 
-		this.lbl4.SetAllowFadeOut(false);
+		this.lbl4.SetAutoSizeText(false);
 		this.lbl4.SetFadeDuration(200);
-		this.lbl4.SetFadeSteps(10);
+		this.lbl4.SetFadeStep(10);
 		this.lbl4.BackColor = System.Drawing.Color.Transparent;
 		this.lbl4.SetBorderColor(System.Drawing.Color.Gray);
 		this.lbl4.GetBorder().SetTopColor(System.Drawing.Color.Gray);
@@ -244,43 +244,43 @@ partial class OptionsDialog
 		this.lbl4.GetBorder().SetBottomColor(System.Drawing.Color.Gray);
 		this.lbl4.GetBorder().SetBottomVisible(false);
 		this.lbl4.GetBorder().SetBottomWidth(1);
-		this.lbl4.SetFadeOutDistance(1);
-		this.lbl4.SetBoldFont(false);
-		this.lbl4.SetUnderlineFont(false);
-		this.lbl4.SetTipText(string.Empty);
+		this.lbl4.SetBorderWidth(1);
+		this.lbl4.SetClickable(false);
+		this.lbl4.SetToggleable(false);
+		this.lbl4.SetLinkText(string.Empty);
 		this.lbl4.SetToolTipText(string.Empty);
 		this.lbl4.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lbl4.GetGradient().SetColor1(System.Drawing.Color.Blue);
-		this.lbl4.GetGradient().SetColor2(System.Drawing.Color.White);
-		this.lbl4.GetGradient().SetEnabled(false);
-		this.lbl4.GetGradient().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
-		this.lbl4.GetGradient().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-		this.lbl4.SetShowShadow(false);
-		this.lbl4.SetHoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-		this.lbl4.SetHoverBorderColor(System.Drawing.Color.Gold);
+		this.lbl4.GetGradientBackground().SetColor1(System.Drawing.Color.Blue);
+		this.lbl4.GetGradientBackground().SetColor2(System.Drawing.Color.White);
+		this.lbl4.GetGradientBackground().SetEnabled(false);
+		this.lbl4.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
+		this.lbl4.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
+		this.lbl4.SetToggled(false);
+		this.lbl4.SetMouseoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+		this.lbl4.SetMouseoverForeColor(System.Drawing.Color.Gold);
 		this.lbl4.Location = new System.Drawing.Point(90, 130);
 		this.lbl4.Name = "lbl4";
-		this.lbl4.SetOnlyBackImage(true);
-		this.lbl4.SetPressEffect(true);
-		this.lbl4.SetShowBorder(false);
-		this.lbl4.SetShowHoverBorder(false);
+		this.lbl4.SetBorderBottom(true);
+		this.lbl4.SetBorderLeft(true);
+		this.lbl4.SetBorderRight(false);
+		this.lbl4.SetBorderTop(false);
 		this.lbl4.Size = new System.Drawing.Size(20, 20);
 		this.lbl4.TabIndex = 5;
 		this.lbl4.SetTextAlign(System.Drawing.ContentAlignment.MiddleLeft);
-		this.lbl4.SetShowHoverForeColor(false);
-		this.lbl4.SetHoverTime(700);
+		this.lbl4.SetHideText(false);
+		this.lbl4.SetTransitionAngle(700);
 		this.lbl4.SetTextPadding(new System.Windows.Forms.Padding(0));
-		this.lbl4.SetTextRendering(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+		this.lbl4.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
 		this.lbl4.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
-		this.lbl4.SetBorderWidth(1);
+		this.lbl4.SetShadowDepth(1);
 		this.lbl4.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
-		this.lbl4.SetHintText(string.Empty);
+		this.lbl4.SetToggledText(string.Empty);
 		// 
 		// lbl1
 		// 
-		this.lbl1.SetAllowFadeOut(false);
+		this.lbl1.SetAutoSizeText(false);
 		this.lbl1.SetFadeDuration(200);
-		this.lbl1.SetFadeSteps(10);
+		this.lbl1.SetFadeStep(10);
 		this.lbl1.BackColor = System.Drawing.Color.Transparent;
 		this.lbl1.SetBorderColor(System.Drawing.Color.Gray);
 		this.lbl1.GetBorder().SetTopColor(System.Drawing.Color.Gray);
@@ -295,37 +295,37 @@ partial class OptionsDialog
 		this.lbl1.GetBorder().SetBottomColor(System.Drawing.Color.Gray);
 		this.lbl1.GetBorder().SetBottomVisible(false);
 		this.lbl1.GetBorder().SetBottomWidth(1);
-		this.lbl1.SetFadeOutDistance(1);
-		this.lbl1.SetBoldFont(false);
-		this.lbl1.SetUnderlineFont(false);
-		this.lbl1.SetTipText(string.Empty);
+		this.lbl1.SetBorderWidth(1);
+		this.lbl1.SetClickable(false);
+		this.lbl1.SetToggleable(false);
+		this.lbl1.SetLinkText(string.Empty);
 		this.lbl1.SetToolTipText(string.Empty);
 		this.lbl1.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lbl1.GetGradient().SetColor1(System.Drawing.Color.Blue);
-		this.lbl1.GetGradient().SetColor2(System.Drawing.Color.White);
-		this.lbl1.GetGradient().SetEnabled(false);
-		this.lbl1.GetGradient().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
-		this.lbl1.GetGradient().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-		this.lbl1.SetShowShadow(false);
-		this.lbl1.SetHoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-		this.lbl1.SetHoverBorderColor(System.Drawing.Color.Gold);
+		this.lbl1.GetGradientBackground().SetColor1(System.Drawing.Color.Blue);
+		this.lbl1.GetGradientBackground().SetColor2(System.Drawing.Color.White);
+		this.lbl1.GetGradientBackground().SetEnabled(false);
+		this.lbl1.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
+		this.lbl1.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
+		this.lbl1.SetToggled(false);
+		this.lbl1.SetMouseoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+		this.lbl1.SetMouseoverForeColor(System.Drawing.Color.Gold);
 		this.lbl1.Location = new System.Drawing.Point(21, 54);
 		this.lbl1.Name = "lbl1";
-		this.lbl1.SetOnlyBackImage(true);
-		this.lbl1.SetPressEffect(true);
-		this.lbl1.SetShowBorder(false);
-		this.lbl1.SetShowHoverBorder(false);
+		this.lbl1.SetBorderBottom(true);
+		this.lbl1.SetBorderLeft(true);
+		this.lbl1.SetBorderRight(false);
+		this.lbl1.SetBorderTop(false);
 		this.lbl1.Size = new System.Drawing.Size(20, 20);
 		this.lbl1.TabIndex = 1;
 		this.lbl1.SetTextAlign(System.Drawing.ContentAlignment.MiddleLeft);
-		this.lbl1.SetShowHoverForeColor(false);
-		this.lbl1.SetHoverTime(700);
+		this.lbl1.SetHideText(false);
+		this.lbl1.SetTransitionAngle(700);
 		this.lbl1.SetTextPadding(new System.Windows.Forms.Padding(0));
-		this.lbl1.SetTextRendering(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+		this.lbl1.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
 		this.lbl1.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
-		this.lbl1.SetBorderWidth(1);
+		this.lbl1.SetShadowDepth(1);
 		this.lbl1.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
-		this.lbl1.SetHintText(string.Empty);
+		this.lbl1.SetToggledText(string.Empty);
 		// 
 		// eTxtCampo3
 		// 
@@ -353,9 +353,9 @@ partial class OptionsDialog
 		// 
 		// lbl3
 		// 
-		this.lbl3.SetAllowFadeOut(false);
+		this.lbl3.SetAutoSizeText(false);
 		this.lbl3.SetFadeDuration(200);
-		this.lbl3.SetFadeSteps(10);
+		this.lbl3.SetFadeStep(10);
 		this.lbl3.BackColor = System.Drawing.Color.Transparent;
 		this.lbl3.SetBorderColor(System.Drawing.Color.Gray);
 		this.lbl3.GetBorder().SetTopColor(System.Drawing.Color.Gray);
@@ -370,37 +370,37 @@ partial class OptionsDialog
 		this.lbl3.GetBorder().SetBottomColor(System.Drawing.Color.Gray);
 		this.lbl3.GetBorder().SetBottomVisible(false);
 		this.lbl3.GetBorder().SetBottomWidth(1);
-		this.lbl3.SetFadeOutDistance(1);
-		this.lbl3.SetBoldFont(false);
-		this.lbl3.SetUnderlineFont(false);
-		this.lbl3.SetTipText(string.Empty);
+		this.lbl3.SetBorderWidth(1);
+		this.lbl3.SetClickable(false);
+		this.lbl3.SetToggleable(false);
+		this.lbl3.SetLinkText(string.Empty);
 		this.lbl3.SetToolTipText(string.Empty);
 		this.lbl3.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lbl3.GetGradient().SetColor1(System.Drawing.Color.Blue);
-		this.lbl3.GetGradient().SetColor2(System.Drawing.Color.White);
-		this.lbl3.GetGradient().SetEnabled(false);
-		this.lbl3.GetGradient().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
-		this.lbl3.GetGradient().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-		this.lbl3.SetShowShadow(false);
-		this.lbl3.SetHoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-		this.lbl3.SetHoverBorderColor(System.Drawing.Color.Gold);
+		this.lbl3.GetGradientBackground().SetColor1(System.Drawing.Color.Blue);
+		this.lbl3.GetGradientBackground().SetColor2(System.Drawing.Color.White);
+		this.lbl3.GetGradientBackground().SetEnabled(false);
+		this.lbl3.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
+		this.lbl3.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
+		this.lbl3.SetToggled(false);
+		this.lbl3.SetMouseoverFont(new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+		this.lbl3.SetMouseoverForeColor(System.Drawing.Color.Gold);
 		this.lbl3.Location = new System.Drawing.Point(56, 96);
 		this.lbl3.Name = "lbl3";
-		this.lbl3.SetOnlyBackImage(true);
-		this.lbl3.SetPressEffect(true);
-		this.lbl3.SetShowBorder(false);
-		this.lbl3.SetShowHoverBorder(false);
+		this.lbl3.SetBorderBottom(true);
+		this.lbl3.SetBorderLeft(true);
+		this.lbl3.SetBorderRight(false);
+		this.lbl3.SetBorderTop(false);
 		this.lbl3.Size = new System.Drawing.Size(20, 20);
 		this.lbl3.TabIndex = 3;
 		this.lbl3.SetTextAlign(System.Drawing.ContentAlignment.MiddleLeft);
-		this.lbl3.SetShowHoverForeColor(false);
-		this.lbl3.SetHoverTime(700);
+		this.lbl3.SetHideText(false);
+		this.lbl3.SetTransitionAngle(700);
 		this.lbl3.SetTextPadding(new System.Windows.Forms.Padding(0));
-		this.lbl3.SetTextRendering(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
+		this.lbl3.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
 		this.lbl3.SetShadowColor(System.Drawing.Color.FromArgb(50, 0, 0, 0));
-		this.lbl3.SetBorderWidth(1);
+		this.lbl3.SetShadowDepth(1);
 		this.lbl3.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
-		this.lbl3.SetHintText(string.Empty);
+		this.lbl3.SetToggledText(string.Empty);
 		// 
 		// pFondo
 		// 

@@ -1068,9 +1068,9 @@ partial class PhotoGallery
         // 
         // llCaption
         // 
-        this.llCaption.SetAnimating(false);
-        this.llCaption.SetAnimationStep(200);
-        this.llCaption.SetAnimationSpeed(10);
+        this.llCaption.SetAutoSizeText(false);
+        this.llCaption.SetFadeDuration(200);
+        this.llCaption.SetFadeStep(10);
         this.llCaption.BackColor = System.Drawing.Color.Transparent;
         this.llCaption.SetBorderColor(System.Drawing.Color.FromArgb(107, 173, 246));
         this.llCaption.GetBorder().SetTopColor(System.Drawing.Color.Gray);
@@ -1086,10 +1086,10 @@ partial class PhotoGallery
         this.llCaption.GetBorder().SetRightVisible(false);
         this.llCaption.GetBorder().SetRightWidth(1);
         this.llCaption.SetBorderWidth(1);
-        this.llCaption.SetShowBorder(false);
-        this.llCaption.SetShowIcon(false);
-        this.llCaption.SetIconText(string.Empty);
-        this.llCaption.SetTooltipText(string.Empty);
+        this.llCaption.SetClickable(false);
+        this.llCaption.SetToggleable(false);
+        this.llCaption.SetLinkText(string.Empty);
+        this.llCaption.SetToolTipText(string.Empty);
         this.llCaption.Dock = System.Windows.Forms.DockStyle.Fill;
         this.llCaption.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.llCaption.ForeColor = System.Drawing.Color.White;
@@ -1098,29 +1098,29 @@ partial class PhotoGallery
         this.llCaption.GetGradientBackground().SetEnabled(false);
         this.llCaption.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.CenterHorizontal);
         this.llCaption.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-        this.llCaption.SetShowInnerText(false);
-        this.llCaption.SetInnerTextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-        this.llCaption.SetInnerTextColor(System.Drawing.Color.Gold);
+        this.llCaption.SetToggled(false);
+        this.llCaption.SetMouseoverFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+        this.llCaption.SetMouseoverForeColor(System.Drawing.Color.Gold);
         this.llCaption.Location = new System.Drawing.Point(5, 0);
         this.llCaption.Margin = new System.Windows.Forms.Padding(0);
         this.llCaption.Name = StringTable.GetText(-399813738);
         this.llCaption.Padding = new System.Windows.Forms.Padding(0, 2, 0, 0);
-        this.llCaption.SetBlinking(false);
-        this.llCaption.SetVertical(false);
-        this.llCaption.SetUnderline(false);
-        this.llCaption.SetAutoFit(false);
+        this.llCaption.SetBorderBottom(false);
+        this.llCaption.SetBorderLeft(false);
+        this.llCaption.SetBorderRight(false);
+        this.llCaption.SetBorderTop(false);
         this.llCaption.Size = new System.Drawing.Size(495, 22);
         this.llCaption.TabIndex = 129;
         this.llCaption.Text = StringTable.GetText(-399878592);
         this.llCaption.SetTextAlign(System.Drawing.ContentAlignment.MiddleCenter);
-        this.llCaption.SetPulsing(false);
-        this.llCaption.SetPulseInterval(700);
+        this.llCaption.SetHideText(false);
+        this.llCaption.SetTransitionAngle(700);
         this.llCaption.SetTextPadding(new System.Windows.Forms.Padding(0));
         this.llCaption.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
-        this.llCaption.SetTextShadowColor(System.Drawing.Color.FromArgb(30, 0, 0, 0));
-        this.llCaption.SetTextShadowOffset(1);
-        this.llCaption.SetTextTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
-        this.llCaption.SetInnerText(string.Empty);
+        this.llCaption.SetShadowColor(System.Drawing.Color.FromArgb(30, 0, 0, 0));
+        this.llCaption.SetShadowDepth(1);
+        this.llCaption.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
+        this.llCaption.SetToggledText(string.Empty);
         // 
         // PhotoGallery
         // 

@@ -399,79 +399,79 @@ public sealed class PickerControl : UserControl
         // valueLabel
         // 
         this.valueLabel.AutoSize = true;
-        this.valueLabel.asm(false);
-        this.valueLabel.ask(200);
-        this.valueLabel.asl(10);
+        this.valueLabel.SetAutoSizeText(false);
+        this.valueLabel.SetFadeDuration(200);
+        this.valueLabel.SetFadeStep(10);
         this.valueLabel.BackColor = System.Drawing.Color.Transparent;
-        this.valueLabel.asj(System.Drawing.Color.Transparent);
+        this.valueLabel.SetBorderColor(System.Drawing.Color.Transparent);
         // 
         // valueLabel.BorderColor
         // 
-        this.valueLabel.ods().nqn(System.Drawing.Color.Gray);
-        this.valueLabel.ods().nqn(false);
-        this.valueLabel.ods().nqn(1);
+        this.valueLabel.GetBorder().nqn(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().nqn(false);
+        this.valueLabel.GetBorder().nqn(1);
         // 
         // valueLabel.BorderColorActive
         // 
-        this.valueLabel.ods().nqk(System.Drawing.Color.Gray);
-        this.valueLabel.ods().nqk(false);
-        this.valueLabel.ods().nqk(1);
+        this.valueLabel.GetBorder().nqk(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().nqk(false);
+        this.valueLabel.GetBorder().nqk(1);
         // 
         // valueLabel.BorderColorDisabled
         // 
-        this.valueLabel.ods().nqm(System.Drawing.Color.Gray);
-        this.valueLabel.ods().nqm(false);
-        this.valueLabel.ods().nqm(1);
+        this.valueLabel.GetBorder().nqm(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().nqm(false);
+        this.valueLabel.GetBorder().nqm(1);
         // 
         // valueLabel.BorderColorOver
         // 
-        this.valueLabel.ods().nql(System.Drawing.Color.Gray);
-        this.valueLabel.ods().nql(false);
-        this.valueLabel.ods().nql(1);
-        this.valueLabel.asj(1);
-        this.valueLabel.asp(false);
-        this.valueLabel.asq(false);
-        this.valueLabel.asi(string.Empty);
-        this.valueLabel.asj(string.Empty);
+        this.valueLabel.GetBorder().nql(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().nql(false);
+        this.valueLabel.GetBorder().nql(1);
+        this.valueLabel.SetBorderWidth(1);
+        this.valueLabel.SetClickable(false);
+        this.valueLabel.SetToggleable(false);
+        this.valueLabel.SetLinkText(string.Empty);
+        this.valueLabel.SetToolTipText(string.Empty);
         this.valueLabel.Dock = System.Windows.Forms.DockStyle.Fill;
         this.valueLabel.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.valueLabel.ForeColor = System.Drawing.Color.Black;
         // 
         // valueLabel.GradientBackground
         // 
-        this.valueLabel.oea().SetColor1(System.Drawing.Color.Blue);
-        this.valueLabel.oea().SetColor2(System.Drawing.Color.White);
-        this.valueLabel.oea().SetEnabled(false);
-        this.valueLabel.oea().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
-        this.valueLabel.oea().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-        this.valueLabel.asi((System.Drawing.Bitmap)null);
-        this.valueLabel.aso(0);
-        this.valueLabel.asr(false);
-        this.valueLabel.asn(700);
-        this.valueLabel.aso(false);
-        this.valueLabel.asi(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-        this.valueLabel.ask(System.Drawing.Color.Gold);
+        this.valueLabel.GetGradientBackground().SetColor1(System.Drawing.Color.Blue);
+        this.valueLabel.GetGradientBackground().SetColor2(System.Drawing.Color.White);
+        this.valueLabel.GetGradientBackground().SetEnabled(false);
+        this.valueLabel.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
+        this.valueLabel.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
+        this.valueLabel.SetImage((System.Drawing.Bitmap)null);
+        this.valueLabel.SetImageTransition(0);
+        this.valueLabel.SetImageCanAnimate(false);
+        this.valueLabel.SetImageTransitionAngle(700);
+        this.valueLabel.SetToggled(false);
+        this.valueLabel.SetMouseoverFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+        this.valueLabel.SetMouseoverForeColor(System.Drawing.Color.Gold);
         this.valueLabel.Location = new System.Drawing.Point(0, 0);
         this.valueLabel.Margin = new System.Windows.Forms.Padding(0);
-        this.valueLabel.ass(false);
+        this.valueLabel.SetMiddleLine(false);
         this.valueLabel.Name = StringTable.GetText(-399863246);
-        this.valueLabel.asl(true);
-        this.valueLabel.asi(true);
-        this.valueLabel.asj(true);
-        this.valueLabel.ask(true);
+        this.valueLabel.SetBorderBottom(true);
+        this.valueLabel.SetBorderLeft(true);
+        this.valueLabel.SetBorderRight(true);
+        this.valueLabel.SetBorderTop(true);
         this.valueLabel.Size = new System.Drawing.Size(300, 100);
         this.valueLabel.TabIndex = 205;
         this.valueLabel.Tag = StringTable.GetText(-399804234);
-        this.valueLabel.asi(System.Drawing.ContentAlignment.MiddleLeft);
-        this.valueLabel.asn(false);
-        this.valueLabel.asm(700);
-        this.valueLabel.asi(System.Windows.Forms.TextImageRelation.ImageBeforeText);
-        this.valueLabel.asi(new Padding(0));
-        this.valueLabel.asi(System.Drawing.Text.TextRenderingHint.AntiAliasGridFit);
-        this.valueLabel.asi(System.Drawing.Color.FromArgb(30, 0, 0, 0));
-        this.valueLabel.asi(1);
-        this.valueLabel.asi(System.Drawing.StringTrimming.None);
-        this.valueLabel.ask(string.Empty);
+        this.valueLabel.SetTextAlign(System.Drawing.ContentAlignment.MiddleLeft);
+        this.valueLabel.SetHideText(false);
+        this.valueLabel.SetTransitionAngle(700);
+        this.valueLabel.SetTextImageRelation(System.Windows.Forms.TextImageRelation.ImageBeforeText);
+        this.valueLabel.SetTextPadding(new Padding(0));
+        this.valueLabel.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.AntiAliasGridFit);
+        this.valueLabel.SetShadowColor(System.Drawing.Color.FromArgb(30, 0, 0, 0));
+        this.valueLabel.SetShadowDepth(1);
+        this.valueLabel.SetTrimming(System.Drawing.StringTrimming.None);
+        this.valueLabel.SetToggledText(string.Empty);
         // 
         // showCalendarButton
         // 

@@ -1322,9 +1322,9 @@ public sealed class RecordEditorControl : UserControl
         gradientLabelTitre.Size = new Size(473, 25);
         gradientLabelTitre.TabIndex = 45;
         gradientLabelTitre.Text = StringTable.GetText(-399876400);
-        gradientLabelTitre.SetTextAlignment(ContentAlignment.MiddleLeft);
-        gradientLabelTitre.SetAutoFit(false);
-        gradientLabelTitre.SetShadowOffset(1);
+        gradientLabelTitre.SetTextAlign(ContentAlignment.MiddleLeft);
+        gradientLabelTitre.SetHideText(false);
+        gradientLabelTitre.SetTransitionAngle(1);
         //
         // valueSelectorEtat
         //
@@ -1559,9 +1559,9 @@ public sealed class RecordEditorControl : UserControl
         gradientLabelDoublon.Size = new Size(66, 14);
         gradientLabelDoublon.TabIndex = 46;
         gradientLabelDoublon.Text = StringTable.GetText(-399876512);
-        gradientLabelDoublon.SetTextAlignment(ContentAlignment.TopLeft);
-        gradientLabelDoublon.SetAutoFit(true);
-        gradientLabelDoublon.SetShadowOffset(0);
+        gradientLabelDoublon.SetTextAlign(ContentAlignment.TopLeft);
+        gradientLabelDoublon.SetHideText(true);
+        gradientLabelDoublon.SetTransitionAngle(0);
         //
         // textBoxCode
         //
@@ -2327,52 +2327,52 @@ public sealed class RecordEditorControl : UserControl
     // Présentation commune des étiquettes à dégradé
     void initialiser_etiquette_degradee(GradientLabel label)
     {
-        label.SetBlinking(false);
-        label.SetScrollDelay(200);
-        label.SetScrollStep(10);
+        label.SetAutoSizeText(false);
+        label.SetFadeDuration(200);
+        label.SetFadeStep(10);
         label.BackColor = Color.Transparent;
         label.SetBorderColor(Color.Gray);
-        label.GetBorders().SetBottom(Color.Gray);
-        label.GetBorders().SetBottom(false);
-        label.GetBorders().SetBottom(1);
-        label.GetBorders().SetLeft(Color.Gray);
-        label.GetBorders().SetLeft(false);
-        label.GetBorders().SetLeft(1);
-        label.GetBorders().SetRight(Color.Gray);
-        label.GetBorders().SetRight(false);
-        label.GetBorders().SetRight(1);
-        label.GetBorders().SetTop(Color.Gray);
-        label.GetBorders().SetTop(false);
-        label.GetBorders().SetTop(1);
+        label.GetBorder().SetBottom(Color.Gray);
+        label.GetBorder().SetBottom(false);
+        label.GetBorder().SetBottom(1);
+        label.GetBorder().SetLeft(Color.Gray);
+        label.GetBorder().SetLeft(false);
+        label.GetBorder().SetLeft(1);
+        label.GetBorder().SetRight(Color.Gray);
+        label.GetBorder().SetRight(false);
+        label.GetBorder().SetRight(1);
+        label.GetBorder().SetTop(Color.Gray);
+        label.GetBorder().SetTop(false);
+        label.GetBorder().SetTop(1);
         label.SetBorderWidth(1);
-        label.SetShowBorder(false);
-        label.SetRoundedCorners(false);
-        label.SetPrefixText(string.Empty);
-        label.SetSuffixText(string.Empty);
-        label.GetBackground().SetColor1(Color.Blue);
-        label.GetBackground().SetColor2(Color.White);
-        label.GetBackground().SetEnabled(false);
-        label.GetBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
-        label.GetBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
+        label.SetClickable(false);
+        label.SetToggleable(false);
+        label.SetLinkText(string.Empty);
+        label.SetToolTipText(string.Empty);
+        label.GetGradientBackground().SetColor1(Color.Blue);
+        label.GetGradientBackground().SetColor2(Color.White);
+        label.GetGradientBackground().SetEnabled(false);
+        label.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
+        label.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
         label.SetImage(null);
-        label.SetImageOffset(0);
-        label.SetShowImage(false);
-        label.SetBlinkInterval(700);
-        label.SetFlashing(false);
-        label.SetPrefixFont(new Font(PoliceDefaut, 6f, FontStyle.Regular, GraphicsUnit.Point, (byte)0));
-        label.SetFlashColor(Color.Gold);
+        label.SetImageTransition(0);
+        label.SetImageCanAnimate(false);
+        label.SetImageTransitionAngle(700);
+        label.SetToggled(false);
+        label.SetMouseoverFont(new Font(PoliceDefaut, 6f, FontStyle.Regular, GraphicsUnit.Point, (byte)0));
+        label.SetMouseoverForeColor(Color.Gold);
         label.Margin = new Padding(0);
-        label.SetScrolling(false);
-        label.SetShowShadow(false);
-        label.SetGlow(false);
-        label.SetShimmer(false);
-        label.SetFlashInterval(700);
+        label.SetBorderBottom(false);
+        label.SetBorderLeft(false);
+        label.SetBorderRight(false);
+        label.SetBorderTop(false);
+        label.SetTransitionAngle(700);
         label.SetTextImageRelation(TextImageRelation.ImageBeforeText);
         label.SetTextPadding(new Padding(0));
         label.SetTextRenderingHint(TextRenderingHint.ClearTypeGridFit);
         label.SetShadowColor(Color.FromArgb(30, 0, 0, 0));
-        label.SetStringTrimming(StringTrimming.EllipsisCharacter);
-        label.SetToolTipText(string.Empty);
+        label.SetTrimming(StringTrimming.EllipsisCharacter);
+        label.SetToggledText(string.Empty);
     }
     //------------------------------------------------------
     // Présentation commune des onglets

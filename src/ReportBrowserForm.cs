@@ -379,23 +379,23 @@ public sealed class ReportBrowserForm : Form
         // 
         // lbl1
         // 
-        this.lbl1.SetAutoFit(false);
-        this.lbl1.SetGlowOpacity(200);
-        this.lbl1.SetCornerRadius(10);
+        this.lbl1.SetAutoSizeText(false);
+        this.lbl1.SetFadeDuration(200);
+        this.lbl1.SetFadeStep(10);
         this.lbl1.BackColor = System.Drawing.Color.Transparent;
         this.lbl1.SetBorderColor(System.Drawing.Color.Gray);
-        this.lbl1.GetBorderSides().SetTop(System.Drawing.Color.Gray);
-        this.lbl1.GetBorderSides().SetTop(false);
-        this.lbl1.GetBorderSides().SetTop(1);
-        this.lbl1.GetBorderSides().SetLeft(System.Drawing.Color.Gray);
-        this.lbl1.GetBorderSides().SetLeft(false);
-        this.lbl1.GetBorderSides().SetLeft(1);
-        this.lbl1.GetBorderSides().SetRight(System.Drawing.Color.Gray);
-        this.lbl1.GetBorderSides().SetRight(false);
-        this.lbl1.GetBorderSides().SetRight(1);
-        this.lbl1.GetBorderSides().SetBottom(System.Drawing.Color.Gray);
-        this.lbl1.GetBorderSides().SetBottom(false);
-        this.lbl1.GetBorderSides().SetBottom(1);
+        this.lbl1.GetBorder().SetTop(System.Drawing.Color.Gray);
+        this.lbl1.GetBorder().SetTop(false);
+        this.lbl1.GetBorder().SetTop(1);
+        this.lbl1.GetBorder().SetLeft(System.Drawing.Color.Gray);
+        this.lbl1.GetBorder().SetLeft(false);
+        this.lbl1.GetBorder().SetLeft(1);
+        this.lbl1.GetBorder().SetRight(System.Drawing.Color.Gray);
+        this.lbl1.GetBorder().SetRight(false);
+        this.lbl1.GetBorder().SetRight(1);
+        this.lbl1.GetBorder().SetBottom(System.Drawing.Color.Gray);
+        this.lbl1.GetBorder().SetBottom(false);
+        this.lbl1.GetBorder().SetBottom(1);
         this.lbl1.SetBorderWidth(1);
         this.lbl1.Dock = System.Windows.Forms.DockStyle.Fill;
         this.lbl1.Font = new System.Drawing.Font("Century Gothic", 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -405,26 +405,26 @@ public sealed class ReportBrowserForm : Form
         this.lbl1.GetGradientBackground().SetEnabled(false);
         this.lbl1.GetGradientBackground().SetGradientMode(Ctrls.Properties.GradientBackground.Mode.Horizontal);
         this.lbl1.GetGradientBackground().SetMargin(new System.Drawing.Rectangle(-1, -1, 2, 2));
-        this.lbl1.SetShowCaption(false);
-        this.lbl1.SetCaptionFont(new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-        this.lbl1.SetCaptionColor(System.Drawing.Color.Gold);
+        this.lbl1.SetToggled(false);
+        this.lbl1.SetMouseoverFont(new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+        this.lbl1.SetMouseoverForeColor(System.Drawing.Color.Gold);
         this.lbl1.Location = new System.Drawing.Point(0, 0);
         this.lbl1.Margin = new System.Windows.Forms.Padding(0);
         this.lbl1.Name = "lbl1";
-        this.lbl1.SetGlowEnabled(false);
-        this.lbl1.SetOutlineEnabled(false);
-        this.lbl1.SetBorderEnabled(false);
-        this.lbl1.SetCaptionEnabled(false);
+        this.lbl1.SetBorderBottom(false);
+        this.lbl1.SetBorderLeft(false);
+        this.lbl1.SetBorderRight(false);
+        this.lbl1.SetBorderTop(false);
         this.lbl1.Size = new System.Drawing.Size(531, 552);
         this.lbl1.TabIndex = 36;
         this.lbl1.Text = "editor o visualizador\r\n de documentos del\r\n VelbebexSoftware";
-        this.lbl1.SetTextAlignment(System.Drawing.ContentAlignment.MiddleCenter);
-        this.lbl1.SetVerticalText(false);
-        this.lbl1.SetAnimationInterval(700);
+        this.lbl1.SetTextAlign(System.Drawing.ContentAlignment.MiddleCenter);
+        this.lbl1.SetHideText(false);
+        this.lbl1.SetTransitionAngle(700);
         this.lbl1.SetTextPadding(new System.Windows.Forms.Padding(0));
         this.lbl1.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.AntiAlias);
         this.lbl1.SetShadowColor(System.Drawing.Color.FromArgb(((int)(((byte)(30)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
-        this.lbl1.SetShadowOffset(1);
+        this.lbl1.SetShadowDepth(1);
         this.lbl1.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
         // 
         // barContainerControl1

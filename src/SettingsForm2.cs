@@ -661,9 +661,9 @@ public sealed class SettingsForm2 : Form
 		//
 		// statusLabel
 		//
-		statusLabel.SetAnimate(false);
-		statusLabel.SetAnimationDelay(200);
-		statusLabel.SetAnimationStep(10);
+		statusLabel.SetAutoSizeText(false);
+		statusLabel.SetFadeDuration(200);
+		statusLabel.SetFadeStep(10);
 		statusLabel.BackColor = Color.Red;
 		statusLabel.SetBorderColor(Color.Gray);
 		statusLabel.GetBorder().SetBottomColor(Color.Gray);
@@ -686,26 +686,26 @@ public sealed class SettingsForm2 : Form
 		statusLabel.GetGradientBackground().SetEnabled(false);
 		statusLabel.GetGradientBackground().SetGradientMode(GradientBackground.Mode.Horizontal);
 		statusLabel.GetGradientBackground().SetMargin(new Rectangle(-1, -1, 2, 2));
-		statusLabel.SetHighlight(false);
-		statusLabel.SetHighlightFont(new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))));
-		statusLabel.SetHighlightColor(Color.Gold);
+		statusLabel.SetToggled(false);
+		statusLabel.SetMouseoverFont(new Font(StringTable.GetText(-399803699), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))));
+		statusLabel.SetMouseoverForeColor(Color.Gold);
 		statusLabel.Location = new Point(183, 157);
 		statusLabel.Margin = new Padding(0);
 		statusLabel.Name = StringTable.GetText(-399815502);
-		statusLabel.SetRoundedCorners(false);
-		statusLabel.SetShadow(false);
-		statusLabel.SetShine(false);
-		statusLabel.SetShowBorder(false);
+		statusLabel.SetBorderBottom(false);
+		statusLabel.SetBorderLeft(false);
+		statusLabel.SetBorderRight(false);
+		statusLabel.SetBorderTop(false);
 		statusLabel.Size = new Size(361, 18);
 		statusLabel.TabIndex = 227;
 		statusLabel.Text = StringTable.GetText(-399816700);
 		statusLabel.SetTextAlign(ContentAlignment.MiddleLeft);
-		statusLabel.SetTextBlink(true);
-		statusLabel.SetTextBlinkInterval(700);
+		statusLabel.SetHideText(true);
+		statusLabel.SetTransitionAngle(700);
 		statusLabel.SetTextPadding(new Padding(0));
 		statusLabel.SetTextRenderingHint(TextRenderingHint.ClearTypeGridFit);
-		statusLabel.SetTextShadowColor(Color.FromArgb(40, 0, 0, 0));
-		statusLabel.SetTextShadowOffset(1);
+		statusLabel.SetShadowColor(Color.FromArgb(40, 0, 0, 0));
+		statusLabel.SetShadowDepth(1);
 		statusLabel.SetTrimming(StringTrimming.EllipsisCharacter);
 		//
 		// backupGroupBox

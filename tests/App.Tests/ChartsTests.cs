@@ -61,3 +61,37 @@ public class ChartsTypeSelectorTests
 		}
 	}
 }
+
+[Collection("Windows Forms")]
+public class ChartsPieTests
+{
+	private static System.Drawing.PointF OnTop(float angle)
+	{
+		// The pie below is 200 x 100 with a depth share of 0.2, so its top ellipse is centred at
+		// (100, 40) with radii 100 and 40; points are taken at half those radii.
+		return new System.Drawing.PointF(100 + 50 * (float)Math.Cos(angle * Math.PI / 180), 40 + 20 * (float)Math.Sin(angle * Math.PI / 180));
+	}
+
+	[Fact]
+	public void EachSliceSweepsItsShareOfTheTotalFromTheStartAngle()
+	{
+		using (PieChart pie = new PieChart(0, 0, 200, 100, new decimal[] { 3, 1 }, new System.Drawing.Color[] { System.Drawing.Color.Red, System.Drawing.Color.Blue }, 0.2f))
+		using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(200, 100))
+		using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bitmap))
+		{
+			pie.Draw(g);
+			Assert.Equal(0, pie.HitTest(OnTop(45)));
+			Assert.Equal(0, pie.HitTest(OnTop(260)));
+			Assert.Equal(1, pie.HitTest(OnTop(300)));
+			// Below the front rim lies the wall of the slice covering 90 degrees.
+			Assert.Equal(0, pie.HitTest(new System.Drawing.PointF(100, 90)));
+			Assert.Equal(-1, pie.HitTest(new System.Drawing.PointF(2, 2)));
+			Assert.Equal(System.Drawing.Color.Red.ToArgb(), bitmap.GetPixel((int)OnTop(45).X, (int)OnTop(45).Y).ToArgb());
+
+			pie.SetStartAngle(-270);
+			pie.Draw(g);
+			Assert.Equal(1, pie.HitTest(OnTop(45)));
+			Assert.Equal(0, pie.HitTest(OnTop(300)));
+		}
+	}
+}
