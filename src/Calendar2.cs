@@ -685,7 +685,7 @@ public sealed partial class Calendar2
 					// The wait screen is closed whether or not the restore succeeded, since
 					// RestoreDatabase catches its own exceptions.
 					flag = RestoreDatabase();
-					waitScreen.Finish();
+					waitScreen.HideScreen();
 					waitScreen.Dispose();
 					if (flag)
 					{

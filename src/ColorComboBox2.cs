@@ -25,6 +25,26 @@ public sealed partial class ColorComboBox2 : ComboBox
         {
             return this.text;
         }
+
+        public int GetValue()
+        {
+            return this.value;
+        }
+
+        public string GetText()
+        {
+            return this.text;
+        }
+
+        public Color GetColor()
+        {
+            return this.color;
+        }
+
+        public Color GetTextColor()
+        {
+            return this.textColor;
+        }
     }
 
     public ColorComboBox2()

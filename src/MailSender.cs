@@ -211,7 +211,7 @@ public static class MailSender
                 sent = SendMail(mailFrom, mailTo, copyTo, cc, requestReceipt, priority, mailSubject, mailBody, files.ToArray(), host, port, userName, password, enableSsl, ref errorMessage);
             }
 
-            waitScreen.eik();
+            waitScreen.HideScreen();
             waitScreen.Dispose();
 
             if (errorMessage != string.Empty) { MessageBox.Show(errorMessage, StringTable.GetText(-399779340), MessageBoxButtons.OK, MessageBoxIcon.Hand); }

@@ -74,5 +74,51 @@ public sealed partial class ProgressHost
 		}
 
 		private static Form ownerForm = null;
+
+		public void Start()
+		{
+			this.screenThread.Start();
+		}
+
+		/// <summary>
+		/// Runs on the screen thread: the message in a modal form centred on the owner, shown until
+		/// HideScreen stops the thread.
+		/// </summary>
+		private static void RunScreen()
+		{
+			CenteredMessageForm form = new CenteredMessageForm();
+			form.MessageText = ProgressHost.WaitScreen.Message;
+			if (ProgressHost.WaitScreen.ownerForm != null)
+			{
+				form.StartPosition = FormStartPosition.Manual;
+				form.Left = ProgressHost.WaitScreen.ownerForm.Left + (ProgressHost.WaitScreen.ownerForm.Width - form.Width) / 2;
+				form.Top = ProgressHost.WaitScreen.ownerForm.Top + (ProgressHost.WaitScreen.ownerForm.Height - form.Height) / 2;
+			}
+			form.ShowDialog();
+		}
+
+		public void HideScreen()
+		{
+			if (this.screenThread.IsAlive)
+			{
+				this.screenThread.Abort();
+			}
+		}
+
+		/// <summary>
+		/// Hides the screen once, whether Dispose or the finalizer comes first.
+		/// </summary>
+		private void Dispose(bool disposing)
+		{
+			if (!this.isDisposed)
+			{
+				if (disposing)
+				{
+					GC.SuppressFinalize(this);
+				}
+				this.isDisposed = true;
+				this.HideScreen();
+			}
+		}
     }
 }

@@ -1,0 +1,261 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Text;
+using Xunit;
+
+/// <summary>
+/// A real SQLite file in a temp folder, opened on the program's shared connection.
+/// </summary>
+public sealed class DataTestDatabase : IDisposable
+{
+	public readonly string Folder;
+
+	public DataTestDatabase()
+	{
+		Folder = Path.Combine(Path.GetTempPath(), "datatests-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(Folder);
+		DatabaseHelper.ConnectionHolder.iky("Data Source=" + Path.Combine(Folder, "test.db"));
+		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.QueryRunner.ikr("CREATE TABLE people (id INTEGER PRIMARY KEY AUTOINCREMENT, owner INTEGER, name TEXT, born DATETIME, photo BLOB)");
+		DatabaseHelper.QueryRunner.ikr("INSERT INTO people (owner, name) VALUES (1, 'Ann'), (1, 'Bob'), (2, 'Cid'), (1, 'Dee')");
+	}
+
+	public void Dispose()
+	{
+		DatabaseHelper.ConnectionHolder.Close();
+		Directory.Delete(Folder, true);
+	}
+}
+
+[CollectionDefinition("Data database")]
+public class DataDatabaseCollection
+{
+}
+
+[Collection("Data database")]
+public class DataTableSessionTests : IDisposable
+{
+	private readonly DataTestDatabase database = new DataTestDatabase();
+
+	public void Dispose()
+	{
+		database.Dispose();
+	}
+
+	private static DatabaseHelper.TableSession OpenPeople(string where)
+	{
+		DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
+		session.Statements.Parts.Add("SELECT *");
+		session.Statements.Parts.Add("FROM people");
+		session.Statements.Parts.Add(where);
+		session.Statements.Parts.Add("ORDER BY id");
+		session.Open();
+		return session;
+	}
+
+	[Fact]
+	public void RecordsAreReadAddedChangedAndDeletedThroughTheSession()
+	{
+		// Read: the statement lines run as one query and the rows are walked to the end flag.
+		DatabaseHelper.TableSession session = OpenPeople("WHERE owner = 1");
+		string names = string.Empty;
+		if (!session.IsEmpty())
+		{
+			do
+			{
+				names += session.GetValue("name") + ";";
+				session.MoveNext();
+			}
+			while (!session.IsLoaded);
+		}
+		Assert.Equal("Ann;Bob;Dee;", names);
+
+		// Add, as DbQueries.GetLastId and the tree dialogs do it: append, set, save.
+		session.AddNew();
+		session.SetValue("owner", 1);
+		session.SetValue("name", "Eve");
+		session.SetValue("born", new DateTime(2001, 2, 3));
+		session.Save();
+		session.Close();
+
+		// Change and delete rows found by their key.
+		session.Open();
+		Assert.Equal(4, session.RowCount());
+		Assert.True(session.Locate(2));
+		session.SetValue("name", "Bo'b");
+		Assert.True(session.Locate(4));
+		session.Delete();
+		Assert.False(session.Locate(4));
+		Assert.False(session.Locate(99));
+		session.Save();
+		session.Dispose();
+
+		Assert.Equal("Bo'b", DatabaseHelper.SqlHelpers.ilf("people", "name", 2));
+		Assert.Equal(DBNull.Value, DatabaseHelper.SqlHelpers.ilf("people", "name", 4));
+		int eve = DatabaseHelper.QueryRunner.FindId("people", "name = 'Eve'");
+		Assert.Equal(5, eve);
+		Assert.Equal(new DateTime(2001, 2, 3), Convert.ToDateTime(DatabaseHelper.SqlHelpers.ilf("people", "born", eve)));
+	}
+
+	[Fact]
+	public void FilterAndOrderReplaceTheirStatementLinesAndTheRefreshKeepsTheBoundTable()
+	{
+		DatabaseHelper.TableSession session = OpenPeople("WHERE owner = 2");
+		DataTable bound = session.Results.Tables[0];
+		Assert.Equal(1, session.RowCount());
+
+		session.SetWhere("WHERE owner = 1");
+		session.SetOrderBy("ORDER BY name DESC");
+		session.Open();
+
+		Assert.Same(bound, session.Results.Tables[0]);
+		Assert.Equal(3, bound.Rows.Count);
+		Assert.Equal("Dee", session.GetValue("name"));
+		Assert.Equal("owner = 1", session.GetSql(true));
+		Assert.Equal("WHERE owner = 1", session.pzg());
+		Assert.Equal("name DESC", session.GetOrderBy(true));
+		session.Dispose();
+	}
+
+	[Fact]
+	public void AnEmptyResultSetsTheEndFlagAndMovingStaysOnTheLastRow()
+	{
+		DatabaseHelper.TableSession empty = OpenPeople("WHERE owner = 9");
+		Assert.True(empty.IsEmpty());
+		Assert.True(empty.IsLoaded);
+		empty.Dispose();
+
+		DatabaseHelper.TableSession session = OpenPeople("WHERE owner = 1");
+		session.ilw();
+		Assert.Equal("Dee", session.GetValue("name"));
+		session.MoveNext();
+		Assert.True(session.IsLoaded);
+		Assert.Equal("Dee", session.GetValue("name"));
+		session.ilu();
+		Assert.Equal("Bob", session.GetValue("name"));
+		session.Dispose();
+	}
+
+	[Fact]
+	public void TheRowsAreWrittenAsXmlUnderTheGivenNames()
+	{
+		DatabaseHelper.TableSession session = new DatabaseHelper.TableSession("SELECT name FROM people WHERE id = 1");
+		session.Open();
+		string xml = session.ilp("Main", "Set1", XmlWriteMode.WriteSchema);
+		session.Close();
+
+		DataSet read = new DataSet();
+		read.ReadXml(new StringReader(xml));
+		Assert.Equal("Set1", read.DataSetName);
+		Assert.Equal("Ann", read.Tables["Main"].Rows[0]["name"]);
+		Assert.False(session.HasResults());
+	}
+}
+
+[Collection("Data database")]
+public class DataQueryTests : IDisposable
+{
+	private readonly DataTestDatabase database = new DataTestDatabase();
+
+	public void Dispose()
+	{
+		database.Dispose();
+	}
+
+	[Fact]
+	public void RecordNavigationFollowsTheOrderColumnAndStopsAtBothEnds()
+	{
+		Assert.Equal(4, DatabaseHelper.QueryRunner.GetFirstId("people", "owner = 1", "name DESC"));
+		Assert.Equal(1, DatabaseHelper.QueryRunner.GetLastId("people", "owner = 1", "name DESC"));
+		Assert.Equal(2, DatabaseHelper.QueryRunner.GetNextId("people", "owner = 1", "name DESC", 4));
+		Assert.Equal(1, DatabaseHelper.QueryRunner.GetNextId("people", "owner = 1", "name DESC", 1));
+		Assert.Equal(4, DatabaseHelper.QueryRunner.GetPreviousId("people", "owner = 1", "name DESC", 4));
+		Assert.Equal(-1, DatabaseHelper.QueryRunner.FindId("people", "owner = 7"));
+		Assert.Equal(3, DatabaseHelper.QueryRunner.Count("people", "owner = 1"));
+	}
+
+	[Fact]
+	public void RowsAreDeletedByKeyAndByConditionAndValuesSelected()
+	{
+		DatabaseHelper.QueryRunner.ikr("people", 2);
+		DatabaseHelper.QueryRunner.DeleteWhere("people", "owner = 2");
+		Assert.Equal(2, DatabaseHelper.DbQueries.CountRows("SELECT * FROM people"));
+		Assert.Equal("Dee", DatabaseHelper.QueryRunner.SelectValue("name", "people", "owner = 1", "id DESC"));
+		Assert.Null(DatabaseHelper.QueryRunner.SelectValue("name", "people", "owner = 5", string.Empty));
+	}
+
+	[Fact]
+	public void ValuesAreWrittenAsParametersAndImagesReadBack()
+	{
+		DatabaseHelper.SqlHelpers.ilf("people", "name", 3, "x'); DROP TABLE people; --");
+		Assert.Equal("x'); DROP TABLE people; --", DatabaseHelper.SqlHelpers.ilf("people", "name", 3));
+		Assert.Null(DatabaseHelper.SqlHelpers.pzf("people", "photo", 3));
+
+		System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(3, 2);
+		MemoryStream stream = new MemoryStream();
+		bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+		DatabaseHelper.SqlHelpers.ilf("people", "photo", 3, stream.ToArray());
+		Assert.Equal(3, DatabaseHelper.SqlHelpers.pzf("people", "photo", 3).Width);
+	}
+
+	[Fact]
+	public void TheReaderRunsItsStatementOnTheSharedConnection()
+	{
+		DatabaseHelper.ReaderHolder holder = new DatabaseHelper.ReaderHolder("SELECT name FROM people WHERE owner = 2");
+		holder.Open();
+		Assert.True(holder.Reader.Read());
+		Assert.Equal("Cid", holder.Reader["name"]);
+		holder.Close();
+		holder.Dispose();
+		Assert.True(DatabaseHelper.ConnectionHolder.IsConnected());
+	}
+}
+
+public class DataLineFileTests
+{
+	[Fact]
+	public void LinesAreSavedAndLoadedAndReadAsNamesAndValues()
+	{
+		string path = Path.Combine(Path.GetTempPath(), "linefile-" + Guid.NewGuid().ToString("N") + ".txt");
+		LineFile file = new LineFile();
+		file.Lines.Add("b=2");
+		file.Lines.Add("A\\B<-3");
+		file.Lines.Add("1|7");
+		file.Save(path, Encoding.UTF8);
+
+		LineFile loaded = new LineFile(path);
+		File.Delete(path);
+		Assert.Equal(new[] { "b=2", "A\\B<-3", "1|7" }, loaded.ToArray());
+		Assert.Equal("2", loaded.piy("b"));
+		Assert.Equal("3", loaded.piy("A\\B"));
+		Assert.Equal(string.Empty, loaded.piy("missing"));
+		Assert.Null(loaded.GetValue("missing"));
+		loaded.piz();
+		Assert.Equal("7", loaded.fiu(0));
+
+		LineFile absent = new LineFile();
+		absent.pja(path);
+		Assert.Equal(0, absent.fis.Count);
+	}
+}
+
+public class DataSetHelperTests
+{
+	[Fact]
+	public void ValuesAreLookedUpByTheKeyColumn()
+	{
+		DataSet set = new DataSet("S");
+		DataTable table = set.Tables.Add("F");
+		table.Columns.Add("key");
+		table.Columns.Add("column");
+		table.Rows.Add("k1", "c1");
+		table.Rows.Add("k2", "c2");
+		string xml = set.GetXml();
+
+		Assert.Equal("c2", DataSetHelper.oon(xml, "key", "column", "k2"));
+		Assert.Equal(string.Empty, DataSetHelper.oon(xml, "key", "column", "k3"));
+		Assert.Equal(new[] { "k1", "k2" }, DataSetHelper.cbw(xml, "key", string.Empty, string.Empty));
+		Assert.True(DataSetHelper.ContainsKey(xml, "c1"));
+	}
+}
