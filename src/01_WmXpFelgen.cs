@@ -436,7 +436,7 @@ public sealed partial class ArchiveDialogs
       dlg.FileName = "BASE_DE_DATOS";
       dlg.FilterIndex = 1;
       dlg.RestoreDirectory = true;
-      dlg.InitialDirectory = AppPaths.GetRootPath();
+      dlg.InitialDirectory = ImportOptions.RestoreFolder ?? AppPaths.GetRootPath();
       FileInfo inz;
       if (dlg.ShowDialog() == DialogResult.OK)
       {
@@ -641,7 +641,33 @@ public sealed partial class ArchiveDialogs
       public ImportOptions()
       {
       }
+
+      /// <summary>
+      /// Folder the restore dialog of ImportArchive opens in; null opens it in the root path.
+      /// </summary>
+      public static string RestoreFolder;
+
+      /// <summary>
+      /// Runs the restore with its file dialog opened in the given backup folder.
+      /// </summary>
+      public static bool RestoreFrom(string path)
+      {
+         RestoreFolder = path;
+         try
+         {
+            return ImportArchive();
+         }
+         finally
+         {
+            RestoreFolder = null;
+         }
+      }
    }
+
+   /// <summary>
+   /// What an activity log entry records.
+   /// </summary>
+   public enum LogEventKind { Backup, Restore }
 
    public sealed partial class ActivityLog
    {
@@ -653,6 +679,15 @@ public sealed partial class ArchiveDialogs
       {
          public ActivityWriter()
          {
+         }
+
+         /// <summary>
+         /// Appends one tab-separated line (time, kind, archive file) to the log in the logs
+         /// folder.
+         /// </summary>
+         public static void LogEvent(DateTime when, LogEventKind kind, string fileName)
+         {
+            File.AppendAllText(PathService.GetLogsFolder() + AppInfo.ProductName + ".log", when.ToString("s") + "\t" + kind.ToString() + "\t" + fileName + Environment.NewLine);
          }
       }
    }
@@ -724,6 +759,10 @@ public sealed partial class EdgeImagePanel : Panel
    public Bitmap GetRightEdgeImage() { return rightEdgeImage; } //Retorna la imagen del borde derecho.
    public void SetRightEdgeImage(Bitmap value) { rightEdgeImage = value; Refresh(); } // Establece la imagen del borde derecho.
    #endregion
+   /// <summary>
+   /// The edge of the panel that DrawEdge tiles an image along.
+   /// </summary>
+   private enum ImageEdge { Top, Bottom, Left, Right }
    #region "Eventos de la clase"
    /// <summary>
    /// For Right and Bottom, the texture is shifted by the control size minus the image size, so

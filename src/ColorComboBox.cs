@@ -116,7 +116,7 @@ public sealed class ColorComboBox : ComboBox
 			{
 				e.Graphics.DrawRectangle(pen, swatch);
 			}
-			TextRenderer.DrawText(e.Graphics, color.IsNamedColor ? color.Name : ColorHelper.ToText(color), e.Font, new Point(swatch.Right + 4, e.Bounds.Top + 1), e.ForeColor);
+			TextRenderer.DrawText(e.Graphics, color.IsNamedColor ? color.Name : ColorTranslator.ToHtml(color), e.Font, new Point(swatch.Right + 4, e.Bounds.Top + 1), e.ForeColor);
 		}
 		e.DrawFocusRectangle();
 		base.OnDrawItem(e);

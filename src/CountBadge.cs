@@ -764,6 +764,37 @@ public sealed class BadgeHelper
         {
         }
 
+        /// <summary>
+        /// Lists the labels of the current pending id in key order, each as a LogEntry holding its
+        /// row id.
+        /// </summary>
+        public static void FillComboBox(System.Windows.Forms.ComboBox comboBox)
+        {
+            comboBox.Items.Clear();
+            string table = StringTable.GetText(-399836902);
+            string where = StringTable.GetText(-399789503) + AppConfig.PendingId.ToString();
+            string orderBy = DatabaseHelper.QueryRunner.KeyColumn(table);
+            int id = DatabaseHelper.QueryRunner.GetFirstId(table, where, orderBy);
+            int lastId = DatabaseHelper.QueryRunner.GetLastId(table, where, orderBy);
+            while (id > -1)
+            {
+                comboBox.Items.Add(new LogEntry(id, LoadLabel(id)));
+                if (id == lastId)
+                {
+                    break;
+                }
+                id = DatabaseHelper.QueryRunner.GetNextId(table, where, orderBy, id);
+            }
+        }
+
+        /// <summary>
+        /// The row id of the selected entry, or -1 when none is selected.
+        /// </summary>
+        public static int GetSelectedCount(System.Windows.Forms.ComboBox comboBox)
+        {
+            return comboBox.SelectedItem is LogEntry ? ((LogEntry)comboBox.SelectedItem).Count : -1;
+        }
+
         public struct LogEntry
         {
             // Fields

@@ -164,7 +164,7 @@ public sealed class LabeledComboBox2 : UserControl
 	{
 		if (!base.DesignMode)
 		{
-			BadgeHelper.LogEntries.quk(comboBox);
+			BadgeHelper.LogEntries.FillComboBox(comboBox);
 		}
 		OnLoaded();
 	}
@@ -271,7 +271,7 @@ public sealed class LabeledComboBox2 : UserControl
 		int result = -1;
 		if (!base.DesignMode)
 		{
-			result = BadgeHelper.LogEntries.mol(comboBox);
+			result = BadgeHelper.LogEntries.GetSelectedCount(comboBox);
 		}
 		return result;
 	}
