@@ -24,9 +24,38 @@ public sealed class GalleryItems
 			subtitle = string.Empty;
 			return;
 		}
+
+		public string GetTitle()
+		{
+			return title;
+		}
+
+		public void SetTitle(string value)
+		{
+			title = value;
+		}
+
+		public string GetSubtitle()
+		{
+			return subtitle;
+		}
+
+		public void SetSubtitle(string value)
+		{
+			subtitle = value;
+		}
+
+		public Image GetImage()
+		{
+			return image;
+		}
+
+		public void SetImage(Image value)
+		{
+			image = value;
+		}
 	}
 
-	[DefaultMember("Item")]
 	public sealed class GalleryItemCollection : CollectionBase
 	{
 		// Fields
@@ -37,6 +66,24 @@ public sealed class GalleryItems
 		{
 			// Keeps the control that owns and displays these items.
 			this.owner = owner;
+		}
+
+		public GalleryItem this[int index]
+		{
+			get
+			{
+				return (GalleryItem)List[index];
+			}
+		}
+
+		/// <summary>
+		/// Adds the item at the end and repaints the owning list.
+		/// </summary>
+		public int Add(GalleryItem item)
+		{
+			int index = List.Add(item);
+			owner.Invalidate();
+			return index;
 		}
 	}
 }

@@ -485,7 +485,7 @@ public sealed class ImageListControl : UserControl
 		// Item n starts at Padding.Top plus n times (height plus spacing); with the defaults, item
 		// 2 starts at 2 × 95 = 190 below the top padding.
 		itemBounds = new Rectangle(Padding.Left, Padding.Top + (ItemSize().Height + ItemSpacing()) * index, ItemSize().Width, ItemSize().Height);
-		image = Items().juu(index).qci();
+		image = Items()[index].GetImage();
 		if (index == HoverIndex())
 		{
 			topColor = DrawingHelper.AdjustColorChannels(highlightTopColor, 20);
@@ -506,13 +506,13 @@ public sealed class ImageListControl : UserControl
 			// The image and text rectangles are offsets inside each item's box.
 			e.Graphics.DrawImage(image, itemBounds.Left + ImageBounds().Left, itemBounds.Top + ImageBounds().Top, ImageBounds().Width, ImageBounds().Height);
 		}
-		if (Items().juu(index).jur() != string.Empty)
+		if (Items()[index].GetTitle() != string.Empty)
 		{
-			TextPainter.DrawText(e.Graphics, Items().juu(index).jur(), TitleFont(), (!selected) ? TitleColor() : TitleHighlightColor(), ShadowColor(), TitleShadowWidth(), new Rectangle(itemBounds.Left + TitleBounds().Left, itemBounds.Top + TitleBounds().Top, TitleBounds().Width, TitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
+			TextPainter.DrawText(e.Graphics, Items()[index].GetTitle(), TitleFont(), (!selected) ? TitleColor() : TitleHighlightColor(), ShadowColor(), TitleShadowWidth(), new Rectangle(itemBounds.Left + TitleBounds().Left, itemBounds.Top + TitleBounds().Top, TitleBounds().Width, TitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
 		}
-		if (Items().juu(index).jus() != string.Empty)
+		if (Items()[index].GetSubtitle() != string.Empty)
 		{
-			TextPainter.DrawText(e.Graphics, Items().juu(index).jus(), SubtitleFont(), (!selected) ? SubtitleColor() : SubtitleHighlightColor(), SubtitleShadowColor(), SubtitleShadowWidth(), new Rectangle(itemBounds.Left + SubtitleBounds().Left, itemBounds.Top + SubtitleBounds().Top, SubtitleBounds().Width, SubtitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
+			TextPainter.DrawText(e.Graphics, Items()[index].GetSubtitle(), SubtitleFont(), (!selected) ? SubtitleColor() : SubtitleHighlightColor(), SubtitleShadowColor(), SubtitleShadowWidth(), new Rectangle(itemBounds.Left + SubtitleBounds().Left, itemBounds.Top + SubtitleBounds().Top, SubtitleBounds().Width, SubtitleBounds().Height), ContentAlignment.MiddleCenter, TextRenderingHint(), TextTrimming());
 		}
 		return;
 	}
