@@ -36,4 +36,51 @@ public sealed partial class ClickableImage : ImageDisplay
 
     #endregion
 
+    private void InitializeComponent()
+    {
+        this.SuspendLayout();
+        this.Cursor = Cursors.Hand;
+        this.Name = "ClickableImage";
+        this.ResumeLayout(false);
+    }
+
+    /// <summary>
+    /// The day a click opens in the edit dialog.
+    /// </summary>
+    public DateTime GetDate()
+    {
+        return start;
+    }
+
+    public void SetDate(DateTime value)
+    {
+        start = value;
+    }
+
+    /// <summary>
+    /// Takes the day a click opens and shows it as the tooltip.
+    /// </summary>
+    public void ShowDate(DateTime date)
+    {
+        start = date;
+        toolTip.SetToolTip(this, date.ToLongDateString());
+    }
+
+    public void AddClickHandler(ClickEventHandler handler)
+    {
+        ClickEvent += handler;
+    }
+
+    public void RemoveClickHandler(ClickEventHandler handler)
+    {
+        ClickEvent -= handler;
+    }
+
+    private void RaiseClickEvent(System.EventArgs e)
+    {
+        if (ClickEvent != null)
+        {
+            ClickEvent(this, e);
+        }
+    }
 }

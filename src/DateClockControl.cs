@@ -1417,14 +1417,14 @@ public sealed class DateClockControl : UserControl
         refreshButton.ShowDate(GetCurrentTime());
         //--
         markerButton.PreviewingDate = GetCurrentTime();
-        nextButton.aqh(GetCurrentTime());
+        nextButton.ShowDate(GetCurrentTime());
         //--
         this.Refresh();
     }
 
     public void RefreshNextButton()
     {
-        nextButton.aqh(GetCurrentTime());
+        nextButton.ShowDate(GetCurrentTime());
     }
 
     /// <summary>
@@ -2136,7 +2136,7 @@ public sealed class DateClockControl : UserControl
         // 
         nextButton.BackColor = Color.Transparent;
         nextButton.aqb(-180);
-        nextButton.aqg(new DateTime(2013, 3, 20, 21, 3, 46, 516));
+        nextButton.SetDate(new DateTime(2013, 3, 20, 21, 3, 46, 516));
         nextButton.aqa(-200);
         nextButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         nextButton.apz((Bitmap)resources.GetObject(StringTable.GetText(-399947239)));
@@ -2147,7 +2147,7 @@ public sealed class DateClockControl : UserControl
         nextButton.aqc(100);
         nextButton.Size = new Size(16, 16);
         nextButton.TabIndex = 61;
-        nextButton.aqg(new ClickableImage.ClickEventHandler(OnNextButtonClick));
+        nextButton.AddClickHandler(new ClickableImage.ClickEventHandler(OnNextButtonClick));
         // 
         // refreshButton
         // 
@@ -2168,7 +2168,7 @@ public sealed class DateClockControl : UserControl
         // 
         previousButton.BackColor = Color.Transparent;
         previousButton.aqb(-180);
-        previousButton.HotSpotSelectedDate = new DateTime(2013, 3, 17, 18, 31, 24, 308);
+        previousButton.SetDate(new DateTime(2013, 3, 17, 18, 31, 24, 308));
         previousButton.aqa(-200);
         previousButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         previousButton.apz((Bitmap)resources.GetObject(StringTable.GetText(-399946839)));

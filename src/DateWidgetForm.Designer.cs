@@ -66,7 +66,7 @@ public sealed partial class DateWidgetForm : System.Windows.Forms.Form
 		this.lblToday.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
 		this.imgToday.BackColor = System.Drawing.Color.Transparent;
 		this.imgToday.FitIn = -180;
-		this.imgToday.HotSpotSelectedDate = new System.DateTime(2013, 3, 20, 21, 3, 46, 516);
+		this.imgToday.SetDate(new System.DateTime(2013, 3, 20, 21, 3, 46, 516));
 		this.imgToday.MaximumWidth = -200;
 		this.imgToday.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.imgToday.NavigationImage = (System.Drawing.Bitmap)componentResourceManager.GetObject("imgToday.NavigationImage");

@@ -449,7 +449,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         closeButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         closeButton.SetCornerRadius(0);
         closeButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        closeButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        closeButton.SetGlowMode(ButtonState.Pressed);
         closeButton.SetHoverImage(null);
         closeButton.Dock = System.Windows.Forms.DockStyle.Right;
         closeButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -505,7 +505,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         helpButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         helpButton.SetCornerRadius(0);
         helpButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        helpButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        helpButton.SetGlowMode(ButtonState.Pressed);
         helpButton.SetHoverImage(null);
         helpButton.Dock = System.Windows.Forms.DockStyle.Left;
         helpButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -560,7 +560,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         okButton.SetCornerRadius(0);
         okButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        okButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        okButton.SetGlowMode(ButtonState.Pressed);
         okButton.SetHoverImage(null);
         okButton.Dock = System.Windows.Forms.DockStyle.Right;
         okButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -617,7 +617,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         cancelButton.SetCornerRadius(0);
         cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        cancelButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        cancelButton.SetGlowMode(ButtonState.Pressed);
         cancelButton.SetHoverImage(null);
         cancelButton.Dock = System.Windows.Forms.DockStyle.Right;
         cancelButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -674,7 +674,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         textColorButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         textColorButton.SetCornerRadius(0);
         textColorButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        textColorButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        textColorButton.SetGlowMode(ButtonState.Pressed);
         textColorButton.SetHoverImage(null);
         textColorButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         textColorButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -730,7 +730,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         backColorButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         backColorButton.SetCornerRadius(0);
         backColorButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        backColorButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        backColorButton.SetGlowMode(ButtonState.Pressed);
         backColorButton.SetHoverImage(null);
         backColorButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         backColorButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -843,7 +843,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         deleteButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         deleteButton.SetCornerRadius(5);
         deleteButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        deleteButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        deleteButton.SetGlowMode(ButtonState.Pressed);
         deleteButton.SetHoverImage(null);
         deleteButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         deleteButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -1022,7 +1022,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         saveButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         saveButton.SetCornerRadius(5);
         saveButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        saveButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        saveButton.SetGlowMode(ButtonState.Pressed);
         saveButton.SetHoverImage(null);
         saveButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         saveButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);
@@ -1077,7 +1077,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         newButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
         newButton.SetCornerRadius(5);
         newButton.Cursor = System.Windows.Forms.Cursors.Hand;
-        newButton.SetGlowMode(System.Windows.Forms.ButtonState.Normal);
+        newButton.SetGlowMode(ButtonState.Pressed);
         newButton.SetHoverImage(null);
         newButton.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         newButton.SetTextHighlightColor(System.Drawing.Color.AliceBlue);

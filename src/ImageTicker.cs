@@ -97,6 +97,7 @@ public sealed class ImageTicker : UserControl
 
         // The scroll starts with the centre image in the middle of the control.
         iSpin = this.Width / 2;
+        timer.Start();
     }
 
     protected override void OnResize(EventArgs e)

@@ -163,7 +163,7 @@ public sealed class LevelPicker : UserControl
     {
         PriorityLevel priorityLevel = PriorityLevel.None;
         if (this.levelComboBox.SelectedIndex > -1)
-            priorityLevel = (PriorityLevel)this.levelComboBox.SelectedColorItem.Value;
+            priorityLevel = (PriorityLevel)this.levelComboBox.SelectedColorItem().Value;
         return priorityLevel;
     }
 
@@ -176,9 +176,9 @@ public sealed class LevelPicker : UserControl
     {
         if (this.levelComboBox.SelectedIndex <= -1)
             return;
-        this.valueTextBox.Text = this.levelComboBox.SelectedColorItem.Text;
+        this.valueTextBox.Text = this.levelComboBox.SelectedColorItem().Text;
         // Levels whose colour is white are shown as text only, without swatch or prefix.
-        if (this.levelComboBox.SelectedColorItem.BackColor == Color.White)
+        if (this.levelComboBox.SelectedColorItem().BackColor == Color.White)
         {
             this.colorLabel.Visible = false;
             return;
@@ -186,7 +186,7 @@ public sealed class LevelPicker : UserControl
         this.valueTextBox.Text = StringTable.GetText(-399957011) + this.valueTextBox.Text;
         // Only the back colour is copied, unlike TagPicker, because every level item uses black
         // text.
-        this.colorLabel.BackColor = this.levelComboBox.SelectedColorItem.BackColor;
+        this.colorLabel.BackColor = this.levelComboBox.SelectedColorItem().BackColor;
     }
 
     protected void OnSelectionChanged(EventArgs e)
@@ -243,7 +243,7 @@ public sealed class LevelPicker : UserControl
         this.valueTextBox.TabStop = false;
         this.valueTextBox.Tag = string.Empty;
         this.valueTextBox.Visible = false;
-        this.levelComboBox.BorderColor = Color.White;
+        this.levelComboBox.BorderColor(Color.White);
         this.levelComboBox.Dock = DockStyle.Top;
         this.levelComboBox.DrawMode = DrawMode.OwnerDrawFixed;
         this.levelComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -251,8 +251,8 @@ public sealed class LevelPicker : UserControl
         this.levelComboBox.FormattingEnabled = true;
         this.levelComboBox.Location = new Point(0, 15);
         this.levelComboBox.Name = StringTable.GetText(-399946177);
-        this.levelComboBox.EmptyValue = 0;
-        this.levelComboBox.ShowShadow = false;
+        this.levelComboBox.EmptyValue(0);
+        this.levelComboBox.ShowShadow(false);
         this.levelComboBox.Size = new Size(300, 21);
         this.levelComboBox.TabIndex = 220;
         this.levelComboBox.SelectedValueChanged += new EventHandler(this.LevelComboBox_SelectedValueChanged);

@@ -1123,7 +1123,7 @@ public sealed class MainForm2 : Form
 	}
 	private void loader_Completed(object sender, EventArgs e)
 	{
-		if (!this.loader.Paused())
+		if (!this.loader.Paused)
 		{
 			this.loader.Visible = false;
 			this.UpdateNoticeButton();
@@ -2179,12 +2179,12 @@ public sealed class MainForm2 : Form
 		this.loaderTimer.Tick += new EventHandler(this.loaderTimer_Tick);
 		this.loader.BackColor = Color.WhiteSmoke;
 		this.loader.Font = new Font(StringTable.GetText(-399809641), 8.25f);
-		this.loader.Paused(false);
+		this.loader.Paused = false;
 		this.loader.Location = new Point(950, 0);
 		this.loader.Name = StringTable.GetText(-399847327);
 		this.loader.Size = new Size(230, 24);
 		this.loader.TabIndex = 61;
-		this.loader.Active(false);
+		this.loader.Active = false;
 		this.loader.AddCompleted(new LoadingControl.CompletedHandler(this.loader_Completed));
 		this.treePanel.BackColor = Color.White;
 		this.treePanel.Controls.Add(this.itemTree);

@@ -158,7 +158,7 @@ public sealed class TagPicker : UserControl
     {
         int num = -1;
         if (this.itemComboBox.SelectedIndex > -1)
-            num = this.itemComboBox.SelectedColorItem.Value;
+            num = this.itemComboBox.SelectedColorItem().Value;
         return num;
     }
 
@@ -204,18 +204,18 @@ public sealed class TagPicker : UserControl
     {
         if (this.itemComboBox.SelectedIndex <= -1)
             return;
-        this.valueTextBox.Text = this.itemComboBox.SelectedColorItem.Text;
+        this.valueTextBox.Text = this.itemComboBox.SelectedColorItem().Text;
         // White background means no colour, so the swatch is hidden and no prefix is added to the
         // text.
-        if (this.itemComboBox.SelectedColorItem.BackColor == Color.White)
+        if (this.itemComboBox.SelectedColorItem().BackColor == Color.White)
         {
             this.colorLabel.Visible = false;
             return;
         }
         // The prefix makes room in the text box for the swatch drawn over its left edge.
         this.valueTextBox.Text = StringTable.GetText(-399957011) + this.valueTextBox.Text;
-        this.colorLabel.ForeColor = this.itemComboBox.SelectedColorItem.ForeColor;
-        this.colorLabel.BackColor = this.itemComboBox.SelectedColorItem.BackColor;
+        this.colorLabel.ForeColor = this.itemComboBox.SelectedColorItem().ForeColor;
+        this.colorLabel.BackColor = this.itemComboBox.SelectedColorItem().BackColor;
     }
 
     protected void OnSelectionChanged(EventArgs e)
@@ -311,7 +311,7 @@ public sealed class TagPicker : UserControl
         this.colorLabel.SetShadowDepth(1);
         this.colorLabel.SetTrimming(StringTrimming.EllipsisCharacter);
         this.colorLabel.Visible = false;
-        this.itemComboBox.BorderColor = Color.White;
+        this.itemComboBox.BorderColor(Color.White);
         this.itemComboBox.Dock = DockStyle.Top;
         this.itemComboBox.DrawMode = DrawMode.OwnerDrawFixed;
         this.itemComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -319,8 +319,8 @@ public sealed class TagPicker : UserControl
         this.itemComboBox.FormattingEnabled = true;
         this.itemComboBox.Location = new Point(0, 15);
         this.itemComboBox.Name = StringTable.GetText(-399946177);
-        this.itemComboBox.EmptyValue = -1;
-        this.itemComboBox.ShowShadow = true;
+        this.itemComboBox.EmptyValue(-1);
+        this.itemComboBox.ShowShadow(true);
         this.itemComboBox.Size = new Size(300, 21);
         this.itemComboBox.TabIndex = 220;
         this.itemComboBox.SelectedValueChanged += new EventHandler(this.ItemComboBox_SelectedValueChanged);

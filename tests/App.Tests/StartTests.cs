@@ -26,3 +26,26 @@ public class StartUpdateCheckTests
 		Assert.Equal(string.Empty, result.dwb);
 	}
 }
+
+public class StartDataFolderTests
+{
+	[Fact]
+	public void MovingTheDataFolderCopiesOnlyTheFilesTheNewFolderLacks()
+	{
+		string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString("N"));
+		string source = root + "/old/";
+		string target = root + "/new/";
+		System.IO.Directory.CreateDirectory(source + "sub");
+		System.IO.File.WriteAllText(source + "a.db", "old");
+		System.IO.File.WriteAllText(source + "sub/b.txt", "b");
+		System.IO.Directory.CreateDirectory(target);
+		System.IO.File.WriteAllText(target + "a.db", "kept");
+
+		Assert.True(FileMigrator.MigrateFiles(source, target));
+		Assert.Equal("kept", System.IO.File.ReadAllText(target + "a.db"));
+		Assert.Equal("b", System.IO.File.ReadAllText(target + "sub/b.txt"));
+		Assert.False(FileMigrator.MigrateFiles(source, target));
+		Assert.False(FileMigrator.MigrateFiles(root + "/missing/", target));
+		System.IO.Directory.Delete(root, true);
+	}
+}

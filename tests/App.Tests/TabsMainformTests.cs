@@ -102,3 +102,28 @@ public class TabsMainformTabsPanelsTests
 		}
 	}
 }
+
+[Collection("Windows Forms")]
+public class TabsMainformImageTickerTests
+{
+	[Fact]
+	public void StripStartsScrollingOnceTheControlIsShown()
+	{
+		using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+		{
+			ImageTicker ticker = new ImageTicker();
+			ticker.SetPrimaryImage(new System.Drawing.Bitmap(16, 16));
+			form.Controls.Add(ticker);
+			System.Reflection.FieldInfo spin = typeof(ImageTicker).GetField("iSpin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			form.Show();
+			int start = (int)spin.GetValue(ticker);
+			Assert.Equal(ticker.Width / 2, start);
+			System.DateTime until = System.DateTime.Now.AddSeconds(2);
+			while ((int)spin.GetValue(ticker) == start && System.DateTime.Now < until)
+			{
+				System.Windows.Forms.Application.DoEvents();
+			}
+			Assert.NotEqual(start, (int)spin.GetValue(ticker));
+		}
+	}
+}
