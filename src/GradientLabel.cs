@@ -330,16 +330,18 @@ public partial class GradientLabel : UserControl
     }
 
     /// <summary>
-    /// Double-buffered user painting over a transparent back colour. The cursor check runs only
-    /// while HideText or ImageCanAnimate asks for a mouse-over state.
+    /// Double-buffered user painting over a transparent back colour. The two timers blink the
+    /// text and the image while HideText and ImageCanAnimate are on.
     /// </summary>
     private void InitializeComponent()
     {
         this.SuspendLayout();
         this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint, true);
         this.BackColor = Color.Transparent;
-        this.cursorCheck.Interval = 100;
-        this.cursorCheck.Tick += this.CursorCheck_Tick;
+        this.animationTimer.Interval = _TransitionAngle;
+        this.animationTimer.Tick += this.AnimationTimer_Tick;
+        this.watching.Interval = _ImageTransitionAngle;
+        this.watching.Tick += this.Watching_Tick;
         this.Name = "GradientLabel";
         this.Size = new Size(100, 20);
         this.ResumeLayout(false);
@@ -449,12 +451,15 @@ public partial class GradientLabel : UserControl
     public void SetImageCanAnimate(bool value)
     {
         _ImageCanAnimate = value;
-        UpdateCursorCheck();
+        watching.Enabled = value;
+        _ImageState = DisplayMode.Normal;
+        this.Invalidate();
     }
 
     public void SetImageTransitionAngle(int value)
     {
         _ImageTransitionAngle = value;
+        watching.Interval = value;
     }
 
     public bool GetToggled()
@@ -564,12 +569,15 @@ public partial class GradientLabel : UserControl
     public void SetHideText(bool value)
     {
         _HideText = value;
-        UpdateCursorCheck();
+        animationTimer.Enabled = value;
+        _TextState = DisplayMode.Normal;
+        this.Invalidate();
     }
 
     public void SetTransitionAngle(int value)
     {
         _TransitionAngle = value;
+        animationTimer.Interval = value;
     }
 
     public void SetTextImageRelation(TextImageRelation value)
@@ -674,28 +682,22 @@ public partial class GradientLabel : UserControl
         }
     }
 
-    private void UpdateCursorCheck()
+    /// <summary>
+    /// Blinks the text: each interval it is hidden in the Mouseover phase and shown in the Normal
+    /// one.
+    /// </summary>
+    private void AnimationTimer_Tick(object sender, EventArgs e)
     {
-        cursorCheck.Enabled = _HideText || _ImageCanAnimate;
-        if (!cursorCheck.Enabled)
-        {
-            _TextState = DisplayMode.Normal;
-            _ImageState = DisplayMode.Normal;
-        }
+        _TextState = _TextState == DisplayMode.Normal ? DisplayMode.Mouseover : DisplayMode.Normal;
         this.Invalidate();
     }
 
     /// <summary>
-    /// Text and image switch to their mouse-over state while the pointer is over the label.
+    /// Blinks the image between its own colours and the dark greyscale of the Mouseover phase.
     /// </summary>
-    private void CursorCheck_Tick(object sender, EventArgs e)
+    private void Watching_Tick(object sender, EventArgs e)
     {
-        DisplayMode state = this.ClientRectangle.Contains(this.PointToClient(Cursor.Position)) ? DisplayMode.Mouseover : DisplayMode.Normal;
-        if (state != _TextState || state != _ImageState)
-        {
-            _TextState = state;
-            _ImageState = state;
-            this.Invalidate();
-        }
+        _ImageState = _ImageState == DisplayMode.Normal ? DisplayMode.Mouseover : DisplayMode.Normal;
+        this.Invalidate();
     }
 }

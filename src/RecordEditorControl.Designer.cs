@@ -1324,7 +1324,7 @@ public sealed class RecordEditorControl : UserControl
         gradientLabelTitre.Text = StringTable.GetText(-399876400);
         gradientLabelTitre.SetTextAlign(ContentAlignment.MiddleLeft);
         gradientLabelTitre.SetHideText(false);
-        gradientLabelTitre.SetTransitionAngle(1);
+        gradientLabelTitre.SetShadowDepth(1);
         //
         // valueSelectorEtat
         //
@@ -1561,7 +1561,7 @@ public sealed class RecordEditorControl : UserControl
         gradientLabelDoublon.Text = StringTable.GetText(-399876512);
         gradientLabelDoublon.SetTextAlign(ContentAlignment.TopLeft);
         gradientLabelDoublon.SetHideText(true);
-        gradientLabelDoublon.SetTransitionAngle(0);
+        gradientLabelDoublon.SetShadowDepth(0);
         //
         // textBoxCode
         //
