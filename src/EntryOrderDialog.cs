@@ -201,11 +201,11 @@ public sealed class EntryOrderDialog : Form
 		this.closeButton.BackColor = Color.Transparent;
 		this.closeButton.Cursor = Cursors.Hand;
 		this.closeButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-		this.closeButton.SetBackgroundImage((Bitmap)resources.GetObject(StringTable.GetText(-399809962)));
+		this.closeButton.SetNormalImage((Bitmap)resources.GetObject(StringTable.GetText(-399809962)));
 		this.closeButton.Location = new Point(184, 2);
 		this.closeButton.Name = StringTable.GetText(-399809988);
-		this.closeButton.SetCheckedImage((Bitmap)resources.GetObject(StringTable.GetText(-399813717)));
-		this.closeButton.SetNormalImage((Bitmap)resources.GetObject(StringTable.GetText(-399813747)));
+		this.closeButton.SetHoverImage((Bitmap)resources.GetObject(StringTable.GetText(-399813717)));
+		this.closeButton.SetPressedImage((Bitmap)resources.GetObject(StringTable.GetText(-399813747)));
 		this.closeButton.Size = new Size(20, 20);
 		this.closeButton.TabIndex = 222;
 		this.closeButton.TabStop = false;
