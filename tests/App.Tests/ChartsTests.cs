@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -92,6 +93,46 @@ public class ChartsPieTests
 			pie.Draw(g);
 			Assert.Equal(1, pie.HitTest(OnTop(45)));
 			Assert.Equal(0, pie.HitTest(OnTop(300)));
+		}
+	}
+}
+
+[Collection("Data database")]
+public class ChartsStatisticsTests
+{
+	[Fact]
+	public void LoadingAnItemPlotsItsStockInDateOrderAndReplacesTheOldLine()
+	{
+		int category = AppConfig.PendingId;
+		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.iky();
+		try
+		{
+			DatabaseHelper.QueryRunner.ikr("CREATE TABLE ETAT (ID_CHARGE INTEGER, DATE_CONS DATETIME, STOCK_APRES NUMERIC)");
+			DatabaseHelper.QueryRunner.ikr("INSERT INTO ETAT VALUES (7, '2024-03-01', 8), (7, '2024-01-01', 5), (7, '2024-02-01', NULL), (8, '2024-01-05', 99)");
+			AppConfig.PendingId = 1;
+			using (StatisticsChart chart = new StatisticsChart())
+			{
+				chart.SetIndex(7);
+				chart.LoadChartData();
+				chart.LoadChartData();
+
+				ChartControl line = (ChartControl)typeof(StatisticsChart).GetField("Graphique12Mois", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(chart);
+				DataModels.SeriesList series = (DataModels.SeriesList)typeof(ChartControl).GetField("series", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(line);
+				Assert.Single(series);
+				Assert.Equal(new double[] { 5, 8 }, series[0].Points.Select(p => p.Y));
+				Assert.Equal(new DateTime(2024, 1, 1).ToOADate(), series[0].Points[0].X);
+				Assert.Equal(ChartCtrl.TAxisType.Date, line.XAxisOptions.GetAxisKind());
+				using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(chart.Width, chart.Height))
+				{
+					chart.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, chart.Width, chart.Height));
+				}
+			}
+		}
+		finally
+		{
+			AppConfig.PendingId = category;
+			DatabaseHelper.ConnectionHolder.Close();
 		}
 	}
 }
