@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using FastReport;
 using FastReport.Data;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -14,16 +16,81 @@ public sealed class ChartModels
         Line,
         Pie
     }
+    /// <summary>
+    /// The stored charts, as SettingsDialog writes them: one row per chart id.
+    /// </summary>
+    private const string ChartTable = "ChartFile";
+
+    private static string ReadChartText(int chartId, string column, string fallback)
+    {
+        object value = DatabaseHelper.SqlHelpers.ilf(ChartTable, column, chartId);
+        return value == DBNull.Value || value.ToString() == string.Empty ? fallback : value.ToString();
+    }
+
     public sealed class AxisOptions
     {
         public AxisOptions()
         {
+        }
+
+        public static ChartKind drd(int chartId)
+        {
+            return (ChartKind)Convert.ToInt32(DatabaseHelper.SqlHelpers.ilf(ChartTable, "ChartType", chartId));
+        }
+
+        /// <summary>
+        /// Caption of the X axis (the Text column), or fallback when the chart has none.
+        /// </summary>
+        public static string drd(int chartId, string fallback)
+        {
+            return ReadChartText(chartId, "XAxis", fallback);
+        }
+
+        /// <summary>
+        /// Caption of the Y axis (the Values column), or fallback when the chart has none.
+        /// </summary>
+        public static string dre(int chartId, string fallback)
+        {
+            return ReadChartText(chartId, "YAxisMain", fallback);
+        }
+
+        /// <summary>
+        /// Key of the Y axis data set in the sources file.
+        /// </summary>
+        public static string dre(int chartId)
+        {
+            return ReadChartText(chartId, "YodDatasetUp", string.Empty);
+        }
+
+        /// <summary>
+        /// Key of the X axis data set in the sources file.
+        /// </summary>
+        public static string oze(int chartId)
+        {
+            return ReadChartText(chartId, "YodDataset", string.Empty);
         }
     }
     public sealed class LegendOptions
     {
         public LegendOptions()
         {
+        }
+
+        /// <summary>
+        /// The query of a chart's points over table: its X data set as Text and its Y data set as
+        /// Values, each key turned into its expression by the sources file (the key itself when
+        /// the file has none).
+        /// </summary>
+        public static string drj(int chartId, string sourcesPath, string table)
+        {
+            string sources = File.ReadAllText(sourcesPath);
+            return "SELECT " + Expression(sources, AxisOptions.oze(chartId)) + " AS Text, " + Expression(sources, AxisOptions.dre(chartId)) + " AS [Values] FROM " + table;
+        }
+
+        private static string Expression(string sources, string key)
+        {
+            string expression = DataSetHelper.oon(sources, StringTable.GetText(-399805287), StringTable.GetText(-399814629), key);
+            return expression == string.Empty ? key : expression;
         }
     }
     public sealed class GridOptions
