@@ -5,17 +5,16 @@ using System;
 /// </summary>
 public sealed class DateBadge : ImageDisplay
 {
-	private DateTime hotSpotSelectedDate = DateTime.Now;
+	private DateTime date = DateTime.Now;
 
-	public DateTime HotSpotSelectedDate
+	public void SetDate(DateTime value)
 	{
-		get { return hotSpotSelectedDate; }
-		set { hotSpotSelectedDate = value; }
+		date = value;
 	}
 
-	public void ShowDate(DateTime date)
+	public void ShowDate(DateTime value)
 	{
-		HotSpotSelectedDate = date;
+		SetDate(value);
 		Invalidate();
 	}
 }

@@ -90,7 +90,7 @@ public sealed partial class DateWidgetForm : System.Windows.Forms.Form
 		this.btnHelp.Visible = false;
 		this.btnClose.BackColor = System.Drawing.Color.Transparent;
 		this.btnClose.FitIn = -180;
-		this.btnClose.HotSpotSelectedDate = new System.DateTime(2013, 3, 17, 18, 31, 24, 308);
+		this.btnClose.SetDate(new System.DateTime(2013, 3, 17, 18, 31, 24, 308));
 		this.btnClose.MaximumWidth = -200;
 		this.btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 		this.btnClose.NavigationImage = (System.Drawing.Bitmap)componentResourceManager.GetObject("btnClose.NavigationImage");
