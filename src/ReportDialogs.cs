@@ -237,10 +237,10 @@ public static partial class ReportDialogs
 
         /// <summary>
         /// The description holds one element per report, whose name attribute is the report name in
-        /// lower case (the first one is taken for an empty name). Entry element names are read as
-        /// XML names (encoded as a data set writes them). Its entries name the layout file
-        /// in the user folder, the tables to fill (each from the SQL parts in its child elements)
-        /// and the parameters. Data given as XML is read into a data set and handed on too.
+        /// lower case (the first one is taken for an empty name). Its entries, whose element names
+        /// are read as XML names (encoded as a data set writes them), name the layout file in the
+        /// user folder, the tables to fill from the database and the parameters. Data given as XML
+        /// is read into a data set and handed on too.
         /// </summary>
         private void LoadReport(FastReport.Report target, string reportName, string reportXml, string parameters)
         {
@@ -268,12 +268,10 @@ public static partial class ReportDialogs
                     }
                     else if (kind == StringTable.GetText(-399819740))
                     {
-                        NamePair table = new () { First = entryName, Second = string.Empty };
-                        foreach (XmlNode part in entry.ChildNodes)
-                        {
-                            table.Second += part is XmlElement ? part.InnerText : string.Empty;
-                        }
-                        tables.Add(table);
+                        // The SQL is the table's rows with the FROM, WHERE and ORDER BY parts of
+                        // the entry's child elements; without a FROM part the table is the entry.
+                        string fromPart = ReadPart(entry, -399829080);
+                        tables.Add(new NamePair() { First = entryName, Second = "SELECT *" + (fromPart != string.Empty ? fromPart : StringTable.GetText(-399814170) + entryName) + ReadPart(entry, -399829105) + ReadPart(entry, -399829140) });
                     }
                     else if (kind == StringTable.GetText(-399819315))
                     {
@@ -302,6 +300,12 @@ public static partial class ReportDialogs
             {
                 target.SetParameterValue(value.Left, value.Right);
             }
+        }
+
+        private static string ReadPart(XmlElement entry, int partKey)
+        {
+            XmlNode part = entry.SelectSingleNode(XmlConvert.EncodeName(StringTable.GetText(partKey)));
+            return part == null ? string.Empty : part.InnerText;
         }
 
         private void Dispose(bool disposing)

@@ -6,4 +6,13 @@ public sealed class StartupMarker
 	public StartupMarker()
 	{
 	}
+
+	/// <summary>
+	/// Whether the mouse is over a list control (GradientListControl, ImageListControl).
+	/// </summary>
+	public enum HoverState
+	{
+		Normal,
+		Hover
+	}
 }

@@ -106,7 +106,7 @@ namespace MiscCtrl
 				Image img = null;
 
 				// Image
-				if (this.Items[e.Index].GetType().ToString().IndexOf("QilColorsPair") != -1 && ((ImageComboItem)this.Items[e.Index]).GetImageIndex() != -1)
+				if (this.Items[e.Index].GetType().ToString().IndexOf("ImageComboItem") != -1 && ((ImageComboItem)this.Items[e.Index]).GetImageIndex() != -1)
 				{
 					img = this._ImageList.Images[((ImageComboItem)this.Items[e.Index]).GetImageIndex()];
 					// The icon is drawn square, its side equal to the row height, starting 2
@@ -127,7 +127,7 @@ namespace MiscCtrl
 				}
 
 				string text = string.Empty;
-				if (this.Items[e.Index].GetType().ToString().IndexOf("QilColorsPair") != -1)
+				if (this.Items[e.Index].GetType().ToString().IndexOf("ImageComboItem") != -1)
 				{
 					text = ((ImageComboItem)this.Items[e.Index]).GetText();
 				}
