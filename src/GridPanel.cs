@@ -402,6 +402,97 @@ public sealed class GridPanel : UserControl
         mvHeaderFont = value;
         mGrid.ColumnHeadersDefaultCellStyle.Font = value;
     }
+
+    // The setters LookupForm's designer and handlers call, under the names it gives them.
+    public void SetKind(CodeTables.WarrantyKinds.WarrantyKind value)
+    {
+        CacheGuarantee(value);
+    }
+
+    public void SetLetterFilter(string value)
+    {
+        FilterValue(value);
+    }
+
+    public void SetSortOrder(string value)
+    {
+        TitleColumn(value);
+    }
+
+    public void SetKeywordColumns(string value)
+    {
+        FilterColumn(value);
+    }
+
+    public void SetSearchText(string value)
+    {
+        SourceColumn(value);
+    }
+
+    public void SetQuery(string value)
+    {
+        KeyColumn(value);
+    }
+
+    public void SetPrimaryButton(Control value)
+    {
+        NewButton(value);
+    }
+
+    public void SetSecondaryButton(Control value)
+    {
+        EditButton(value);
+    }
+
+    public void SetTertiaryButton(Control value)
+    {
+        DeleteButton(value);
+    }
+
+    public void SetPrimaryMenuItem(ToolStripMenuItem value)
+    {
+        ExportMenuItem(value);
+    }
+
+    public void SetSecondaryMenuItem(ToolStripMenuItem value)
+    {
+        CopyMenuItem(value);
+    }
+
+    public void SetShowHeaders(bool value)
+    {
+        SortOnLoad(value);
+    }
+
+    public void SetRowFont(Font value)
+    {
+        CellFont(value);
+    }
+
+    public void SetHeaderFont(Font value)
+    {
+        HeaderFont(value);
+    }
+
+    public void SetHeaderHeight(int value)
+    {
+        HeaderHeight(value);
+    }
+
+    public void SetHighlightRow(int value)
+    {
+        SelectedRowIndex(value);
+    }
+
+    public void SetRowHeight(int value)
+    {
+        RowHeight(value);
+    }
+
+    public void SetColumnHeaders(string[] value)
+    {
+        ColumnOrder(value);
+    }
     #endregion
 
     #region Event Get Set Override

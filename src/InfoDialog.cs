@@ -1235,8 +1235,8 @@ public sealed class InfoDialog : Form
             StringTable.GetText(-399772208),
             StringTable.GetText(-399872086)});
 		this.ttInvPerso.TableName((string)null);
-		this.ttInvPerso.SelectionChanged(new ItemGridControl3.SelectionChangedHandler(ttInvPerso_RecordChanged));
-		this.ttInvPerso.DataLoaded(new ItemGridControl3.DataLoadedHandler(ttInvPerso_SourceChanged));
+		this.ttInvPerso.SelectionChanged += new ItemGridControl3.SelectionChangedHandler(ttInvPerso_RecordChanged);
+		this.ttInvPerso.DataLoaded += new ItemGridControl3.DataLoadedHandler(ttInvPerso_SourceChanged);
 		// 
 		// tcInvPersoCategory
 		// 
