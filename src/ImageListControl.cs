@@ -693,5 +693,13 @@ public sealed class ImageListControl : UserControl
 			this.oldIndex = oldIndex;
 			this.newIndex = newIndex;
 		}
+
+		/// <summary>
+		/// The index after the change.
+		/// </summary>
+		public int GetIndex()
+		{
+			return newIndex;
+		}
 	}
 }

@@ -1297,6 +1297,26 @@ public sealed class RecordGridView : UserControl
 		return DataGridHelper.GetSelectedRowIndexByColumn(grid, StringTable.GetText(-399944074));
 	}
 
+	public void AddLoaded(LoadedHandler handler)
+	{
+		Loaded += handler;
+	}
+
+	public void RemoveLoaded(LoadedHandler handler)
+	{
+		Loaded -= handler;
+	}
+
+	public void AddRefreshed(RefreshedHandler handler)
+	{
+		Refreshed += handler;
+	}
+
+	public void RemoveRefreshed(RefreshedHandler handler)
+	{
+		Refreshed -= handler;
+	}
+
 	protected void OnRefreshed(GridStateEventArgs e)
 	{
 		if (Refreshed != null)
@@ -2067,6 +2087,22 @@ public sealed class RecordGridView : UserControl
 		{
 			this.selectedCount = selectedCount;
 			this.columnIndex = columnIndex;
+		}
+
+		/// <summary>
+		/// The id of the selected row (-1 when none).
+		/// </summary>
+		public int GetRecordId()
+		{
+			return selectedCount;
+		}
+
+		/// <summary>
+		/// The type id read from the selected row.
+		/// </summary>
+		public int GetTypeId()
+		{
+			return columnIndex;
 		}
 	}
 

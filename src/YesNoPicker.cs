@@ -333,4 +333,13 @@ public sealed partial class YesNoPicker : UserControl
 	private FlatStyle comboFlatStyle = FlatStyle.Standard;
 
 	public delegate void ValueChangedHandler(object p0, EventArgs p1);
+
+	/// <summary>
+	/// Standard leaves the combo's drawing as set; OwnerDrawn switches it to owner drawing.
+	/// </summary>
+	public enum DrawStyle2
+	{
+		Standard,
+		OwnerDrawn
+	}
 }
