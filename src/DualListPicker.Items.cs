@@ -21,3 +21,27 @@ public sealed partial class DualListPicker
 				}
 		}
 }
+
+public sealed partial class DualListPicker
+{
+		// The forms that hold the picker set these four values under the getters' names.
+		public void EnabledColumn(string e)
+		{
+				SetEnabledColumn(e);
+		}
+
+		public void SelectedColumn(string e)
+		{
+				SetSelectedColumn(e);
+		}
+
+		public void SelectedXml(string e)
+		{
+				SetSelectedXml(e);
+		}
+
+		public void SourceXml(string e)
+		{
+				SetSourceXml(e);
+		}
+}

@@ -54,8 +54,8 @@ public sealed class ExportForm : Form
         // This call runs before the picker is loaded. The second call below updates the buttons
         // from the loaded selection.
         UpdateButtons();
-        columnPicker.SourceXml = sourceDirectory;
-        columnPicker.SelectedXml = initialText;
+        columnPicker.SourceXml(sourceDirectory);
+        columnPicker.SelectedXml(initialText);
         columnPicker.LoadItems();
         // Index 2 selects the third separator entry added in InitializeComponent. It must stay
         // within the four items there.
@@ -126,7 +126,7 @@ public sealed class ExportForm : Form
         // selection could be exported.
         this.columnPicker.BuildSelectedXml();
 
-        string[] columns = MarkupBuilder.BlankMarkerTwo.bpq(this.columnPicker.SelectedXml);
+        string[] columns = MarkupBuilder.BlankMarkerTwo.bpq(this.columnPicker.SelectedXml());
 
         string line = string.Empty;
 
@@ -290,7 +290,7 @@ public sealed class ExportForm : Form
         if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
             // The file is read as UTF-8, the same encoding used when the selection is saved.
-            this.columnPicker.SelectedXml = System.IO.File.ReadAllText(dialog.FileName, System.Text.Encoding.UTF8);
+            this.columnPicker.SelectedXml(System.IO.File.ReadAllText(dialog.FileName, System.Text.Encoding.UTF8));
 
             this.columnPicker.LoadItems();
         }
@@ -319,7 +319,7 @@ public sealed class ExportForm : Form
             // The selection XML is rebuilt so the saved file matches what is picked on screen.
             this.columnPicker.BuildSelectedXml();
 
-            System.IO.File.WriteAllText(dialog.FileName, this.columnPicker.SelectedXml, System.Text.Encoding.UTF8);
+            System.IO.File.WriteAllText(dialog.FileName, this.columnPicker.SelectedXml(), System.Text.Encoding.UTF8);
         }
 
         dialog.Dispose();
@@ -389,15 +389,15 @@ public sealed class ExportForm : Form
         // 
         // setting_busines4
         // 
-        this.columnPicker.EnabledColumn = StringTable.GetText(-399813104);
+        this.columnPicker.EnabledColumn(StringTable.GetText(-399813104));
         this.columnPicker.BackColor = Color.WhiteSmoke;
-        this.columnPicker.SelectedColumn = string.Empty;
+        this.columnPicker.SelectedColumn(string.Empty);
         this.columnPicker.Location = new System.Drawing.Point(10, 10);
         this.columnPicker.Name = StringTable.GetText(-399812633);
         this.columnPicker.Size = new System.Drawing.Size(555, 265);
         this.columnPicker.TabIndex = 115;
-        this.columnPicker.SourceXml = string.Empty;
-        this.columnPicker.SelectedXml = string.Empty;
+        this.columnPicker.SourceXml(string.Empty);
+        this.columnPicker.SelectedXml(string.Empty);
         this.columnPicker.AddSelectionChanged(new DualListPicker.SelectionChangedHandler(this.OnSelectionChanged));
         // 
         // footer

@@ -450,18 +450,18 @@ public sealed class FilterPopupForm : Form
             this.Label12.SetFadeStep(10);
             this.Label12.BackColor = System.Drawing.Color.Transparent;
             this.Label12.SetBorderColor(System.Drawing.Color.Gray);
-            this.Label12.GetBorder().nqn(System.Drawing.Color.Gray);
-            this.Label12.GetBorder().nqn(false);
-            this.Label12.GetBorder().nqn(1);
-            this.Label12.GetBorder().nqk(System.Drawing.Color.Gray);
-            this.Label12.GetBorder().nqk(false);
-            this.Label12.GetBorder().nqk(1);
-            this.Label12.GetBorder().nqm(System.Drawing.Color.Gray);
-            this.Label12.GetBorder().nqm(false);
-            this.Label12.GetBorder().nqm(1);
-            this.Label12.GetBorder().nql(System.Drawing.Color.Gray);
-            this.Label12.GetBorder().nql(false);
-            this.Label12.GetBorder().nql(1);
+            this.Label12.GetBorder().SetBottomColor(System.Drawing.Color.Gray);
+            this.Label12.GetBorder().SetBottomVisible(false);
+            this.Label12.GetBorder().SetBottomWidth(1);
+            this.Label12.GetBorder().SetLeftColor(System.Drawing.Color.Gray);
+            this.Label12.GetBorder().SetLeftVisible(false);
+            this.Label12.GetBorder().SetLeftWidth(1);
+            this.Label12.GetBorder().SetRightColor(System.Drawing.Color.Gray);
+            this.Label12.GetBorder().SetRightVisible(false);
+            this.Label12.GetBorder().SetRightWidth(1);
+            this.Label12.GetBorder().SetTopColor(System.Drawing.Color.Gray);
+            this.Label12.GetBorder().SetTopVisible(false);
+            this.Label12.GetBorder().SetTopWidth(1);
             this.Label12.SetBorderWidth(1);
             this.Label12.SetClickable(false);
             this.Label12.SetToggleable(false);
@@ -547,6 +547,11 @@ public sealed class FilterPopupForm : Form
         {
             this.text = text;
             this.value = value;
+        }
+
+        public string GetValue()
+        {
+            return value;
         }
 
         /// <summary>

@@ -912,7 +912,7 @@ public sealed class FolderPickerForm : Form
         folderTree.ShowLines = false;
         folderTree.Size = new Size(590, 388);
         folderTree.TabIndex = 22;
-        folderTree.ClassicLines(true);
+        folderTree.ClassicLines = true;
         folderTree.BeforeLabelEdit += new NodeLabelEditEventHandler(folderTree_BeforeLabelEdit);
         folderTree.AfterLabelEdit += new NodeLabelEditEventHandler(folderTree_AfterLabelEdit);
         folderTree.ItemDrag += new ItemDragEventHandler(folderTree_ItemDrag);

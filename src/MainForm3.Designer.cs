@@ -61,14 +61,14 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         strTable = DialogHelper5.LookupTables.GetActiveTable(Role);
 
         this.mbsProductTree.LoadColumns();
-        this.mbsProductTree.SourceKind = Role;
-        this.mbsProductTree.TableName = strTable;
-        this.mbsProductTree.SortKey = DialogHelper5.LookupTables.PairTable.GetSortValue(Role);
-        this.mbsProductTree.ExtraFilter = DialogHelper5.LookupTables.EmptyValue.GetQueryValue(Role);
-        this.mbsProductTree.FilterField = DialogHelper5.LookupTables.ExtendedKeyList.GetKeywordValue(Role);
+        this.mbsProductTree.SourceKind(Role);
+        this.mbsProductTree.TableName(strTable);
+        this.mbsProductTree.SortKey(DialogHelper5.LookupTables.PairTable.GetSortValue(Role));
+        this.mbsProductTree.ExtraFilter(DialogHelper5.LookupTables.EmptyValue.GetQueryValue(Role));
+        this.mbsProductTree.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.GetKeywordValue(Role));
         this.mbsProductTree.RefreshItems(-1);
         this.grdDetails.LoadGridColumns();
-        this.grdDetails.TertiaryId = this.mbsProductTree.SelectedRowIndex;
+        this.grdDetails.TertiaryId(this.mbsProductTree.SelectedRowIndex());
         this.grdDetails.RefreshRows(-1);
 
         WinForm.ApplyMaximizeOption(this);
@@ -79,7 +79,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private void mbsProductTree_Load()
     {
-        int count = this.mbsProductTree.RowCount;
+        int count = this.mbsProductTree.RowCount();
         this.Text = this.strForm + StringTable.GetText(-399812819) + count.ToString() + StringTable.GetText(-399804914);
         if (count > 0)
         {
@@ -94,7 +94,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private void CheckAndLoadQuery()
     {
-        if (this.mbsProductTree.ExtraFilter != null && MarkupBuilder.BlankMarkerOne.ExtractValue(this.strTable, this.mbsProductTree.ExtraFilter, false) != string.Empty)
+        if (this.mbsProductTree.ExtraFilter() != null && MarkupBuilder.BlankMarkerOne.ExtractValue(this.strTable, this.mbsProductTree.ExtraFilter(), false) != string.Empty)
         {
             this.btnCheck.SetPulsing(true);
             return;
@@ -118,7 +118,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
     {
         if (!blIsInnerCall)
         {
-            this.grdDetails.TertiaryId = this.mbsProductTree.SelectedRowIndex;
+            this.grdDetails.TertiaryId(this.mbsProductTree.SelectedRowIndex());
             this.grdDetails.RefreshRows(-1);
         }
     }
@@ -130,7 +130,7 @@ public sealed class MainForm3 : System.Windows.Forms.Form
 
     private void tabsFilter_SelectedIndexChanged(object sender, SmartTabsControls.TabsCtrl.SelectedIndexChangedEventArgs e)
     {
-        this.mbsProductTree.SearchText = StringHelper.GetTabKey(this.tabsFilter.SelectedIndex());
+        this.mbsProductTree.SearchText(StringHelper.GetTabKey(this.tabsFilter.SelectedIndex()));
         this.mbsProductTree.RefreshItems(-1);
     }
 
@@ -144,8 +144,8 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         bool check = Dialogs.SearchOptionsHost.ShowEditor(Dialogs.SearchOptionsHost.SearchMode.Sort, this.Role.ToString() + StringTable.GetText(-399871416), this.strTable);
         if (check)
         {
-            this.mbsProductTree.SortKey = DialogHelper5.LookupTables.PairTable.GetSortValue(Role);
-            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex);
+            this.mbsProductTree.SortKey(DialogHelper5.LookupTables.PairTable.GetSortValue(Role));
+            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex());
         }
     }
 
@@ -154,8 +154,8 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         bool check = Dialogs.SearchOptionsHost.ShowEditor(Dialogs.SearchOptionsHost.SearchMode.Keyword, this.Role.ToString() + StringTable.GetText(-399871416), this.strTable);
         if (check && this.mctKeyword.Text != string.Empty)
         {
-            this.mbsProductTree.FilterField = DialogHelper5.LookupTables.ExtendedKeyList.GetKeywordValue(Role);
-            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex);
+            this.mbsProductTree.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.GetKeywordValue(Role));
+            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex());
         }
     }
 
@@ -163,8 +163,8 @@ public sealed class MainForm3 : System.Windows.Forms.Form
     {
         if (!blIsInnerCall)
         {
-            this.mbsProductTree.FilterValue = this.mctKeyword.Text;
-            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex);
+            this.mbsProductTree.FilterValue(this.mctKeyword.Text);
+            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex());
         }
     }
 
@@ -173,8 +173,8 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         bool blIsSave = Dialogs.SearchOptionsHost.ShowEditor(Dialogs.SearchOptionsHost.SearchMode.Query, this.Role.ToString() + StringTable.GetText(-399871416), this.strTable);
         if (blIsSave)
         {
-            this.mbsProductTree.ExtraFilter = DialogHelper5.LookupTables.EmptyValue.GetQueryValue(Role);
-            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex);
+            this.mbsProductTree.ExtraFilter(DialogHelper5.LookupTables.EmptyValue.GetQueryValue(Role));
+            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex());
             this.CheckAndLoadQuery();
         }
     }
@@ -544,46 +544,46 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         // 
         // mbsProductTree
         // 
-        this.mbsProductTree.HighlightText = string.Empty;
-        this.mbsProductTree.SearchText = string.Empty;
-        this.mbsProductTree.TitleIcon2 = null;
-        this.mbsProductTree.LockIcon2 = null;
-        this.mbsProductTree.SourceKind = CodeTables.ServiceKinds.ServiceKind.Supplier;
-        this.mbsProductTree.OpenButton = this.btnOpen;
-        this.mbsProductTree.RemoveButton = this.btnRemove;
-        this.mbsProductTree.ShowButton = this.btnShow;
-        this.mbsProductTree.PrintMenuItem = this.mniPrint;
-        this.mbsProductTree.ExportMenuItem = this.mniExport;
+        this.mbsProductTree.HighlightText(string.Empty);
+        this.mbsProductTree.SearchText(string.Empty);
+        this.mbsProductTree.TitleIcon2(null);
+        this.mbsProductTree.LockIcon2(null);
+        this.mbsProductTree.SourceKind(CodeTables.ServiceKinds.ServiceKind.Supplier);
+        this.mbsProductTree.OpenButton(this.btnOpen);
+        this.mbsProductTree.RemoveButton(this.btnRemove);
+        this.mbsProductTree.ShowButton(this.btnShow);
+        this.mbsProductTree.PrintMenuItem(this.mniPrint);
+        this.mbsProductTree.ExportMenuItem(this.mniExport);
         this.mbsProductTree.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.mbsProductTree.DoubleClickSelects = true;
-        this.mbsProductTree.ReadIcon2 = (System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894369));
-        this.mbsProductTree.SortOnLoad = false;
-        this.mbsProductTree.StopIcon2 = (System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894404));
-        this.mbsProductTree.BodyFont = new System.Drawing.Font(fontName, 8F);
-        this.mbsProductTree.HeaderFont = new System.Drawing.Font(fontName, 9F, System.Drawing.FontStyle.Bold);
-        this.mbsProductTree.HeaderHeight = 24;
-        this.mbsProductTree.SelectedIndex = -1;
-        this.mbsProductTree.FilterField = null;
+        this.mbsProductTree.DoubleClickSelects(true);
+        this.mbsProductTree.ReadIcon2((System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894369)));
+        this.mbsProductTree.SortOnLoad(false);
+        this.mbsProductTree.StopIcon2((System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894404)));
+        this.mbsProductTree.BodyFont(new System.Drawing.Font(fontName, 8F));
+        this.mbsProductTree.HeaderFont(new System.Drawing.Font(fontName, 9F, System.Drawing.FontStyle.Bold));
+        this.mbsProductTree.HeaderHeight(24);
+        this.mbsProductTree.SelectedIndex(-1);
+        this.mbsProductTree.FilterField(null);
         this.mbsProductTree.Location = new System.Drawing.Point(0, 0);
-        this.mbsProductTree.PauseIcon2 = (System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894461));
+        this.mbsProductTree.PauseIcon2((System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894461)));
         this.mbsProductTree.Name = StringTable.GetText(-399871212);
-        this.mbsProductTree.PlayIcon2 = (System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894466));
-        this.mbsProductTree.ExtraFilter = null;
-        this.mbsProductTree.RowHeight = 50;
-        this.mbsProductTree.FilterValue = null;
-        this.mbsProductTree.NotifyRowChanged = false;
-        this.mbsProductTree.ShowContextMenu = true;
+        this.mbsProductTree.PlayIcon2((System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894466)));
+        this.mbsProductTree.ExtraFilter(null);
+        this.mbsProductTree.RowHeight(50);
+        this.mbsProductTree.FilterValue(null);
+        this.mbsProductTree.NotifyRowChanged(false);
+        this.mbsProductTree.ShowContextMenu(true);
         this.mbsProductTree.Size = new System.Drawing.Size(964, 366);
-        this.mbsProductTree.SortKey = null;
+        this.mbsProductTree.SortKey(null);
         this.mbsProductTree.TabIndex = 38;
-        this.mbsProductTree.UnreadIcon2 = (System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894497));
-        this.mbsProductTree.ColumnOrder = new string[] {
+        this.mbsProductTree.UnreadIcon2((System.Drawing.Bitmap)resources.GetObject(StringTable.GetText(-399894497)));
+        this.mbsProductTree.ColumnOrder(new string[] {
             StringTable.GetText(-399872012),
             StringTable.GetText(-399785569),
             StringTable.GetText(-399872059),
             StringTable.GetText(-399772208),
-            StringTable.GetText(-399872086)};
-        this.mbsProductTree.TableName = null;
+            StringTable.GetText(-399872086)});
+        this.mbsProductTree.TableName(null);
         this.mbsProductTree.AddSelectionChanged(new ItemListControl.SelectionChangedHandler(this.mbsProductTree_SelectionChanged));
         this.mbsProductTree.AddDataRefreshed(new ItemListControl.DataRefreshedHandler(this.mbsProductTree_DataRefreshed));
         // 
@@ -662,60 +662,60 @@ public sealed class MainForm3 : System.Windows.Forms.Form
         // 
         // grdDetails
         // 
-        this.grdDetails.CanAdd = false;
-        this.grdDetails.CanDelete = false;
-        this.grdDetails.CanEdit = false;
-        this.grdDetails.CanCopy = true;
-        this.grdDetails.CanRefresh = true;
-        this.grdDetails.CanFilter = true;
-        this.grdDetails.CanPreview = true;
-        this.grdDetails.CanExport = true;
-        this.grdDetails.CanPrint = true;
-        this.grdDetails.LookupColumn = string.Empty;
-        this.grdDetails.SearchText = string.Empty;
-        this.grdDetails.SearchColumn = StringTable.GetText(-399814215);
-        this.grdDetails.TabsVisible = true;
-        this.grdDetails.Caption = StringTable.GetText(-399878205);
-        this.grdDetails.HeaderVisible = true;
-        this.grdDetails.TertiaryId = -1;
-        this.grdDetails.CategoryId = -1;
-        this.grdDetails.NewButton = null;
-        this.grdDetails.DeleteButton = null;
-        this.grdDetails.EditButton = null;
-        this.grdDetails.ContextButton = null;
-        this.grdDetails.CopyMenuItem = null;
-        this.grdDetails.PasteMenuItem = null;
-        this.grdDetails.PrintMenuItem = null;
-        this.grdDetails.RemoveMenuItem = null;
-        this.grdDetails.OpenMenuItem = null;
-        this.grdDetails.SaveMenuItem = null;
+        this.grdDetails.CanAdd(false);
+        this.grdDetails.CanDelete(false);
+        this.grdDetails.CanEdit(false);
+        this.grdDetails.CanCopy(true);
+        this.grdDetails.CanRefresh(true);
+        this.grdDetails.CanFilter(true);
+        this.grdDetails.CanPreview(true);
+        this.grdDetails.CanExport(true);
+        this.grdDetails.CanPrint(true);
+        this.grdDetails.LookupColumn(string.Empty);
+        this.grdDetails.SearchText(string.Empty);
+        this.grdDetails.SearchColumn(StringTable.GetText(-399814215));
+        this.grdDetails.TabsVisible(true);
+        this.grdDetails.Caption(StringTable.GetText(-399878205));
+        this.grdDetails.HeaderVisible(true);
+        this.grdDetails.TertiaryId(-1);
+        this.grdDetails.CategoryId(-1);
+        this.grdDetails.NewButton(null);
+        this.grdDetails.DeleteButton(null);
+        this.grdDetails.EditButton(null);
+        this.grdDetails.ContextButton(null);
+        this.grdDetails.CopyMenuItem(null);
+        this.grdDetails.PasteMenuItem(null);
+        this.grdDetails.PrintMenuItem(null);
+        this.grdDetails.RemoveMenuItem(null);
+        this.grdDetails.OpenMenuItem(null);
+        this.grdDetails.SaveMenuItem(null);
         this.grdDetails.Dock = System.Windows.Forms.DockStyle.Bottom;
-        this.grdDetails.AllowEditing = true;
-        this.grdDetails.ShowAllRecords = true;
-        this.grdDetails.IncludeEmptyFilters = false;
-        this.grdDetails.ShowFilterRows = false;
-        this.grdDetails.SortOnLoad = true;
-        this.grdDetails.GridFont = new System.Drawing.Font(fontName, 8F);
-        this.grdDetails.HeaderFont = new System.Drawing.Font(fontName, 9F, System.Drawing.FontStyle.Bold);
-        this.grdDetails.HeaderHeight = 24;
-        this.grdDetails.SelectionCount = -1;
-        this.grdDetails.LookupTableName = null;
+        this.grdDetails.AllowEditing(true);
+        this.grdDetails.ShowAllRecords(true);
+        this.grdDetails.IncludeEmptyFilters(false);
+        this.grdDetails.ShowFilterRows(false);
+        this.grdDetails.SortOnLoad(true);
+        this.grdDetails.GridFont(new System.Drawing.Font(fontName, 8F));
+        this.grdDetails.HeaderFont(new System.Drawing.Font(fontName, 9F, System.Drawing.FontStyle.Bold));
+        this.grdDetails.HeaderHeight(24);
+        this.grdDetails.SelectionCount(-1);
+        this.grdDetails.LookupTableName(null);
         this.grdDetails.Location = new System.Drawing.Point(0, 392);
         this.grdDetails.Name = StringTable.GetText(-399883393);
-        this.grdDetails.SecondaryId = -1;
-        this.grdDetails.ReportFilter = CodeTables.OwnershipKinds.OwnershipKind.None;
-        this.grdDetails.FooterVisible = false;
-        this.grdDetails.ExtraFilter = null;
-        this.grdDetails.RowHeight = 20;
-        this.grdDetails.LookupValue = null;
-        this.grdDetails.IsBusy = false;
-        this.grdDetails.ContextMenuEnabled = true;
+        this.grdDetails.SecondaryId(-1);
+        this.grdDetails.ReportFilter(CodeTables.OwnershipKinds.OwnershipKind.None);
+        this.grdDetails.FooterVisible(false);
+        this.grdDetails.ExtraFilter(null);
+        this.grdDetails.RowHeight(20);
+        this.grdDetails.LookupValue(null);
+        this.grdDetails.IsBusy(false);
+        this.grdDetails.ContextMenuEnabled(true);
         this.grdDetails.Size = new System.Drawing.Size(964, 200);
-        this.grdDetails.OrderColumns = null;
-        this.grdDetails.CustomClause = null;
+        this.grdDetails.OrderColumns(null);
+        this.grdDetails.CustomClause(null);
         this.grdDetails.TabIndex = 244;
-        this.grdDetails.PrimaryId = -1;
-        this.grdDetails.ColumnLayout = new string[] {
+        this.grdDetails.PrimaryId(-1);
+        this.grdDetails.ColumnLayout(new string[] {
             StringTable.GetText(-399893925),
             StringTable.GetText(-399893983),
             StringTable.GetText(-399893961),
@@ -730,8 +730,8 @@ public sealed class MainForm3 : System.Windows.Forms.Form
             StringTable.GetText(-399893651),
             StringTable.GetText(-399893638),
             StringTable.GetText(-399893695),
-            StringTable.GetText(-399893679)};
-        this.grdDetails.ConnectionKey = null;
+            StringTable.GetText(-399893679)});
+        this.grdDetails.ConnectionKey(null);
         // 
         // MainForm3
         // 

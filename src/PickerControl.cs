@@ -407,27 +407,27 @@ public sealed class PickerControl : UserControl
         // 
         // valueLabel.BorderColor
         // 
-        this.valueLabel.GetBorder().nqn(System.Drawing.Color.Gray);
-        this.valueLabel.GetBorder().nqn(false);
-        this.valueLabel.GetBorder().nqn(1);
+        this.valueLabel.GetBorder().SetBottomColor(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().SetBottomVisible(false);
+        this.valueLabel.GetBorder().SetBottomWidth(1);
         // 
         // valueLabel.BorderColorActive
         // 
-        this.valueLabel.GetBorder().nqk(System.Drawing.Color.Gray);
-        this.valueLabel.GetBorder().nqk(false);
-        this.valueLabel.GetBorder().nqk(1);
+        this.valueLabel.GetBorder().SetLeftColor(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().SetLeftVisible(false);
+        this.valueLabel.GetBorder().SetLeftWidth(1);
         // 
         // valueLabel.BorderColorDisabled
         // 
-        this.valueLabel.GetBorder().nqm(System.Drawing.Color.Gray);
-        this.valueLabel.GetBorder().nqm(false);
-        this.valueLabel.GetBorder().nqm(1);
+        this.valueLabel.GetBorder().SetRightColor(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().SetRightVisible(false);
+        this.valueLabel.GetBorder().SetRightWidth(1);
         // 
         // valueLabel.BorderColorOver
         // 
-        this.valueLabel.GetBorder().nql(System.Drawing.Color.Gray);
-        this.valueLabel.GetBorder().nql(false);
-        this.valueLabel.GetBorder().nql(1);
+        this.valueLabel.GetBorder().SetTopColor(System.Drawing.Color.Gray);
+        this.valueLabel.GetBorder().SetTopVisible(false);
+        this.valueLabel.GetBorder().SetTopWidth(1);
         this.valueLabel.SetBorderWidth(1);
         this.valueLabel.SetClickable(false);
         this.valueLabel.SetToggleable(false);

@@ -24,16 +24,16 @@ public sealed class ResultsForm : Form
         tableName = DialogService.Labels.GetTableName(Workspace);
         //検索一覧表
         StatisticsResultCtrl1.BuildColumns();
-        StatisticsResultCtrl1.Kind = Workspace;
-        StatisticsResultCtrl1.TableName = tableName;
-        StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.GetSortOrder(Workspace);
-        StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.GetQuery(Workspace);
-        StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Workspace);
+        StatisticsResultCtrl1.SetKind(Workspace);
+        StatisticsResultCtrl1.TableName(tableName);
+        StatisticsResultCtrl1.SetSortOrder(DialogService.Labels.GridLabelSet.GetSortOrder(Workspace));
+        StatisticsResultCtrl1.KeyColumn(DialogService.Labels.TextBuffer.GetQuery(Workspace));
+        StatisticsResultCtrl1.SetKeywordColumns(DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Workspace));
         StatisticsResultCtrl1.RefreshRows(-1);
         SmartSearchResultCtrl0.LoadGridColumns();
         // The detail grid is keyed by the selected row of the main grid, so the main grid must be
         // refreshed first; otherwise the index would come from an empty grid.
-        SmartSearchResultCtrl0.CategoryId = StatisticsResultCtrl1.GetSelectedRowIndex();
+        SmartSearchResultCtrl0.CategoryId(StatisticsResultCtrl1.GetSelectedRowIndex());
         SmartSearchResultCtrl0.RefreshRows(-1);
         CommonLib.WinForm.ApplyMaximizeOption(this);
         //画面ロード時にイベント処理を動かさない様にする　⇒　レイアウトをロードした後に処理を動かす
@@ -66,7 +66,7 @@ public sealed class ResultsForm : Form
     {
         // The query button pulses only when a key column is set and a non-empty query condition
         // can be built for it; with a null key the builder is never called.
-        if (StatisticsResultCtrl1.KeyColumn != null && MarkupBuilder.BlankMarkerOne.ExtractValue(tableName, StatisticsResultCtrl1.KeyColumn, false) != string.Empty)
+        if (StatisticsResultCtrl1.KeyColumn() != null && MarkupBuilder.BlankMarkerOne.ExtractValue(tableName, StatisticsResultCtrl1.KeyColumn(), false) != string.Empty)
         {
             btn_ExecuteQuery.SetPulsing(true);
         }
@@ -87,7 +87,7 @@ public sealed class ResultsForm : Form
         // its columns, so this handler does nothing until Load has finished.
         if (!isLoading)
         {
-            SmartSearchResultCtrl0.CategoryId = StatisticsResultCtrl1.GetSelectedRowIndex();
+            SmartSearchResultCtrl0.CategoryId(StatisticsResultCtrl1.GetSelectedRowIndex());
             SmartSearchResultCtrl0.RefreshRows(-1);
         }
     }
@@ -103,7 +103,7 @@ public sealed class ResultsForm : Form
     {
         // The tab index is mapped to a kind, so the order of the tabs added in InitializeComponent
         // must match the order that GetTabKey expects.
-        StatisticsResultCtrl1.Kind = StringHelper.GetTabKey(TabsCtrl1.SelectedIndex());
+        StatisticsResultCtrl1.SetLetterFilter(StringHelper.GetTabKey(TabsCtrl1.SelectedIndex()));
         StatisticsResultCtrl1.RefreshRows(-1);
     }
 
@@ -117,10 +117,10 @@ public sealed class ResultsForm : Form
         bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Sort, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
         if (changed)
         {
-            StatisticsResultCtrl1.ColumnOrder = DialogService.Labels.GridLabelSet.GetSortOrder(Workspace);
+            StatisticsResultCtrl1.SetSortOrder(DialogService.Labels.GridLabelSet.GetSortOrder(Workspace));
             // Refreshing with the current selected index keeps the user's row after a dialog
             // change, while -1 is used when the grid is loaded from scratch.
-            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex());
         }
     }
 
@@ -131,8 +131,8 @@ public sealed class ResultsForm : Form
         // grid is not reloaded; they take effect on the next keyword change.
         if (changed && TxtSearchKeyword.Text != string.Empty)
         {
-            StatisticsResultCtrl1.KeywordCondition = DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Workspace);
-            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+            StatisticsResultCtrl1.SetKeywordColumns(DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Workspace));
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex());
         }
     }
 
@@ -140,8 +140,8 @@ public sealed class ResultsForm : Form
     {
         if (!isLoading)
         {
-            StatisticsResultCtrl1.SourceColumn = TxtSearchKeyword.Text;
-            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+            StatisticsResultCtrl1.SourceColumn(TxtSearchKeyword.Text);
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex());
         }
     }
 
@@ -150,8 +150,8 @@ public sealed class ResultsForm : Form
         bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Query, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
         if (changed)
         {
-            StatisticsResultCtrl1.KeyColumn = DialogService.Labels.TextBuffer.GetQuery(Workspace);
-            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex);
+            StatisticsResultCtrl1.KeyColumn(DialogService.Labels.TextBuffer.GetQuery(Workspace));
+            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex());
             // The pulsing state depends on KeyColumn, so it is recomputed only after KeyColumn has
             // been reassigned.
             SetStripVisible();
@@ -964,33 +964,33 @@ public sealed class ResultsForm : Form
         // 
         // StatisticsResultCtrl1
         // 
-        StatisticsResultCtrl1.SortKey = string.Empty;
-        StatisticsResultCtrl1.Condition = string.Empty;
-        StatisticsResultCtrl1.Kind = CodeTables.WarrantyKinds.WarrantyKind.Guarantee;
-        StatisticsResultCtrl1.FirstPageButton = Panel1;
-        StatisticsResultCtrl1.NextPageButton = Panel2;
-        StatisticsResultCtrl1.PreviousPageButton = Panel5;
-        StatisticsResultCtrl1.CustomizeMenuItem = TabVerticnalContext_Customize;
-        StatisticsResultCtrl1.CriteriaMenuItem = TabVerticnalContext_Criteria;
+        StatisticsResultCtrl1.SortKey(string.Empty);
+        StatisticsResultCtrl1.SetLetterFilter(string.Empty);
+        StatisticsResultCtrl1.SetKind(CodeTables.WarrantyKinds.WarrantyKind.Guarantee);
+        StatisticsResultCtrl1.SetPrimaryButton(Panel1);
+        StatisticsResultCtrl1.SetSecondaryButton(Panel2);
+        StatisticsResultCtrl1.SetTertiaryButton(Panel5);
+        StatisticsResultCtrl1.SetPrimaryMenuItem(TabVerticnalContext_Customize);
+        StatisticsResultCtrl1.SetSecondaryMenuItem(TabVerticnalContext_Criteria);
         StatisticsResultCtrl1.Dock = DockStyle.Fill;
-        StatisticsResultCtrl1.AllowSelection = true;
-        StatisticsResultCtrl1.MultiSelect = false;
-        StatisticsResultCtrl1.GridFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8f);
-        StatisticsResultCtrl1.HeaderFont = new System.Drawing.Font(StringTable.GetText(-399803699), 9f, FontStyle.Bold);
-        StatisticsResultCtrl1.HeaderHeight = 24;
-        StatisticsResultCtrl1.RecordId = -1;
-        StatisticsResultCtrl1.KeywordCondition = null;
+        StatisticsResultCtrl1.AllowSelection(true);
+        StatisticsResultCtrl1.SetShowHeaders(false);
+        StatisticsResultCtrl1.SetRowFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8f));
+        StatisticsResultCtrl1.HeaderFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9f, FontStyle.Bold));
+        StatisticsResultCtrl1.HeaderHeight(24);
+        StatisticsResultCtrl1.SetHighlightRow(-1);
+        StatisticsResultCtrl1.SetKeywordColumns(null);
         StatisticsResultCtrl1.Location = new System.Drawing.Point(0, 0);
         StatisticsResultCtrl1.Name = StringTable.GetText(-399871613);
-        StatisticsResultCtrl1.KeyColumn = null;
-        StatisticsResultCtrl1.RowHeight = 20;
-        StatisticsResultCtrl1.SourceColumn = null;
-        StatisticsResultCtrl1.ActivateOnDoubleClick = false;
-        StatisticsResultCtrl1.ContextMenuEnabled = true;
+        StatisticsResultCtrl1.KeyColumn(null);
+        StatisticsResultCtrl1.RowHeight(20);
+        StatisticsResultCtrl1.SourceColumn(null);
+        StatisticsResultCtrl1.ActivateOnDoubleClick(false);
+        StatisticsResultCtrl1.ContextMenuEnabled(true);
         StatisticsResultCtrl1.Size = new System.Drawing.Size(964, 366);
-        StatisticsResultCtrl1.ColumnOrder = null;
+        StatisticsResultCtrl1.SetSortOrder(null);
         StatisticsResultCtrl1.TabIndex = 38;
-        StatisticsResultCtrl1.DisplayColumns = new string[] {
+        StatisticsResultCtrl1.SetColumnHeaders(new string[] {
 		StringTable.GetText(-399806817),
 		StringTable.GetText(-399875082),
 		StringTable.GetText(-399876073),
@@ -1000,10 +1000,10 @@ public sealed class ResultsForm : Form
 		StringTable.GetText(-399875161),
 		StringTable.GetText(-399871416),
 		StringTable.GetText(-399823517)
-	};
-        StatisticsResultCtrl1.TableName = null;
-        StatisticsResultCtrl1.SelectionChanged += new GridPanel.SelectionChangedHandler(StatisticsResultCtrl1_RowNumChanged);
-        StatisticsResultCtrl1.DataRefreshed += new GridPanel.DataRefreshedHandler(StatisticsResultCtrl1_RowNumModefied);
+	});
+        StatisticsResultCtrl1.TableName(null);
+        StatisticsResultCtrl1.SelectionChanged(new GridPanel.SelectionChangedHandler(StatisticsResultCtrl1_RowNumChanged));
+        StatisticsResultCtrl1.DataRefreshed(new GridPanel.DataRefreshedHandler(StatisticsResultCtrl1_RowNumModefied));
         // 
         // TabsCtrl1
         // 
@@ -1270,60 +1270,60 @@ public sealed class ResultsForm : Form
         // 
         // SmartSearchResultCtrl0
         // 
-        SmartSearchResultCtrl0.CanAdd = false;
-        SmartSearchResultCtrl0.CanDelete = false;
-        SmartSearchResultCtrl0.CanEdit = false;
-        SmartSearchResultCtrl0.CanCopy = true;
-        SmartSearchResultCtrl0.CanRefresh = true;
-        SmartSearchResultCtrl0.CanFilter = true;
-        SmartSearchResultCtrl0.CanPreview = true;
-        SmartSearchResultCtrl0.CanExport = true;
-        SmartSearchResultCtrl0.CanPrint = true;
-        SmartSearchResultCtrl0.LookupColumn = string.Empty;
-        SmartSearchResultCtrl0.SearchText = string.Empty;
-        SmartSearchResultCtrl0.SearchColumn = StringTable.GetText(-399814215);
-        SmartSearchResultCtrl0.TabsVisible = true;
-        SmartSearchResultCtrl0.Caption = StringTable.GetText(-399878205);
-        SmartSearchResultCtrl0.HeaderVisible = true;
-        SmartSearchResultCtrl0.TertiaryId = -1;
-        SmartSearchResultCtrl0.CategoryId = -1;
-        SmartSearchResultCtrl0.NewButton = null;
-        SmartSearchResultCtrl0.DeleteButton = null;
-        SmartSearchResultCtrl0.EditButton = null;
-        SmartSearchResultCtrl0.ContextButton = null;
-        SmartSearchResultCtrl0.CopyMenuItem = null;
-        SmartSearchResultCtrl0.PasteMenuItem = null;
-        SmartSearchResultCtrl0.PrintMenuItem = null;
-        SmartSearchResultCtrl0.RemoveMenuItem = null;
-        SmartSearchResultCtrl0.OpenMenuItem = null;
-        SmartSearchResultCtrl0.SaveMenuItem = null;
+        SmartSearchResultCtrl0.CanAdd(false);
+        SmartSearchResultCtrl0.CanDelete(false);
+        SmartSearchResultCtrl0.CanEdit(false);
+        SmartSearchResultCtrl0.CanCopy(true);
+        SmartSearchResultCtrl0.CanRefresh(true);
+        SmartSearchResultCtrl0.CanFilter(true);
+        SmartSearchResultCtrl0.CanPreview(true);
+        SmartSearchResultCtrl0.CanExport(true);
+        SmartSearchResultCtrl0.CanPrint(true);
+        SmartSearchResultCtrl0.LookupColumn(string.Empty);
+        SmartSearchResultCtrl0.SearchText(string.Empty);
+        SmartSearchResultCtrl0.SearchColumn(StringTable.GetText(-399814215));
+        SmartSearchResultCtrl0.TabsVisible(true);
+        SmartSearchResultCtrl0.Caption(StringTable.GetText(-399878205));
+        SmartSearchResultCtrl0.HeaderVisible(true);
+        SmartSearchResultCtrl0.TertiaryId(-1);
+        SmartSearchResultCtrl0.CategoryId(-1);
+        SmartSearchResultCtrl0.NewButton(null);
+        SmartSearchResultCtrl0.DeleteButton(null);
+        SmartSearchResultCtrl0.EditButton(null);
+        SmartSearchResultCtrl0.ContextButton(null);
+        SmartSearchResultCtrl0.CopyMenuItem(null);
+        SmartSearchResultCtrl0.PasteMenuItem(null);
+        SmartSearchResultCtrl0.PrintMenuItem(null);
+        SmartSearchResultCtrl0.RemoveMenuItem(null);
+        SmartSearchResultCtrl0.OpenMenuItem(null);
+        SmartSearchResultCtrl0.SaveMenuItem(null);
         SmartSearchResultCtrl0.Dock = DockStyle.Bottom;
-        SmartSearchResultCtrl0.AllowEditing = true;
-        SmartSearchResultCtrl0.ShowAllRecords = false;
-        SmartSearchResultCtrl0.IncludeEmptyFilters = true;
-        SmartSearchResultCtrl0.ShowFilterRows = false;
-        SmartSearchResultCtrl0.SortOnLoad = true;
-        SmartSearchResultCtrl0.GridFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8f);
-        SmartSearchResultCtrl0.HeaderFont = new System.Drawing.Font(StringTable.GetText(-399803699), 9f, System.Drawing.FontStyle.Bold);
-        SmartSearchResultCtrl0.HeaderHeight = 24;
-        SmartSearchResultCtrl0.SelectionCount = -1;
-        SmartSearchResultCtrl0.LookupTableName = null;
+        SmartSearchResultCtrl0.AllowEditing(true);
+        SmartSearchResultCtrl0.ShowAllRecords(false);
+        SmartSearchResultCtrl0.IncludeEmptyFilters(true);
+        SmartSearchResultCtrl0.ShowFilterRows(false);
+        SmartSearchResultCtrl0.SortOnLoad(true);
+        SmartSearchResultCtrl0.GridFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8f));
+        SmartSearchResultCtrl0.HeaderFont(new System.Drawing.Font(StringTable.GetText(-399803699), 9f, System.Drawing.FontStyle.Bold));
+        SmartSearchResultCtrl0.HeaderHeight(24);
+        SmartSearchResultCtrl0.SelectionCount(-1);
+        SmartSearchResultCtrl0.LookupTableName(null);
         SmartSearchResultCtrl0.Location = new System.Drawing.Point(0, 392);
         SmartSearchResultCtrl0.Name = StringTable.GetText(-399883393);
-        SmartSearchResultCtrl0.SecondaryId = -1;
-        SmartSearchResultCtrl0.ReportFilter = CodeTables.OwnershipKinds.OwnershipKind.None;
-        SmartSearchResultCtrl0.FooterVisible = false;
-        SmartSearchResultCtrl0.ExtraFilter = null;
-        SmartSearchResultCtrl0.RowHeight = 20;
-        SmartSearchResultCtrl0.LookupValue = null;
-        SmartSearchResultCtrl0.IsBusy = false;
-        SmartSearchResultCtrl0.ContextMenuEnabled = true;
+        SmartSearchResultCtrl0.SecondaryId(-1);
+        SmartSearchResultCtrl0.ReportFilter(CodeTables.OwnershipKinds.OwnershipKind.None);
+        SmartSearchResultCtrl0.FooterVisible(false);
+        SmartSearchResultCtrl0.ExtraFilter(null);
+        SmartSearchResultCtrl0.RowHeight(20);
+        SmartSearchResultCtrl0.LookupValue(null);
+        SmartSearchResultCtrl0.IsBusy(false);
+        SmartSearchResultCtrl0.ContextMenuEnabled(true);
         SmartSearchResultCtrl0.Size = new System.Drawing.Size(964, 200);
-        SmartSearchResultCtrl0.OrderColumns = null;
-        SmartSearchResultCtrl0.CustomClause = null;
+        SmartSearchResultCtrl0.OrderColumns(null);
+        SmartSearchResultCtrl0.CustomClause(null);
         SmartSearchResultCtrl0.TabIndex = 244;
-        SmartSearchResultCtrl0.PrimaryId = -1;
-        SmartSearchResultCtrl0.ColumnLayout = new string[] {
+        SmartSearchResultCtrl0.PrimaryId(-1);
+        SmartSearchResultCtrl0.ColumnLayout(new string[] {
 		StringTable.GetText(-399893925),
 		StringTable.GetText(-399893983),
 		StringTable.GetText(-399893961),
@@ -1339,8 +1339,8 @@ public sealed class ResultsForm : Form
 		StringTable.GetText(-399893638),
 		StringTable.GetText(-399893695),
 		StringTable.GetText(-399893679)
-	};
-        SmartSearchResultCtrl0.ConnectionKey = null;
+	});
+        SmartSearchResultCtrl0.ConnectionKey(null);
         // 
         // ResultsForm
         // 

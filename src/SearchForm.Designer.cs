@@ -868,9 +868,9 @@ public sealed partial class SearchForm {
         columns[4] = StringTable.GetText(-399871840);
         gridRef.VisibleColumns(columns);
         grid.TableName(null);
-        grid.SelectionChanged(new ItemGridControl3.SelectionChangedHandler(grid_SelectionChanged));
-        grid.DataLoaded(new ItemGridControl3.DataLoadedHandler(grid_DataLoaded));
-        grid.RowDoubleClicked(new ItemGridControl3.RowDoubleClickedHandler(grid_RowDoubleClicked));
+        grid.SelectionChanged += new ItemGridControl3.SelectionChangedHandler(grid_SelectionChanged);
+        grid.DataLoaded += new ItemGridControl3.DataLoadedHandler(grid_DataLoaded);
+        grid.RowDoubleClicked += new ItemGridControl3.RowDoubleClickedHandler(grid_RowDoubleClicked);
         tabs.Dock = System.Windows.Forms.DockStyle.Bottom;
         tabs.ReservedSpace(0);
         tabs.Location = new System.Drawing.Point(0, 185);

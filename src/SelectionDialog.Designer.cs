@@ -846,44 +846,44 @@ partial class SelectionDialog
         // 
         // oItemList
         // 
-        this.oItemList.HighlightText = string.Empty;
-        this.oItemList.SearchText = string.Empty;
-        this.oItemList.TitleIcon2 = null;
-        this.oItemList.LockIcon2 = null;
-        this.oItemList.SourceKind = CodeTables.ServiceKinds.ServiceKind.Supplier;
-        this.oItemList.OpenButton = this.oButton00;
-        this.oItemList.RemoveButton = this.btnRemove;
-        this.oItemList.ShowButton = this.btnShow;
-        this.oItemList.PrintMenuItem = this.CptMenu01;
-        this.oItemList.ExportMenuItem = this.CptMenu02;
+        this.oItemList.HighlightText(string.Empty);
+        this.oItemList.SearchText(string.Empty);
+        this.oItemList.TitleIcon2(null);
+        this.oItemList.LockIcon2(null);
+        this.oItemList.SourceKind(CodeTables.ServiceKinds.ServiceKind.Supplier);
+        this.oItemList.OpenButton(this.oButton00);
+        this.oItemList.RemoveButton(this.btnRemove);
+        this.oItemList.ShowButton(this.btnShow);
+        this.oItemList.PrintMenuItem(this.CptMenu01);
+        this.oItemList.ExportMenuItem(this.CptMenu02);
         this.oItemList.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.oItemList.DoubleClickSelects = false;
-        this.oItemList.ReadIcon2 = null;
-        this.oItemList.SortOnLoad = true;
-        this.oItemList.StopIcon2 = null;
-        this.oItemList.BodyFont = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.oItemList.HeaderFont = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.oItemList.HeaderHeight = 20;
-        this.oItemList.SelectedIndex = -1;
+        this.oItemList.DoubleClickSelects(false);
+        this.oItemList.ReadIcon2(null);
+        this.oItemList.SortOnLoad(true);
+        this.oItemList.StopIcon2(null);
+        this.oItemList.BodyFont(new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+        this.oItemList.HeaderFont(new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+        this.oItemList.HeaderHeight(20);
+        this.oItemList.SelectedIndex(-1);
         this.oItemList.Location = new System.Drawing.Point(0, 0);
-        this.oItemList.PauseIcon2 = null;
+        this.oItemList.PauseIcon2(null);
         this.oItemList.Name = "oItemList";
-        this.oItemList.PlayIcon2 = null;
-        this.oItemList.ExtraFilter = null;
-        this.oItemList.RowHeight = 16;
-        this.oItemList.FilterValue = null;
-        this.oItemList.NotifyRowChanged = true;
-        this.oItemList.ShowContextMenu = false;
+        this.oItemList.PlayIcon2(null);
+        this.oItemList.ExtraFilter(null);
+        this.oItemList.RowHeight(16);
+        this.oItemList.FilterValue(null);
+        this.oItemList.NotifyRowChanged(true);
+        this.oItemList.ShowContextMenu(false);
         this.oItemList.Size = new System.Drawing.Size(998, 185);
-        this.oItemList.SortKey = null;
+        this.oItemList.SortKey(null);
         this.oItemList.TabIndex = 38;
-        this.oItemList.UnreadIcon2 = null;
-        this.oItemList.ColumnOrder = new string[] {
+        this.oItemList.UnreadIcon2(null);
+        this.oItemList.ColumnOrder(new string[] {
             StringTable.GetText(-399871774),
             StringTable.GetText(-399871760),
             StringTable.GetText(-399871807),
             StringTable.GetText(-399871789),
-            StringTable.GetText(-399871840)};
+            StringTable.GetText(-399871840)});
         this.oItemList.AddSelectionChanged(new ItemListControl.SelectionChangedHandler(this.oDS00_Updated));
         this.oItemList.AddDataRefreshed(new ItemListControl.DataRefreshedHandler(this.oItemList_Refreshed));
         this.oItemList.AddDoubleClicked(new ItemListControl.DoubleClickedHandler(this.oItemList_RecordDoubleClicked));

@@ -38,9 +38,9 @@ public sealed partial class SelectionDialog : Form {
         
         //Initialize the list for the mode
         oItemList.LoadColumns();
-        oItemList.SourceKind = currentMode;
-        oItemList.TableName = strPriKy;
-        oItemList.FilterField = DialogHelper5.LookupTables.ExtendedKeyList.fbc(currentMode);
+        oItemList.SourceKind(currentMode);
+        oItemList.TableName(strPriKy);
+        oItemList.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.fbc(currentMode));
         // Refreshing before blnInitialising is cleared keeps moKeyword_TextChanged from issuing a
         // second refresh while the list is still being set up. SourceKind, TableName and
         // FilterField must all be set first, or the load would run against the designer defaults.
@@ -59,7 +59,7 @@ public sealed partial class SelectionDialog : Form {
     // Update record count
     private void subUpdateCount() {
         // Update count
-        int intCount = oItemList.RowCount;
+        int intCount = oItemList.RowCount();
         // Shows the row count after the saved title, e.g. a title of "Suppliers" with 12 rows
         // gives "Suppliers [12]". The title is saved in Load so repeated updates never stack
         // counts.
@@ -91,7 +91,7 @@ public sealed partial class SelectionDialog : Form {
     // Update the filter button state
     private void subShowFunctionsOrNot() {
         // If the current filter applies, let the filter button pulse
-        if (oItemList.ExtraFilter != null && MarkupBuilder.BlankMarkerOne.ExtractValue(strPriKy, oItemList.ExtraFilter, false) != string.Empty) {
+        if (oItemList.ExtraFilter() != null && MarkupBuilder.BlankMarkerOne.ExtractValue(strPriKy, oItemList.ExtraFilter(), false) != string.Empty) {
             // The button pulses only while an extra filter is set and it yields a non-empty
             // expression for the current table. A null filter always stops the pulsing.
             btnFilter.SetPulsing(true);
@@ -123,7 +123,7 @@ public sealed partial class SelectionDialog : Form {
         ((Control)sender).Focus();
         
         // Save selection (if any)
-        selectedIndex=oItemList.SelectedIndex;
+        selectedIndex=oItemList.SelectedIndex();
         
         // Close dialog and return OK
         this.DialogResult=DialogResult.OK;
@@ -147,7 +147,7 @@ public sealed partial class SelectionDialog : Form {
     //--------------------------------
     private void ctlDMtabs_Selected(object sender, SmartTabsControls.TabsCtrl.SelectedIndexChangedEventArgs e) {
         // Reset view
-        oItemList.SearchText = StringHelper.GetTabKey(ctlDMtabs.SelectedIndex());
+        oItemList.SearchText(StringHelper.GetTabKey(ctlDMtabs.SelectedIndex()));
         // A new tab replaces the search text, so the previous row index no longer applies and the
         // list reloads with no selection.
         oItemList.RefreshItems(-1);
@@ -179,10 +179,10 @@ public sealed partial class SelectionDialog : Form {
         // If allowed
         if (blnAllowed) {
             // Sort and refresh
-            oItemList.SortKey = DialogHelper5.LookupTables.PairTable.fbe(currentMode);
+            oItemList.SortKey(DialogHelper5.LookupTables.PairTable.fbe(currentMode));
             // The current row index is passed so the selection is kept where possible after the
             // list is re-sorted.
-            oItemList.RefreshItems(oItemList.SelectedIndex);
+            oItemList.RefreshItems(oItemList.SelectedIndex());
         }
     }
     //--------------------------------
@@ -195,8 +195,8 @@ public sealed partial class SelectionDialog : Form {
         // If allowed and there is a keyword
         if (blnAllowed && moKeyword.Text != string.Empty) {
             // Find and refresh display
-            oItemList.FilterField = DialogHelper5.LookupTables.ExtendedKeyList.fbc(currentMode);
-            oItemList.RefreshItems(oItemList.SelectedIndex);
+            oItemList.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.fbc(currentMode));
+            oItemList.RefreshItems(oItemList.SelectedIndex());
         }
     }
 
@@ -209,10 +209,10 @@ public sealed partial class SelectionDialog : Form {
         if (!blnInitialising)
         {
             // Set suggested keyword and redisplay
-            oItemList.FilterValue = moKeyword.Text;
+            oItemList.FilterValue(moKeyword.Text);
             // Each keystroke refilters the list. Only initialisation is guarded here, so an empty
             // box still refreshes the list.
-            oItemList.RefreshItems(oItemList.SelectedIndex);
+            oItemList.RefreshItems(oItemList.SelectedIndex());
         }
     }
     //--------------------------------
@@ -225,8 +225,8 @@ public sealed partial class SelectionDialog : Form {
         // If allowed
         if (blnAllowed) {
             // Filter and refresh
-            oItemList.ExtraFilter = DialogHelper5.LookupTables.EmptyValue.fbg(currentMode);
-            oItemList.RefreshItems(oItemList.SelectedIndex);
+            oItemList.ExtraFilter(DialogHelper5.LookupTables.EmptyValue.fbg(currentMode));
+            oItemList.RefreshItems(oItemList.SelectedIndex());
             // The pulse state is set again only after the new filter is in place, so it matches
             // the filter that was just applied.
             subShowFunctionsOrNot();

@@ -368,8 +368,8 @@ public sealed partial class SettingsDialog : Form
     #region GridUsing
     private void LoadSelection()
     {
-        dualListPicker.SourceXml = File.ReadAllText(ProductInfo.BaseAddress);
-        dualListPicker.SelectedXml = session.GetValue("GridColumn2G").ToString();
+        dualListPicker.SourceXml(File.ReadAllText(ProductInfo.BaseAddress));
+        dualListPicker.SelectedXml(session.GetValue("GridColumn2G").ToString());
         dualListPicker.LoadItems();
     }
 
@@ -378,7 +378,7 @@ public sealed partial class SettingsDialog : Form
         // BuildSelectedXml runs before SelectedXml is read; without it the previously loaded
         // selection would be saved.
         dualListPicker.BuildSelectedXml();
-        session.SetValue("GridColumn2G", dualListPicker.SelectedXml);
+        session.SetValue("GridColumn2G", dualListPicker.SelectedXml());
     }
     #endregion
 
@@ -799,8 +799,8 @@ public sealed partial class SettingsDialog : Form
         dualListPicker.Name = "webCanvasOptionsYod";
         dualListPicker.Size = new Size(660, 254);
         dualListPicker.TabIndex = 114;
-        dualListPicker.SourceXml = string.Empty;
-        dualListPicker.SelectedXml = string.Empty;
+        dualListPicker.SourceXml(string.Empty);
+        dualListPicker.SelectedXml(string.Empty);
         // 
         // webCanvasOptions
         // 

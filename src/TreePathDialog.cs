@@ -193,7 +193,7 @@ private void InitializeComponent()
     this.treeView.ShowLines = false;
     this.treeView.Size = new System.Drawing.Size(616, 409);
     this.treeView.TabIndex = 21;
-    this.treeView.ClassicLines(true);
+    this.treeView.ClassicLines = true;
     this.treeView.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeView_NodeMouseClick);
     // 
     // statusPanel
@@ -607,12 +607,12 @@ public static bool PromptForText(ref string text, string caption)
 {
     bool result = false;
 
-    InputDialog2 dialog = new InputDialog2();
+    InputDialog dialog = new InputDialog();
     dialog.Text = caption;
-    dialog.ValueTextBox.Text = text;
+    dialog.InputBox.Text = text;
     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
     {
-        text = dialog.ValueTextBox.Text;
+        text = dialog.InputBox.Text;
         result = true;
     }
     dialog.Dispose();

@@ -827,7 +827,7 @@ public sealed class TreePickerDialog : System.Windows.Forms.Form {
         this.treeView.ShowLines = false;
         this.treeView.Size = new System.Drawing.Size(590, 388);
         this.treeView.TabIndex = 21;
-        this.treeView.ClassicLines(true);
+        this.treeView.ClassicLines = true;
         this.treeView.BeforeLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeView_BeforeLabelEdit);
         this.treeView.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeView_AfterLabelEdit);
         this.treeView.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.treeView_ItemDrag);
