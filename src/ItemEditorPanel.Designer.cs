@@ -532,21 +532,21 @@ partial class ItemEditorPanel {
         // 
         // yesNoPicker
         // 
-        this.yesNoPicker.DrawStyle = YesNoPicker.DrawStyle2.Standard;
-        this.yesNoPicker.IsYes = false;
-        this.yesNoPicker.ItemDrawMode = System.Windows.Forms.DrawMode.Normal;
-        this.yesNoPicker.ComboFlatStyle = System.Windows.Forms.FlatStyle.Standard;
-        this.yesNoPicker.TextFont = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F);
-        this.yesNoPicker.OptionItemHeight = 14;
+        this.yesNoPicker.DrawStyle(YesNoPicker.DrawStyle2.Standard);
+        this.yesNoPicker.IsYes(false);
+        this.yesNoPicker.ItemDrawMode(System.Windows.Forms.DrawMode.Normal);
+        this.yesNoPicker.ComboFlatStyle(System.Windows.Forms.FlatStyle.Standard);
+        this.yesNoPicker.TextFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F));
+        this.yesNoPicker.OptionItemHeight(14);
         this.yesNoPicker.Location = new System.Drawing.Point(454, 244);
         this.yesNoPicker.Name = StringTable.GetText(-399859979);
-        this.yesNoPicker.TextMode = false;
-        this.yesNoPicker.HasNoneItem = false;
+        this.yesNoPicker.TextMode(false);
+        this.yesNoPicker.HasNoneItem(false);
         this.yesNoPicker.Size = new System.Drawing.Size(145, 27);
         this.yesNoPicker.TabIndex = 233;
-        this.yesNoPicker.Caption = StringTable.GetText(-399814215);
-        this.yesNoPicker.ShowCaption = false;
-        this.yesNoPicker.SelectedAnswer = YesNoConverter.Item.None;
+        this.yesNoPicker.Caption(StringTable.GetText(-399814215));
+        this.yesNoPicker.ShowCaption(false);
+        this.yesNoPicker.SelectedAnswer(YesNoConverter.Item.None);
         this.yesNoPicker.AddValueChanged(new YesNoPicker.ValueChangedHandler(this.editor_ValueChanged));
         // 
         // amountTextBox

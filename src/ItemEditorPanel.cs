@@ -296,7 +296,7 @@ public sealed partial class ItemEditorPanel : UserControl {
         valuePicker.SetSelectedIndex(-1);
         pageSelector.PageIndex = -1;
         // A new field starts at yes, month 1 and the current year.
-        yesNoPicker.SelectedAnswer = YesNoConverter.Item.Yes;
+        yesNoPicker.SelectedAnswer(YesNoConverter.Item.Yes);
         monthPanel.SetSelectedValue(1);
         yearUpDown.Value = DateTime.Now.Year;
         ChoiceItem choice = (ChoiceItem)fieldComboBox.SelectedItem;
@@ -529,7 +529,7 @@ public sealed partial class ItemEditorPanel : UserControl {
             value = integerUpDown.Value.ToString();
             break;
         case ValueKind.YesNo:
-            value = yesNoPicker.SelectedText;
+            value = yesNoPicker.SelectedText();
             break;
         case ValueKind.Decimal:
             // Decimal, percent and amount values are formatted with the same format string, so
@@ -580,7 +580,7 @@ public sealed partial class ItemEditorPanel : UserControl {
             integerUpDown.Value = Convert.ToInt32(value);
             break;
         case ValueKind.YesNo:
-            yesNoPicker.SelectedText = value;
+            yesNoPicker.SelectedText(value);
             break;
         case ValueKind.Decimal:
             decimalTextBox.SetValue(Convert.ToDecimal(value));
