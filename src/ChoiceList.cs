@@ -165,7 +165,10 @@ public sealed class ChoiceList : UserControl
 			if (RowId(row) == id)
 			{
 				row.Selected = true;
-				grid.CurrentCell = row.Cells[FirstVisibleColumn()];
+				if (FirstVisibleColumn() > -1)
+				{
+					grid.CurrentCell = row.Cells[FirstVisibleColumn()];
+				}
 				break;
 			}
 		}
@@ -234,8 +237,14 @@ public sealed class ChoiceList : UserControl
 
 	private int FirstVisibleColumn()
 	{
-		DataGridViewColumn column = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-		return column == null ? 0 : column.Index;
+		foreach (DataGridViewColumn column in grid.Columns)
+		{
+			if (column.Visible)
+			{
+				return column.Index;
+			}
+		}
+		return -1;
 	}
 
 	private void UpdateButtons()
