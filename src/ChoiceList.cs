@@ -65,6 +65,7 @@ public sealed class ChoiceList : UserControl
 		grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 		grid.CellMouseClick += OnGridCellMouseClick;
 		grid.KeyUp += OnGridKeyUp;
+		grid.MouseLeave += OnGridMouseLeave;
 		searchBox.Dock = DockStyle.Top;
 		searchBox.Visible = false;
 		searchBox.TextChanged += OnSearchTextChanged;
@@ -283,6 +284,18 @@ public sealed class ChoiceList : UserControl
 		if (e.RowIndex > -1)
 		{
 			RaisePicked();
+		}
+	}
+
+	/// <summary>
+	/// The grid covers the list, so the mouse leaving the grid outside the list's bounds is the
+	/// mouse leaving the list.
+	/// </summary>
+	private void OnGridMouseLeave(object sender, EventArgs e)
+	{
+		if (!ClientRectangle.Contains(PointToClient(MousePosition)))
+		{
+			OnMouseLeave(e);
 		}
 	}
 
