@@ -112,6 +112,16 @@ public sealed class FramedPanel2 : Panel
    public void SetOverlayImage(Image value) { overlayImage = value; Refresh();} //Establece la imagen del interior del layout.
    public Rectangle GetImageBounds() {return imageBounds;} //Retorna la posición que ocupa la imagen del interior del layout.
    public void SetImageBounds(Rectangle value) { imageBounds = value; Refresh();} //Establece la posición que ocupa la imagen del interior del layout.
+   // The same setters under the names the designers of FramedPanel3 (this panel) call.
+   public void BorderColor(Color value) { SetBorderColor(value); }
+   public void FillColor(Color value) { SetInnerColor(value); }
+   public void CornerSize(int value) { SetCornerSize(value); }
+   public void EdgeGap(int value) { SetEdgeGap(value); }
+   public void BottomEdgeImage(Bitmap value) { SetBottomEdgeImage(value); }
+   public void BottomLeftImage(Bitmap value) { SetBottomLeftImage(value); }
+   public void BottomRightImage(Bitmap value) { SetBottomRightImage(value); }
+   public void RightEdgeImage(Bitmap value) { SetRightEdgeImage(value); }
+   public void TopRightImage(Bitmap value) { SetTopRightImage(value); }
 
    /// <summary>
    /// Painting order matters: the frame images go first, then the gradient fills ClientR over most

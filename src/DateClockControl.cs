@@ -2135,16 +2135,16 @@ public sealed class DateClockControl : UserControl
         // nextButton
         // 
         nextButton.BackColor = Color.Transparent;
-        nextButton.aqb(-180);
+        nextButton.SetTransitionOpacityColored(-180);
         nextButton.SetDate(new DateTime(2013, 3, 20, 21, 3, 46, 516));
-        nextButton.aqa(-200);
+        nextButton.SetTransitionOpacity(-200);
         nextButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        nextButton.apz((Bitmap)resources.GetObject(StringTable.GetText(-399947239)));
-        nextButton.apz(false);
-        nextButton.apz(700);
+        nextButton.SetImageMaster((Bitmap)resources.GetObject(StringTable.GetText(-399947239)));
+        nextButton.SetImageCanAnimate(false);
+        nextButton.SetTransitionAngle(700);
         nextButton.Location = new Point(365, 3);
         nextButton.Name = StringTable.GetText(-399946755);
-        nextButton.aqc(100);
+        nextButton.SetTransitionGrayscale(100);
         nextButton.Size = new Size(16, 16);
         nextButton.TabIndex = 61;
         nextButton.AddClickHandler(new ClickableImage.ClickEventHandler(OnNextButtonClick));
@@ -2167,16 +2167,16 @@ public sealed class DateClockControl : UserControl
         // previousButton
         // 
         previousButton.BackColor = Color.Transparent;
-        previousButton.aqb(-180);
+        previousButton.SetTransitionOpacityColored(-180);
         previousButton.SetDate(new DateTime(2013, 3, 17, 18, 31, 24, 308));
-        previousButton.aqa(-200);
+        previousButton.SetTransitionOpacity(-200);
         previousButton.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        previousButton.apz((Bitmap)resources.GetObject(StringTable.GetText(-399946839)));
-        previousButton.apz(false);
-        previousButton.apz(700);
+        previousButton.SetImageMaster((Bitmap)resources.GetObject(StringTable.GetText(-399946839)));
+        previousButton.SetImageCanAnimate(false);
+        previousButton.SetTransitionAngle(700);
         previousButton.Location = new Point(343, 3);
         previousButton.Name = StringTable.GetText(-399946865);
-        previousButton.aqc(100);
+        previousButton.SetTransitionGrayscale(100);
         previousButton.Size = new Size(16, 16);
         previousButton.TabIndex = 58;
         // 

@@ -8,9 +8,9 @@ internal sealed class DialogHelper2
 	public static bool ShowPrompt(bool readOnly, bool expandOnLoad)
 	{
 		bool result = false;
-		ImageTreeDialog dialog = new ImageTreeDialog();
+		TreePickerDialog dialog = new TreePickerDialog();
 		dialog.ReadOnly = readOnly;
-		dialog.ExpandOnLoad = expandOnLoad;
+		dialog.ExpandAllOnLoad = expandOnLoad;
 		if ((dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK))
 		{
 			result = true;
@@ -26,9 +26,9 @@ internal sealed class DialogHelper2
 	public static bool ShowPromptForText(bool readOnly, bool expandOnLoad, ref string selectedPath)
 	{
 		bool result = false;
-		ImageTreeDialog dialog = new ImageTreeDialog();
+		TreePickerDialog dialog = new TreePickerDialog();
 		dialog.ReadOnly = readOnly;
-		dialog.ExpandOnLoad = expandOnLoad;
+		dialog.ExpandAllOnLoad = expandOnLoad;
 		dialog.SelectedPath = selectedPath;
 		if ((dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK))
 		{

@@ -206,11 +206,54 @@ public sealed partial class DialogHelper5
 
     public sealed partial class ReservedBlock
     {
+        /// <summary>
+        /// Whether a record of the open file still names this service record as its supplier.
+        /// </summary>
+        public static bool ezg(int workID)
+        {
+            return DatabaseHelper.QueryRunner.Count(StringTable.GetText(-399819440), StringTable.GetText(-399877390) + StringTable.GetText(-399813939) + workID.ToString()) > 0;
+        }
     }
 
     public sealed class LookupTables
     {
         public static string DefaultLabel = StringTable.GetText(-399873887);
+
+        /// <summary>
+        /// The settings XML of the service record columns that the lists, the export and the
+        /// import mapping read: one row per FullKeyList column with its key, its text, its SQL
+        /// expression (the column itself) and the flags that let it be imported and exported.
+        /// Every kind has the same columns.
+        /// </summary>
+        public static string ezi(CodeTables.ServiceKinds.ServiceKind kind)
+        {
+            System.Data.DataSet settings = new System.Data.DataSet();
+            System.Data.DataTable columns = settings.Tables.Add(StringTable.GetText(-399813435));
+            columns.Columns.Add(StringTable.GetText(-399805287));
+            columns.Columns.Add(StringTable.GetText(-399814215));
+            columns.Columns.Add(StringTable.GetText(-399814629));
+            columns.Columns.Add(StringTable.GetText(-399813420), typeof(bool));
+            columns.Columns.Add(StringTable.GetText(-399813104), typeof(bool));
+            foreach (string column in FullKeyList.Keys)
+            {
+                columns.Rows.Add(column, column, column, true, true);
+            }
+            string xml = settings.GetXml();
+            settings.Dispose();
+            return xml;
+        }
+
+        public static string GetActiveTable(CodeTables.ServiceKinds.ServiceKind kind) { return ezi(kind); }
+
+        /// <summary>
+        /// The title of the service record lists and reports.
+        /// </summary>
+        public static string ezi()
+        {
+            return DefaultLabel;
+        }
+
+        public static string GetActiveTable() { return ezi(); }
 
         /// <summary>
         /// Holds the same entries in the same order as ExtendedKeyList; keep both in step when
@@ -256,6 +299,38 @@ public sealed partial class DialogHelper5
 
                 StringTable.GetText(-399869958)
             };
+
+            /// <summary>
+            /// Imports the rows of a delimited file as new service records of the kind in the open
+            /// file. The mapping XML pairs a column key with a source column name; the first row
+            /// gives each source column's position, and the settings XML each key's database
+            /// column. With hasHeaderRow the first row is not imported.
+            /// </summary>
+            public static void fba(CodeTables.ServiceKinds.ServiceKind kind, string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
+            {
+                System.Data.DataSet mapping = new System.Data.DataSet();
+                mapping.ReadXml(new System.Xml.XmlTextReader(new System.IO.StringReader(mappingText)) { XmlResolver = null });
+                System.Data.DataTable pairs = mapping.Tables[0];
+                string[] header = rows[0].Split(delimiter.ToCharArray());
+                string table = StringTable.GetText(-399784917);
+                for (int rowIndex = hasHeaderRow ? 1 : 0; rowIndex < rows.Length; rowIndex++)
+                {
+                    string[] values = rows[rowIndex].Split(delimiter.ToCharArray());
+                    int recordId = DatabaseHelper.DbQueries.GetLastId(table);
+                    DatabaseHelper.SqlHelpers.ilf(table, StringTable.GetText(-399808943), recordId, AppConfig.PendingId);
+                    DatabaseHelper.SqlHelpers.ilf(table, StringTable.GetText(-399872504), recordId, Convert.ToInt32(kind));
+                    foreach (System.Data.DataRow pair in pairs.Rows)
+                    {
+                        int position = Array.IndexOf(header, pair[pairs.Columns.Count - 1].ToString());
+                        if (position > -1 && position < values.Length)
+                        {
+                            string column = DataSetHelper.oon(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
+                            DatabaseHelper.SqlHelpers.ilf(table, column, recordId, values[position]);
+                        }
+                    }
+                }
+                mapping.Dispose();
+            }
         }
 
         public sealed class ExtendedKeyList
@@ -281,6 +356,16 @@ public sealed partial class DialogHelper5
                 StringTable.GetText(-399870120),
                 StringTable.GetText(-399870169),
             };
+
+            /// <summary>
+            /// The columns the keyword search looks in; the same for every kind.
+            /// </summary>
+            public static string fbc(CodeTables.ServiceKinds.ServiceKind kind)
+            {
+                return MarkupBuilder.BuildList(Keys);
+            }
+
+            public static string GetKeywordValue(CodeTables.ServiceKinds.ServiceKind kind) { return fbc(kind); }
         }
 
         public sealed class PairTable
@@ -292,11 +377,31 @@ public sealed partial class DialogHelper5
 				{StringTable.GetText(-399870353), StringTable.GetText(-399873873)},
 				{StringTable.GetText(-399870343), StringTable.GetText(-399873873)}
 			};
+
+            /// <summary>
+            /// The sort order of the lists; the same for every kind.
+            /// </summary>
+            public static string fbe(CodeTables.ServiceKinds.ServiceKind kind)
+            {
+                return MarkupBuilder.BuildTable(Pairs);
+            }
+
+            public static string GetSortValue(CodeTables.ServiceKinds.ServiceKind kind) { return fbe(kind); }
         }
 
         public sealed class EmptyValue
         {
             public static string Empty = string.Empty;
+
+            /// <summary>
+            /// The extra query of the lists: none, for every kind.
+            /// </summary>
+            public static string fbg(CodeTables.ServiceKinds.ServiceKind kind)
+            {
+                return Empty;
+            }
+
+            public static string GetQueryValue(CodeTables.ServiceKinds.ServiceKind kind) { return fbg(kind); }
         }
     }
 

@@ -20,6 +20,83 @@ public sealed partial class EntryModels
         {
             this.chart = chart;
         }
+
+        /// <summary>
+        /// Adds a share to the chart.
+        /// </summary>
+        public void pop(Record record)
+        {
+            this.List.Add(record);
+        }
+
+        /// <summary>
+        /// Replaces the shares by those of the list (id, caption, percentage).
+        /// </summary>
+        public void fyq(System.Collections.Generic.List<DialogHelper.Rows.RowRecord> shares)
+        {
+            this.Clear();
+            foreach (DialogHelper.Rows.RowRecord share in shares)
+            {
+                this.pop(new Record(share.lhc(), share.qjo(), share.lhd()));
+            }
+        }
+
+        /// <summary>
+        /// Gives the shares back as a new list, in the chart's order.
+        /// </summary>
+        public void fyq(ref System.Collections.Generic.List<DialogHelper.Rows.RowRecord> shares)
+        {
+            shares = new System.Collections.Generic.List<DialogHelper.Rows.RowRecord>();
+            foreach (Record record in this.List)
+            {
+                shares.Add(new DialogHelper.Rows.RowRecord(record.GetNumber(), record.GetText(), record.GetIndex()));
+            }
+        }
+
+        /// <summary>
+        /// Sets the percentage of the share with this id.
+        /// </summary>
+        public void fyq(int id, int percentage)
+        {
+            foreach (Record record in this.List)
+            {
+                if (record.GetNumber() == id) record.SetIndex(percentage);
+            }
+        }
+
+        /// <summary>
+        /// Sets the caption of the share with this id.
+        /// </summary>
+        public void fyq(int id, string text)
+        {
+            foreach (Record record in this.List)
+            {
+                if (record.GetNumber() == id) record.SetValue(text);
+            }
+        }
+
+        /// <summary>
+        /// Gives every share the same percentage.
+        /// </summary>
+        public void poo(int percentage)
+        {
+            foreach (Record record in this.List)
+            {
+                record.SetIndex(percentage);
+            }
+        }
+
+        /// <summary>
+        /// The percentage of the share with this id; 0 when the chart has no such share.
+        /// </summary>
+        public int pon(int id)
+        {
+            foreach (Record record in this.List)
+            {
+                if (record.GetNumber() == id) return record.GetIndex();
+            }
+            return 0;
+        }
     }
 
     public sealed partial class Record
@@ -53,6 +130,21 @@ public sealed partial class EntryModels
         public void SetIndex(int value)
         {
             this.index = value;
+        }
+
+        public int GetNumber()
+        {
+            return this.number;
+        }
+
+        public string GetText()
+        {
+            return this.text;
+        }
+
+        public int GetIndex()
+        {
+            return this.index;
         }
     }
 }

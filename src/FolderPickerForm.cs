@@ -652,11 +652,11 @@ public sealed class FolderPickerForm : Form
         bool result = false;
 
         LabelEditForm form = new LabelEditForm();
-        form.jju = text;
+        form.ResultText = text;
 
         if (form.ShowDialog() == DialogResult.OK)
         {
-            text = form.jju;
+            text = form.ResultText;
             result = true;
         }
         form.Dispose();

@@ -588,14 +588,14 @@ partial class ItemEditorPanel {
         // pageSelector
         // 
         this.pageSelector.BackColor = System.Drawing.Color.Transparent;
-        this.pageSelector.DisplayText = string.Empty;
-        this.pageSelector.PageIndex = -1;
+        this.pageSelector.DisplayText(string.Empty);
+        this.pageSelector.PageIndex(-1);
         this.pageSelector.Location = new System.Drawing.Point(129, 196);
         this.pageSelector.Name = StringTable.GetText(-399860015);
         this.pageSelector.Size = new System.Drawing.Size(130, 20);
         this.pageSelector.TabIndex = 232;
-        this.pageSelector.Caption = StringTable.GetText(-399879526);
-        this.pageSelector.ShowCaption = false;
+        this.pageSelector.Caption(StringTable.GetText(-399879526));
+        this.pageSelector.ShowCaption(false);
         this.pageSelector.AddValueChanged(new PageSelector.ValueChangedHandler(this.editor_ValueChanged));
         // 
         // valuePicker

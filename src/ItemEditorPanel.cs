@@ -294,7 +294,7 @@ public sealed partial class ItemEditorPanel : UserControl {
         listComboBox.Items.Clear();
         listComboBox.Text = string.Empty;
         valuePicker.SetSelectedIndex(-1);
-        pageSelector.PageIndex = -1;
+        pageSelector.PageIndex(-1);
         // A new field starts at yes, month 1 and the current year.
         yesNoPicker.SelectedAnswer(YesNoConverter.Item.Yes);
         monthPanel.SetSelectedValue(1);
@@ -548,7 +548,7 @@ public sealed partial class ItemEditorPanel : UserControl {
             value = datePicker.Value.ToShortDateString();
             break;
         case ValueKind.Search:
-            value = pageSelector.DisplayText;
+            value = pageSelector.DisplayText();
             break;
         case ValueKind.Picker:
             value = valuePicker.GetValue();
@@ -595,7 +595,7 @@ public sealed partial class ItemEditorPanel : UserControl {
             datePicker.Value = Convert.ToDateTime(value);
             break;
         case ValueKind.Search:
-            pageSelector.DisplayText = value;
+            pageSelector.DisplayText(value);
             break;
         case ValueKind.Picker:
             valuePicker.SetValue(value);
@@ -807,4 +807,23 @@ public sealed partial class ItemEditorPanel : UserControl {
     }
 
     public delegate void ChangedHandler(object sender, EventArgs e);
+
+    /// <summary>
+    /// The kind of a field's value, which picks the editor shown for it.
+    /// </summary>
+    public enum ValueKind {
+        Text,
+        List,
+        Integer,
+        YesNo,
+        Decimal,
+        Percent,
+        Amount,
+        Date,
+        Search,
+        Picker,
+        Month,
+        DateFormat,
+        Year
+    }
 }

@@ -86,6 +86,20 @@ public sealed partial class ItemTreePanel : UserControl
 
 	public event ItemTreePanel.ItemSelectedHandler CatSelect;
 
+	// The members below carry the names MainForm2 calls them by.
+	public void frp(bool value) { this.Enabled = value; }
+	public void fro(bool value) { this.Syncro = value; }
+	public void fro(ItemTreePanel.ItemSelectedHandler handler) { this.CatSelect += handler; }
+	public void frp(int catid) { this.SYNCROCATEGORY(catid); }
+	public void frr() { this.SYNCROCATEGORYFROMEVENT(); }
+	public void frz() { this.REFRESHCATEGORIES(); }
+	public void fry() { this.CLEARCATEGORY(); }
+	public void frw() { this.SYNCROCATEGORIESUSERS(); }
+	public void fru() { this.SYNCROCATEGORYEQROOT(); }
+	public void frt() { this.SYNCROCATEGORIES(); }
+	public void frx() { this.SYNCROPROVIDERS(); }
+	public void frv() { this.SYNCROCATEGORIESSERVICE(); }
+
 	public ItemTreePanel()
 	{
 		InitializeComponent();
@@ -1510,7 +1524,30 @@ public sealed partial class ItemTreePanel : UserControl
 		{
 			this._catid = catid;
 		}
+
+		public int fye()
+		{
+			return this._catid;
+		}
 	}
 
 	public delegate void ItemSelectedHandler(object sender, ItemTreePanel.ItemEventArgs e);
+
+	/// <summary>
+	/// The grouping a root node of the tree stands for, read from its tag by GetIMAGEINDEX.
+	/// </summary>
+	public enum NodeGrouping
+	{
+		Undefined,
+		Categories,
+		EquipmentCategories,
+		Users,
+		Owners,
+		Suppliers,
+		Guarantees,
+		Maintenances,
+		Insurances,
+		Rents,
+		General
+	}
 }

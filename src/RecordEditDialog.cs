@@ -377,7 +377,7 @@ public sealed class RecordEditDialog : Form
         cancelButton.SetAlternateTooltipText(string.Empty);
         cancelButton.SetPressedImage((Bitmap) null);
         cancelButton.Click += CancelButton_Click;
-        datePicker.SetCaption(StringTable.GetText(-399823263));
+        datePicker.SetCustomFormat(StringTable.GetText(-399823263));
         datePicker.SetCaptionFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
         datePicker.ForeColor = Color.Black;
         datePicker.SetFormat(DateTimePickerFormat.Custom);
@@ -389,7 +389,7 @@ public sealed class RecordEditDialog : Form
         datePicker.SetPickerFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
         datePicker.Size = new Size(120, 36);
         datePicker.TabIndex = 209;
-        datePicker.SetCustomFormat(StringTable.GetText(-399823269));
+        datePicker.SetCaption(StringTable.GetText(-399823269));
         datePicker.SetValue(new DateTime(2010, 9, 10, 0, 0, 0, 0));
         datePicker.AddValueChangedHandler(new DatePicker.DateChangedHandler(InputChanged));
         AutoScaleMode = AutoScaleMode.None;

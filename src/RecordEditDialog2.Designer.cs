@@ -675,7 +675,7 @@ public sealed class RecordEditDialog2 : Form
         categoryComboBox.Title = StringTable.GetText(-399809661);
         categoryComboBox.UseFileId = false;
         categoryComboBox.Change += OnFieldChanged;
-        datePicker.SetTitle(StringTable.GetText(-399943852));
+        datePicker.SetCustomFormat(StringTable.GetText(-399943852));
         datePicker.SetPickerFont(new Font(StringTable.GetText(-399803699), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
         datePicker.ForeColor = Color.Black;
         datePicker.SetFormat(DateTimePickerFormat.Long);
@@ -686,7 +686,7 @@ public sealed class RecordEditDialog2 : Form
         datePicker.SetReadOnly(false);
         datePicker.Size = new Size(230, 37);
         datePicker.TabIndex = 0;
-        datePicker.SetCustomFormat(StringTable.GetText(-399943922));
+        datePicker.SetTitle(StringTable.GetText(-399943922));
         datePicker.SetValue(new DateTime(2010, 9, 10, 0, 0, 0, 0));
         datePicker.AddDateChanged(new DatePicker.DateChangedHandler(OnFieldChanged));
         notesLabel.AutoSize = true;

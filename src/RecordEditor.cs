@@ -10,134 +10,170 @@ public sealed partial class RecordEditor : UserControl
 	/// Setting this rebinds every caption and dropdown at once. Set it before any code that relies
 	/// on DataFieldName.
 	/// </summary>
-	public string FieldPrefix
+	public string FieldPrefix()
 	{
-		get { return m_field; }
-		set
+		return m_field;
+	}
+	public void FieldPrefix(string value)
+	{
+		m_field = value;
+		SetFields();
+	}
+	public bool IsReadOnly()
+	{
+		return m_readonly;
+	}
+	public void IsReadOnly(bool value)
+	{
+		m_readonly = value;
+		for (int i = 1; i <= 10; i++) ((DataComboBox)Controls.Find("manuf" + i.ToString("0"), false)[0]).ReadOnly = value;
+		// Loops to 12, not 10, so the two captions above the notes boxes are locked as well.
+		for (int i = 1; i <= 12; i++) ((TextDisplayLabel)Controls.Find("ingr" + i.ToString("0"), false)[0]).SetLocked(value);
+		if (value)
 		{
-			m_field = value;
-			SetFields();
+			m_txtProcedure.TabStop = false;
+			// Reads the backing field, which is already assigned above, so it matches value.
+			m_txtProcedure.ReadOnly = IsReadOnly();
+			m_txtProcedure.BackColor = Color.WhiteSmoke;
+			m_txtProcedures.TabStop = false;
+			m_txtProcedures.ReadOnly = IsReadOnly();
+			m_txtProcedures.BackColor = Color.WhiteSmoke;
+		}
+		else
+		{
+			m_txtProcedure.TabStop = true;
+			m_txtProcedure.ReadOnly = IsReadOnly();
+			m_txtProcedure.BackColor = Color.White;
+			m_txtProcedures.TabStop = true;
+			m_txtProcedures.ReadOnly = IsReadOnly();
+			m_txtProcedures.BackColor = Color.White;
 		}
 	}
-	public bool IsReadOnly
+	public bool UseFileIds()
 	{
-		get { return m_readonly; }
-		set
-		{
-			m_readonly = value;
-			for (int i = 1; i <= 10; i++) ((DataComboBox)Controls.Find("manuf" + i.ToString("0"), false)[0]).ReadOnly = value;
-			// Loops to 12, not 10, so the two captions above the notes boxes are locked as well.
-			for (int i = 1; i <= 12; i++) ((TextDisplayLabel)Controls.Find("ingr" + i.ToString("0"), false)[0]).SetLocked(value);
-			if (value)
-			{
-				m_txtProcedure.TabStop = false;
-				// Reads the backing field, which is already assigned above, so it matches value.
-				m_txtProcedure.ReadOnly = IsReadOnly;
-				m_txtProcedure.BackColor = Color.WhiteSmoke;
-				m_txtProcedures.TabStop = false;
-				m_txtProcedures.ReadOnly = IsReadOnly;
-				m_txtProcedures.BackColor = Color.WhiteSmoke;
-			}
-			else
-			{
-				m_txtProcedure.TabStop = true;
-				m_txtProcedure.ReadOnly = IsReadOnly;
-				m_txtProcedure.BackColor = Color.White;
-				m_txtProcedures.TabStop = true;
-				m_txtProcedures.ReadOnly = IsReadOnly;
-				m_txtProcedures.BackColor = Color.White;
-			}
-		}
+		return m_bUseFileIds;
 	}
-	public bool UseFileIds
+	public void UseFileIds(bool value)
 	{
-		get { return m_bUseFileIds; }
-		set
-		{
-			m_bUseFileIds = value;
-			m_ingr1.SetUseIndex(value);
-			m_ingr2.SetUseIndex(value);
-			m_ingr3.SetUseIndex(value);
-			m_ingr4.SetUseIndex(value);
-			m_ingr5.SetUseIndex(value);
-			m_ingr6.SetUseIndex(value);
-			m_ingr7.SetUseIndex(value);
-			m_ingr8.SetUseIndex(value);
-			m_ingr9.SetUseIndex(value);
-			m_ingr10.SetUseIndex(value);
-			m_ingr11.SetUseIndex(value);
-			m_ingr12.SetUseIndex(value);
-			m_manuf1.UseFileId = value;
-			m_manuf2.UseFileId = value;
-			m_manuf3.UseFileId = value;
-			m_manuf4.UseFileId = value;
-			m_manuf5.UseFileId = value;
-			m_manuf6.UseFileId = value;
-			m_manuf7.UseFileId = value;
-			m_manuf8.UseFileId = value;
-			m_manuf9.UseFileId = value;
-			m_manuf10.UseFileId = value;
-		}
+		m_bUseFileIds = value;
+		m_ingr1.SetUseIndex(value);
+		m_ingr2.SetUseIndex(value);
+		m_ingr3.SetUseIndex(value);
+		m_ingr4.SetUseIndex(value);
+		m_ingr5.SetUseIndex(value);
+		m_ingr6.SetUseIndex(value);
+		m_ingr7.SetUseIndex(value);
+		m_ingr8.SetUseIndex(value);
+		m_ingr9.SetUseIndex(value);
+		m_ingr10.SetUseIndex(value);
+		m_ingr11.SetUseIndex(value);
+		m_ingr12.SetUseIndex(value);
+		m_manuf1.UseFileId = value;
+		m_manuf2.UseFileId = value;
+		m_manuf3.UseFileId = value;
+		m_manuf4.UseFileId = value;
+		m_manuf5.UseFileId = value;
+		m_manuf6.UseFileId = value;
+		m_manuf7.UseFileId = value;
+		m_manuf8.UseFileId = value;
+		m_manuf9.UseFileId = value;
+		m_manuf10.UseFileId = value;
 	}
-	public string Field1Text
+	public string Field1Text()
 	{
-		get { return m_manuf1.Text; }
-		set { m_manuf1.Text = value; }
+		return m_manuf1.Text;
 	}
-	public string Field2Text
+	public void Field1Text(string value)
 	{
-		get { return m_manuf2.Text; }
-		set { m_manuf2.Text = value; }
+		m_manuf1.Text = value;
 	}
-	public string Field3Text
+	public string Field2Text()
 	{
-		get { return m_manuf3.Text; }
-		set { m_manuf3.Text = value; }
+		return m_manuf2.Text;
 	}
-	public string Field4Text
+	public void Field2Text(string value)
 	{
-		get { return m_manuf4.Text; }
-		set { m_manuf4.Text = value; }
+		m_manuf2.Text = value;
 	}
-	public string Field5Text
+	public string Field3Text()
 	{
-		get { return m_manuf5.Text; }
-		set { m_manuf5.Text = value; }
+		return m_manuf3.Text;
 	}
-	public string Field6Text
+	public void Field3Text(string value)
 	{
-		get { return m_manuf6.Text; }
-		set { m_manuf6.Text = value; }
+		m_manuf3.Text = value;
 	}
-	public string Field7Text
+	public string Field4Text()
 	{
-		get { return m_manuf7.Text; }
-		set { m_manuf7.Text = value; }
+		return m_manuf4.Text;
 	}
-	public string Field8Text
+	public void Field4Text(string value)
 	{
-		get { return m_manuf8.Text; }
-		set { m_manuf8.Text = value; }
+		m_manuf4.Text = value;
 	}
-	public string Field9Text
+	public string Field5Text()
 	{
-		get { return m_manuf9.Text; }
-		set { m_manuf9.Text = value; }
+		return m_manuf5.Text;
 	}
-	public string Field10Text
+	public void Field5Text(string value)
 	{
-		get { return m_manuf10.Text; }
-		set { m_manuf10.Text = value; }
+		m_manuf5.Text = value;
 	}
-	public string MemoTopText
+	public string Field6Text()
 	{
-		get { return m_txtProcedure.Text; }
-		set { m_txtProcedure.Text = value; }
+		return m_manuf6.Text;
 	}
-	public string MemoBottomText
+	public void Field6Text(string value)
 	{
-		get { return m_txtProcedures.Text; }
-		set { m_txtProcedures.Text = value; }
+		m_manuf6.Text = value;
+	}
+	public string Field7Text()
+	{
+		return m_manuf7.Text;
+	}
+	public void Field7Text(string value)
+	{
+		m_manuf7.Text = value;
+	}
+	public string Field8Text()
+	{
+		return m_manuf8.Text;
+	}
+	public void Field8Text(string value)
+	{
+		m_manuf8.Text = value;
+	}
+	public string Field9Text()
+	{
+		return m_manuf9.Text;
+	}
+	public void Field9Text(string value)
+	{
+		m_manuf9.Text = value;
+	}
+	public string Field10Text()
+	{
+		return m_manuf10.Text;
+	}
+	public void Field10Text(string value)
+	{
+		m_manuf10.Text = value;
+	}
+	public string MemoTopText()
+	{
+		return m_txtProcedure.Text;
+	}
+	public void MemoTopText(string value)
+	{
+		m_txtProcedure.Text = value;
+	}
+	public string MemoBottomText()
+	{
+		return m_txtProcedures.Text;
+	}
+	public void MemoBottomText(string value)
+	{
+		m_txtProcedures.Text = value;
 	}
 
 	public System.Data.SQLite.SQLiteConnection Connection = new System.Data.SQLite.SQLiteConnection();
@@ -220,22 +256,28 @@ public sealed partial class RecordEditor : UserControl
 	private void SetFields()
 	{
 		// With an empty prefix, the keys and field names set earlier are left as they are.
-		if (FieldPrefix != string.Empty)
+		if (FieldPrefix() != string.Empty)
 		{
 			// All twelve captions get a "_Manuf_" key, including ingr11 and ingr12, which sit
 			// above the notes boxes rather than over a dropdown.
 			for (int i = 1; i <= 12; i++)
 			{
-				((TextDisplayLabel)Controls.Find("ingr" + i.ToString("0"), false)[0]).SetLookupKey(FieldPrefix + "_Manuf_" + i.ToString("0"));
+				((TextDisplayLabel)Controls.Find("ingr" + i.ToString("0"), false)[0]).SetLookupKey(FieldPrefix() + "_Manuf_" + i.ToString("0"));
 			}
 			for (int i = 1; i <= 10; i++)
 			{
-				((DataComboBox)Controls.Find("manuf" + i.ToString("0"), false)[0]).DataFieldName = FieldPrefix + "_Manuf_" + i.ToString("0");
+				((DataComboBox)Controls.Find("manuf" + i.ToString("0"), false)[0]).DataFieldName = FieldPrefix() + "_Manuf_" + i.ToString("0");
 			}
 		}
 	}
 
 	public event ChangedHandler Changed;
+
+	public void AddChanged(ChangedHandler handler)
+	{
+		Changed += handler;
+	}
+
 	protected void OnChanged(EventArgs e)
 	{
 		if (Changed != null)

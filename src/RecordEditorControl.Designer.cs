@@ -2332,18 +2332,18 @@ public sealed class RecordEditorControl : UserControl
         label.SetFadeStep(10);
         label.BackColor = Color.Transparent;
         label.SetBorderColor(Color.Gray);
-        label.GetBorder().SetBottom(Color.Gray);
-        label.GetBorder().SetBottom(false);
-        label.GetBorder().SetBottom(1);
-        label.GetBorder().SetLeft(Color.Gray);
-        label.GetBorder().SetLeft(false);
-        label.GetBorder().SetLeft(1);
-        label.GetBorder().SetRight(Color.Gray);
-        label.GetBorder().SetRight(false);
-        label.GetBorder().SetRight(1);
-        label.GetBorder().SetTop(Color.Gray);
-        label.GetBorder().SetTop(false);
-        label.GetBorder().SetTop(1);
+        label.GetBorder().SetBottomColor(Color.Gray);
+        label.GetBorder().SetBottomVisible(false);
+        label.GetBorder().SetBottomWidth(1);
+        label.GetBorder().SetLeftColor(Color.Gray);
+        label.GetBorder().SetLeftVisible(false);
+        label.GetBorder().SetLeftWidth(1);
+        label.GetBorder().SetRightColor(Color.Gray);
+        label.GetBorder().SetRightVisible(false);
+        label.GetBorder().SetRightWidth(1);
+        label.GetBorder().SetTopColor(Color.Gray);
+        label.GetBorder().SetTopVisible(false);
+        label.GetBorder().SetTopWidth(1);
         label.SetBorderWidth(1);
         label.SetClickable(false);
         label.SetToggleable(false);
@@ -2503,6 +2503,11 @@ public sealed class RecordEditorControl : UserControl
             this.numero = numero;
             this.nouveau = nouveau;
             this.modifie = modifie;
+        }
+
+        public int fac()
+        {
+            return numero;
         }
     }
 

@@ -253,6 +253,11 @@ public sealed class RecordImagePicker : UserControl
             Changed(this, e);
     }
 
+    public void AddChanged(SelectionChangedHandler value)
+    {
+        Changed += value;
+    }
+
     #endregion
 
     #region Private PopUp Method

@@ -505,7 +505,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.recurrenceEndPicker.SetReadOnly(false);
 		this.recurrenceEndPicker.Size = new System.Drawing.Size(173, 35);
 		this.recurrenceEndPicker.TabIndex = 45;
-		this.recurrenceEndPicker.SetCustomFormat(StringTable.GetText(-399965365));
+		this.recurrenceEndPicker.SetCaption(StringTable.GetText(-399965365));
 		this.recurrenceEndPicker.SetValue(new System.DateTime(2010, 9, 10, 0, 0, 0, 0));
 		this.recurrenceEndPicker.AddValueChanged(new DatePicker.DateChangedHandler(this.RecurrenceEndPicker_ValueChanged));
 		//
@@ -592,7 +592,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.startDatePicker.SetReadOnly(false);
 		this.startDatePicker.Size = new System.Drawing.Size(230, 37);
 		this.startDatePicker.TabIndex = 1;
-		this.startDatePicker.SetCustomFormat(StringTable.GetText(-399822880));
+		this.startDatePicker.SetCaption(StringTable.GetText(-399822880));
 		this.startDatePicker.SetValue(new System.DateTime(2010, 9, 10, 0, 0, 0, 0));
 		//
 		//intervalGroupBox
@@ -776,27 +776,27 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		//
 		//recordEditor
 		//
-		this.recordEditor.FieldPrefix = "";
+		this.recordEditor.FieldPrefix("");
 		this.recordEditor.Dock = System.Windows.Forms.DockStyle.Fill;
-		this.recordEditor.Field1Text = "";
-		this.recordEditor.Field2Text = "";
-		this.recordEditor.Field3Text = "";
-		this.recordEditor.Field4Text = "";
-		this.recordEditor.Field5Text = "";
-		this.recordEditor.Field6Text = "";
-		this.recordEditor.Field7Text = "";
-		this.recordEditor.Field8Text = "";
-		this.recordEditor.Field9Text = "";
-		this.recordEditor.Field10Text = "";
-		this.recordEditor.MemoTopText = "";
-		this.recordEditor.MemoBottomText = "";
+		this.recordEditor.Field1Text("");
+		this.recordEditor.Field2Text("");
+		this.recordEditor.Field3Text("");
+		this.recordEditor.Field4Text("");
+		this.recordEditor.Field5Text("");
+		this.recordEditor.Field6Text("");
+		this.recordEditor.Field7Text("");
+		this.recordEditor.Field8Text("");
+		this.recordEditor.Field9Text("");
+		this.recordEditor.Field10Text("");
+		this.recordEditor.MemoTopText("");
+		this.recordEditor.MemoBottomText("");
 		this.recordEditor.Location = new System.Drawing.Point(0, 0);
 		this.recordEditor.Name = StringTable.GetText(-399879886);
-		this.recordEditor.IsReadOnly = false;
+		this.recordEditor.IsReadOnly(false);
 		this.recordEditor.Size = new System.Drawing.Size(492, 397);
 		this.recordEditor.TabIndex = 43;
 		this.recordEditor.Tag = 1;
-		this.recordEditor.UseFileIds = false;
+		this.recordEditor.UseFileIds(false);
 		//
 		//scheduledTab
 		//

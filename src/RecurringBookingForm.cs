@@ -97,7 +97,7 @@ public partial class RecurringBookingForm
 		this.attachmentPanel.RecordId = this.RecordId;
 		this.attachmentPanel.Tag = TypeContainer2.ReservedTypeTwo.GetAccessTag();
 		this.attachmentPanel.ReloadGrid(-1);
-		this.recordEditor.IsReadOnly = TypeContainer2.ReservedTypeTwo.IsReadOnlyUser();
+		this.recordEditor.IsReadOnly(TypeContainer2.ReservedTypeTwo.IsReadOnlyUser());
 		this.UpdateControlStates();
 
 		this.isLoading = false;
@@ -238,9 +238,9 @@ public partial class RecurringBookingForm
 		this.recurrenceGroupBox.Enabled = this.recurrenceCheckBox.Checked;
 
 		if (this.recurrenceUnitComboBox.SelectedIndex == 3) { // limité par date
-			this.recurrenceEndPicker.SetCustomFormat(StringTable.GetText(-399965551));
+			this.recurrenceEndPicker.SetCaption(StringTable.GetText(-399965551));
 		} else {
-			this.recurrenceEndPicker.SetCustomFormat(StringTable.GetText(-399965576));
+			this.recurrenceEndPicker.SetCaption(StringTable.GetText(-399965576));
 		}
 	}
 
@@ -290,18 +290,18 @@ public partial class RecurringBookingForm
 
 		this.multiPassButton.SetChecked(System.Convert.ToBoolean(this.session.GetValue(StringTable.GetText(-399832343))));
 
-		this.recordEditor.Field1Text = this.session.GetValue(StringTable.GetText(-399877284)).ToString();
-		this.recordEditor.Field2Text = this.session.GetValue(StringTable.GetText(-399877293)).ToString();
-		this.recordEditor.Field3Text = this.session.GetValue(StringTable.GetText(-399877338)).ToString();
-		this.recordEditor.Field4Text = this.session.GetValue(StringTable.GetText(-399877323)).ToString();
-		this.recordEditor.Field5Text = this.session.GetValue(StringTable.GetText(-399877368)).ToString();
-		this.recordEditor.Field6Text = this.session.GetValue(StringTable.GetText(-399877345)).ToString();
-		this.recordEditor.Field7Text = this.session.GetValue(StringTable.GetText(-399877358)).ToString();
-		this.recordEditor.Field8Text = this.session.GetValue(StringTable.GetText(-399877919)).ToString();
-		this.recordEditor.Field9Text = this.session.GetValue(StringTable.GetText(-399877900)).ToString();
-		this.recordEditor.Field10Text = this.session.GetValue(StringTable.GetText(-399877941)).ToString();
-		this.recordEditor.MemoTopText = this.session.GetValue(StringTable.GetText(-399877922)).ToString();
-		this.recordEditor.MemoBottomText = this.session.GetValue(StringTable.GetText(-399877971)).ToString();
+		this.recordEditor.Field1Text(this.session.GetValue(StringTable.GetText(-399877284)).ToString());
+		this.recordEditor.Field2Text(this.session.GetValue(StringTable.GetText(-399877293)).ToString());
+		this.recordEditor.Field3Text(this.session.GetValue(StringTable.GetText(-399877338)).ToString());
+		this.recordEditor.Field4Text(this.session.GetValue(StringTable.GetText(-399877323)).ToString());
+		this.recordEditor.Field5Text(this.session.GetValue(StringTable.GetText(-399877368)).ToString());
+		this.recordEditor.Field6Text(this.session.GetValue(StringTable.GetText(-399877345)).ToString());
+		this.recordEditor.Field7Text(this.session.GetValue(StringTable.GetText(-399877358)).ToString());
+		this.recordEditor.Field8Text(this.session.GetValue(StringTable.GetText(-399877919)).ToString());
+		this.recordEditor.Field9Text(this.session.GetValue(StringTable.GetText(-399877900)).ToString());
+		this.recordEditor.Field10Text(this.session.GetValue(StringTable.GetText(-399877941)).ToString());
+		this.recordEditor.MemoTopText(this.session.GetValue(StringTable.GetText(-399877922)).ToString());
+		this.recordEditor.MemoBottomText(this.session.GetValue(StringTable.GetText(-399877971)).ToString());
 
 		// récurrence originale
 		this.originalRecurrence = new Calendar2.ReminderStore.ReminderRule(Convert.ToBoolean(this.recurrenceCheckBox.Checked), Convert.ToInt32(this.recurrenceNumeric.Value), Convert.ToInt32(this.recurrenceUnitComboBox.SelectedIndex), this.recurrenceEndPicker.GetValue() == System.DBNull.Value ? System.DateTime.MinValue : System.Convert.ToDateTime(this.recurrenceEndPicker.GetValue()));
@@ -336,18 +336,18 @@ public partial class RecurringBookingForm
 
 		this.session.SetValue(StringTable.GetText(-399832343), this.multiPassButton.IsChecked());
 
-		this.session.SetValue(StringTable.GetText(-399877284), this.recordEditor.Field1Text);
-		this.session.SetValue(StringTable.GetText(-399877293), this.recordEditor.Field2Text);
-		this.session.SetValue(StringTable.GetText(-399877338), this.recordEditor.Field3Text);
-		this.session.SetValue(StringTable.GetText(-399877323), this.recordEditor.Field4Text);
-		this.session.SetValue(StringTable.GetText(-399877368), this.recordEditor.Field5Text);
-		this.session.SetValue(StringTable.GetText(-399877345), this.recordEditor.Field6Text);
-		this.session.SetValue(StringTable.GetText(-399877358), this.recordEditor.Field7Text);
-		this.session.SetValue(StringTable.GetText(-399877919), this.recordEditor.Field8Text);
-		this.session.SetValue(StringTable.GetText(-399877900), this.recordEditor.Field9Text);
-		this.session.SetValue(StringTable.GetText(-399877941), this.recordEditor.Field10Text);
-		this.session.SetValue(StringTable.GetText(-399877922), this.recordEditor.MemoTopText);
-		this.session.SetValue(StringTable.GetText(-399877971), this.recordEditor.MemoBottomText);
+		this.session.SetValue(StringTable.GetText(-399877284), this.recordEditor.Field1Text());
+		this.session.SetValue(StringTable.GetText(-399877293), this.recordEditor.Field2Text());
+		this.session.SetValue(StringTable.GetText(-399877338), this.recordEditor.Field3Text());
+		this.session.SetValue(StringTable.GetText(-399877323), this.recordEditor.Field4Text());
+		this.session.SetValue(StringTable.GetText(-399877368), this.recordEditor.Field5Text());
+		this.session.SetValue(StringTable.GetText(-399877345), this.recordEditor.Field6Text());
+		this.session.SetValue(StringTable.GetText(-399877358), this.recordEditor.Field7Text());
+		this.session.SetValue(StringTable.GetText(-399877919), this.recordEditor.Field8Text());
+		this.session.SetValue(StringTable.GetText(-399877900), this.recordEditor.Field9Text());
+		this.session.SetValue(StringTable.GetText(-399877941), this.recordEditor.Field10Text());
+		this.session.SetValue(StringTable.GetText(-399877922), this.recordEditor.MemoTopText());
+		this.session.SetValue(StringTable.GetText(-399877971), this.recordEditor.MemoBottomText());
 
 		this.session.SetValue(StringTable.GetText(-399817243), System.DateTime.Now);
 		this.session.SetValue(StringTable.GetText(-399940133), Calendar2.LayoutConstants.ComputeReminderDate(start, Convert.ToBoolean(this.oncePerDayRadioButton.Checked), Convert.ToInt32(this.intervalNumeric.Value), Convert.ToInt32(this.intervalUnitComboBox.SelectedIndex)));

@@ -1044,6 +1044,16 @@ public sealed partial class SettingsDialog : Form
             this.itemValue = itemValue;
         }
 
+        public string GetCaption()
+        {
+            return caption;
+        }
+
+        public string GetValue()
+        {
+            return itemValue;
+        }
+
         /// <summary>
         /// The combo shows ToString, so the list displays the resolved connection value rather than
         /// the caption.

@@ -30,6 +30,30 @@ public sealed partial class Dialogs
 
 		}
 
+		/// <summary>
+		/// Opens the export of a list: the columns of settingsXml to pick from, selectedXml picked
+		/// at first, rows of table with firstColumn leading each line, filtered by where and sorted
+		/// by orderBy (both without their keyword).
+		/// </summary>
+		public static void grw(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy)
+		{
+			ExportForm form = new ExportForm();
+			form.sourceDirectory = settingsXml;
+			form.initialText = selectedXml;
+			form.headerInfo = table;
+			form.outputPrefix = firstColumn;
+			form.extraInfo = where;
+			form.optionalInfo = orderBy;
+			form.ShowDialog();
+			form.Dispose();
+		}
+
+		public static void ShowExport(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void PrintList(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void Show(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void ShowReport(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void ExportExcel(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+
 	}
 	public sealed class ReservedDialogD
 	{
@@ -37,6 +61,14 @@ public sealed partial class Dialogs
 		public ReservedDialogD()
 		{
 
+		}
+
+		/// <summary>
+		/// The data folder settings; true when they were confirmed.
+		/// </summary>
+		public static bool grx()
+		{
+			return Calendar2.DataStore.ShowSettingsDialog();
 		}
 	}
 	public sealed class ReservedDialogE
@@ -59,6 +91,25 @@ public sealed partial class Dialogs
 			Sort, // Sortir
 			Query
 		}
+
+		/// <summary>
+		/// Edits the keyword columns, the sort order or the query of a list, stored under section
+		/// for the columns of settingsXml; true once they were saved.
+		/// </summary>
+		public static bool ShowOptions(SearchMode mode, string section, string settingsXml)
+		{
+			SearchOptionsDialog dialog = new SearchOptionsDialog();
+			dialog.Mode = mode;
+			dialog.settingSection = section;
+			dialog.currentValue = settingsXml;
+			bool saved = dialog.ShowDialog() == DialogResult.OK;
+			dialog.Dispose();
+			return saved;
+		}
+
+		public static bool ShowEditor(SearchMode mode, string section, string settingsXml) { return ShowOptions(mode, section, settingsXml); }
+		public static bool grz(SearchMode mode, string section, string settingsXml) { return ShowOptions(mode, section, settingsXml); }
+		public static bool ShowSearch(SearchMode mode, string section, string settingsXml) { return ShowOptions(mode, section, settingsXml); }
 	}
 	public sealed class FilterOptionsHost
 	{
@@ -73,6 +124,11 @@ public sealed partial class Dialogs
 			Keyword, // Keyword
 			Sort, // Sortir
 			Query
+		}
+
+		public static bool PerformRequest(FilterMode mode, string section, string settingsXml)
+		{
+			return SearchOptionsHost.ShowOptions((SearchOptionsHost.SearchMode)mode, section, settingsXml);
 		}
 	}
 	public sealed class SplashScreen : IDisposable
@@ -340,10 +396,10 @@ public sealed partial class Dialogs
 			string Result = string.Empty;
 
 			ChoiceForm oSpesifikLokasi = new ChoiceForm();
-			oSpesifikLokasi.Width2 = Width;
+			oSpesifikLokasi.SelectedIndex = Width;
 			if (oSpesifikLokasi.ShowDialog() == DialogResult.OK)
 			{
-				Result = oSpesifikLokasi.TextBox1.Text;
+				Result = oSpesifikLokasi.PasswordBox.Text;
 			}
 			oSpesifikLokasi.Dispose();
 

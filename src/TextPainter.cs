@@ -63,6 +63,26 @@ public static class TextPainter
 	}
 
 	/// <summary>
+	/// Text at a point kept padding pixels away from the side it is aligned to (no shift when
+	/// centred).
+	/// </summary>
+	public static void DrawText(Graphics g, string text, int padding, Font font, Color color, Color shadowColor, int shadowOffset, Point point, GfxLib.TTextAligment alignment, TextRenderingHint hint, StringTrimming trimming)
+	{
+		ContentAlignment contentAlignment = ContentAlignment.MiddleCenter;
+		if (alignment == GfxLib.TTextAligment.Left)
+		{
+			contentAlignment = ContentAlignment.MiddleLeft;
+			point.X += padding;
+		}
+		else if (alignment == GfxLib.TTextAligment.Right)
+		{
+			contentAlignment = ContentAlignment.MiddleRight;
+			point.X -= padding;
+		}
+		TextPainter.DrawText(g, text, font, color, shadowColor, shadowOffset, point, contentAlignment, hint, trimming);
+	}
+
+	/// <summary>
 	/// Fills rect with brush and outlines it in borderColor when borderWidth is above 0.
 	/// </summary>
 	public static void DrawRectangle(Graphics g, Rectangle rect, Brush brush, Color borderColor, int borderWidth)

@@ -338,6 +338,12 @@ public sealed class LineEntryForm : System.Windows.Forms.Form
 	{
 		InitializeComponent();
 	}
+
+	/// <summary>
+	/// The text box of the line, under the two names its callers use.
+	/// </summary>
+	public System.Windows.Forms.TextBox InputBox { get { return inputBox; } }
+	public System.Windows.Forms.TextBox TextBox1 { get { return inputBox; } }
 	#region Events
 	void btnAnnuler_Click(object sender, System.EventArgs e)
 	{

@@ -273,6 +273,27 @@ namespace CommonLib
         }
         public sealed class SizeHint
         {
+            /// <summary>
+            /// Replaces the items with the lines of the file, one item a line.
+            /// </summary>
+            public static void nqd(ListBox.ObjectCollection items, string fileName)
+            {
+                items.Clear();
+                items.AddRange(System.IO.File.ReadAllLines(fileName, System.Text.Encoding.Default));
+            }
+
+            /// <summary>
+            /// Writes the items to the file, one item a line.
+            /// </summary>
+            public static void nqc(ListBox.ObjectCollection items, string fileName)
+            {
+                string[] lines = new string[items.Count];
+                for (int i = 0; i < items.Count; i++)
+                {
+                    lines[i] = items[i].ToString();
+                }
+                System.IO.File.WriteAllLines(fileName, lines, System.Text.Encoding.Default);
+            }
         }
         public sealed class AnchorHint
 		{

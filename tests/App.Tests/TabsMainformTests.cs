@@ -127,3 +127,62 @@ public class TabsMainformImageTickerTests
 		}
 	}
 }
+
+[Collection("Windows Forms")]
+public class TabsMainformTabsCtrlTests
+{
+	[Fact]
+	public void ClickOnATabSelectsItAndRaisesTheChange()
+	{
+		using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+		{
+			SmartTabsControls.TabsCtrl tabs = new SmartTabsControls.TabsCtrl();
+			tabs.Size = new System.Drawing.Size(300, 20);
+			for (int i = 0; i < 3; i++)
+			{
+				TabStyle tab = new TabStyle();
+				tab.SetKey("k" + i);
+				tab.SetText("Tab " + i);
+				tabs.TabItems().Add(tab);
+			}
+			form.Controls.Add(tabs);
+			int changes = 0;
+			tabs.AddSelectedIndexChanged((s, e) => changes++);
+			form.Show();
+
+			typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.Invoke(tabs, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 150, 5, 0) });
+
+			Assert.Equal(1, tabs.SelectedIndex());
+			Assert.Equal(1, changes);
+			Assert.Equal(2, tabs.FindTabIndexByName("k2"));
+			Assert.Equal(-1, tabs.FindTabIndexByName("none"));
+		}
+	}
+
+	[Fact]
+	public void FixedWidthTabsScrollWithTheArrowButtons()
+	{
+		using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+		{
+			SmartTabsControls.TabsCtrl tabs = new SmartTabsControls.TabsCtrl();
+			tabs.Size = new System.Drawing.Size(300, 20);
+			tabs.FixedTabWidth(70);
+			for (int i = 0; i < 6; i++)
+			{
+				TabStyle tab = new TabStyle();
+				tab.SetText("Tab " + i);
+				tabs.TabItems().Add(tab);
+			}
+			form.Controls.Add(tabs);
+			form.Show();
+			Assert.False(tabs.CanScrollLeft());
+			Assert.True(tabs.CanScrollRight());
+
+			typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.Invoke(tabs, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 295, 5, 0) });
+
+			Assert.True(tabs.CanScrollLeft());
+		}
+	}
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// A one-line text field of a record form; see FieldTextBox.
+/// </summary>
+public sealed class InfoTextBox : FieldTextBox
+{
+}
