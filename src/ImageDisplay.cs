@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -180,9 +179,6 @@ public partial class ImageDisplay : UserControl
     // The callers' names for the image.
     public void SetImage(Bitmap value) { SetImageMaster(value); }
     public void Picture(Bitmap value) { SetImageMaster(value); }
-    public void apz(Bitmap value) { SetImageMaster(value); }
-    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public Bitmap NavigationImage { get { return GetImageMaster(); } set { SetImageMaster(value); } }
 
     // The callers' names for ImageCanAnimate.
     public void SetImage(bool value) { SetImageCanAnimate(value); }
@@ -191,9 +187,6 @@ public partial class ImageDisplay : UserControl
     public void SetBlink(bool value) { SetImageCanAnimate(value); }
     public void SetBlinking(bool value) { SetImageCanAnimate(value); }
     public void SetImageAnimate(bool value) { SetImageCanAnimate(value); }
-    public void apz(bool value) { SetImageCanAnimate(value); }
-    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public bool NavigationVisible { get { return GetImageCanAnimate(); } set { SetImageCanAnimate(value); } }
 
     // The callers' names for the blink interval.
     public void SetImage(int value) { SetTransitionAngle(value); }
@@ -201,9 +194,6 @@ public partial class ImageDisplay : UserControl
     public void SetAnimationInterval(int value) { SetTransitionAngle(value); }
     public void SetBlinkInterval(int value) { SetTransitionAngle(value); }
     public void SetImageInterval(int value) { SetTransitionAngle(value); }
-    public void apz(int value) { SetTransitionAngle(value); }
-    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public int NavigationWidth { get { return GetTransitionAngle(); } set { SetTransitionAngle(value); } }
 
     // The callers' names for the blink-phase tint (the first of the two tints they set).
     public void SetBrightness(int value) { SetTransitionOpacityColored(value); }
@@ -211,9 +201,6 @@ public partial class ImageDisplay : UserControl
     public void SetMinAngle(int value) { SetTransitionOpacityColored(value); }
     public void SetOffsetX(int value) { SetTransitionOpacityColored(value); }
     public void SetStartAngle(int value) { SetTransitionOpacityColored(value); }
-    public void aqb(int value) { SetTransitionOpacityColored(value); }
-    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public int FitIn { get { return GetTransitionOpacityColored(); } set { SetTransitionOpacityColored(value); } }
 
     // The callers' names for the disabled tint (the second).
     public void SetContrast(int value) { SetTransitionOpacity(value); }
@@ -221,11 +208,7 @@ public partial class ImageDisplay : UserControl
     public void SetMaxAngle(int value) { SetTransitionOpacity(value); }
     public void SetOffsetY(int value) { SetTransitionOpacity(value); }
     public void SetEndAngle(int value) { SetTransitionOpacity(value); }
-    public void aqa(int value) { SetTransitionOpacity(value); }
-    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public int MaximumWidth { get { return GetTransitionOpacity(); } set { SetTransitionOpacity(value); } }
 
     // The callers' names for the opacity.
     public void SetOpacity(int value) { SetTransitionGrayscale(value); }
-    public void aqc(int value) { SetTransitionGrayscale(value); }
 }
