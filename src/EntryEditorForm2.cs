@@ -308,10 +308,10 @@ public sealed class EntryEditorForm2 : Form
 		optionComboBox.SetSelectedIndex(ReportMailer.Defaults.DefaultValues.ThirdCode);
 		customFilterTextBox.Text=ReportMailer.Defaults.DefaultValues.FirstNote;
 		
-		itemEditor.SourceXml(dataPath);
-		itemEditor.RulesXml(ReportMailer.Defaults.DefaultValues.SecondNote);
+		itemEditor.SourceXml = dataPath;
+		itemEditor.RulesXml = ReportMailer.Defaults.DefaultValues.SecondNote;
 		
-		itemEditor.ExtraCondition(ReservedContainer.ReservedMarker.GetClause());
+		itemEditor.ExtraCondition = ReservedContainer.ReservedMarker.GetClause();
 				
 		itemEditor.LoadItems();
 	}	
@@ -357,7 +357,7 @@ public sealed class EntryEditorForm2 : Form
 		// shows.
 		itemEditor.SerializeRules();
 		
-		ReportMailer.Defaults.DefaultValues.SecondNote=itemEditor.RulesXml();
+		ReportMailer.Defaults.DefaultValues.SecondNote=itemEditor.RulesXml;
 	}	
 	/// <summary>
 	/// Builds the clause from the saved defaults, one fragment per field that is set. Empty text,
@@ -452,7 +452,7 @@ public sealed class EntryEditorForm2 : Form
 		else recordGrid.LookupValue(string.Empty);
 		
 		if(reportTypeList.SelectedIndex()==2)
-		recordGrid.ExtraFilter(itemEditor.RulesXml());	
+		recordGrid.ExtraFilter(itemEditor.RulesXml);	
 		else recordGrid.ExtraFilter(string.Empty);
 		
 		recordGrid.RefreshRows(recordGrid.SelectionCount());
@@ -2073,16 +2073,16 @@ public sealed class EntryEditorForm2 : Form
 		// itemEditor
 		//
 		itemEditor.BackColor=SystemColors.Control;
-		itemEditor.KeyName(string.Empty);
-		itemEditor.FilterText(string.Empty);
+		itemEditor.KeyName = string.Empty;
+		itemEditor.FilterText = string.Empty;
 		itemEditor.Dock=DockStyle.Fill;
 		itemEditor.Location=new Point(5,5);
 		itemEditor.Name=StringTable.GetText(-399852440);
 		itemEditor.Size=new Size(655,177);
-		itemEditor.ExtraCondition(string.Empty);
+		itemEditor.ExtraCondition = string.Empty;
 		itemEditor.TabIndex=1;
-		itemEditor.SourceXml(string.Empty);
-		itemEditor.RulesXml(string.Empty);
+		itemEditor.SourceXml = string.Empty;
+		itemEditor.RulesXml = string.Empty;
 		itemEditor.AddChanged(new ItemEditorPanel.ChangedHandler(OnFilterChanged));
 		//
 		// customTab

@@ -154,14 +154,14 @@ public sealed class SearchOptionsDialog : Form
 	}
 	private void LoadQuerySettings()
 	{
-		this.queryEditor.SourceXml(this.currentValue);
-		this.queryEditor.RulesXml(SettingsStore2.GetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815362), this.queryDefault));
+		this.queryEditor.SourceXml = this.currentValue;
+		this.queryEditor.RulesXml = SettingsStore2.GetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815362), this.queryDefault);
 		this.queryEditor.LoadItems();
 	}
 	private void SaveQuerySettings()
 	{
 		this.queryEditor.SerializeRules();
-		SettingsStore2.SetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815362), this.queryEditor.RulesXml());
+		SettingsStore2.SetStringValue(AppConfig.PendingId, this.settingSection, StringTable.GetText(-399815362), this.queryEditor.RulesXml);
 	}
 	protected override void Dispose(bool disposing)
 	{
@@ -294,8 +294,8 @@ public sealed class SearchOptionsDialog : Form
 		this.queryEditor.Name = StringTable.GetText(-399818100);
 		this.queryEditor.Size = new System.Drawing.Size(777, 417);
 		this.queryEditor.TabIndex = 0;
-		this.queryEditor.SourceXml(string.Empty);
-		this.queryEditor.RulesXml(string.Empty);
+		this.queryEditor.SourceXml = string.Empty;
+		this.queryEditor.RulesXml = string.Empty;
 		this.sortTab.Controls.Add(this.sortPanel);
 		this.sortTab.Location = new System.Drawing.Point(0, 0);
 		this.sortTab.Name = StringTable.GetText(-399815387);
