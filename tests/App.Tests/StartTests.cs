@@ -49,3 +49,29 @@ public class StartDataFolderTests
 		System.IO.Directory.Delete(root, true);
 	}
 }
+
+public class StartDialogTests
+{
+	private static T Field<T>(object form, string name)
+	{
+		return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+	}
+
+	[Fact]
+	public void NoticeShowsTheDataFolderAndKeepsItsDontShowChoiceThroughOk()
+	{
+		NoticeDialog dialog = new NoticeDialog();
+		dialog.Show();
+		Assert.Equal(PathService.GetFolderWithSubfolders(), Field<GradientLabel>(dialog, "pathLabel").Text);
+		Field<System.Windows.Forms.CheckBox>(dialog, "dontShowCheckBox").Checked = true;
+		Field<System.Windows.Forms.Button>(dialog, "okButton").PerformClick();
+		dialog.Dispose();
+
+		NoticeDialog again = new NoticeDialog();
+		again.Show();
+		Assert.True(Field<System.Windows.Forms.CheckBox>(again, "dontShowCheckBox").Checked);
+		Field<System.Windows.Forms.CheckBox>(again, "dontShowCheckBox").Checked = false;
+		Field<System.Windows.Forms.Button>(again, "okButton").PerformClick();
+		again.Dispose();
+	}
+}
