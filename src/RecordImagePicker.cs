@@ -909,3 +909,25 @@ public sealed class RecordImagePicker : UserControl
         this.PerformLayout();
     }
 }
+
+/// <summary>
+/// The picker's properties in the call form of the forms that set them as X(value) and read them
+/// as X() (EntryEditorForm2).
+/// </summary>
+public static class RecordImagePickerCalls
+{
+    public static void ButtonSpacing(this RecordImagePicker picker, int value) { picker.ButtonSpacing = value; }
+    public static void IsEditable(this RecordImagePicker picker, bool value) { picker.IsEditable = value; }
+    public static void DetailFont(this RecordImagePicker picker, Font value) { picker.DetailFont = value; }
+    public static void AccentColor(this RecordImagePicker picker, Color value) { picker.AccentColor = value; }
+    public static void SelectedIndex(this RecordImagePicker picker, int value) { picker.SelectedIndex = value; }
+    public static int SelectedIndex(this RecordImagePicker picker) { return picker.SelectedIndex; }
+    public static void IsCollapsed(this RecordImagePicker picker, bool value) { picker.IsCollapsed = value; }
+    public static void NameFont(this RecordImagePicker picker, Font value) { picker.NameFont = value; }
+    public static void ShowPrevButton(this RecordImagePicker picker, bool value) { picker.ShowPrevButton = value; }
+    public static void ShowClearButton(this RecordImagePicker picker, bool value) { picker.ShowClearButton = value; }
+    public static void ShowDetails(this RecordImagePicker picker, bool value) { picker.ShowDetails = value; }
+    public static void ShowNextButton(this RecordImagePicker picker, bool value) { picker.ShowNextButton = value; }
+    public static void ShowBorder(this RecordImagePicker picker, bool value) { picker.ShowBorder = value; }
+    public static void ShowPhoto(this RecordImagePicker picker, bool value) { picker.ShowPhoto = value; }
+}

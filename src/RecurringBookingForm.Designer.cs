@@ -843,16 +843,16 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		//
 		//attachmentPanel
 		//
-		this.attachmentPanel.IsNewRecord = false;
+		this.attachmentPanel.IsNewRecord(false);
 		this.attachmentPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
 		this.attachmentPanel.Location = new System.Drawing.Point(0, 185);
 		this.attachmentPanel.Name = StringTable.GetText(-399878623);
-		this.attachmentPanel.IsReadOnly = false;
-		this.attachmentPanel.IsAllRecords = false;
+		this.attachmentPanel.IsReadOnly(false);
+		this.attachmentPanel.IsAllRecords(false);
 		this.attachmentPanel.Size = new System.Drawing.Size(492, 212);
 		this.attachmentPanel.TabIndex = 17;
 		this.attachmentPanel.Tag = 1;
-		this.attachmentPanel.TitleText = StringTable.GetText(-399878607);
+		this.attachmentPanel.TitleText(StringTable.GetText(-399878607));
 		//
 		//RecurringBookingForm
 		//

@@ -68,7 +68,10 @@ public sealed partial class Dialogs
 		/// </summary>
 		public static bool grx()
 		{
-			return Calendar2.DataStore.ShowSettingsDialog();
+			SettingsForm2 form = new SettingsForm2();
+			bool confirmed = form.ShowDialog() == DialogResult.OK;
+			form.Dispose();
+			return confirmed;
 		}
 	}
 	public sealed class ReservedDialogE
