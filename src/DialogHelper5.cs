@@ -204,15 +204,29 @@ public sealed partial class DialogHelper5
 
     }
 
+    /// <summary>
+    /// Whether rows of a table still name a service record in one of their columns.
+    /// </summary>
+    private static bool IsNamedIn(string table, string column, int workID)
+    {
+        using (System.Data.SQLite.SQLiteCommand command = new System.Data.SQLite.SQLiteCommand("SELECT COUNT(*) FROM " + table + " WHERE " + column + " = @id", DatabaseHelper.ConnectionHolder.Connection))
+        {
+            command.Parameters.AddWithValue("@id", workID);
+            return Convert.ToInt32(command.ExecuteScalar()) > 0;
+        }
+    }
+
+    /// <summary>
+    /// The service records that items name as their supplier.
+    /// </summary>
     public sealed partial class ReservedBlock
     {
-        /// <summary>
-        /// Whether a record of the open file still names this service record as its supplier.
-        /// </summary>
         public static bool ezg(int workID)
         {
-            return DatabaseHelper.QueryRunner.Count(StringTable.GetText(-399819440), StringTable.GetText(-399877390) + StringTable.GetText(-399813939) + workID.ToString()) > 0;
+            return IsNamedIn(StringTable.GetText(-399873899), StringTable.GetText(-399877390), workID);
         }
+
+        public static bool Contains(int workID) { return ezg(workID); }
     }
 
     public sealed class LookupTables
@@ -405,8 +419,15 @@ public sealed partial class DialogHelper5
         }
     }
 
+    /// <summary>
+    /// The service records that warranties name as their supplier.
+    /// </summary>
     public sealed class ReservedScope
     {
+        public static bool Contains(int workID)
+        {
+            return IsNamedIn(DialogService.GetAppTitle(), StringTable.GetText(-399891808), workID);
+        }
     }
 
     public sealed class Containers
