@@ -5,7 +5,7 @@ using System.Globalization;
 /// Asks the product's service for the latest published version. The service's reply holds the
 /// version number on its first line and the download address on the second.
 /// </summary>
-public sealed class ActivationService
+public sealed partial class ActivationService
 {
     public struct ActivationResult
     {

@@ -4,7 +4,7 @@ using System.Globalization;
 /// <summary>
 /// Product details handed over once by Program.Main and read by the rest of the program.
 /// </summary>
-public static class AppInfo
+public static partial class AppInfo
 {
     public static string ServiceAddress = string.Empty;
     public static string ProductName = string.Empty;

@@ -234,10 +234,10 @@ public sealed partial class DialogHelper5
         public static string DefaultLabel = StringTable.GetText(-399873887);
 
         /// <summary>
-        /// The settings XML of the service record columns that the lists, the export and the
-        /// import mapping read: one row per FullKeyList column with its key, its text, its SQL
-        /// expression (the column itself) and the flags that let it be imported and exported.
-        /// Every kind has the same columns.
+        /// The settings XML of the service record columns that the lists, the searches, the export
+        /// and the import mapping read: one row per FullKeyList column with its key, its text, its
+        /// SQL expression (the column itself) and the flags that offer it to the keyword search,
+        /// sort, query, import and export. Every kind has the same columns.
         /// </summary>
         public static string ezi(CodeTables.ServiceKinds.ServiceKind kind)
         {
@@ -246,11 +246,13 @@ public sealed partial class DialogHelper5
             columns.Columns.Add(StringTable.GetText(-399805287));
             columns.Columns.Add(StringTable.GetText(-399814215));
             columns.Columns.Add(StringTable.GetText(-399814629));
-            columns.Columns.Add(StringTable.GetText(-399813420), typeof(bool));
-            columns.Columns.Add(StringTable.GetText(-399813104), typeof(bool));
+            foreach (int flag in new int[] { -399815337, -399815387, -399815362, -399813420, -399813104 })
+            {
+                columns.Columns.Add(StringTable.GetText(flag), typeof(bool));
+            }
             foreach (string column in FullKeyList.Keys)
             {
-                columns.Rows.Add(column, column, column, true, true);
+                columns.Rows.Add(column, column, column, true, true, true, true, true);
             }
             string xml = settings.GetXml();
             settings.Dispose();

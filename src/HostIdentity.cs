@@ -18,4 +18,13 @@ public sealed class HostIdentity
         string hex = BitConverter.ToString(hash).Replace("-", string.Empty);
         return hex.Substring(0, 5) + "-" + hex.Substring(5, 5) + "-" + hex.Substring(10, 5) + "-" + hex.Substring(15, 5);
     }
+
+    /// <summary>
+    /// The fields that a key made for this host carries, read from the host's id the way
+    /// LicenseCodec reads a key.
+    /// </summary>
+    public static string hgg(string hostId)
+    {
+        return LicenseCodec.DecodeCodeFields(hostId, false);
+    }
 }
