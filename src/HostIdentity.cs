@@ -20,11 +20,17 @@ public sealed class HostIdentity
     }
 
     /// <summary>
-    /// The fields that a key made for this host carries, read from the host's id the way
-    /// LicenseCodec reads a key.
+    /// The fields that a key made for this host carries, in the layout LicenseCodec decodes a key
+    /// into: the product's two-digit prefix and four digits of the host id as the version, the
+    /// next five digits as the value. A hexadecimal digit counts as its value modulo 10.
     /// </summary>
     public static string hgg(string hostId)
     {
-        return LicenseCodec.DecodeCodeFields(hostId, false);
+        string digits = string.Empty;
+        foreach (char c in hostId.Replace("-", string.Empty))
+        {
+            digits = digits + (Convert.ToInt32(c.ToString(), 16) % 10).ToString();
+        }
+        return StringTable.GetText(-399937754) + AppInfo.ServiceAddress.Substring(0, 2) + digits.Substring(0, 4) + StringTable.GetText(-399937629) + digits.Substring(4, 5) + StringTable.GetText(-399937761) + StringTable.GetText(-399938306) + StringTable.GetText(-399938339);
     }
 }
