@@ -177,7 +177,7 @@ public sealed partial class RecurringBookingForm : System.Windows.Forms.Form
 		this.multiPassButton.SetImageLocation(new System.Drawing.Point(0, 0));
 		this.multiPassButton.Location = new System.Drawing.Point(5, 2);
 		this.multiPassButton.Name = StringTable.GetText(-399944704);
-		this.multiPassButton.SetFlat(false);
+		this.multiPassButton.SetShowText(false);
 		this.multiPassButton.Size = new System.Drawing.Size(16, 16);
 		this.multiPassButton.SetToggle(true);
 		this.multiPassButton.TabIndex = 232;
