@@ -59,7 +59,7 @@ public sealed partial class ColumnMappingDialog : Form
         encodingComboBox.SelectedIndex = 4;
         UpdateControls();
         LoadSourceFile();
-        // Setting the separator raises TextChanged, which fills the grid, the standard fields and
+        // Setting the separator raises SelectedIndexChanged, which fills the grid, the standard fields and
         // the mappings. It must run after LoadSourceFile, because those steps read
         // sourceFile.fis[0].
         separatorComboBox.SelectedIndex = 2;
@@ -746,7 +746,7 @@ public sealed partial class ColumnMappingDialog : Form
         separatorComboBox.Name = StringTable.GetText(-399813087);
         separatorComboBox.Size = new Size(219, 22);
         separatorComboBox.TabIndex = 95;
-        separatorComboBox.TextChanged += OnSeparatorChanged;
+        separatorComboBox.SelectedIndexChanged += OnSeparatorChanged;
         separatorLabel.AutoSize = true;
         separatorLabel.FlatStyle = FlatStyle.System;
         separatorLabel.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);

@@ -35,7 +35,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.sourceData.Load(FilePath, System.Text.Encoding.Default);
 		previewList.Items.AddRange(this.sourceData.GetItems());
 
-		// Setting the index raises TextChanged, which builds the grid and the field lists; the
+		// Setting the index raises SelectedIndexChanged, which builds the grid and the field lists; the
 		// record count below reads the grid, so it must come after this.
 		separatorComboBox.SelectedIndex = 2;
 
@@ -822,7 +822,7 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		this.separatorComboBox.Name = StringTable.GetText(-399813087);
 		this.separatorComboBox.Size = new System.Drawing.Size(219, 22);
 		this.separatorComboBox.TabIndex = 95;
-		this.separatorComboBox.TextChanged += new System.EventHandler(this.separatorComboBox_TextChanged);
+		this.separatorComboBox.SelectedIndexChanged += new System.EventHandler(this.separatorComboBox_TextChanged);
 
 		// 
 		// lblSeparateSign

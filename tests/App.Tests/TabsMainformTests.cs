@@ -186,3 +186,31 @@ public class TabsMainformTabsCtrlTests
 		}
 	}
 }
+
+[Collection("Windows Forms")]
+public class TabsMainformMainFormTests
+{
+	[Fact]
+	public void MainFormOpensWithItsTabsAndAClickOnATabSwitchesThePage()
+	{
+		using (MainForm form = new MainForm())
+		{
+			form.Show();
+			using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(form.Width, form.Height))
+			{
+				form.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, form.Width, form.Height));
+			}
+			SmartTabsControls.TabsPanels mainTabs = (SmartTabsControls.TabsPanels)typeof(MainForm).GetField("mainTabs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+			Assert.Equal(2, mainTabs.GetTabCount());
+			Assert.Equal(0, mainTabs.GetSelectedIndex());
+			Assert.True(mainTabs.GetTabs().GetTab(0).Visible);
+
+			typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.Invoke(mainTabs, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 150, 10, 0) });
+
+			Assert.Equal(1, mainTabs.GetSelectedIndex());
+			Assert.True(mainTabs.GetTabs().GetTab(1).Visible);
+			Assert.False(mainTabs.GetTabs().GetTab(0).Visible);
+		}
+	}
+}
