@@ -106,12 +106,17 @@ public class ReportsMailReportTests : IDisposable
 	}
 
 	[Fact]
-	public void ExportWritesTheLayoutFilledWithTheFilteredRowsAndTheParameters()
+	public void TheReportIsFilledWithTheLayoutTheFilteredRowsAndTheParameters()
 	{
-		string file = folder.Folder + "out.pdf";
-		ReportDialogs.ExportDocument("Stock", ReportsMailReportFolder.Describe("Stock"), file, Export2.FileFormat.Pdf, false);
+		FastReport.Report report = new FastReport.Report();
+		ReportDialogs.ShowReportDocument(report, ReportsMailReportFolder.Describe("Stock"), string.Empty);
+		foreach (Form preview in Application.OpenForms.OfType<Form>().Where(form => form.Text == "Stock list").ToArray())
+			preview.Dispose();
+		string file = folder.Folder + "out.txt";
+		report.Export(new FastReport.Export.Pdf.PDFExport(), file);
 
 		string text = File.ReadAllText(file);
+		Assert.EndsWith("stock.frx", report.FileName);
 		Assert.StartsWith("Stock list", text);
 		Assert.True(text.Contains("currency=EUR"));
 		Assert.True(text.IndexOf("Lathe") < text.IndexOf("Drill"));
