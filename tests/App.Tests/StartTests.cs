@@ -1,3 +1,5 @@
+using System;
+using System.Windows.Forms;
 using Xunit;
 
 public class StartUpdateCheckTests
@@ -52,26 +54,125 @@ public class StartDataFolderTests
 
 public class StartDialogTests
 {
-	private static T Field<T>(object form, string name)
-	{
-		return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-	}
-
 	[Fact]
 	public void NoticeShowsTheDataFolderAndKeepsItsDontShowChoiceThroughOk()
 	{
 		NoticeDialog dialog = new NoticeDialog();
 		dialog.Show();
-		Assert.Equal(PathService.GetFolderWithSubfolders(), Field<GradientLabel>(dialog, "pathLabel").Text);
-		Field<System.Windows.Forms.CheckBox>(dialog, "dontShowCheckBox").Checked = true;
-		Field<System.Windows.Forms.Button>(dialog, "okButton").PerformClick();
+		Assert.Equal(PathService.GetFolderWithSubfolders(), StartForms.Field<GradientLabel>(dialog, "pathLabel").Text);
+		StartForms.Field<System.Windows.Forms.CheckBox>(dialog, "dontShowCheckBox").Checked = true;
+		StartForms.Field<System.Windows.Forms.Button>(dialog, "okButton").PerformClick();
 		dialog.Dispose();
 
 		NoticeDialog again = new NoticeDialog();
 		again.Show();
-		Assert.True(Field<System.Windows.Forms.CheckBox>(again, "dontShowCheckBox").Checked);
-		Field<System.Windows.Forms.CheckBox>(again, "dontShowCheckBox").Checked = false;
-		Field<System.Windows.Forms.Button>(again, "okButton").PerformClick();
+		Assert.True(StartForms.Field<System.Windows.Forms.CheckBox>(again, "dontShowCheckBox").Checked);
+		StartForms.Field<System.Windows.Forms.CheckBox>(again, "dontShowCheckBox").Checked = false;
+		StartForms.Field<System.Windows.Forms.Button>(again, "okButton").PerformClick();
 		again.Dispose();
+	}
+}
+
+public class StartLicenceTests
+{
+	[Fact]
+	public void ActivationFormDoesNotTakeAWrongKeyAndTheDemoStays()
+	{
+		AppInfo.Initialize("a", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
+		string saved = LicenseCheck.LoadKey();
+		ActivationForm form = new ActivationForm();
+		StartForms.Field<MaskedTextBox>(form, "workstationTextBox").Text = "ABCDE-FGHIJ-KLMNO-PQRST";
+		try
+		{
+			StartForms.Call(form, "OnKeepStationClick");
+		}
+		catch (System.Reflection.TargetInvocationException)
+		{
+		}
+		form.Dispose();
+		bool registered;
+		try
+		{
+			registered = AppInfo.IsRegistered();
+		}
+		catch (Exception)
+		{
+			registered = false;
+		}
+		Assert.False(registered);
+		Assert.Equal(saved, LicenseCheck.LoadKey());
+		Assert.NotEqual("ABCDE-FGHIJ-KLMNO-PQRST", ResolutionCatalog.Label);
+	}
+}
+
+public class StartWindowTests
+{
+	[Fact]
+	public void UpdateCheckFromTheMenuFindsNoNewerVersionWhenTheServiceDoesNotAnswer()
+	{
+		AppInfo.Initialize("a", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
+		string title = null;
+		bool downloadOffered = true;
+		int ticks = 0;
+		Timer timer = new Timer();
+		timer.Interval = 200;
+		timer.Tick += delegate
+		{
+			ticks++;
+			foreach (Form form in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+			{
+				ResultDialog dialog = form as ResultDialog;
+				if (dialog != null && (StartForms.Field<Panel>(dialog, "resultPanel").Visible || ticks > 100))
+				{
+					title = StartForms.Field<GradientLabel>(dialog, "titleLabel").Text;
+					downloadOffered = StartForms.Field<GlowButton>(dialog, "downloadButton").Visible;
+					StartForms.Field<Button>(dialog, "closeButton").PerformClick();
+				}
+			}
+		};
+		timer.Start();
+		ActivationService.ActivationResult result = default(ActivationService.ActivationResult);
+		bool download = ActivationService.ciz(ref result);
+		timer.Stop();
+		Assert.False(download);
+		Assert.Equal("Title", title);
+		Assert.False(downloadOffered);
+		Assert.Equal(0, result.LatestVersion);
+	}
+
+	[Fact]
+	public void SettingsEntryOpensTheFeedbackForm()
+	{
+		bool opened = false;
+		Timer timer = new Timer();
+		timer.Interval = 100;
+		timer.Tick += delegate
+		{
+			foreach (Form form in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+			{
+				if (form is FeedbackForm)
+				{
+					opened = true;
+					form.Close();
+				}
+			}
+		};
+		timer.Start();
+		DialogLauncher.ShowSettingsDialog();
+		timer.Stop();
+		Assert.True(opened);
+	}
+}
+
+static class StartForms
+{
+	public static T Field<T>(object form, string name)
+	{
+		return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+	}
+
+	public static void Call(object form, string name)
+	{
+		form.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 	}
 }
