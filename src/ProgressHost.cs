@@ -94,7 +94,15 @@ public sealed partial class ProgressHost
 				form.Left = ProgressHost.WaitScreen.ownerForm.Left + (ProgressHost.WaitScreen.ownerForm.Width - form.Width) / 2;
 				form.Top = ProgressHost.WaitScreen.ownerForm.Top + (ProgressHost.WaitScreen.ownerForm.Height - form.Height) / 2;
 			}
-			form.ShowDialog();
+			try
+			{
+				form.ShowDialog();
+			}
+			finally
+			{
+				// HideScreen aborts this thread; the form is disposed here so its window goes too.
+				form.Dispose();
+			}
 		}
 
 		public void HideScreen()

@@ -33,6 +33,50 @@ public class ButtonsPanelsTests
 		return bitmap;
 	}
 
+	private static object Field(object owner, string name)
+	{
+		return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	private static void WaitFor(Func<bool> done)
+	{
+		DateTime until = DateTime.Now.AddSeconds(5);
+		while (!done() && DateTime.Now < until)
+		{
+			Application.DoEvents();
+		}
+	}
+
+	// The smallest rectangle holding every pixel that passes the test; empty when none does.
+	private static Rectangle Bounds(Bitmap bitmap, Func<Color, bool> test)
+	{
+		int left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
+		for (int x = 0; x < bitmap.Width; x++)
+		{
+			for (int y = 0; y < bitmap.Height; y++)
+			{
+				if (test(bitmap.GetPixel(x, y)))
+				{
+					left = Math.Min(left, x);
+					top = Math.Min(top, y);
+					right = Math.Max(right, x);
+					bottom = Math.Max(bottom, y);
+				}
+			}
+		}
+		return right < 0 ? Rectangle.Empty : Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
+	}
+
+	private static bool IsRed(Color c)
+	{
+		return c.R > 200 && c.G < 60 && c.B < 60;
+	}
+
+	private static bool IsDark(Color c)
+	{
+		return c.R < 100 && c.G < 100 && c.B < 100;
+	}
+
 	[Fact]
 	public void ImageButtonShowsTheHoverLookUnderTheMouseAndTheCheckedImageWhenChecked()
 	{
@@ -121,5 +165,127 @@ public class ButtonsPanelsTests
 		picker.SetSelectedColor(custom);
 		Assert.Equal(custom.ToArgb(), picker.GetSelectedColor().ToArgb());
 		Assert.Equal(1, changes);
+	}
+
+	[Fact]
+	public void ToolbarGlowButtonGlowsUnderTheMouseShowsThePressAndTogglesOnClick()
+	{
+		using (MainForm form = new MainForm())
+		{
+			form.Show();
+			GlowButton button = (GlowButton)Field(form, "stopButton");
+			Assert.Equal(Color.White.ToArgb(), Paint(button).GetPixel(5, 10).ToArgb());
+
+			Call(button, "OnMouseEnter", EventArgs.Empty);
+			WaitFor(() => (int)Field(button, "glowAlpha") == 255);
+			Color hover = Paint(button).GetPixel(button.Width / 2, 3);
+			Assert.NotEqual(Color.White.ToArgb(), hover.ToArgb());
+
+			Call(button, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+			Assert.NotEqual(hover.ToArgb(), Paint(button).GetPixel(button.Width / 2, 3).ToArgb());
+			Call(button, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+
+			int clicks = 0;
+			button.AddClickHandler(delegate { clicks++; });
+			button.Click += delegate { clicks += 10; };
+			button.SetPressedImage(Filled(Color.Red));
+			Call(button, "OnClick", EventArgs.Empty);
+			Assert.Equal(11, clicks);
+			Assert.False(button.GetIsChecked());
+			Bitmap pressed = Paint(button);
+			Rectangle image = Bounds(pressed, IsRed);
+			Assert.False(image.IsEmpty);
+			Assert.True(image.Right <= Bounds(pressed, IsDark).Left);
+		}
+	}
+
+	[Fact]
+	public void FlashPanelDrawsItsImageBeforeItsTextOrOnlyItsBackColour()
+	{
+		FlashPanel panel = new FlashPanel();
+		panel.Size = new Size(120, 25);
+		panel.BackColor = Color.White;
+		panel.Text = "Strip";
+		panel.SetNormalImage(Filled(Color.Red));
+		panel.SetPanelState(FlashPanel.PanelState.Dessin);
+		Bitmap drawn = Paint(panel);
+		Assert.False(Bounds(drawn, IsRed).IsEmpty);
+		Assert.True(Bounds(drawn, IsRed).Right <= Bounds(drawn, IsDark).Left);
+
+		panel.SetPanelState(FlashPanel.PanelState.Libre);
+		Assert.True(Bounds(Paint(panel), c => c.ToArgb() != Color.White.ToArgb()).IsEmpty);
+	}
+
+	[Fact]
+	public void LoaderReportsCompletionAndKeepsItsWarningWhenANewerVersionIsKnown()
+	{
+		using (Form form = new Form())
+		{
+			LoadingControl loader = new LoadingControl();
+			form.Controls.Add(loader);
+			form.Show();
+			ActivationService.ActivationResult quote = loader.Quote;
+			quote.LatestVersion = AppInfo.GetCurrentVersion() + 1;
+			loader.Quote = quote;
+			int completed = 0;
+			loader.AddCompleted(delegate { completed++; });
+			loader.StartLoading();
+			WaitFor(() => completed > 0);
+			Assert.Equal(1, completed);
+			Assert.True(loader.Active);
+			Assert.True(loader.Paused);
+			Assert.True(((GlowButton)Field(loader, "linkButton")).Visible);
+			Assert.False(((PictureBox)Field(loader, "progressPicture")).Visible);
+		}
+	}
+
+	[Fact]
+	public void AttachmentPanelSideLabelReadsFromBottomToTop()
+	{
+		VerticalLabel label = (VerticalLabel)Field(new AttachmentPanel(), "lbl_Vertical");
+		Bitmap drawn = Paint(label);
+		Assert.Equal(Color.Silver.ToArgb(), drawn.GetPixel(label.Width / 2, label.Height - 3).ToArgb());
+		// Below the rounded top corners, the white pixels are the label's white text.
+		Rectangle text = Bounds(drawn.Clone(new Rectangle(0, 20, label.Width, label.Height - 20), drawn.PixelFormat), c => c.ToArgb() == Color.White.ToArgb());
+		Assert.True(text.Height > 3 * text.Width);
+	}
+
+	[Fact]
+	public void ColourListDrawsTheSwatchOfEachItemButNotOfTheEmptyOne()
+	{
+		ColorComboBox2 box = new ColorComboBox2();
+		box.AddItem(box.EmptyValue(), string.Empty, Color.Red, Color.White);
+		box.AddItem(3, "3", Color.Red, Color.White);
+		Assert.Equal(1, box.FindItemIndex(3));
+		Assert.Equal(-1, box.FindItemIndex(4));
+		MethodInfo draw = typeof(ComboBox).GetMethod("OnDrawItem", BindingFlags.NonPublic | BindingFlags.Instance);
+		for (int index = 0; index < 2; index++)
+		{
+			using (Bitmap bitmap = new Bitmap(100, 16))
+			using (Graphics g = Graphics.FromImage(bitmap))
+			{
+				draw.Invoke(box, new object[] { new DrawItemEventArgs(g, box.Font, new Rectangle(0, 0, 100, 16), index, DrawItemState.None) });
+				Assert.Equal(index == 1, IsRed(bitmap.GetPixel(10, 8)));
+			}
+		}
+	}
+
+	[Fact]
+	public void WaitScreenShowsItsMessageCentredOnTheOwnerUntilHidden()
+	{
+		using (Form owner = new Form())
+		{
+			owner.Show();
+			int open = Application.OpenForms.Count;
+			ProgressHost.WaitScreen screen = new ProgressHost.WaitScreen("Wait", owner);
+			WaitFor(() => Application.OpenForms.Count > open);
+			CenteredMessageForm shown = Assert.IsType<CenteredMessageForm>(Application.OpenForms[open]);
+			Assert.Equal("Wait", shown.MessageText);
+			Assert.Equal(owner.Top + (owner.Height - shown.Height) / 2, shown.Top);
+
+			screen.Dispose();
+			WaitFor(() => Application.OpenForms.Count == open);
+			Assert.Equal(open, Application.OpenForms.Count);
+		}
 	}
 }

@@ -259,3 +259,158 @@ public class DataSetHelperTests
 		Assert.True(DataSetHelper.ContainsKey(xml, "c1"));
 	}
 }
+
+/// <summary>
+/// The program's text for a key (StringTable is internal to the program).
+/// </summary>
+internal static class DataText
+{
+	public static string Get(int key)
+	{
+		return (string)typeof(LineFile).Assembly.GetType("StringTable").GetMethod("GetText", new[] { typeof(int) }).Invoke(null, new object[] { key });
+	}
+}
+
+public class DataTextReportBuilderTests
+{
+	[Fact]
+	public void ATableIsWrittenAsOneSectionWithAHeaderCellPerColumnAndAlignedValueCells()
+	{
+		// As the chart window writes its data table: through HtmlTableExporter into a LineFile.
+		DataSet set = new DataSet();
+		DataTable table = set.Tables.Add("rows");
+		table.Columns.Add("name", typeof(string));
+		table.Columns.Add("qty", typeof(int));
+		table.Rows.Add("Ann", 3);
+		table.Rows.Add("Bob", 12);
+		LineFile page = new LineFile();
+		HtmlTableExporter.WriteDataSetTable(page, set, "cssRows", "cssHead", false);
+
+		Assert.Equal(DataText.Get(-399801750), page.fis[0]);
+		Assert.True(page.fis[4].Contains("cssRows"));
+		Assert.Equal(DataText.Get(-399802203), page.fis[page.fis.Count - 1]);
+		string[] lines = page.ToArray();
+		int nameHeader = Array.FindIndex(lines, l => l.Contains(DataText.Get(-399800682) + "name"));
+		Assert.True(nameHeader > 0);
+		Assert.True(lines[nameHeader + 1].Contains(DataText.Get(-399800682) + "qty"));
+		// Text keeps the default alignment, numbers take the right one.
+		int ann = Array.FindIndex(lines, l => l.Contains("Ann"));
+		Assert.True(lines[ann].Contains(DataText.Get(-399868894) + DataText.Get(-399800767) + DataText.Get(-399780250)));
+		Assert.True(lines[ann + 1].Contains(DataText.Get(-399868894) + DataText.Get(-399800718) + DataText.Get(-399780250)));
+		Assert.True(Array.FindIndex(lines, l => l.Contains("Bob")) > ann + 1);
+	}
+}
+
+[Collection("Data database")]
+public class DataImportServiceTests : IDisposable
+{
+	private readonly DataTestDatabase database = new DataTestDatabase();
+
+	public void Dispose()
+	{
+		database.Dispose();
+	}
+
+	[Fact]
+	public void ATableWithoutPasswordBecomesTheCurrentOne()
+	{
+		DatabaseHelper.QueryRunner.ikr("CREATE TABLE app_sqlite_tables (table_id INTEGER PRIMARY KEY, table_password TEXT, table_opend BOOLEAN)");
+		DatabaseHelper.QueryRunner.ikr("INSERT INTO app_sqlite_tables (table_id, table_opend) VALUES (7, 1)");
+		AppConfig.PendingId = -1;
+		Assert.True(ImportService.TrySetCurrent(7));
+		Assert.Equal(7, AppConfig.PendingId);
+		Assert.True(ImportService.GetFlag(7));
+	}
+}
+
+[Collection("Windows Forms")]
+public class DataPrinterSetupFormTests
+{
+	[Fact]
+	public void ThePrinterMenuDialogAppliesTheChosenOrientationOnOk()
+	{
+		// The dialog lists the installed printers' papers: with none installed it cannot open.
+		if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+		{
+			try
+			{
+				PrinterConfig.ShowPrinterDialog();
+			}
+			catch (System.Drawing.Printing.InvalidPrinterException)
+			{
+				return;
+			}
+			Assert.True(false, "The dialog opened without a printer.");
+		}
+		bool landscape = PrinterConfig.DefaultPrinter.DefaultPageSettings.Landscape;
+		System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+		timer.Tick += (sender, e) =>
+		{
+			foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+			{
+				if (open is PrinterSetupForm)
+				{
+					timer.Stop();
+					((System.Windows.Forms.CheckBox)typeof(PrinterSetupForm).GetField("landscapeCheckBox", flags).GetValue(open)).Checked = !landscape;
+					((System.Windows.Forms.Button)typeof(PrinterSetupForm).GetField("okButton", flags).GetValue(open)).PerformClick();
+					return;
+				}
+			}
+		};
+		timer.Start();
+		// As the Printer menu item opens it.
+		PrinterConfig.ShowPrinterDialog();
+		timer.Dispose();
+		Assert.Equal(!landscape, PrinterConfig.DefaultPrinter.DefaultPageSettings.Landscape);
+		PrinterConfig.DefaultPrinter.DefaultPageSettings.Landscape = landscape;
+	}
+}
+
+/// <summary>
+/// Jobs whose SQL stands behind StringTable: they are joined and reach the open database, where
+/// the stand-in's keys in place of their statements stop them (README, stand-ins).
+/// </summary>
+[Collection("Data database")]
+public class DataHiddenStatementTests : IDisposable
+{
+	private readonly DataTestDatabase database = new DataTestDatabase();
+
+	public void Dispose()
+	{
+		database.Dispose();
+	}
+
+	private static Exception Failure(Action job)
+	{
+		try
+		{
+			job();
+		}
+		catch (Exception ex)
+		{
+			return ex;
+		}
+		return null;
+	}
+
+	[Fact]
+	public void TheCurrencyMenuDialogReadsTheFileSettingsFromTheOpenDatabase()
+	{
+		Exception error = Failure(() => CurrencyDialogs.EditCurrency(0));
+		Assert.IsType<System.Data.SQLite.SQLiteException>(error);
+		Assert.True(error.Message.Contains("syntax error"));
+		DatabaseHelper.ConnectionHolder.Close();
+		Assert.IsType<InvalidOperationException>(Failure(() => CurrencyDialogs.EditCurrency(0)));
+	}
+
+	[Fact]
+	public void TheStartImportOfTextsFirstAddsItsRowInTheOpenDatabase()
+	{
+		string path = Path.Combine(database.Folder, "texts.xml");
+		File.WriteAllText(path, "<texts />");
+		Exception error = Failure(() => SqliteStore.ImportFile(path));
+		Assert.IsType<System.Data.SQLite.SQLiteException>(error);
+		Assert.True(error.Message.Contains("syntax error"));
+	}
+}

@@ -159,3 +159,183 @@ public class ListsGridsGridTests
 		}
 	}
 }
+
+[Collection("Windows Forms")]
+public class ListsGridsPickerTests
+{
+	/// <summary>
+	/// The program's text for a key (internal to the program, reached as the program reads it).
+	/// </summary>
+	private static string Text(int key)
+	{
+		return (string)typeof(DualListPicker).Assembly.GetType("StringTable").GetMethod("GetText", new[] { typeof(int) }).Invoke(null, new object[] { key });
+	}
+
+	private static object Field(object owner, string name)
+	{
+		return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	private static void Click(object owner, string button)
+	{
+		typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field(owner, button), new object[] { EventArgs.Empty });
+	}
+
+	/// <summary>
+	/// The pickers' source: one row per field, under the table and column names the pickers read.
+	/// </summary>
+	private static string SourceXml(params object[][] rows)
+	{
+		DataSet set = new DataSet();
+		DataTable table = set.Tables.Add(Text(-399813435));
+		table.Columns.Add(Text(-399805287));
+		table.Columns.Add(Text(-399814215));
+		table.Columns.Add("shown", typeof(bool));
+		table.Columns.Add("chosen", typeof(bool));
+		foreach (object[] row in rows)
+		{
+			table.Rows.Add(row);
+		}
+		return set.GetXml();
+	}
+
+	private static string Keys(ListBox list)
+	{
+		string keys = string.Empty;
+		foreach (object item in list.Items)
+		{
+			keys += (item is DualListPicker.PickerItem ? ((DualListPicker.PickerItem)item).GetKey() : ((ItemTransferPanel.ListEntry)item).jvd()) + ";";
+		}
+		return keys;
+	}
+
+	[Fact]
+	public void DualListPickerMovesEntriesBetweenItsListsAndReordersTheChosenOnes()
+	{
+		using (Form form = new Form())
+		using (DualListPicker picker = new DualListPicker())
+		{
+			form.Controls.Add(picker);
+			form.Show();
+			picker.EnabledColumn("shown");
+			picker.SelectedColumn("chosen");
+			picker.SourceXml(SourceXml(new object[] { "a", "A", true, true }, new object[] { "b", "B", true, false }, new object[] { "c", "C", false, false }, new object[] { "d", "D", true, false }));
+			picker.LoadItems();
+			ListBox available = (ListBox)Field(picker, "availableList");
+			ListBox chosen = (ListBox)Field(picker, "selectedList");
+			// A hidden row is not offered; a chosen row is not offered twice.
+			Assert.Equal("b;d;", Keys(available));
+			Assert.Equal("a;", Keys(chosen));
+			int changes = 0;
+			picker.AddSelectionChanged((sender, e) => changes++);
+
+			Click(picker, "addButton");
+			Assert.Equal("d;", Keys(available));
+			Assert.Equal("a;b;", Keys(chosen));
+			Assert.Equal(1, chosen.SelectedIndex);
+			Assert.Equal(1, changes);
+
+			// Moving the first entry up wraps it to the end.
+			chosen.SelectedIndex = 0;
+			Click(picker, "moveUpButton");
+			Assert.Equal("b;a;", Keys(chosen));
+			Assert.Equal(1, chosen.SelectedIndex);
+
+			Click(picker, "removeButton");
+			Assert.Equal("b;", Keys(chosen));
+			Assert.Equal("d;a;", Keys(available));
+			Assert.Equal(2, changes);
+			Assert.Equal(1, picker.GetSelectedCount());
+		}
+	}
+
+	[Fact]
+	public void TransferPanelGivesAddedEntriesAnOrderThatTheToggleSwitches()
+	{
+		using (Form form = new Form())
+		using (ItemTransferPanel panel = new ItemTransferPanel())
+		{
+			form.Controls.Add(panel);
+			form.Show();
+			panel.SetFilterColumn("shown");
+			panel.SetInputXml(SourceXml(new object[] { "a", "A", true, false }, new object[] { "b", "B", false, false }, new object[] { "c", "C", true, false }));
+			panel.LoadItems();
+			ListBox available = (ListBox)Field(panel, "availableList");
+			ListBox chosen = (ListBox)Field(panel, "selectedList");
+			Assert.Equal("a;c;", Keys(available));
+			Assert.Equal(string.Empty, ((ItemTransferPanel.ListEntry)available.Items[0]).jvf());
+
+			Click(panel, "addButton");
+			Assert.Equal("c;", Keys(available));
+			ItemTransferPanel.ListEntry added = (ItemTransferPanel.ListEntry)chosen.Items[0];
+			Assert.Equal("A", added.jve());
+			Assert.Equal(Text(-399873873), added.jvf());
+
+			// The toggle flips the order of the selected entry and back.
+			Click(panel, "orderToggleButton");
+			Assert.Equal(Text(-399866530), ((ItemTransferPanel.ListEntry)chosen.Items[0]).jvf());
+			Click(panel, "orderToggleButton");
+			Assert.Equal(Text(-399873873), ((ItemTransferPanel.ListEntry)chosen.Items[0]).jvf());
+
+			// A removed entry goes back without its order.
+			chosen.SelectedIndex = 0;
+			Click(panel, "removeButton");
+			Assert.Equal(0, chosen.Items.Count);
+			Assert.Equal("c;a;", Keys(available));
+			Assert.Equal(string.Empty, ((ItemTransferPanel.ListEntry)available.Items[1]).jvf());
+		}
+	}
+}
+
+[Collection("Windows Forms")]
+public class ListsGridsNoDatabaseTests
+{
+	/// <summary>
+	/// Builds a grid in a form as its window does, hands it the window's new, edit and delete
+	/// buttons, refreshes it with no database open (the state at start while the connection string
+	/// stays hidden) and returns the three buttons' enabled flags.
+	/// </summary>
+	private static string Refresh(Control grid, Action<Button, Button, Button> link, Action refresh)
+	{
+		using (Form form = new Form())
+		{
+			Button add = new Button(), edit = new Button(), delete = new Button();
+			form.Controls.Add(grid);
+			link(add, edit, delete);
+			form.Show();
+			refresh();
+			return add.Enabled + ";" + edit.Enabled + ";" + delete.Enabled;
+		}
+	}
+
+	[Fact]
+	public void GridsWithoutADatabaseLoadNothingAndOnlyOfferNewRows()
+	{
+		DatabaseHelper.ConnectionHolder.Close();
+		const string onlyNew = "True;False;False";
+
+		ItemGridControl items = new ItemGridControl();
+		Assert.Equal(onlyNew, Refresh(items, (a, e, d) => { items.AddButton(a); items.EditButton(e); items.DeleteButton(d); }, () => items.RefreshData(-1)));
+		Assert.Equal(0, items.GetRowCount());
+
+		ItemGridControl3 items3 = new ItemGridControl3();
+		Assert.Equal(onlyNew, Refresh(items3, (a, e, d) => { items3.AddButton(a); items3.EditButton(e); items3.DeleteButton(d); }, () => items3.RefreshRows(-1)));
+		Assert.Equal(0, items3.GetRowCount());
+
+		GridPanel panel = new GridPanel();
+		Assert.Equal(onlyNew, Refresh(panel, (a, e, d) => { panel.NewButton(a); panel.EditButton(e); panel.DeleteButton(d); }, () => panel.RefreshRows(-1)));
+		Assert.Equal(0, panel.GetRowCount());
+
+		RecordGridPanel records = new RecordGridPanel();
+		Assert.Equal(onlyNew, Refresh(records, (a, e, d) => { records.NewButton(a); records.EditButton(e); records.DeleteButton(d); }, () => records.RefreshRows(-1)));
+		Assert.Equal(0, records.GetRowCount());
+
+		RecordGridView view = new RecordGridView();
+		Assert.Equal(onlyNew, Refresh(view, (a, e, d) => { view.AddButton = a; view.EditButton = e; view.DeleteButton = d; }, () => view.RefreshData(-1)));
+		Assert.Equal(0, view.GetRowCount());
+
+		ItemListControl list = new ItemListControl();
+		Assert.Equal(onlyNew, Refresh(list, (a, e, d) => { list.OpenButton(a); list.ShowButton(e); list.RemoveButton(d); }, () => list.RefreshItems(-1)));
+		Assert.Equal(0, list.RowCount());
+	}
+}

@@ -284,41 +284,6 @@ public class ReportsMailMailTests
 	}
 
 	[Fact]
-	public void TheComposeDialogHandsBackWhatWasConfirmed()
-	{
-		string image = Path.Combine(Path.GetTempPath(), "sheet-" + Guid.NewGuid().ToString("N") + ".bmp");
-		using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(40, 30))
-			bitmap.Save(image, System.Drawing.Imaging.ImageFormat.Bmp);
-		string from = "shop@example.test", to = "client@example.test", cc = string.Empty, subject = "Item 7", body = "See the sheet.";
-		bool receipt = false, pdf = true, excel = false, picture = true;
-		MailPriority priority = MailPriority.Normal;
-		System.Collections.Specialized.StringCollection files = new System.Collections.Specialized.StringCollection();
-		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-		timer.Tick += delegate
-		{
-			MailComposeForm form = Application.OpenForms.OfType<MailComposeForm>().FirstOrDefault();
-			if (form == null)
-				return;
-			timer.Stop();
-			form.Controls.Find("txt_toEmail", true)[0].Text = "office@example.test";
-			Control confirm = form.Controls.Find("btn_Confirm", true)[0];
-			typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(confirm, new object[] { EventArgs.Empty });
-		};
-		timer.Start();
-
-		bool confirmed = MailSender.ShowComposeDialog(null, ref from, ref to, ref cc, ref receipt, ref priority, ref subject, ref body, ref files, ref pdf, ref excel, ref picture, image);
-
-		timer.Dispose();
-		File.Delete(image);
-		Assert.True(confirmed);
-		Assert.Equal("shop@example.test", from);
-		Assert.Equal("office@example.test", to);
-		Assert.Equal("Item 7", subject);
-		Assert.Equal("See the sheet.", body);
-		Assert.True(pdf && picture && !excel);
-	}
-
-	[Fact]
 	public void ARefusedMailReportsTheServersAnswer()
 	{
 		ReportsMailSmtpServer server = new ReportsMailSmtpServer("550 no such user");

@@ -214,3 +214,33 @@ public class TabsMainformMainFormTests
 		}
 	}
 }
+
+[Collection("Windows Forms")]
+public class TabsMainformPageNavigatorTests
+{
+	[Fact]
+	public void NavigatorShowsOnlyTheButtonOfTheDisplayModeOnceLoaded()
+	{
+		AppDefaults.DisplayMode mode = AppDefaults.DefaultMode;
+		try
+		{
+			foreach (AppDefaults.DisplayMode shown in new[] { AppDefaults.DisplayMode.Normal, AppDefaults.DisplayMode.bie })
+			{
+				AppDefaults.DefaultMode = shown;
+				using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+				{
+					PageNavigator navigator = new PageNavigator();
+					form.Controls.Add(navigator);
+					form.Show();
+					System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+					Assert.Equal(shown == AppDefaults.DisplayMode.bie, ((GlowButton)typeof(PageNavigator).GetField("alternateButton", flags).GetValue(navigator)).Visible);
+					Assert.Equal(shown != AppDefaults.DisplayMode.bie, ((GlowButton)typeof(PageNavigator).GetField("primaryButton", flags).GetValue(navigator)).Visible);
+				}
+			}
+		}
+		finally
+		{
+			AppDefaults.DefaultMode = mode;
+		}
+	}
+}

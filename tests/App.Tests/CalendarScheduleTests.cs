@@ -1,0 +1,149 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+/// <summary>
+/// Reaches private controls and raises protected mouse and click events the way a user would.
+/// </summary>
+internal static class CalendarScheduleUi
+{
+	public static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+	}
+
+	public static void Raise(Control control, string method, EventArgs args)
+	{
+		typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
+	}
+
+	public static Form Host(Control control)
+	{
+		Form form = new Form();
+		form.ClientSize = new Size(1000, 700);
+		form.Controls.Add(control);
+		form.Show();
+		Application.DoEvents();
+		return form;
+	}
+}
+
+public class CalendarSchedulePickTests
+{
+	[Fact]
+	public void ADayPickedInTheHeaderCalendarIsTheDateTheDayViewReports()
+	{
+		ScheduleView view = new ScheduleView();
+		Form form = CalendarScheduleUi.Host(view);
+		try
+		{
+			view.Date(new DateTime(2024, 3, 15));
+			DateTime picked = DateTime.MinValue;
+			view.DateSelected(delegate(object sender, ScheduleView.DateEventArgs args) { picked = args.Date; });
+
+			CalendarControl2 calendar = CalendarScheduleUi.Field<CalendarControl2>(CalendarScheduleUi.Field<DateClockControl>(view, "dateClock"), "calendar");
+			calendar.Size = new Size(210, 160);
+			// The cell of the 20th: its index in the grid counts from the weekday the month starts on.
+			int cell = 20 + calendar.GetFirstDayOffset() - 2;
+			Rectangle grid = calendar.GetGridBounds();
+			Size size = calendar.GetDayCellSize();
+			MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, grid.X + (cell % 7) * size.Width + size.Width / 2, grid.Y + (cell / 7) * size.Height + size.Height / 2, 0);
+			CalendarScheduleUi.Raise(calendar, "OnMouseMove", mouse);
+			CalendarScheduleUi.Raise(calendar, "OnMouseUp", mouse);
+
+			Assert.Equal(new DateTime(2024, 3, 20), picked);
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
+	public void AnEndBeforeTheStartPullsTheStartBackAndReportsTheRange()
+	{
+		DateRangePicker picker = new DateRangePicker();
+		Form form = CalendarScheduleUi.Host(picker);
+		try
+		{
+			picker.StartDate(new DateTime(2024, 3, 20));
+			picker.EndDate(new DateTime(2024, 3, 25));
+			int changes = 0;
+			picker.AddRangeChangedHandler(delegate(object sender, EventArgs args) { changes++; });
+
+			picker.EndDate(new DateTime(2024, 3, 10));
+
+			Assert.Equal(new DateTime(2024, 3, 10), picker.StartDate());
+			Assert.Equal(new DateTime(2024, 3, 10), picker.EndDate());
+			Assert.True(changes > 0);
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+}
+
+public class CalendarScheduleMoveTests
+{
+	[Fact]
+	public void TheNextPageShowsTheNextSixMonthsAndWrapsIntoTheNextYear()
+	{
+		CalendarBar bar = new CalendarBar();
+		Form form = CalendarScheduleUi.Host(bar);
+		try
+		{
+			bar.CurrentYear(2024);
+			bar.PageIndex(1);
+			ImageButton2 next = CalendarScheduleUi.Field<ImageButton2>(bar, "nextPageButton");
+
+			CalendarScheduleUi.Raise(next, "OnClick", EventArgs.Empty);
+			CalendarControl first = CalendarScheduleUi.Field<CalendarControl>(bar, "calendar1");
+			Assert.Equal(7, first.Month);
+			Assert.Equal(2024, first.Year);
+
+			CalendarScheduleUi.Raise(next, "OnClick", EventArgs.Empty);
+			Assert.Equal(1, first.Month);
+			Assert.Equal(2025, first.Year);
+			Assert.Equal(6, CalendarScheduleUi.Field<CalendarControl>(bar, "calendar6").Month);
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+}
+
+public class CalendarScheduleRuleTests
+{
+	[Fact]
+	public void OccurrencesAreCountedFromTheFirstDateWithoutMonthDrift()
+	{
+		// Day, week and month steps of a recurring booking, as the booking form counts them.
+		Assert.Equal(3, Calendar2.ReminderStore.CountOccurrences(new DateTime(2024, 1, 1), new DateTime(2024, 1, 15), 7, 0));
+		Assert.Equal(5, Calendar2.ReminderStore.CountOccurrences(new DateTime(2024, 1, 1), new DateTime(2024, 1, 29), 1, 1));
+		// 31 Jan, 29 Feb and 31 Mar: each month is added to the first date, not to the clipped one.
+		Assert.Equal(3, Calendar2.ReminderStore.CountOccurrences(new DateTime(2024, 1, 31), new DateTime(2024, 3, 31), 1, 2));
+	}
+
+	[Fact]
+	public void AReminderFallsTheLeadTimeBeforeTheStartOrAtTheStartOfItsDay()
+	{
+		DateTime start = new DateTime(2024, 5, 6, 14, 30, 0);
+		Assert.Equal(new DateTime(2024, 5, 6, 14, 15, 0), Calendar2.LayoutConstants.ComputeReminderDate(start, false, 15, 0));
+		Assert.Equal(new DateTime(2024, 5, 6, 12, 30, 0), Calendar2.LayoutConstants.ComputeReminderDate(start, false, 2, 1));
+		Assert.Equal(new DateTime(2024, 5, 3, 14, 30, 0), Calendar2.LayoutConstants.ComputeReminderDate(start, false, 3, 2));
+		Assert.Equal(new DateTime(2024, 5, 6), Calendar2.LayoutConstants.ComputeReminderDate(start, true, 3, 2));
+	}
+
+	[Fact]
+	public void TheHolidaysThatMoveWithEasterAreFoundEachYear()
+	{
+		Assert.True(Calendar2.PublicHolidays.IsPublicHoliday(new DateTime(2024, 4, 1)));
+		Assert.True(Calendar2.PublicHolidays.IsPublicHoliday(new DateTime(2024, 5, 9)));
+		Assert.True(Calendar2.PublicHolidays.IsPublicHoliday(new DateTime(2025, 6, 9)));
+		Assert.False(Calendar2.PublicHolidays.IsPublicHoliday(new DateTime(2024, 4, 2)));
+	}
+}

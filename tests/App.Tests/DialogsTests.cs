@@ -1,0 +1,212 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+/// <summary>
+/// Runs an action on the first shown form of a type while its opener waits in ShowDialog.
+/// </summary>
+internal static class DialogsModal
+{
+	public static void WhenShown<T>(Action<T> action) where T : Form
+	{
+		Timer timer = new Timer();
+		timer.Interval = 50;
+		timer.Tick += delegate
+		{
+			foreach (Form form in Application.OpenForms)
+			{
+				if (form is T && form.Visible)
+				{
+					timer.Stop();
+					timer.Dispose();
+					action((T)form);
+					return;
+				}
+			}
+		};
+		timer.Start();
+	}
+
+	public static TField Field<TField>(object owner, string name)
+	{
+		return (TField)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+	}
+
+	public static void Call(object owner, string method)
+	{
+		owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
+	}
+}
+
+[Collection("Windows Forms")]
+public class DialogsDatePickerTests
+{
+	[Fact]
+	public void RangeKeepsTheStartBeforeTheEndThroughThePickersChangeEvents()
+	{
+		using (DateRangePicker range = new DateRangePicker())
+		{
+			int changes = 0;
+			range.AddRangeChangedHandler((sender, e) => changes++);
+			range.StartDate(new DateTime(2020, 1, 1));
+			range.EndDate(new DateTime(2020, 3, 1));
+			changes = 0;
+
+			// A start after the end drags the end along; setting the same date again raises nothing.
+			range.StartDate(new DateTime(2020, 6, 1));
+			Assert.Equal(new DateTime(2020, 6, 1), range.EndDate());
+			Assert.True(changes > 0);
+			changes = 0;
+			range.StartDate(new DateTime(2020, 6, 1));
+			Assert.Equal(0, changes);
+
+			// An end before the start drags the start back.
+			range.EndDate(new DateTime(2019, 5, 4));
+			Assert.Equal(new DateTime(2019, 5, 4), range.StartDate());
+		}
+	}
+
+	[Fact]
+	public void EmptyDateIsDbNullAndACheckBoxClearedByTheUserEmptiesIt()
+	{
+		using (DatePicker picker = new DatePicker())
+		{
+			// As RecurringBookingForm's end date: a field with a check box, then a stored empty value.
+			picker.SetShowCheckBox(true);
+			picker.SetValue(new DateTime(2010, 9, 10));
+			Assert.Equal(new DateTime(2010, 9, 10), picker.GetValue());
+			int changes = 0;
+			picker.AddValueChanged((sender, e) => changes++);
+			picker.SetValue(DBNull.Value);
+			Assert.Equal(DBNull.Value, picker.GetValue());
+			Assert.Equal(DateTime.MinValue, picker.GetDate());
+			Assert.Equal(1, changes);
+
+			// A date given as text is read as a date; the check box ticks again.
+			picker.SetValue(new DateTime(2021, 2, 3).ToShortDateString());
+			Assert.Equal(new DateTime(2021, 2, 3), picker.GetDate());
+			DateTimePicker inner = null;
+			foreach (Control control in picker.Controls)
+			{
+				if (control is DateTimePicker) inner = (DateTimePicker)control;
+			}
+			Assert.True(inner.Checked);
+			inner.Checked = false;
+			Assert.Equal(DBNull.Value, picker.GetValue());
+		}
+	}
+}
+
+[Collection("Windows Forms")]
+public class DialogsPromptTests
+{
+	[Fact]
+	public void TreeNodeTextIsEditedInTheEntryDialogWhichRefusesAnEmptyText()
+	{
+		string text = "old";
+		bool acceptEnabledWhileEmpty = true;
+		DialogsModal.WhenShown<EntryDialog>(dialog =>
+		{
+			dialog.inputBox.Text = string.Empty;
+			acceptEnabledWhileEmpty = DialogsModal.Field<Control>(dialog, "acceptButton").Enabled;
+			dialog.inputBox.Text = "new name";
+			DialogsModal.Call(dialog, "AcceptButton_Click");
+		});
+		Assert.True(TreePickerDialog.EditNodeText(ref text));
+		Assert.Equal("new name", text);
+		Assert.False(acceptEnabledWhileEmpty);
+
+		DialogsModal.WhenShown<EntryDialog>(dialog =>
+		{
+			dialog.inputBox.Text = "dropped";
+			DialogsModal.Call(dialog, "CancelButton_Click");
+		});
+		Assert.False(TreePickerDialog.EditNodeText(ref text));
+		Assert.Equal("new name", text);
+	}
+
+	[Fact]
+	public void FolderNameIsEditedInTheLabelDialog()
+	{
+		string text = "Folder";
+		string shown = null;
+		DialogsModal.WhenShown<LabelEditForm>(form =>
+		{
+			shown = form.InputBox.Text;
+			form.InputBox.Text = "Renamed";
+			DialogsModal.Call(form, "OnAcceptClick");
+		});
+		Assert.True(FolderPickerForm.PromptForText(ref text));
+		Assert.Equal("Folder", shown);
+		Assert.Equal("Renamed", text);
+	}
+
+	[Fact]
+	public void TreePathNodeTextIsAskedInTheInputDialog()
+	{
+		string text = "a";
+		string caption = null;
+		DialogsModal.WhenShown<InputDialog>(dialog =>
+		{
+			caption = dialog.Text;
+			dialog.InputBox.Text = "b";
+			DialogsModal.Call(dialog, "ctrlValidCancel1_ValidButtonClick");
+		});
+		Assert.True(TreePathDialog.PromptForText(ref text, "Node"));
+		Assert.Equal("Node", caption);
+		Assert.Equal("b", text);
+	}
+
+	[Fact]
+	public void PasswordPromptGivesTheTypedPasswordOnlyOnOk()
+	{
+		bool okEnabledWhileEmpty = true;
+		DialogsModal.WhenShown<ChoiceForm>(form =>
+		{
+			okEnabledWhileEmpty = DialogsModal.Field<Control>(form, "_Pb0").Enabled;
+			form.PasswordBox.Text = "secret";
+			DialogsModal.Call(form, "_Pb0_Click");
+		});
+		Assert.Equal("secret", Dialogs.LookupDialog.PromptForChoice(3));
+		Assert.False(okEnabledWhileEmpty);
+
+		DialogsModal.WhenShown<ChoiceForm>(form =>
+		{
+			form.PasswordBox.Text = "other";
+			DialogsModal.Call(form, "_Pb1_Click");
+		});
+		Assert.Equal(string.Empty, Dialogs.LookupDialog.PromptForChoice(3));
+	}
+
+	[Fact]
+	public void LinesAreSortedInTheLinesEditor()
+	{
+		using (LinesEditorDialog dialog = new LinesEditorDialog())
+		{
+			dialog.LinesTextBox.Lines = new string[] { "pear", "apple", "fig" };
+			DialogsModal.Call(dialog, "SortMenuItem_Click");
+			Assert.Equal(new string[] { "apple", "fig", "pear" }, dialog.LinesTextBox.Lines);
+		}
+	}
+
+	[Fact]
+	public void ChoiceDialogShowsOneRadioButtonPerOptionAndGivesThePickedOnesNumber()
+	{
+		bool fourthShown = true;
+		string thirdText = null;
+		DialogsModal.WhenShown<OptionDialog>(dialog =>
+		{
+			fourthShown = DialogsModal.Field<RadioButton>(dialog, "rbtOpcion4").Visible;
+			thirdText = DialogsModal.Field<RadioButton>(dialog, "rbtOpcion3").Text;
+			DialogsModal.Field<RadioButton>(dialog, "rbtOpcion2").Checked = true;
+			DialogsModal.Call(dialog, "btnAceptar_Click");
+		});
+		Assert.Equal(2, DialogHelper3.ShowChoiceDialog("Export", "Which part?", new string[] { "All", "Selection", "Page" }));
+		Assert.False(fourthShown);
+		Assert.Equal("Page", thirdText);
+
+		DialogsModal.WhenShown<OptionDialog>(dialog => DialogsModal.Call(dialog, "btnCancelar_Click"));
+		Assert.Equal(-1, DialogHelper3.ShowChoiceDialog("Export", "Which part?", new string[] { "All", "Selection" }));
+	}
+}
