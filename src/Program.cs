@@ -15,6 +15,18 @@ internal static class Program
         Application.EnableVisualStyles();
         // Must run before any window is created or WinForms throws.
         Application.SetCompatibleTextRenderingDefault(false);
+        // "MainForm" or "MainForm4" as the first argument runs that window instead of the main one.
+        string[] args = Environment.GetCommandLineArgs();
+        if (args.Length > 1 && args[1] == "MainForm")
+        {
+            Application.Run(new MainForm());
+            return;
+        }
+        if (args.Length > 1 && args[1] == "MainForm4")
+        {
+            Application.Run(new MainForm4());
+            return;
+        }
         SplashHost.ShowSplash(typeof(CommonForm.Splash));
         // This instance is created and discarded; the window actually run is the one on the next
         // line.

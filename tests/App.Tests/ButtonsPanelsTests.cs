@@ -288,4 +288,25 @@ public class ButtonsPanelsTests
 			Assert.Equal(open, Application.OpenForms.Count);
 		}
 	}
+
+	[Fact]
+	public void BadgeWithNothingOpenShowsNoCountAndTurnsItselfOff()
+	{
+		using (Form form = new Form())
+		{
+			CountBadge badge = new CountBadge();
+			form.Controls.Add(badge);
+			form.Show();
+			ImageButton2 button = (ImageButton2)Field(badge, "badgeButton");
+			badge.HideWhenEmpty(false);
+			badge.RefreshBadge();
+			Assert.False(badge.Enabled);
+			Assert.Equal(string.Empty, button.Text);
+			Assert.True(button.Visible);
+
+			badge.HideWhenEmpty(true);
+			badge.RefreshBadge();
+			Assert.False(button.Visible);
+		}
+	}
 }

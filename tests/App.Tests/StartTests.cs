@@ -176,3 +176,44 @@ static class StartForms
 		form.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 	}
 }
+
+public class StartPanelTests
+{
+	private static Form OpenThrough(Action open, Type type)
+	{
+		Form found = null;
+		Timer timer = new Timer();
+		timer.Interval = 100;
+		timer.Tick += delegate
+		{
+			foreach (Form form in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+			{
+				if (form.GetType() == type)
+				{
+					found = form;
+					form.Close();
+				}
+			}
+		};
+		timer.Start();
+		try
+		{
+			open();
+		}
+		finally
+		{
+			timer.Stop();
+		}
+		return found;
+	}
+
+	[Fact]
+	public void PrimaryPanelShowsTheCatalogOfTheDemo()
+	{
+		AppInfo.Initialize("a", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
+		Configurator.Configure();
+		Form form = OpenThrough(DialogLauncher.ShowPrimaryPanel, typeof(AboutDialog));
+		Assert.NotNull(form);
+		Assert.Equal("p", StartForms.Field<GradientLabel>(form, "nameLabel").Text);
+	}
+}
