@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -276,16 +277,35 @@ public class ButtonsPanelsTests
 		using (Form owner = new Form())
 		{
 			owner.Show();
-			int open = Application.OpenForms.Count;
 			ProgressHost.WaitScreen screen = new ProgressHost.WaitScreen("Wait", owner);
-			WaitFor(() => Application.OpenForms.Count > open);
-			CenteredMessageForm shown = Assert.IsType<CenteredMessageForm>(Application.OpenForms[open]);
+			// The screen runs on its own thread: poll without pumping this thread's messages.
+			CenteredMessageForm shown = null;
+			for (int i = 0; i < 250 && (shown = OpenScreen()) == null; i++)
+			{
+				System.Threading.Thread.Sleep(20);
+			}
+			Assert.NotNull(shown);
 			Assert.Equal("Wait", shown.MessageText);
 			Assert.Equal(owner.Top + (owner.Height - shown.Height) / 2, shown.Top);
 
 			screen.Dispose();
-			WaitFor(() => Application.OpenForms.Count == open);
-			Assert.Equal(open, Application.OpenForms.Count);
+			for (int i = 0; i < 250 && OpenScreen() != null; i++)
+			{
+				System.Threading.Thread.Sleep(20);
+			}
+			Assert.Null(OpenScreen());
+		}
+	}
+
+	private static CenteredMessageForm OpenScreen()
+	{
+		try
+		{
+			return Application.OpenForms.OfType<CenteredMessageForm>().FirstOrDefault(form => !form.IsDisposed);
+		}
+		catch (InvalidOperationException)
+		{
+			return null;
 		}
 	}
 

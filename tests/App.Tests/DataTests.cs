@@ -395,6 +395,17 @@ public class DataHiddenStatementTests : IDisposable
 	}
 
 	[Fact]
+	public void AtStartTheLocalModeOpensTheDatabaseInItsModeFolder()
+	{
+		// As MainForm2_Load: the mode, then InitializeDatabase. The connection string around the
+		// folder is hidden, so opening it fails there.
+		DatabaseHelper.CurrentMode = BuildVariant.Standard;
+		Assert.IsType<ArgumentException>(Failure(() => DatabaseHelper.InitializeDatabase()));
+		Assert.True(DatabaseHelper.ConnectionHolder.ConnectionString.Contains(AppPaths.GetModePath()));
+		Assert.False(DatabaseHelper.ConnectionHolder.IsConnected());
+	}
+
+	[Fact]
 	public void TheCurrencyMenuDialogReadsTheFileSettingsFromTheOpenDatabase()
 	{
 		Exception error = Failure(() => CurrencyDialogs.EditCurrency(0));

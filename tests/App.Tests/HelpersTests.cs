@@ -206,3 +206,42 @@ public class HelpersListTests
 		Assert.False(FileUtilities.CopyFile(folder + "missing.txt", folder + "other.txt", true));
 	}
 }
+
+[Collection("Data database")]
+public class HelpersScriptTests
+{
+	[Fact]
+	public void AScriptRunsItsCommandsPastAFailingOneLogsThemAndIsDeleted()
+	{
+		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.iky();
+		// The script the program runs and deletes at start, and its log, under the stand-in's names.
+		string script = PathService.GetDefaultFolder() + "-399792790";
+		string log = PathService.GetDefaultFolder() + "-399804216" + "-399792192";
+		File.Delete(log);
+		try
+		{
+			string run = "-399792220";
+			File.WriteAllLines(script, new[]
+			{
+				run + "{CREATE TABLE stock (name TEXT)}",
+				run + "{INSERT INTO stock VALUES ('drill')}",
+				"-399792211" + run + "{INSERT INTO stock VALUES ('skipped')}",
+				run + "{INSERT INTO missing VALUES (1)}",
+				run + "{INSERT INTO stock VALUES ('saw')}",
+			});
+			ScriptRunner.RunAndDeleteScript();
+
+			Assert.Equal(2L, DatabaseHelper.QueryRunner.pza("SELECT COUNT(*) FROM stock WHERE name IN ('drill', 'saw')"));
+			Assert.Equal(2L, DatabaseHelper.QueryRunner.pza("SELECT COUNT(*) FROM stock"));
+			Assert.False(File.Exists(script));
+			string entries = File.ReadAllText(log);
+			Assert.True(entries.Contains("no such table: missing"));
+			Assert.False(entries.Contains("skipped"));
+		}
+		finally
+		{
+			DatabaseHelper.ConnectionHolder.Close();
+		}
+	}
+}

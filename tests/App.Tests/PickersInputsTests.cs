@@ -76,3 +76,163 @@ public class PickersInputsYesNoPickerTests
 		}
 	}
 }
+
+[Collection("Data database")]
+public class PickersInputsValueSelectorTests
+{
+	// Opens the entry list through the selector's pick button; pick runs on the list once it shows.
+	static void ClickPick(ValueSelector selector, Action<ChoiceList, PopupSelectorForm> pick)
+	{
+		Timer timer = new Timer();
+		timer.Interval = 100;
+		timer.Tick += delegate
+		{
+			foreach (Form form in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+			{
+				PopupSelectorForm popup = form as PopupSelectorForm;
+				if (popup != null && popup.Visible)
+				{
+					timer.Stop();
+					pick(PickersInputsForms.Field<ChoiceList>(popup, "choiceList"), popup);
+					if (popup.DialogResult == DialogResult.None)
+					{
+						popup.DialogResult = DialogResult.Cancel;
+					}
+				}
+			}
+		};
+		timer.Start();
+		typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(PickersInputsForms.Field<object>(selector, "pickButton"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+		timer.Stop();
+	}
+
+	static void PressReturn(ChoiceList list)
+	{
+		typeof(ChoiceList).GetMethod("OnGridKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { PickersInputsForms.Field<object>(list, "grid"), new KeyEventArgs(Keys.Return) });
+	}
+
+	[Fact]
+	public void AnEntryPickedInTheListIsShownWithItsColoursAndAnEmptyListPicksNothing()
+	{
+		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.iky();
+		try
+		{
+			// The list shows the stored entries; the selector reads the picked one from FullDeper.
+			DatabaseHelper.QueryRunner.ikr("CREATE TABLE \"-399784452\" (\"-399807019\" INTEGER PRIMARY KEY, \"-399814215\" TEXT)");
+			DatabaseHelper.QueryRunner.ikr("CREATE TABLE FullDeper (ID INTEGER PRIMARY KEY, Name TEXT, Color TEXT, TextColor TEXT)");
+			DatabaseHelper.QueryRunner.ikr("INSERT INTO FullDeper VALUES (1, 'Büro', 'Red', 'White'), (2, 'Lager', 'Blue', 'Yellow')");
+			using (Form form = new Form())
+			{
+				ValueSelector selector = new ValueSelector();
+				form.Controls.Add(selector);
+				form.Show();
+				int changes = 0;
+				selector.AddChangedHandler((sender, e) => changes++);
+
+				// With no entries the list cannot confirm: Return leaves it open and nothing is picked.
+				bool confirmable = true;
+				ClickPick(selector, (list, popup) => { PressReturn(list); confirmable = PickersInputsForms.Field<Control>(popup, "btnValidate").Enabled || popup.DialogResult != DialogResult.None; });
+				Assert.False(confirmable);
+				Assert.Equal(-1, selector.GetSelectedIndex());
+
+				DatabaseHelper.QueryRunner.ikr("INSERT INTO \"-399784452\" VALUES (1, 'Büro'), (2, 'Lager')");
+				int rows = 0;
+				ClickPick(selector, (list, popup) => { rows = list.pti(); list.MoveToItem(2); PressReturn(list); });
+				Assert.Equal(2, rows);
+				Assert.Equal(2, selector.GetSelectedIndex());
+				Assert.Equal("LAGER", PickersInputsForms.Field<Control>(selector, "nameLabel").Text);
+				Assert.Equal(System.Drawing.Color.Yellow, PickersInputsForms.Field<Control>(selector, "nameLabel").ForeColor);
+				Assert.Equal(1, changes);
+			}
+		}
+		finally
+		{
+			DatabaseHelper.ConnectionHolder.Close();
+		}
+	}
+}
+
+[Collection("Windows Forms")]
+public class PickersInputsBoxTests
+{
+	[Fact]
+	public void TheSearchBoxReadsEmptyWhileItsHintShowsAndSubmitsTypedTextOnReturn()
+	{
+		using (SearchTextBox search = new SearchTextBox())
+		{
+			InputTextBox value = PickersInputsForms.Field<InputTextBox>(search, "valueTextBox");
+			int submitted = 0;
+			search.AddSubmitted((sender, e) => submitted++);
+			Assert.Equal(string.Empty, search.Text);
+
+			PickersInputsForms.Raise(value, "OnEnter", EventArgs.Empty);
+			Assert.Equal(string.Empty, value.Text);
+			value.Text = "drill";
+			Assert.Equal("drill", search.Text);
+			PickersInputsForms.Raise(value, "OnKeyDown", new KeyEventArgs(Keys.Return));
+			Assert.True(submitted > 0);
+
+			value.Text = string.Empty;
+			PickersInputsForms.Raise(value, "OnLeave", EventArgs.Empty);
+			Assert.Equal("Wert", value.Text);
+			Assert.Equal(string.Empty, search.Text);
+		}
+	}
+
+	[Fact]
+	public void ARangeKeepsItsStartAtOrBelowItsEnd()
+	{
+		using (DecimalRangeBox range = new DecimalRangeBox())
+		{
+			int changes = 0;
+			range.AddRangeChangedHandler((sender, e) => changes++);
+			range.StartValue(0m);
+			range.EndValue(5m);
+			range.StartValue(12.5m);
+			Assert.Equal(12.5m, range.EndValue());
+			range.EndValue(4m);
+			Assert.Equal(4m, range.StartValue());
+			Assert.True(changes > 0);
+
+			// Typed text that reads as a number moves the range too; a letter is not taken.
+			DecimalTextBox start = PickersInputsForms.Field<DecimalTextBox>(range, "txtStart");
+			start.Text = "7";
+			Assert.Equal(7m, range.EndValue());
+			KeyPressEventArgs letter = new KeyPressEventArgs('x');
+			PickersInputsForms.Raise(start, "OnKeyPress", letter);
+			Assert.True(letter.Handled);
+		}
+	}
+
+	[Fact]
+	public void ALevelPickedIsReturnedAndShownWithItsColour()
+	{
+		using (Form form = new Form())
+		{
+			LevelPicker picker = new LevelPicker();
+			form.Controls.Add(picker);
+			form.Show();
+			Assert.Equal(Calendar2.PriorityFormatter.PriorityLevel.None, picker.SelectedLevel);
+			picker.SelectedLevel = Calendar2.PriorityFormatter.PriorityLevel.High;
+			picker.EditMode = true;
+			Assert.Equal(Calendar2.PriorityFormatter.PriorityLevel.High, picker.SelectedLevel);
+			Assert.EndsWith(Calendar2.PriorityFormatter.GetLevelName(Calendar2.PriorityFormatter.PriorityLevel.High), PickersInputsForms.Field<TextBox>(picker, "valueTextBox").Text);
+			Assert.Equal(Calendar2.PriorityFormatter.GetLevelColor(Calendar2.PriorityFormatter.PriorityLevel.High), PickersInputsForms.Field<Control>(picker, "colorLabel").BackColor);
+			Assert.True(PickersInputsForms.Field<TextBox>(picker, "valueTextBox").Visible);
+		}
+	}
+}
+
+static class PickersInputsForms
+{
+	public static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	public static void Raise(Control control, string method, EventArgs e)
+	{
+		control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+	}
+}
