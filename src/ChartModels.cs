@@ -77,14 +77,15 @@ public sealed class ChartModels
         }
 
         /// <summary>
-        /// The query of a chart's points over table: its X data set as Text and its Y data set as
-        /// Values, each key turned into its expression by the sources file (the key itself when
-        /// the file has none).
+        /// The query of a chart's points: its X data set as Text and its Y data set as Values,
+        /// each key turned into its expression by the sources file (the key itself when the file
+        /// has none), run on the FROM clause of the stored queries. table is the table of the
+        /// stored charts that the editor hands in, not the data.
         /// </summary>
         public static string drj(int chartId, string sourcesPath, string table)
         {
             string sources = File.ReadAllText(sourcesPath);
-            return "SELECT " + Expression(sources, AxisOptions.oze(chartId)) + " AS Text, " + Expression(sources, AxisOptions.dre(chartId)) + " AS [Values] FROM " + table;
+            return "SELECT " + Expression(sources, AxisOptions.oze(chartId)) + " AS Text, " + Expression(sources, AxisOptions.dre(chartId)) + " AS [Values] " + ReservedContainer.ReservedMarker.GetClause();
         }
 
         private static string Expression(string sources, string key)

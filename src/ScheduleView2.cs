@@ -851,14 +851,14 @@ public sealed partial class ScheduleView2 : UserControl
             ((ScheduleGrid)(this.Controls.Find("jourwe" + ii, true)[0])).BackColor = DayPanelColor();
             ((ScheduleGrid)(this.Controls.Find("jourwe" + ii, true)[0])).SetBackgroundColor(TodayColor());
             ((ScheduleGrid)(this.Controls.Find("jourwe" + ii, true)[0])).SetShowHourLabels(ShowSlotGrid());
-            // When Saturday or Sunday is shown, the separate grids whose names end in "dim" get
-            // their hour labels hidden. This runs after the general SetShowHourLabels so it is not
-            // overwritten within this pass.
+            // When Saturday or Sunday is shown, its grid (the sixth or seventh) gets no working-hour
+            // fill. This runs after the general SetShowHourLabels so it is not overwritten within
+            // this pass.
             if (ii == 6 && ShowSaturday()) {
-                ((ScheduleGrid)(this.Controls.Find("jourwe6dim", true)[0])).SetShowHourLabels(false);
+                ((ScheduleGrid)(this.Controls.Find("jourwe6", true)[0])).SetShowHourLabels(false);
             }
             if (ii == 7 && ShowSunday()) {
-                ((ScheduleGrid)(this.Controls.Find("jourwe7dim", true)[0])).SetShowHourLabels(false);
+                ((ScheduleGrid)(this.Controls.Find("jourwe7", true)[0])).SetShowHourLabels(false);
             }
 
             ((ScheduleGrid)(this.Controls.Find("jourwe" + ii, true)[0])).Refresh();

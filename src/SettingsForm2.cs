@@ -454,7 +454,7 @@ public sealed class SettingsForm2 : Form
 		modeComboBox.Name = StringTable.GetText(-399814992);
 		modeComboBox.Size = new Size(361, 24);
 		modeComboBox.TabIndex = 22;
-		modeComboBox.TextChanged += new EventHandler(modeComboBox_TextChanged);
+		modeComboBox.SelectedIndexChanged += new EventHandler(modeComboBox_TextChanged);
 		//
 		// pathLabel
 		//

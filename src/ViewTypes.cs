@@ -32,11 +32,12 @@ public sealed class ViewTypes
 	}
 
 	/// <summary>
-	/// The query of one record of a table, by its id.
+	/// The condition of one record, by its id: like the list reports' queries, it follows the
+	/// WHERE marker.
 	/// </summary>
-	private static string RecordQuery(string table, int id)
+	private static string RecordCondition(int id)
 	{
-		return "SELECT * FROM " + table + " WHERE " + StringTable.GetText(-399807019) + " = " + id.ToString();
+		return StringTable.GetText(-399807019) + " = " + id.ToString();
 	}
 
 	/// <summary>
@@ -54,7 +55,7 @@ public sealed class ViewTypes
 	{
 		public static void moc(int id, CodeTables.ServiceKinds.ServiceKind kind)
 		{
-			ViewTypes.ShowReport(StringTable.GetText(-399784917), kind.ToString(), RecordQuery(StringTable.GetText(-399784917), id), CodeTables.ServiceKinds.GetName(kind));
+			ViewTypes.ShowReport(StringTable.GetText(-399784917), kind.ToString(), RecordCondition(id), CodeTables.ServiceKinds.GetName(kind));
 		}
 
 		public static void moc(CodeTables.ServiceKinds.ServiceKind kind, string query, string title)
@@ -70,7 +71,7 @@ public sealed class ViewTypes
 	{
 		public static void Show(int id, CodeTables.WarrantyKinds.WarrantyKind kind)
 		{
-			ViewTypes.ShowReport(DialogService.GetAppTitle(), kind.ToString(), RecordQuery(DialogService.GetAppTitle(), id), CodeTables.WarrantyKinds.GetName(kind, false));
+			ViewTypes.ShowReport(DialogService.GetAppTitle(), kind.ToString(), RecordCondition(id), CodeTables.WarrantyKinds.GetName(kind, false));
 		}
 
 		public static void Show(CodeTables.WarrantyKinds.WarrantyKind kind, string query, string title)
@@ -97,7 +98,7 @@ public sealed class ViewTypes
 		/// </summary>
 		public static void ShowReport(int id)
 		{
-			ViewTypes.ShowReport(StringTable.GetText(-399873899), string.Empty, RecordQuery(StringTable.GetText(-399873899), id), StringTable.GetText(-399835691));
+			ViewTypes.ShowReport(StringTable.GetText(-399873899), string.Empty, RecordCondition(id), StringTable.GetText(-399835691));
 		}
 
 		/// <summary>
@@ -115,7 +116,7 @@ public sealed class ViewTypes
 		public static string ExportItem(int id, string folder, Export2.FileFormat format, bool askFileName)
 		{
 			string name = StringTable.GetText(-399873899) + id.ToString();
-			ReportDialogs.ExportDocument(StringTable.GetText(-399873899), BuildReport(StringTable.GetText(-399873899), StringTable.GetText(-399873899), RecordQuery(StringTable.GetText(-399873899), id), StringTable.GetText(-399835691)), folder + name, format, askFileName);
+			ReportDialogs.ExportDocument(StringTable.GetText(-399873899), BuildReport(StringTable.GetText(-399873899), StringTable.GetText(-399873899), RecordCondition(id), StringTable.GetText(-399835691)), folder + name, format, askFileName);
 			return folder + name;
 		}
 	}
@@ -127,7 +128,7 @@ public sealed class ViewTypes
 	{
 		public static void moh(int id)
 		{
-			ViewTypes.ShowReport(StringTable.GetText(-399784929), string.Empty, RecordQuery(StringTable.GetText(-399784929), id), DialogHelper.StringTables.DefaultTitle);
+			ViewTypes.ShowReport(StringTable.GetText(-399784929), string.Empty, RecordCondition(id), DialogHelper.StringTables.DefaultTitle);
 		}
 
 		public static void moh(string query, string title)

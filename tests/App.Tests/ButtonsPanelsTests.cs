@@ -79,24 +79,79 @@ public class ButtonsPanelsTests
 	}
 
 	[Fact]
-	public void ImageButtonShowsTheHoverLookUnderTheMouseAndTheCheckedImageWhenChecked()
+	public void ToolbarImageButtonShowsTheHoverLookUnderTheMouseAndTheCheckedImageWhenChecked()
 	{
-		ImageButton2 button = new ImageButton2();
-		button.Size = new Size(20, 20);
-		button.SetNormalImage(Filled(Color.FromArgb(100, 100, 100)));
-		button.SetNormalImageOffset(new Point(0, 0));
-		button.SetNormalBrightness(-50);
-		button.SetNormalShadowDepth(0);
-		button.SetHoverImageOffset(new Point(0, 0));
-		button.SetHoverShadowDepth(0);
-		Assert.Equal(Color.FromArgb(50, 50, 50).ToArgb(), Paint(button).GetPixel(1, 1).ToArgb());
+		using (MainForm form = new MainForm())
+		{
+			form.Show();
+			// MainForm's art is a blank placeholder: the test gives the button a grey image.
+			ImageButton2 button = (ImageButton2)Field(form, "configButton");
+			button.SetNormalImage(Filled(Color.FromArgb(100, 100, 100)));
+			// Normal: image at (1, 3), brightness -20; hover: image at (0, 2), brightness 0.
+			Assert.Equal(Color.FromArgb(80, 80, 80).ToArgb(), Paint(button).GetPixel(3, 5).ToArgb());
 
-		Call(button, "OnMouseEnter", EventArgs.Empty);
-		Assert.Equal(Color.FromArgb(100, 100, 100).ToArgb(), Paint(button).GetPixel(1, 1).ToArgb());
+			Call(button, "OnMouseEnter", EventArgs.Empty);
+			Assert.Equal(Color.FromArgb(100, 100, 100).ToArgb(), Paint(button).GetPixel(3, 5).ToArgb());
 
-		button.SetCheckedImage(Filled(Color.Red));
-		button.SetChecked(true);
-		Assert.Equal(Color.Red.ToArgb(), Paint(button).GetPixel(1, 1).ToArgb());
+			button.SetCheckedImage(Filled(Color.Red));
+			button.SetChecked(true);
+			Assert.Equal(Color.Red.ToArgb(), Paint(button).GetPixel(3, 5).ToArgb());
+		}
+	}
+
+	[Fact]
+	public void ToolbarDividersDrawTheirLineOnTheSideTheyAreAlignedTo()
+	{
+		using (MainForm form = new MainForm())
+		{
+			form.Show();
+			// divider1 is aligned Left, divider4 Center: a light shadow line, then a white one.
+			Bitmap left = Paint((DividerControl)Field(form, "divider1"));
+			Bitmap center = Paint((DividerControl)Field(form, "divider4"));
+			Assert.NotEqual(Color.White.ToArgb(), left.GetPixel(0, 10).ToArgb());
+			Assert.Equal(Color.White.ToArgb(), left.GetPixel(left.Width / 2, 10).ToArgb());
+			Assert.NotEqual(Color.White.ToArgb(), center.GetPixel(center.Width / 2, 10).ToArgb());
+			Assert.Equal(Color.White.ToArgb(), center.GetPixel(0, 10).ToArgb());
+		}
+	}
+
+	[Fact]
+	public void AttachmentHeaderPanelRunsItsGradientOutFromTheMiddle()
+	{
+		GradientPanel header = (GradientPanel)Field(new AttachmentPanel(), "pan_Header");
+		// CenterHorizontal: WhiteSmoke at both edges, Silver in the middle.
+		Bitmap drawn = Paint(header);
+		int middle = header.Width / 2;
+		Assert.Equal(Color.Silver.ToArgb(), drawn.GetPixel(middle, 10).ToArgb());
+		Assert.True(drawn.GetPixel(1, 10).R > 235);
+		Assert.True(drawn.GetPixel(header.Width - 2, 10).R > 235);
+		Assert.True(drawn.GetPixel(middle / 2, 10).R < drawn.GetPixel(1, 10).R && drawn.GetPixel(middle / 2, 10).R > Color.Silver.R);
+	}
+
+	[Fact]
+	public void DateWarningLabelBlinksItsText()
+	{
+		using (DayMonthDialog dialog = new DayMonthDialog())
+		{
+			GradientLabel warning = (GradientLabel)Field(dialog, "warningLabel");
+			MethodInfo tick = typeof(GradientLabel).GetMethod("AnimationTimer_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+			Func<bool> textShown = () =>
+			{
+				using (Bitmap bitmap = new Bitmap(warning.Width, warning.Height))
+				using (Graphics g = Graphics.FromImage(bitmap))
+				{
+					// White text on the label's red: paint on black to see it.
+					g.Clear(Color.Black);
+					Call(warning, "OnPaint", new PaintEventArgs(g, warning.ClientRectangle));
+					return !Bounds(bitmap, c => c.R > 200 && c.G > 200 && c.B > 200).IsEmpty;
+				}
+			};
+			Assert.True(textShown());
+			tick.Invoke(warning, new object[] { null, EventArgs.Empty });
+			Assert.False(textShown());
+			tick.Invoke(warning, new object[] { null, EventArgs.Empty });
+			Assert.True(textShown());
+		}
 	}
 
 	[Fact]

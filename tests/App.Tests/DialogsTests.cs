@@ -210,3 +210,60 @@ public class DialogsPromptTests
 		Assert.Equal(-1, DialogHelper3.ShowChoiceDialog("Export", "Which part?", new string[] { "All", "Selection" }));
 	}
 }
+
+[Collection("Windows Forms")]
+public class DialogsDataFolderTests
+{
+	[Fact]
+	public void ACustomDataFolderPickedInTheModeListCanBeApplied()
+	{
+		PathService.FolderKind mode = AppConfig.DefaultLaunchMode;
+		string prefix = AppConfig.Prefix;
+		string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dialogs-data-" + Guid.NewGuid().ToString("N"));
+		System.IO.Directory.CreateDirectory(folder);
+		try
+		{
+			// The settings menu of the main window opens the data folder dialog on the stored folder.
+			AppConfig.DefaultLaunchMode = PathService.FolderKind.Directory;
+			AppConfig.Prefix = folder;
+			bool applyEnabled = false;
+			string path = null, status = null;
+			DialogsModal.WhenShown<SettingsForm2>(form =>
+			{
+				applyEnabled = DialogsModal.Field<Control>(form, "applyButton").Enabled;
+				path = DialogsModal.Field<TextBox>(form, "pathTextBox").Text;
+				status = DialogsModal.Field<Control>(form, "statusLabel").Text;
+				DialogsModal.Call(form, "cancelButton_Click");
+			});
+			Assert.False(Dialogs.ReservedDialogD.grx());
+			Assert.True(applyEnabled);
+			Assert.Equal(folder, path);
+			Assert.Equal("-399816700", status);
+
+			// In the Documents mode nothing has changed, so there is nothing to apply; picking the
+			// custom folder in the list shows the stored folder and lets it be applied.
+			AppConfig.DefaultLaunchMode = PathService.FolderKind.Documents;
+			bool browseEnabled = true;
+			DialogsModal.WhenShown<SettingsForm2>(form =>
+			{
+				applyEnabled = DialogsModal.Field<Control>(form, "applyButton").Enabled;
+				browseEnabled = DialogsModal.Field<Control>(form, "browseFolderButton").Enabled;
+				DialogsModal.Field<ComboBox>(form, "modeComboBox").SelectedIndex = 2;
+				path = DialogsModal.Field<TextBox>(form, "pathTextBox").Text;
+				status = DialogsModal.Field<Control>(form, "applyButton").Enabled + " " + DialogsModal.Field<Control>(form, "browseFolderButton").Enabled;
+				DialogsModal.Call(form, "okButton_Click");
+			});
+			Assert.True(Dialogs.ReservedDialogD.grx());
+			Assert.False(applyEnabled);
+			Assert.False(browseEnabled);
+			Assert.Equal(folder, path);
+			Assert.Equal("True True", status);
+		}
+		finally
+		{
+			AppConfig.DefaultLaunchMode = mode;
+			AppConfig.Prefix = prefix;
+			System.IO.Directory.Delete(folder, true);
+		}
+	}
+}

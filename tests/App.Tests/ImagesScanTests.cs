@@ -157,6 +157,44 @@ public class ImagesScanTests
 		box.Dispose();
 	}
 
+	/// <summary>
+	/// Types the path into an open file dialog and presses its Open button (empty: Cancel).
+	/// </summary>
+	private static void ChooseFile(Form dialog, string path)
+	{
+		if (path == string.Empty)
+			return;
+		System.Collections.Generic.List<Control> controls = new System.Collections.Generic.List<Control>();
+		foreach (Control control in dialog.Controls)
+			controls.Add(control);
+		controls.Find(control => control is ComboBox && control.Text == string.Empty).Text = path;
+		((Button)controls.Find(control => control is Button && control.Text == "Open")).PerformClick();
+	}
+
+	[Fact]
+	public void PhotoBoxTakesAPictureFromAFileFittedToItsBoxAndACancelChangesNothing()
+	{
+		string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "photo-" + Guid.NewGuid().ToString("N") + ".png");
+		Filled(Color.Red, 60, 30).Save(file);
+		PhotoBox box = new PhotoBox();
+		int changed = 0;
+		box.AddImageChangedHandler((s, e) => changed++);
+		Timer closer = CloseModals(form => ChooseFile(form, file));
+		Call(Field<Control>(box, "OpenButton"), "OnClick", EventArgs.Empty);
+		closer.Stop();
+		closer = CloseModals(form => ChooseFile(form, string.Empty));
+		Call(Field<Control>(box, "OpenButton"), "OnClick", EventArgs.Empty);
+		closer.Stop();
+		System.IO.File.Delete(file);
+		Assert.Equal(1, changed);
+		Bitmap picture = (Bitmap)box.GetImage();
+		// The wide picture fills the box's width, centred on white.
+		Assert.Equal(new Size(115, 115), picture.Size);
+		Assert.Equal(Color.White.ToArgb(), picture.GetPixel(57, 5).ToArgb());
+		Assert.Equal(Color.Red.ToArgb(), picture.GetPixel(57, 57).ToArgb());
+		box.Dispose();
+	}
+
 	[Fact]
 	public void CropDialogReturnsTheFramedPartOfThePicture()
 	{

@@ -39,6 +39,72 @@ public class PickersInputsTimeTextBoxTests
 }
 
 [Collection("Windows Forms")]
+public class PickersInputsTimePickerTests
+{
+	static ValuePickerForm OpenPicker(ITimeTarget time, string text)
+	{
+		PickersInputsForms.Field<TimeTextBox>(time, "timeBox").Text = text;
+		PickersInputsForms.Field<Button>(time, "pickButton").PerformClick();
+		foreach (Form form in Application.OpenForms)
+		{
+			if (form is ValuePickerForm)
+			{
+				return (ValuePickerForm)form;
+			}
+		}
+		return null;
+	}
+
+	[Fact]
+	public void TheHourListOpensBelowTheBoxOnItsTimeAndOnlyAFiveMinuteStepIsPreselected()
+	{
+		using (Form form = new Form())
+		{
+			ITimeTarget time = new ITimeTarget();
+			form.Controls.Add(time);
+			form.Show();
+			using (ValuePickerForm picker = OpenPicker(time, " 9:35"))
+			{
+				TimeTextBox box = PickersInputsForms.Field<TimeTextBox>(time, "timeBox");
+				Assert.Equal(box.PointToScreen(new System.Drawing.Point(0, box.Height)), picker.Location);
+				Assert.Equal(9, PickersInputsForms.Field<ListBox>(picker, "listaHoras").SelectedIndex);
+				Assert.Equal(7, PickersInputsForms.Field<ListBox>(picker, "listaMinutos").SelectedIndex);
+				Assert.Same(time, picker.target);
+			}
+			using (ValuePickerForm picker = OpenPicker(time, "14:37"))
+			{
+				Assert.Equal(14, PickersInputsForms.Field<ListBox>(picker, "listaHoras").SelectedIndex);
+				Assert.Equal(-1, PickersInputsForms.Field<ListBox>(picker, "listaMinutos").SelectedIndex);
+			}
+		}
+	}
+}
+
+[Collection("Windows Forms")]
+public class PickersInputsColumnPopupTests
+{
+	[Fact]
+	public void TheColumnPopupOpensAtThePlaceGivenAndItsCrossClosesIt()
+	{
+		System.Drawing.Point location = System.Drawing.Point.Empty;
+		System.Drawing.Size size = System.Drawing.Size.Empty;
+		bool open = true;
+		DialogsModal.WhenShown<FilterPopupForm>(popup =>
+		{
+			location = popup.Location;
+			size = popup.Size;
+			PickersInputsForms.Raise(PickersInputsForms.Field<Control>(popup, "closeButton"), "OnClick", EventArgs.Empty);
+			open = popup.Visible;
+			if (open) popup.DialogResult = DialogResult.Cancel;
+		});
+		Dialogs.ColumnChooserDialog.ShowAt(new System.Drawing.Point(40, 50), new System.Drawing.Size(220, 180));
+		Assert.Equal(new System.Drawing.Point(40, 50), location);
+		Assert.Equal(new System.Drawing.Size(220, 180), size);
+		Assert.False(open);
+	}
+}
+
+[Collection("Windows Forms")]
 public class PickersInputsYesNoPickerTests
 {
 	[Fact]
@@ -81,7 +147,7 @@ public class PickersInputsYesNoPickerTests
 public class PickersInputsValueSelectorTests
 {
 	// Opens the entry list through the selector's pick button; pick runs on the list once it shows.
-	static void ClickPick(ValueSelector selector, Action<ChoiceList, PopupSelectorForm> pick)
+	internal static void ClickPick(ValueSelector selector, Action<ChoiceList, PopupSelectorForm> pick)
 	{
 		Timer timer = new Timer();
 		timer.Interval = 100;
@@ -143,6 +209,59 @@ public class PickersInputsValueSelectorTests
 				Assert.Equal(2, selector.GetSelectedIndex());
 				Assert.Equal("LAGER", PickersInputsForms.Field<Control>(selector, "nameLabel").Text);
 				Assert.Equal(System.Drawing.Color.Yellow, PickersInputsForms.Field<Control>(selector, "nameLabel").ForeColor);
+				Assert.Equal(1, changes);
+			}
+		}
+		finally
+		{
+			DatabaseHelper.ConnectionHolder.Close();
+		}
+	}
+}
+
+[Collection("Data database")]
+public class PickersInputsPopupSelectorTests
+{
+	[Fact]
+	public void TheListOpensOnTheEntryPickedBeforeAndLeavingItConfirmsTheEntryMovedTo()
+	{
+		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.iky();
+		try
+		{
+			DatabaseHelper.QueryRunner.ikr("CREATE TABLE \"-399784452\" (\"-399807019\" INTEGER PRIMARY KEY, \"-399814215\" TEXT)");
+			DatabaseHelper.QueryRunner.ikr("CREATE TABLE FullDeper (ID INTEGER PRIMARY KEY, Name TEXT, Color TEXT, TextColor TEXT)");
+			DatabaseHelper.QueryRunner.ikr("INSERT INTO FullDeper VALUES (1, 'Office', 'Red', 'White'), (2, 'Lager', 'Blue', 'Yellow')");
+			DatabaseHelper.QueryRunner.ikr("INSERT INTO \"-399784452\" VALUES (1, 'Office'), (2, 'Lager')");
+			using (Form form = new Form())
+			{
+				ValueSelector selector = new ValueSelector();
+				form.Controls.Add(selector);
+				form.Show();
+				selector.SetSelectedIndex(2);
+				int changes = 0;
+				selector.AddChangedHandler((sender, e) => changes++);
+
+				// The mouse leaving the list confirms the entry the list is on.
+				int preselected = -1;
+				PickersInputsValueSelectorTests.ClickPick(selector, (list, popup) =>
+				{
+					preselected = list.GetSelectedId();
+					list.MoveToItem(1);
+					PickersInputsForms.Raise(list, "OnMouseLeave", EventArgs.Empty);
+				});
+				Assert.Equal(2, preselected);
+				Assert.Equal(1, selector.GetSelectedIndex());
+				Assert.Equal("OFFICE", PickersInputsForms.Field<Control>(selector, "nameLabel").Text);
+				Assert.Equal(1, changes);
+
+				// Cancel keeps the entry the selector had.
+				PickersInputsValueSelectorTests.ClickPick(selector, (list, popup) =>
+				{
+					list.MoveToItem(2);
+					PickersInputsForms.Call(popup, "OnCancelClick");
+				});
+				Assert.Equal(1, selector.GetSelectedIndex());
 				Assert.Equal(1, changes);
 			}
 		}
@@ -229,6 +348,11 @@ static class PickersInputsForms
 	public static T Field<T>(object owner, string name)
 	{
 		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	public static void Call(object owner, string method)
+	{
+		owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
 	}
 
 	public static void Raise(Control control, string method, EventArgs e)
