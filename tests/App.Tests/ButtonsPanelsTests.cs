@@ -24,9 +24,9 @@ public class ButtonsPanelsTests
 		return bitmap;
 	}
 
-	private static Bitmap Filled(Color color)
+	private static Bitmap Filled(Color color, int width = 4, int height = 4)
 	{
-		Bitmap bitmap = new Bitmap(4, 4);
+		Bitmap bitmap = new Bitmap(width, height);
 		using (Graphics g = Graphics.FromImage(bitmap))
 		{
 			g.Clear(color);
@@ -112,6 +112,40 @@ public class ButtonsPanelsTests
 			Assert.Equal(Color.White.ToArgb(), left.GetPixel(left.Width / 2, 10).ToArgb());
 			Assert.NotEqual(Color.White.ToArgb(), center.GetPixel(center.Width / 2, 10).ToArgb());
 			Assert.Equal(Color.White.ToArgb(), center.GetPixel(0, 10).ToArgb());
+		}
+	}
+
+	[Fact]
+	public void TilePanelTilesOnlyBetweenItsFramesAndCutsTheLastTile()
+	{
+		using (MainForm form = new MainForm())
+		{
+			form.Show();
+			// Left frame 10 wide, right frame 5: WhiteSmoke and tiles fill only the space between.
+			TiledPanel panel = (TiledPanel)Field(form, "leftTilePanel");
+			Assert.Equal(Color.WhiteSmoke.ToArgb(), Paint(panel).GetPixel(20, 10).ToArgb());
+			// The tile art is hidden: the test gives the panel a red 7 x 7 tile.
+			panel.SetTileImage(Filled(Color.Red, 7, 7));
+			Rectangle tiles = Bounds(Paint(panel), IsRed);
+			Assert.Equal(10, tiles.Left);
+			Assert.Equal(panel.Width - 5, tiles.Right);
+			Assert.Equal(0, tiles.Top);
+		}
+	}
+
+	[Fact]
+	public void MessageBorderDrawsTheBottomRowButNotTheHiddenTopRow()
+	{
+		using (MainForm form = new MainForm())
+		{
+			form.Show();
+			ImageBorderPanel border = (ImageBorderPanel)Field(form, "messageBorder");
+			// The edge art is hidden: the test gives both rows a red tile. ShowTop is off.
+			border.TopTile = Filled(Color.Red, 4, 15);
+			border.BottomTile = Filled(Color.Red, 4, 10);
+			Rectangle drawn = Bounds(Paint(border), IsRed);
+			Assert.Equal(border.Height - 10, drawn.Top);
+			Assert.Equal(10, drawn.Left);
 		}
 	}
 
