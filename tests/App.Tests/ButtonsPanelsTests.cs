@@ -150,6 +150,33 @@ public class ButtonsPanelsTests
 	}
 
 	[Fact]
+	public void SliderShowsEveryValueButReportsOnlyTheUsersChange()
+	{
+		using (Form form = new Form())
+		{
+			SliderControl slider = new SliderControl();
+			TextBox other = new TextBox();
+			form.Controls.Add(slider);
+			form.Controls.Add(other);
+			form.Show();
+			other.Focus();
+			int changes = 0;
+			slider.AddValueChanged(delegate { changes++; });
+			TrackBar bar = (TrackBar)Field(slider, "Slider");
+			GradientLabel current = (GradientLabel)Field(slider, "CurntDot");
+
+			slider.Value = 30;
+			Assert.Equal("30-399886856", current.Text);
+			Assert.Equal(0, changes);
+
+			bar.Focus();
+			bar.Value = 40;
+			Assert.Equal("40-399886856", current.Text);
+			Assert.Equal(1, changes);
+		}
+	}
+
+	[Fact]
 	public void AttachmentHeaderPanelRunsItsGradientOutFromTheMiddle()
 	{
 		GradientPanel header = (GradientPanel)Field(new AttachmentPanel(), "pan_Header");
