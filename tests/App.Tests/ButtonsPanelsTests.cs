@@ -177,6 +177,22 @@ public class ButtonsPanelsTests
 	}
 
 	[Fact]
+	public void AboutSidePanelGlowsWhiteAroundItsUpperLeftQuarterPoint()
+	{
+		using (AboutDialog dialog = new AboutDialog())
+		{
+			FramedPanel panel = (FramedPanel)Field(dialog, "sidePanel");
+			Bitmap drawn = Paint(panel);
+			// The glow's centre is at a quarter of the width and height; the far corner keeps the
+			// flat background colour.
+			Color centre = drawn.GetPixel(panel.Width / 4, panel.Height / 4);
+			Color between = drawn.GetPixel(panel.Width / 2, panel.Height / 2);
+			Assert.Equal(Color.FromArgb(234, 234, 255).ToArgb(), drawn.GetPixel(panel.Width - 8, panel.Height - 8).ToArgb());
+			Assert.True(centre.R > 248 && centre.R > between.R && between.R > 234);
+		}
+	}
+
+	[Fact]
 	public void AttachmentHeaderPanelRunsItsGradientOutFromTheMiddle()
 	{
 		GradientPanel header = (GradientPanel)Field(new AttachmentPanel(), "pan_Header");
