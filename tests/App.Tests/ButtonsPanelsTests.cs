@@ -193,6 +193,19 @@ public class ButtonsPanelsTests
 	}
 
 	[Fact]
+	public void CalendarDropdownShadowDarkensTheEdgesAndLeavesTheMiddleClear()
+	{
+		using (CalendarDropdown dropdown = new CalendarDropdown())
+		{
+			PatternBackgroundControl shadow = (PatternBackgroundControl)Field(dropdown, "patternBackground");
+			Bitmap drawn = Paint(shadow);
+			Assert.Equal(Color.White.ToArgb(), drawn.GetPixel(shadow.Width / 2, shadow.Height / 2).ToArgb());
+			Assert.True(drawn.GetPixel(3, shadow.Height / 2).R < 250);
+			Assert.True(drawn.GetPixel(shadow.Width - 3, shadow.Height / 2).R < 250);
+		}
+	}
+
+	[Fact]
 	public void AttachmentHeaderPanelRunsItsGradientOutFromTheMiddle()
 	{
 		GradientPanel header = (GradientPanel)Field(new AttachmentPanel(), "pan_Header");
