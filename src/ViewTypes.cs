@@ -110,14 +110,15 @@ public sealed class ViewTypes
 		}
 
 		/// <summary>
-		/// Writes the sheet of one item in the folder in the format; returns its file path without
-		/// the extension, which the format adds.
+		/// Writes the sheet of one item in the folder in the format, under the extension that
+		/// ReportMailer adds for it; returns its file name without the folder and the extension.
 		/// </summary>
 		public static string ExportItem(int id, string folder, Export2.FileFormat format, bool askFileName)
 		{
 			string name = StringTable.GetText(-399873899) + id.ToString();
-			ReportDialogs.ExportDocument(StringTable.GetText(-399873899), BuildReport(StringTable.GetText(-399873899), StringTable.GetText(-399873899), RecordCondition(id), StringTable.GetText(-399835691)), folder + name, format, askFileName);
-			return folder + name;
+			string extension = StringTable.GetText(format == Export2.FileFormat.Pdf ? -399850162 : format == Export2.FileFormat.Excel ? -399850173 : -399805903);
+			ReportDialogs.ExportDocument(StringTable.GetText(-399873899), BuildReport(StringTable.GetText(-399873899), StringTable.GetText(-399873899), RecordCondition(id), StringTable.GetText(-399835691)), folder + name + extension, format, askFileName);
+			return name;
 		}
 	}
 

@@ -130,6 +130,12 @@ public class ButtonsPanelsTests
 			Assert.Equal(10, tiles.Left);
 			Assert.Equal(panel.Width - 5, tiles.Right);
 			Assert.Equal(0, tiles.Top);
+			// After the window's layout the frames sit on the panel's right and bottom edges.
+			Control rightFrame = (Control)Field(panel, "rightFrame");
+			Control bottomFrame = (Control)Field(panel, "bottomFrame");
+			Assert.Equal(panel.Width, rightFrame.Right);
+			Assert.Equal(panel.Height, bottomFrame.Bottom);
+			Assert.Equal(bottomFrame.Top, rightFrame.Bottom);
 		}
 	}
 
@@ -202,6 +208,18 @@ public class ButtonsPanelsTests
 			Assert.Equal(Color.White.ToArgb(), drawn.GetPixel(shadow.Width / 2, shadow.Height / 2).ToArgb());
 			Assert.True(drawn.GetPixel(3, shadow.Height / 2).R < 250);
 			Assert.True(drawn.GetPixel(shadow.Width - 3, shadow.Height / 2).R < 250);
+		}
+	}
+
+	[Fact]
+	public void SearchBoxListButtonTurnsSilverWhenDisabled()
+	{
+		using (SearchComboBox box = new SearchComboBox())
+		{
+			ImageButton button = (ImageButton)Field(box, "btnList");
+			Assert.Equal(Color.White.ToArgb(), Paint(button).GetPixel(1, 1).ToArgb());
+			button.Enabled = false;
+			Assert.Equal(Color.Silver.ToArgb(), Paint(button).GetPixel(1, 1).ToArgb());
 		}
 	}
 

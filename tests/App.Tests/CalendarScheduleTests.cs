@@ -147,3 +147,104 @@ public class CalendarScheduleRuleTests
 		Assert.False(Calendar2.PublicHolidays.IsPublicHoliday(new DateTime(2024, 4, 2)));
 	}
 }
+
+public class CalendarScheduleWindowTests
+{
+	[Fact]
+	public void TheAgendaWindowIsBuiltAroundItsWeekOfSevenDayColumnsFromLeftToRight()
+	{
+		// Its Load reads the agenda's data file and tables, whose names and default content are
+		// hidden behind the string table, so the window is checked as its constructor lays it out.
+		using (MainForm4 form = new MainForm4())
+		{
+			ScheduleView2 view = CalendarScheduleUi.Field<ScheduleView2>(form, "scheduleView");
+			Assert.Same(form, view.Parent);
+			Assert.Equal(form.ClientSize, view.Size);
+
+			// The week's own lookups find each day column and its header; columns stand in day order.
+			int left = -1;
+			int headerLeft = -1;
+			for (int day = 1; day <= 7; day++)
+			{
+				ScheduleGrid grid = (ScheduleGrid)view.Controls.Find("jourwe" + day, true)[0];
+				DateClockControl header = (DateClockControl)view.Controls.Find("jourcabwe" + day, true)[0];
+				Assert.True(grid.Left > left, "grid " + day + " at " + grid.Left);
+				Assert.True(header.Left > headerLeft, "header " + day + " at " + header.Left);
+				left = grid.Left;
+				headerLeft = header.Left;
+				if (day < 7)
+				{
+					Assert.True(grid.Width >= view.MinColumnWidth(), "grid " + day + " is " + grid.Width);
+				}
+			}
+		}
+	}
+}
+
+public class CalendarScheduleBookingTests
+{
+	private static ScheduleGrid.ScheduleItemList Day(params int[] hours)
+	{
+		ScheduleGrid.ScheduleItemList items = new ScheduleGrid.ScheduleItemList();
+		for (int i = 0; i < hours.Length; i += 2)
+		{
+			items.AddScheduleItem(i / 2 + 1, -1, "b" + (i / 2 + 1), string.Empty, new DateUtil.TimeOfDay(hours[i], 0), new DateUtil.TimeOfDay(hours[i], 0), new DateUtil.TimeOfDay(hours[i + 1], 0), Color.Gainsboro, Color.Black, 0, false, false, false);
+		}
+		return items;
+	}
+
+	[Fact]
+	public void OverlappingBookingsShareTheDaySideBySideAndALaterOneTakesTheWholeWidth()
+	{
+		ScheduleGrid.ScheduleItemList items = Day(9, 11, 10, 12, 13, 14);
+
+		items.LayoutItems();
+
+		Assert.Equal(new[] { 2, 2, 1 }, new[] { items[0].columnCount, items[1].columnCount, items[2].columnCount });
+		Assert.Equal(new[] { 1, 2, 1 }, new[] { items[0].columnIndex, items[1].columnIndex, items[2].columnIndex });
+	}
+
+	[Fact]
+	public void AMovedBookingKeepsTheDayInStartOrderAndStaysSelected()
+	{
+		ScheduleGrid.ScheduleItemList items = Day(9, 10, 11, 12, 14, 15);
+		items.selectedIndex = 0;
+
+		items.MoveItemStart(0, new DateUtil.TimeOfDay(12, 0));
+		Assert.Equal(new[] { 2, 1, 3 }, new[] { items[0].id, items[1].id, items[2].id });
+		Assert.Equal(1, items.selectedIndex);
+
+		items.MoveItemStart(1, new DateUtil.TimeOfDay(16, 0));
+		Assert.Equal(new[] { 2, 3, 1 }, new[] { items[0].id, items[1].id, items[2].id });
+		Assert.Equal(2, items.selectedIndex);
+	}
+}
+
+public class CalendarScheduleCountdownTests
+{
+	[Fact]
+	public void WithNoOpenDatabaseATickLeavesTheCountdownEmptyAndDisabledAndHidesItWhenAsked()
+	{
+		DatabaseHelper.ConnectionHolder.Close();
+		CountdownPanel countdown = new CountdownPanel();
+		using (Form form = CalendarScheduleUi.Host(countdown))
+		{
+			ImageButton2 button = CalendarScheduleUi.Field<ImageButton2>(countdown, "button");
+			countdown.SetHideWhenEmpty(true);
+			countdown.SetRunning(true);
+
+			typeof(CountdownPanel).GetMethod("OnTimerTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(countdown, new object[] { null, EventArgs.Empty });
+
+			Assert.Equal(string.Empty, button.Text);
+			Assert.False(button.Visible);
+			Assert.False(countdown.Enabled);
+			// The tick pauses the timer only while it counts.
+			Assert.True(CalendarScheduleUi.Field<Timer>(countdown, "refreshTimer").Enabled);
+
+			countdown.SetHideWhenEmpty(false);
+			countdown.RefreshCounter();
+			Assert.True(button.Visible);
+			Assert.False(countdown.Enabled);
+		}
+	}
+}

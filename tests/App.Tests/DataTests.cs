@@ -299,6 +299,21 @@ public class DataTextReportBuilderTests
 		Assert.True(lines[ann + 1].Contains(DataText.Get(-399868894) + DataText.Get(-399800718) + DataText.Get(-399780250)));
 		Assert.True(Array.FindIndex(lines, l => l.Contains("Bob")) > ann + 1);
 	}
+
+	[Fact]
+	public void EmptyAttributesAreLeftOutOfATagAndNoBlankLinesForZero()
+	{
+		LineFile page = new LineFile();
+		TextReportBuilder.AddTagWithValue(page, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+		TextReportBuilder.AddTagWithValue(page, "left", string.Empty, string.Empty, string.Empty, string.Empty);
+		TextReportBuilder.AddBlankLines(page, 0);
+		TextReportBuilder.AddBlankLines(page, 2);
+
+		Assert.Equal(4, page.fis.Count);
+		Assert.Equal(DataText.Get(-399801878) + DataText.Get(-399829438), page.fis[0]);
+		Assert.Equal(DataText.Get(-399801878) + DataText.Get(-399801863) + "left" + DataText.Get(-399801911) + DataText.Get(-399829438), page.fis[1]);
+		Assert.Equal(DataText.Get(-399802011), page.fis[3]);
+	}
 }
 
 [Collection("Data database")]

@@ -161,6 +161,45 @@ public class ListsGridsGridTests
 }
 
 [Collection("Windows Forms")]
+public class ListsGridsHelperTests
+{
+	[Fact]
+	public void GridsSelectARowByItsKeyAndShowOnlyTheListedColumns()
+	{
+		// The rules every record grid uses to reselect a row after a reload and to lay out its
+		// chosen columns.
+		using (Form form = new Form())
+		using (DataGridView grid = new DataGridView { SelectionMode = DataGridViewSelectionMode.FullRowSelect, Size = new Size(400, 200) })
+		{
+			DataTable table = new DataTable();
+			table.Columns.Add("ID", typeof(int));
+			table.Columns.Add("name", typeof(string));
+			table.Columns.Add("qty", typeof(int));
+			table.Rows.Add(5, "Ann", 1);
+			table.Rows.Add(7, "Bob", 2);
+			table.Rows.Add(9, "Cid", 3);
+			form.Controls.Add(grid);
+			grid.DataSource = table;
+			form.Show();
+
+			Assert.True(DataGridHelper.SelectRowByValue(grid, 9));
+			Assert.Equal(9, DataGridHelper.GetSelectedRowIndex(grid));
+			// A key that is gone (a deleted row) falls back to the first row.
+			Assert.False(DataGridHelper.SelectRowByValue(grid, 8));
+			Assert.Equal(5, DataGridHelper.GetSelectedRowIndex(grid));
+
+			// A title follows the name in quotes; a width after the name stands behind a hidden
+			// separator.
+			DataGridHelper.ShowColumnsInOrder(grid, new[] { "qty", "missing", "name\"Who\"" });
+			Assert.False(grid.Columns["ID"].Visible);
+			Assert.True(grid.Columns["qty"].Visible);
+			Assert.Equal("Who", grid.Columns["name"].HeaderText);
+			Assert.True(grid.Columns["name"].Visible);
+		}
+	}
+}
+
+[Collection("Windows Forms")]
 public class ListsGridsPickerTests
 {
 	/// <summary>
@@ -337,5 +376,156 @@ public class ListsGridsNoDatabaseTests
 		ItemListControl list = new ItemListControl();
 		Assert.Equal(onlyNew, Refresh(list, (a, e, d) => { list.OpenButton(a); list.ShowButton(e); list.RemoveButton(d); }, () => list.RefreshItems(-1)));
 		Assert.Equal(0, list.RowCount());
+	}
+}
+
+[Collection("Windows Forms")]
+public class ListsGridsDatabaseTests
+{
+	/// <summary>
+	/// Loads a grid in a form, as its window does, with an in-memory database open, and returns
+	/// what stopped the load.
+	/// </summary>
+	private static Exception Load(Control grid, Action load)
+	{
+		using (Form form = new Form())
+		{
+			form.Controls.Add(grid);
+			form.Show();
+			try
+			{
+				load();
+			}
+			catch (Exception ex)
+			{
+				return ex;
+			}
+			return null;
+		}
+	}
+
+	[Fact]
+	public void GridsLoadTheirRowsThroughTheirSessionFromTheOpenDatabase()
+	{
+		// Each grid sends its own statement lines to SQLite. The SELECTs are hidden behind
+		// StringTable (or given as column lists), so SQLite refuses them there (README).
+		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.iky();
+		try
+		{
+			// The day planner first looks its tables up by a hidden statement as well.
+			RecordGridControl planner = new RecordGridControl();
+			ItemGridControl items = new ItemGridControl();
+			ItemGridControl2 people = new ItemGridControl2();
+			RecordGridControl2 days = new RecordGridControl2();
+			RecordGridControl3 notes = new RecordGridControl3();
+			RecordGridView view = new RecordGridView();
+			RecordGridPanel records = new RecordGridPanel();
+			GridPanel panel = new GridPanel();
+			ItemListControl list = new ItemListControl();
+			foreach (Exception error in new[]
+			{
+				Load(planner, () => planner.ReloadRecords()),
+				Load(items, () => items.RefreshData(-1)),
+				Load(people, () => people.RefreshGrid(-1)),
+				Load(days, () => days.ReloadGrid(-1)),
+				Load(notes, () => notes.RefreshGrid(-1)),
+				Load(view, () => view.RefreshData(-1)),
+				Load(records, () => records.RefreshRows(-1)),
+				Load(panel, () => panel.RefreshRows(-1)),
+				Load(list, () => list.RefreshItems(-1))
+			})
+			{
+				Assert.IsType<System.Data.SQLite.SQLiteException>(error);
+				Assert.True(error.Message.Contains("syntax error"));
+			}
+		}
+		finally
+		{
+			DatabaseHelper.ConnectionHolder.Close();
+		}
+	}
+}
+
+[Collection("Windows Forms")]
+public class ListsGridsNotesTests
+{
+	private static Control Field(object owner, string name)
+	{
+		return (Control)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	/// <summary>
+	/// Clicks the grid's new button and answers the note dialog it opens; returns the dialog's
+	/// starting date and text and what stopped the click.
+	/// </summary>
+	private static Exception AddNote(RecordGridControl3 notes, DialogResult answer, out DateTime date, out string text)
+	{
+		DateTime shownDate = DateTime.MinValue;
+		string shownText = null;
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (sender, e) =>
+		{
+			foreach (Form open in Application.OpenForms)
+			{
+				wc dialog = open as wc;
+				if (dialog != null && dialog.Visible)
+				{
+					timer.Stop();
+					shownDate = dialog.gzt.Value;
+					shownText = dialog.gzs.Text;
+					dialog.gzs.Text = "note";
+					dialog.DialogResult = answer;
+					return;
+				}
+			}
+		};
+		timer.Start();
+		Exception error = null;
+		try
+		{
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field(notes, "addButton"), new object[] { EventArgs.Empty });
+		}
+		catch (TargetInvocationException ex)
+		{
+			error = ex.InnerException;
+		}
+		timer.Dispose();
+		date = shownDate;
+		text = shownText;
+		return error;
+	}
+
+	[Fact]
+	public void TheNotesGridAddsOnlyInADayRangeAndWritesOnlyAnAcceptedNote()
+	{
+		DatabaseHelper.ConnectionHolder.Close();
+		using (Form form = new Form())
+		{
+			RecordGridControl3 notes = new RecordGridControl3();
+			form.Controls.Add(notes);
+			form.Show();
+			Assert.False(Field(notes, "addButton").Enabled);
+
+			notes.RangeStart = 20240101;
+			notes.RangeEnd = 20240131;
+			notes.RefreshGrid(-1);
+			Assert.True(Field(notes, "addButton").Enabled);
+			Assert.False(Field(notes, "editButton").Enabled);
+			int added = 0;
+			notes.SubscribeAdded((sender, e) => added++);
+
+			// A cancelled note writes nothing; the listeners hear of the click all the same.
+			DateTime date;
+			string text;
+			Assert.Null(AddNote(notes, DialogResult.Cancel, out date, out text));
+			Assert.Equal(DateTime.Today, date.Date);
+			Assert.Equal(string.Empty, text);
+			Assert.Equal(1, added);
+
+			// An accepted note goes to the database (none is open here).
+			Assert.IsType<InvalidOperationException>(AddNote(notes, DialogResult.OK, out date, out text));
+			Assert.Equal(1, added);
+		}
 	}
 }

@@ -171,3 +171,145 @@ public class MainWindowDialogTests
 		Assert.True(changed);
 	}
 }
+
+/// <summary>
+/// The jobs of MainForm2's menus, through the classes their handlers call (MainForm2 itself cannot
+/// be built: the image list of its item tree is read by a hidden resource key).
+/// </summary>
+public class MainWindowMenuJobTests
+{
+	[Fact]
+	public void InfoMenuShowsTheProgramTitleAndClosesWithItsButton()
+	{
+		string title = null;
+		MainWindowModal.WhenOpen<InfoForm>(delegate (InfoForm form)
+		{
+			title = form.Text;
+			((Button)form.AcceptButton).PerformClick();
+		});
+		DialogHelper3.ShowInfoDialog();
+		Assert.Equal(AppInfo.GetProductTitle(false), title);
+	}
+
+	[Fact]
+	public void DeletingARecordIsConfirmedOnlyAfterTheWordIsTypedAndYes()
+	{
+		bool enabledByOtherText = true;
+		MainWindowModal.WhenOpen<ConfirmationForm>(delegate (ConfirmationForm form)
+		{
+			TextBox word = MainWindowModal.Field<TextBox>(form, "txtKontrol");
+			Button yes = MainWindowModal.Field<Button>(form, "OKButton");
+			word.Text = "no";
+			enabledByOtherText = yes.Enabled;
+			word.Text = MainWindowModal.Key(-399817785).ToLower();
+			yes.PerformClick();
+		});
+		Assert.True(DialogHelper3.ConfirmYes("title", "message"));
+		Assert.False(enabledByOtherText);
+		MainWindowModal.WhenOpen<ConfirmationForm>(delegate (ConfirmationForm form)
+		{
+			MainWindowModal.Field<Button>(form, "CancelButton").PerformClick();
+		});
+		Assert.False(DialogHelper3.ConfirmYes("title", "message"));
+	}
+
+	[Fact]
+	public void SelectingARecordThatIsCancelledOpensNone()
+	{
+		MainWindowModal.WhenOpen<NumberForm>(delegate (NumberForm form)
+		{
+			form.DialogResult = DialogResult.Cancel;
+		});
+		int id = -1;
+		Assert.False(Dialogs.NumberEntryDialog.PromptForNumber(ref id));
+		Assert.Equal(-1, id);
+	}
+
+	[Fact]
+	public void OptionsMenuSpellsTheAmountUpToItsLimitAndAcceptsWithOk()
+	{
+		string words = null;
+		string beyond = null;
+		MainWindowModal.WhenOpen<ResultForm>(delegate (ResultForm form)
+		{
+			DecimalTextBox amount = MainWindowModal.Field<DecimalTextBox>(form, "fraCantidad");
+			TextBox spelled = MainWindowModal.Field<TextBox>(form, "txtCantLetra");
+			amount.Text = (1021.01m).ToString(System.Globalization.CultureInfo.CurrentCulture);
+			words = spelled.Text;
+			amount.Text = (1000000000m).ToString(System.Globalization.CultureInfo.CurrentCulture);
+			beyond = spelled.Text;
+			Control accept = MainWindowModal.Field<Control>(form, "btnSI");
+			typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(accept, new object[] { EventArgs.Empty });
+		});
+		Assert.True(Dialogs.OptionsDialog.ShowOptions());
+		Assert.Equal(NumberChecks.StringTables.ConvertirNumerosALetras(1021.01m), words);
+		Assert.Equal("INDETERMINADO", beyond);
+	}
+
+	[Fact]
+	public void FirstActivationShowsTheDataFolderNotice()
+	{
+		bool shown = false;
+		MainWindowModal.WhenOpen<NoticeDialog>(delegate (NoticeDialog form)
+		{
+			shown = true;
+			form.Close();
+		});
+		DialogHelper3.ShowOptionsDialog();
+		Assert.True(shown);
+	}
+
+	[Fact]
+	public void ClosingShowsTheReportNoticeAndTheSavedBoundsSizeTheNextStart()
+	{
+		bool maximized = ApplicationOptions.DebugMode;
+		int width = ApplicationOptions.LastSelectedIndex;
+		int height = ApplicationOptions.MaxHistoryItems;
+		bool shown = false;
+		MainWindowModal.WhenOpen<ReportDialog>(delegate (ReportDialog form)
+		{
+			shown = true;
+			form.Close();
+		});
+		DialogHelper3.ShowHelpDialog();
+		Assert.True(shown);
+		// As MainForm2_FormClosing stores them and MainForm2_Load reads and applies them.
+		ApplicationOptions.DebugMode = false;
+		ApplicationOptions.LastSelectedIndex = 640;
+		ApplicationOptions.MaxHistoryItems = 480;
+		ApplicationOptions.SaveOptions();
+		ApplicationOptions.LastSelectedIndex = 0;
+		ApplicationOptions.MaxHistoryItems = 0;
+		ApplicationOptions.LoadOptions();
+		using (Form next = new Form())
+		{
+			CommonLib.WinForm.ApplyWindowBounds(next, ApplicationOptions.DebugMode, ApplicationOptions.LastSelectedIndex, ApplicationOptions.MaxHistoryItems);
+			Assert.Equal(new Size(640, 480), next.Size);
+		}
+		ApplicationOptions.DebugMode = maximized;
+		ApplicationOptions.LastSelectedIndex = width;
+		ApplicationOptions.MaxHistoryItems = height;
+		ApplicationOptions.SaveOptions();
+	}
+
+	[Fact]
+	public void RecordsLogShowsTheRecordJustOpened()
+	{
+		int pending = AppConfig.PendingId;
+		AppConfig.PendingId = 97531;
+		// OpenCurrentRecord's last step.
+		EnvironmentChecker.BuildDiagnosticsReport();
+		AppConfig.PendingId = pending;
+		string log = null;
+		MainWindowModal.WhenOpen<mt>(delegate (mt form)
+		{
+			log = MainWindowModal.Field<TextBox>(form, "logTextBox").Text;
+			form.DialogResult = DialogResult.OK;
+		});
+		using (mt dialog = new mt())
+		{
+			dialog.ShowDialog();
+		}
+		Assert.True(log.Contains("97531"), log);
+	}
+}

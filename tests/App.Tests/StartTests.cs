@@ -7,7 +7,7 @@ public class StartUpdateCheckTests
 	[Fact]
 	public void ServiceReplyWithNewerVersionIsReadAndComparedWithTheRunningVersion()
 	{
-		AppInfo.Initialize("a", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
+		AppInfo.Initialize("localhost", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
 		ActivationService.ActivationResult result = default(ActivationService.ActivationResult);
 		result.Reset();
 		ActivationService.Query("99.5\nhttps://localhost/setup.exe", ref result);
@@ -78,7 +78,7 @@ public class StartLicenceTests
 	[Fact]
 	public void ActivationFormDoesNotTakeAWrongKeyAndTheDemoStays()
 	{
-		AppInfo.Initialize("a", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
+		AppInfo.Initialize("localhost", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
 		string saved = LicenseCheck.LoadKey();
 		ActivationForm form = new ActivationForm();
 		StartForms.Field<MaskedTextBox>(form, "workstationTextBox").Text = "ABCDE-FGHIJ-KLMNO-PQRST";
@@ -110,7 +110,7 @@ public class StartWindowTests
 	[Fact]
 	public void UpdateCheckFromTheMenuFindsNoNewerVersionWhenTheServiceDoesNotAnswer()
 	{
-		AppInfo.Initialize("a", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
+		AppInfo.Initialize("localhost", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
 		string title = null;
 		bool downloadOffered = true;
 		int ticks = 0;
@@ -210,7 +210,7 @@ public class StartPanelTests
 	[Fact]
 	public void PrimaryPanelShowsTheCatalogOfTheDemo()
 	{
-		AppInfo.Initialize("a", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
+		AppInfo.Initialize("localhost", "Product", "Title", "data", "db", string.Empty, "1.2.3.4", "c", string.Empty, string.Empty, LicenseType.Shareware, "d", "p");
 		Configurator.Configure();
 		Form form = OpenThrough(DialogLauncher.ShowPrimaryPanel, typeof(AboutDialog));
 		Assert.NotNull(form);
