@@ -181,6 +181,26 @@ public class CalendarScheduleWindowTests
 	}
 }
 
+public class CalendarScheduleStyleTests
+{
+	[Fact]
+	public void TheAgendaStylesGiveTheWeekdaysTheirWorkingHourFillAndTheShownWeekendNone()
+	{
+		using (MainForm4 form = new MainForm4())
+		{
+			ScheduleView2 view = CalendarScheduleUi.Field<ScheduleView2>(form, "scheduleView");
+
+			view.ApplyStyles();
+
+			for (int day = 1; day <= 7; day++)
+			{
+				ScheduleGrid grid = (ScheduleGrid)view.Controls.Find("jourwe" + day, true)[0];
+				Assert.Equal(day < 6, grid.GetShowHourLabels());
+			}
+		}
+	}
+}
+
 public class CalendarScheduleBookingTests
 {
 	private static ScheduleGrid.ScheduleItemList Day(params int[] hours)
