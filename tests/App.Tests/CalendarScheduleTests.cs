@@ -214,6 +214,42 @@ public class CalendarScheduleBookingTests
 	}
 
 	[Fact]
+	public void ADayGridShowsTheBookingsItsQueryReturnedInStartOrderWithShortOnesPadded()
+	{
+		string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "calendar-" + Guid.NewGuid().ToString("N"));
+		System.IO.Directory.CreateDirectory(folder);
+		DatabaseHelper.ConnectionHolder.iky("Data Source=" + System.IO.Path.Combine(folder, "agenda.db"));
+		DatabaseHelper.ConnectionHolder.iky();
+		try
+		{
+			using (ScheduleGrid grid = new ScheduleGrid())
+			{
+				// The result columns under the stand-in string table's names for them.
+				System.Data.DataTable table = new System.Data.DataTable();
+				foreach (string key in new[] { "-399807019", "-399944786", "-399814215", "-399823517", "-399940448", "-399875119", "-399890329", "-399832324", "-399936654", "-399955514", "-399944766", "-399832343" })
+				{
+					table.Columns.Add(key, key == "-399940448" || key == "-399875119" ? typeof(DateTime) : typeof(object));
+				}
+				table.Rows.Add(7, -1, "call", string.Empty, new DateTime(2024, 5, 6, 10, 0, 0), new DateTime(2024, 5, 6, 10, 5, 0), DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
+				table.Rows.Add(8, -1, "meeting", string.Empty, new DateTime(2024, 5, 6, 9, 0, 0), new DateTime(2024, 5, 6, 11, 0, 0), DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
+				CalendarScheduleUi.Field<DatabaseHelper.TableSession>(grid, "session").Results.Tables.Add(table);
+
+				grid.LoadItems();
+
+				ScheduleGrid.ScheduleItemList items = CalendarScheduleUi.Field<ScheduleGrid.ScheduleItemList>(grid, "items");
+				Assert.Equal(new[] { 8, 7 }, new[] { items[0].id, items[1].id });
+				Assert.Equal(10 * 60 + grid.GetMinimumDuration(), items[1].endTime.GetTotalMinutes());
+				Assert.Equal(2, items[1].columnIndex);
+			}
+		}
+		finally
+		{
+			DatabaseHelper.ConnectionHolder.Close();
+			System.IO.Directory.Delete(folder, true);
+		}
+	}
+
+	[Fact]
 	public void OverlappingBookingsShareTheDaySideBySideAndALaterOneTakesTheWholeWidth()
 	{
 		ScheduleGrid.ScheduleItemList items = Day(9, 11, 10, 12, 13, 14);
