@@ -304,3 +304,21 @@ public class CalendarScheduleCountdownTests
 		}
 	}
 }
+
+public class CalendarScheduleBookingFormTests
+{
+	[Fact]
+	public void TickingRecurrenceInTheBookingFormOpensItsRecurrenceSettings()
+	{
+		using (RecurringBookingForm form = new RecurringBookingForm())
+		{
+			CheckBox recurrence = CalendarScheduleUi.Field<CheckBox>(form, "recurrenceCheckBox");
+			Control settings = CalendarScheduleUi.Field<Control>(form, "recurrenceGroupBox");
+
+			recurrence.Checked = true;
+			Assert.True(settings.Enabled);
+			recurrence.Checked = false;
+			Assert.False(settings.Enabled);
+		}
+	}
+}
