@@ -114,6 +114,24 @@ public class CalendarScheduleMoveTests
 			form.Close();
 		}
 	}
+
+	[Fact]
+	public void ThePreviousHalfYearOfTheDatePickerWrapsIntoTheSecondHalfOfTheYearBefore()
+	{
+		using (HalfYearPickerDialog picker = new HalfYearPickerDialog())
+		{
+			picker.year = 2024;
+			picker.halfYear = 1;
+
+			CalendarScheduleUi.Raise(CalendarScheduleUi.Field<ImageButton2>(picker, "previousButton"), "OnClick", EventArgs.Empty);
+
+			Assert.Equal(2023, picker.year);
+			Assert.Equal(2, picker.halfYear);
+			CalendarControl first = CalendarScheduleUi.Field<CalendarControl>(CalendarScheduleUi.Field<CalendarBar>(picker, "calendarBar"), "calendar1");
+			Assert.Equal(7, first.Month);
+			Assert.Equal(2023, first.Year);
+		}
+	}
 }
 
 public class CalendarScheduleRuleTests
