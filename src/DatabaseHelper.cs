@@ -137,7 +137,7 @@ public sealed partial class DatabaseHelper
 
 		public static string KeyColumn(string table)
 		{
-			SQLiteCommand command = new SQLiteCommand("SELECT * FROM " + table, ConnectionHolder.Connection);
+			SQLiteCommand command = new SQLiteCommand("SELECT * FROM [" + table + "]", ConnectionHolder.Connection);
 			string key = KeyColumn(command);
 			command.Dispose();
 			return key;
@@ -148,7 +148,7 @@ public sealed partial class DatabaseHelper
 		/// </summary>
 		public static void ikr(string table, int e)
 		{
-			SQLiteCommand command = new SQLiteCommand("DELETE FROM " + table + " WHERE [" + KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
+			SQLiteCommand command = new SQLiteCommand("DELETE FROM [" + table + "] WHERE [" + KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
 			command.Parameters.AddWithValue("@id", e);
 			command.ExecuteNonQuery();
 			command.Dispose();
@@ -166,7 +166,7 @@ public sealed partial class DatabaseHelper
 		/// </summary>
 		public static void ikr(string table, string where)
 		{
-			ikr("DELETE FROM " + table + " WHERE " + where);
+			ikr("DELETE FROM [" + table + "] WHERE " + where);
 		}
 
 		public static void DeleteWhere(string table, string where) { ikr(table, where); }
@@ -180,7 +180,7 @@ public sealed partial class DatabaseHelper
 		/// </summary>
 		public static void pzc(string table, string set, string where)
 		{
-			ikr("UPDATE " + table + " SET " + set + " WHERE " + where);
+			ikr("UPDATE [" + table + "] SET " + set + " WHERE " + where);
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ public sealed partial class DatabaseHelper
 		/// </summary>
 		public static object ikr(string column, string table, string where, string orderBy)
 		{
-			return pza("SELECT " + column + " FROM " + table + (where != string.Empty ? " WHERE " + where : string.Empty) + (orderBy != string.Empty ? " ORDER BY " + orderBy : string.Empty));
+			return pza("SELECT " + column + " FROM [" + table + "]" + (where != string.Empty ? " WHERE " + where : string.Empty) + (orderBy != string.Empty ? " ORDER BY " + orderBy : string.Empty));
 		}
 
 		public static object SelectValue(string column, string table, string where, string orderBy) { return ikr(column, table, where, orderBy); }
@@ -202,7 +202,7 @@ public sealed partial class DatabaseHelper
 		{
 			List<int> ids = new List<int>();
 			string key = "[" + KeyColumn(table) + "]";
-			SQLiteCommand command = new SQLiteCommand("SELECT " + key + " FROM " + table + (where != string.Empty ? " WHERE " + where : string.Empty) + " ORDER BY " + (orderBy != string.Empty ? orderBy + ", " : string.Empty) + key, ConnectionHolder.Connection);
+			SQLiteCommand command = new SQLiteCommand("SELECT " + key + " FROM [" + table + "]" + (where != string.Empty ? " WHERE " + where : string.Empty) + " ORDER BY " + (orderBy != string.Empty ? orderBy + ", " : string.Empty) + key, ConnectionHolder.Connection);
 			SQLiteDataReader reader = command.ExecuteReader();
 			while (reader.Read())
 			{
@@ -394,7 +394,7 @@ public sealed partial class DatabaseHelper
 		/// </summary>
 		public static object ilf(string table, string column, int id)
 		{
-			SQLiteCommand command = new SQLiteCommand("SELECT " + column + " FROM " + table + " WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
+			SQLiteCommand command = new SQLiteCommand("SELECT [" + column + "] FROM [" + table + "] WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
 			command.Parameters.AddWithValue("@id", id);
 			object value = command.ExecuteScalar();
 			command.Dispose();
@@ -412,7 +412,7 @@ public sealed partial class DatabaseHelper
 		/// </summary>
 		public static void ilf(string table, string column, int id, object value)
 		{
-			SQLiteCommand command = new SQLiteCommand("UPDATE " + table + " SET " + column + " = @value WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
+			SQLiteCommand command = new SQLiteCommand("UPDATE [" + table + "] SET [" + column + "] = @value WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
 			command.Parameters.AddWithValue("@value", value ?? DBNull.Value);
 			command.Parameters.AddWithValue("@id", id);
 			command.ExecuteNonQuery();

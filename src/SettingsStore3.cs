@@ -13,7 +13,7 @@ public static class SettingsStore3
 	public static List<string> dbListaColunas(string table, string nameColumn, string name)
 	{
 		List<string> keys = new List<string>();
-		SQLiteCommand command = new SQLiteCommand("SELECT [" + DatabaseHelper.QueryRunner.KeyColumn(table) + "] FROM " + table + " WHERE " + nameColumn + " = @name", DatabaseHelper.ConnectionHolder.Connection);
+		SQLiteCommand command = new SQLiteCommand("SELECT [" + DatabaseHelper.QueryRunner.KeyColumn(table) + "] FROM [" + table + "] WHERE [" + nameColumn + "] = @name", DatabaseHelper.ConnectionHolder.Connection);
 		command.Parameters.AddWithValue("@name", name);
 		SQLiteDataReader reader = command.ExecuteReader();
 		while (reader.Read())
@@ -30,7 +30,7 @@ public static class SettingsStore3
 	/// </summary>
 	public static string dbListaColunas(string table, string nameColumn, string name, string key, string setting)
 	{
-		SQLiteCommand command = new SQLiteCommand("SELECT [" + setting + "] FROM " + table + " WHERE " + nameColumn + " = @name AND [" + DatabaseHelper.QueryRunner.KeyColumn(table) + "] = @key", DatabaseHelper.ConnectionHolder.Connection);
+		SQLiteCommand command = new SQLiteCommand("SELECT [" + setting + "] FROM [" + table + "] WHERE [" + nameColumn + "] = @name AND [" + DatabaseHelper.QueryRunner.KeyColumn(table) + "] = @key", DatabaseHelper.ConnectionHolder.Connection);
 		command.Parameters.AddWithValue("@name", name);
 		command.Parameters.AddWithValue("@key", key);
 		object value = command.ExecuteScalar();
@@ -43,7 +43,7 @@ public static class SettingsStore3
 	/// </summary>
 	public static void dbListaColunas(string table, string nameColumn, ref string name, string key, string setting, string value)
 	{
-		SQLiteCommand command = new SQLiteCommand("UPDATE " + table + " SET [" + setting + "] = @value WHERE " + nameColumn + " = @name AND [" + DatabaseHelper.QueryRunner.KeyColumn(table) + "] = @key", DatabaseHelper.ConnectionHolder.Connection);
+		SQLiteCommand command = new SQLiteCommand("UPDATE [" + table + "] SET [" + setting + "] = @value WHERE [" + nameColumn + "] = @name AND [" + DatabaseHelper.QueryRunner.KeyColumn(table) + "] = @key", DatabaseHelper.ConnectionHolder.Connection);
 		command.Parameters.AddWithValue("@value", value);
 		command.Parameters.AddWithValue("@name", name);
 		command.Parameters.AddWithValue("@key", key);

@@ -339,6 +339,63 @@ public class DataImportServiceTests : IDisposable
 }
 
 [Collection("Windows Forms")]
+public class DataTextEntryFormTests
+{
+	[Fact]
+	public void TheColumnDialogListsTheFieldsColumnsAndSavesTheirSplitFlagsOnOk()
+	{
+		// The column settings table and its name and label columns are hidden: they stand under
+		// the stand-in's keys.
+		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.iky();
+		try
+		{
+			DatabaseHelper.QueryRunner.ikr("CREATE TABLE \"-399817165\" (id INTEGER PRIMARY KEY, \"-399817209\" TEXT, \"-399814215\" TEXT, \"campeDivis√£o\" TEXT)");
+			DatabaseHelper.QueryRunner.ikr("INSERT INTO \"-399817165\" VALUES (1, 'field', 'First', 'False'), (2, 'field', 'Second', 'True'), (3, 'other', 'Third', 'True')");
+			System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+			string listed = null;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+			timer.Tick += (sender, e) =>
+			{
+				foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+				{
+					if (open is TextEntryForm && open.Visible)
+					{
+						timer.Stop();
+						System.Windows.Forms.CheckedListBox list = (System.Windows.Forms.CheckedListBox)typeof(TextEntryForm).GetField("Rd_listBox", flags).GetValue(open);
+						listed = list.Items[0] + ":" + list.GetItemChecked(0) + ";" + list.Items[1] + ":" + list.GetItemChecked(1) + ";" + list.Items.Count;
+						list.SetItemChecked(0, true);
+						list.SetItemChecked(1, false);
+						((System.Windows.Forms.NumericUpDown)typeof(TextEntryForm).GetField("pcs_phyColumnSize_numericUpDown", flags).GetValue(open)).Value = 5;
+						((System.Windows.Forms.CheckBox)typeof(TextEntryForm).GetField("pcs_repeatCurrentRecord_checkBox", flags).GetValue(open)).Checked = false;
+						typeof(System.Windows.Forms.Control).GetMethod("OnClick", flags).Invoke(typeof(TextEntryForm).GetField("okButton", flags).GetValue(open), new object[] { EventArgs.Empty });
+						return;
+					}
+				}
+			};
+			timer.Start();
+			string name = "field";
+			int width = 1;
+			bool multiline = true;
+			bool accepted = Dialogs.TextInputDialog.PromptForText("Columns", ref name, ref width, ref multiline);
+			timer.Dispose();
+
+			Assert.Equal("First:False;Second:True;2", listed);
+			Assert.True(accepted);
+			Assert.Equal(5, width);
+			Assert.False(multiline);
+			Assert.Equal("True", DatabaseHelper.SqlHelpers.ilf("-399817165", "campeDivis√£o", 1));
+			Assert.Equal("False", DatabaseHelper.SqlHelpers.ilf("-399817165", "campeDivis√£o", 2));
+			Assert.Equal("True", DatabaseHelper.SqlHelpers.ilf("-399817165", "campeDivis√£o", 3));
+		}
+		finally
+		{
+			DatabaseHelper.ConnectionHolder.Close();
+		}
+	}
+}
+
+[Collection("Windows Forms")]
 public class DataPrinterSetupFormTests
 {
 	[Fact]
@@ -423,9 +480,10 @@ public class DataHiddenStatementTests : IDisposable
 	[Fact]
 	public void TheCurrencyMenuDialogReadsTheFileSettingsFromTheOpenDatabase()
 	{
+		// No schema ships, so the settings table under its hidden name is not there.
 		Exception error = Failure(() => CurrencyDialogs.EditCurrency(0));
 		Assert.IsType<System.Data.SQLite.SQLiteException>(error);
-		Assert.True(error.Message.Contains("syntax error"));
+		Assert.True(error.Message.Contains("no such table: " + DataText.Get(-399786589)));
 		DatabaseHelper.ConnectionHolder.Close();
 		Assert.IsType<InvalidOperationException>(Failure(() => CurrencyDialogs.EditCurrency(0)));
 	}
