@@ -62,6 +62,35 @@ public class CalendarSchedulePickTests
 	}
 
 	[Fact]
+	public void ADayHeldUnderTheMouseOpensItsPreviewWithThatDate()
+	{
+		CalendarControl calendar = new CalendarControl();
+		Form form = CalendarScheduleUi.Host(calendar);
+		try
+		{
+			calendar.SelectedDate = new DateTime(2024, 3, 20);
+			calendar.ShowRowIcons = false;
+			System.Windows.Forms.Timer delay = CalendarScheduleUi.Field<System.Windows.Forms.Timer>(calendar, "tooltipDelay");
+			delay.Enabled = true;
+			calendar.HoverTicks = 6;
+
+			typeof(CalendarControl).GetMethod("tooltipDelay_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { null, EventArgs.Empty });
+
+			DateWidgetForm preview = CalendarScheduleUi.Field<DateWidgetForm>(calendar, "dayWidget");
+			Assert.True(preview.Visible);
+			Assert.False(delay.Enabled);
+			Assert.Equal(new DateTime(2024, 3, 20), CalendarScheduleUi.Field<DayTile>(preview, "clnCalendar").PreviewingDate);
+			Assert.Equal(new DateTime(2024, 3, 20), CalendarScheduleUi.Field<ClickableImage>(preview, "imgToday").GetDate());
+			Assert.False(CalendarScheduleUi.Field<ClickableImage>(preview, "imgToday").Visible);
+			preview.Hide();
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
 	public void AnEndBeforeTheStartPullsTheStartBackAndReportsTheRange()
 	{
 		DateRangePicker picker = new DateRangePicker();
