@@ -15,16 +15,11 @@ internal static class Program
         Application.EnableVisualStyles();
         // Must run before any window is created or WinForms throws.
         Application.SetCompatibleTextRenderingDefault(false);
-        // "MainForm" or "MainForm4" as the first argument runs that window instead of the main one.
+        // "MainForm" as the first argument runs that window, which nothing else opens, instead of the main one.
         string[] args = Environment.GetCommandLineArgs();
         if (args.Length > 1 && args[1] == "MainForm")
         {
             Application.Run(new MainForm());
-            return;
-        }
-        if (args.Length > 1 && args[1] == "MainForm4")
-        {
-            Application.Run(new MainForm4());
             return;
         }
         SplashHost.ShowSplash(typeof(CommonForm.Splash));

@@ -2902,7 +2902,6 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         this.BackColor = System.Drawing.Color.Transparent;
         this.Controls.Add(calendarPanel);
         this.Name = StringTable.GetText(-399949171);
-        NameDayColumns();
         this.Size = new System.Drawing.Size(1251, 567);
         this.EnabledChanged += new System.EventHandler(HandleLoad);
         contextMenu.ResumeLayout(false);

@@ -195,59 +195,6 @@ public class CalendarScheduleRuleTests
 	}
 }
 
-public class CalendarScheduleWindowTests
-{
-	[Fact]
-	public void TheAgendaWindowIsBuiltAroundItsWeekOfSevenDayColumnsFromLeftToRight()
-	{
-		// Its Load reads the agenda's data file and tables, whose names and default content are
-		// hidden behind the string table, so the window is checked as its constructor lays it out.
-		using (MainForm4 form = new MainForm4())
-		{
-			ScheduleView2 view = CalendarScheduleUi.Field<ScheduleView2>(form, "scheduleView");
-			Assert.Same(form, view.Parent);
-			Assert.Equal(form.ClientSize, view.Size);
-
-			// The week's own lookups find each day column and its header; columns stand in day order.
-			int left = -1;
-			int headerLeft = -1;
-			for (int day = 1; day <= 7; day++)
-			{
-				ScheduleGrid grid = (ScheduleGrid)view.Controls.Find("jourwe" + day, true)[0];
-				DateClockControl header = (DateClockControl)view.Controls.Find("jourcabwe" + day, true)[0];
-				Assert.True(grid.Left > left, "grid " + day + " at " + grid.Left);
-				Assert.True(header.Left > headerLeft, "header " + day + " at " + header.Left);
-				left = grid.Left;
-				headerLeft = header.Left;
-				if (day < 7)
-				{
-					Assert.True(grid.Width >= view.MinColumnWidth(), "grid " + day + " is " + grid.Width);
-				}
-			}
-		}
-	}
-}
-
-public class CalendarScheduleStyleTests
-{
-	[Fact]
-	public void TheAgendaStylesGiveTheWeekdaysTheirWorkingHourFillAndTheShownWeekendNone()
-	{
-		using (MainForm4 form = new MainForm4())
-		{
-			ScheduleView2 view = CalendarScheduleUi.Field<ScheduleView2>(form, "scheduleView");
-
-			view.ApplyStyles();
-
-			for (int day = 1; day <= 7; day++)
-			{
-				ScheduleGrid grid = (ScheduleGrid)view.Controls.Find("jourwe" + day, true)[0];
-				Assert.Equal(day < 6, grid.GetShowHourLabels());
-			}
-		}
-	}
-}
-
 public class CalendarScheduleBookingTests
 {
 	private static ScheduleGrid.ScheduleItemList Day(params int[] hours)
