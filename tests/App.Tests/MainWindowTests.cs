@@ -262,6 +262,7 @@ public class MainWindowMenuJobTests
 	[Fact]
 	public void ClosingShowsTheReportNoticeAndTheSavedBoundsSizeTheNextStart()
 	{
+		ApplicationOptions.LoadOptions();
 		bool maximized = ApplicationOptions.DebugMode;
 		int width = ApplicationOptions.LastSelectedIndex;
 		int height = ApplicationOptions.MaxHistoryItems;
