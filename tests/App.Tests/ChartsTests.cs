@@ -136,3 +136,41 @@ public class ChartsStatisticsTests
 		}
 	}
 }
+
+[Collection("Windows Forms")]
+public class ChartsEditorTests
+{
+	[Fact]
+	public void ChartCommandOpensTheEditorOnTheStoredCharts()
+	{
+		ChartEditorForm opened = null;
+		ContentKind kind = ContentKind.Query;
+		string table = null;
+		// Loading the tree and saving it on close stop at hidden text; Mono hands those stops to
+		// ThreadException (with no handler it would exit the application).
+		System.Threading.ThreadExceptionEventHandler stops = delegate { };
+		Application.ThreadException += stops;
+		try
+		{
+			MainWindowModal.WhenOpen<ChartEditorForm>(form =>
+			{
+				opened = form;
+				kind = form.CurrentView;
+				table = form.DatabaseName;
+				// The first close stops in the tree's save; the second one ends the dialog.
+				form.Close();
+				form.Close();
+			});
+			// What MainForm2's chart button and chart menu item call (chart_Click).
+			TypeContainer.SecondNested.drl(ContentKind.Chart, CurrencyDialogs.ReservedOptions.drc(), ReservedContainer.ReservedMarker.GetClause(), MainWindowModal.Key(-399835691));
+		}
+		finally
+		{
+			Application.ThreadException -= stops;
+		}
+		Assert.NotNull(opened);
+		Assert.Equal(ContentKind.Chart, kind);
+		Assert.Equal(CurrencyDialogs.ReservedOptions.drc(), table);
+		Assert.True(opened.IsDisposed);
+	}
+}
