@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Xunit;
 
@@ -399,23 +401,14 @@ public class DataTextEntryFormTests
 public class DataPrinterSetupFormTests
 {
 	[Fact]
-	public void ThePrinterMenuDialogAppliesTheChosenOrientationOnOk()
+	public void ThePrinterMenuDialogKeepsThePrinterPaperAndOrientationChosen()
 	{
-		// The dialog lists the installed printers' papers: with none installed it cannot open.
-		if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
-		{
-			try
-			{
-				PrinterConfig.ShowPrinterDialog();
-			}
-			catch (System.Drawing.Printing.InvalidPrinterException)
-			{
-				return;
-			}
-			Assert.True(false, "The dialog opened without a printer.");
-		}
-		bool landscape = PrinterConfig.DefaultPrinter.DefaultPageSettings.Landscape;
+		PrinterSettings printer = PrinterConfig.DefaultPrinter;
+		PaperSize paper = printer.DefaultPageSettings.PaperSize;
+		bool landscape = printer.DefaultPageSettings.Landscape;
 		System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+		object[] printers = null;
+		object[] papers = null;
 		System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 		timer.Tick += (sender, e) =>
 		{
@@ -424,6 +417,12 @@ public class DataPrinterSetupFormTests
 				if (open is PrinterSetupForm)
 				{
 					timer.Stop();
+					System.Windows.Forms.ComboBox printerBox = (System.Windows.Forms.ComboBox)typeof(PrinterSetupForm).GetField("printerComboBox", flags).GetValue(open);
+					System.Windows.Forms.ComboBox paperBox = (System.Windows.Forms.ComboBox)typeof(PrinterSetupForm).GetField("paperSizeComboBox", flags).GetValue(open);
+					printerBox.SelectedItem = "PDF";
+					printers = printerBox.Items.Cast<object>().ToArray();
+					papers = paperBox.Items.Cast<object>().ToArray();
+					paperBox.SelectedItem = paper.PaperName == "A5" ? "A4" : "A5";
 					((System.Windows.Forms.CheckBox)typeof(PrinterSetupForm).GetField("landscapeCheckBox", flags).GetValue(open)).Checked = !landscape;
 					((System.Windows.Forms.Button)typeof(PrinterSetupForm).GetField("okButton", flags).GetValue(open)).PerformClick();
 					return;
@@ -434,8 +433,19 @@ public class DataPrinterSetupFormTests
 		// As the Printer menu item opens it.
 		PrinterConfig.ShowPrinterDialog();
 		timer.Dispose();
-		Assert.Equal(!landscape, PrinterConfig.DefaultPrinter.DefaultPageSettings.Landscape);
-		PrinterConfig.DefaultPrinter.DefaultPageSettings.Landscape = landscape;
+		try
+		{
+			Assert.Contains("PDF", printers);
+			Assert.Equal(new PrinterSettings { PrinterName = "PDF" }.PaperSizes.Cast<PaperSize>().Select(size => size.PaperName).ToArray(), papers);
+			Assert.Equal("PDF", printer.PrinterName);
+			Assert.Equal(paper.PaperName == "A5" ? "A4" : "A5", printer.DefaultPageSettings.PaperSize.PaperName);
+			Assert.Equal(!landscape, printer.DefaultPageSettings.Landscape);
+		}
+		finally
+		{
+			printer.DefaultPageSettings.PaperSize = paper;
+			printer.DefaultPageSettings.Landscape = landscape;
+		}
 	}
 }
 
