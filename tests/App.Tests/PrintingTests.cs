@@ -52,9 +52,20 @@ public static class PrintingPdfQueue
 public class PrintingReportTests : IDisposable
 {
 	private readonly ReportsMailReportFolder folder = new ReportsMailReportFolder();
+	private readonly LicenseType edition = AppInfo.Edition;
+
+	/// <summary>
+	/// The freeware edition (AppInfo's own default): in the shareware edition that the start sets,
+	/// printing stops first at the licence check, whose XML is hidden text (README, licence).
+	/// </summary>
+	public PrintingReportTests()
+	{
+		AppInfo.Edition = LicenseType.Freeware;
+	}
 
 	public void Dispose()
 	{
+		AppInfo.Edition = edition;
 		folder.Dispose();
 	}
 
