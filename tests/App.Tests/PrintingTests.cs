@@ -83,15 +83,23 @@ public class PrintingReportTests : IDisposable
 	public void ThePreviewsPrintButtonPrintsItsReport()
 	{
 		// The preview loads its template from the export folder under a hidden file name.
-		File.WriteAllText(PathService.GetExportFolder() + "-399827881", "<Report/>");
-		using (PrintPreviewForm preview = new PrintPreviewForm())
+		string template = PathService.GetExportFolder() + "-399827881";
+		File.WriteAllText(template, "<Report/>");
+		try
 		{
-			preview.Show();
-			ToolStripButton print = (ToolStripButton)typeof(PrintPreviewForm).GetField("printButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(preview);
+			using (PrintPreviewForm preview = new PrintPreviewForm())
+			{
+				preview.Show();
+				ToolStripButton print = (ToolStripButton)typeof(PrintPreviewForm).GetField("printButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(preview);
 
-			string text = PrintingPdfQueue.PrintedText(print.PerformClick);
+				string text = PrintingPdfQueue.PrintedText(print.PerformClick);
 
-			Assert.Contains("-399827915", text);
+				Assert.Contains("-399827915", text);
+			}
+		}
+		finally
+		{
+			File.Delete(template);
 		}
 	}
 }
