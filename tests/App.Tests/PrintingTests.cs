@@ -75,7 +75,7 @@ public class PrintingReportTests : IDisposable
 		string text = PrintingPdfQueue.PrintedText(() => ReportDialogs.PrintDocument("Stock", ReportsMailReportFolder.Describe("Stock"), string.Empty, new PrinterSettings { PrinterName = "PDF" }));
 
 		Assert.Contains("Stock list", text);
-		Assert.True(text.IndexOf("Lathe") < text.IndexOf("Drill"));
+		Assert.Matches("(?s)Lathe.*Drill", text);
 		Assert.DoesNotContain("Saw", text);
 	}
 
