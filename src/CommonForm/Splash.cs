@@ -52,7 +52,6 @@ namespace CommonForm
             DrawShadowText(graph, AppInfo.GetCopyrightText(), new Font(StringTable.GetText(-399803699), 8f, FontStyle.Regular), Color.Black, new Rectangle(0, 0x46, 0x181, 150), StringAlignment.Far, 1, 50);
             DrawShadowText(graph, StringTable.GetText(-399773142) + AppInfo.GetVersionText(), new Font(StringTable.GetText(-399803699), 10f, FontStyle.Bold), Color.Black, new Rectangle(0, 0x5f, 0x181, 150), StringAlignment.Far, 1, 50);
             base.ResumeLayout();
-            graph.Dispose();
         }
         private void Splash_Click(object sender, EventArgs e)
         {
