@@ -480,12 +480,19 @@ public class DataHiddenStatementTests : IDisposable
 	[Fact]
 	public void TheCurrencyMenuDialogReadsTheFileSettingsFromTheOpenDatabase()
 	{
-		// No schema ships, so the settings table under its hidden name is not there.
-		Exception error = Failure(() => CurrencyDialogs.EditCurrency(0));
-		Assert.IsType<System.Data.SQLite.SQLiteException>(error);
-		Assert.True(error.Message.Contains("no such table: " + DataText.Get(-399786589)));
+		// No schema ships, so the settings table under its hidden name is not there; the main
+		// window is built before the database opens, as at the start.
 		DatabaseHelper.ConnectionHolder.Close();
-		Assert.IsType<InvalidOperationException>(Failure(() => CurrencyDialogs.EditCurrency(0)));
+		using (MainForm2 main = new MainForm2())
+		{
+			System.Windows.Forms.ToolStripMenuItem currency = MainWindowModal.Field<System.Windows.Forms.ToolStripMenuItem>(main, "currencyMenuItem");
+			DatabaseHelper.ConnectionHolder.iky();
+			Exception error = Failure(() => currency.PerformClick());
+			Assert.IsType<System.Data.SQLite.SQLiteException>(error);
+			Assert.True(error.Message.Contains("no such table: " + DataText.Get(-399786589)));
+			DatabaseHelper.ConnectionHolder.Close();
+			Assert.IsType<InvalidOperationException>(Failure(() => currency.PerformClick()));
+		}
 	}
 
 	[Fact]

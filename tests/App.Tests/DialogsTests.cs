@@ -37,6 +37,63 @@ internal static class DialogsModal
 	{
 		owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
 	}
+
+	/// <summary>
+	/// Calls a static method of one of the program's internal classes (by its argument count).
+	/// </summary>
+	public static object Static(string type, string method, params object[] args)
+	{
+		foreach (MethodInfo candidate in typeof(MainForm2).Assembly.GetType(type).GetMethods(BindingFlags.Static | BindingFlags.Public))
+		{
+			if (candidate.Name == method && candidate.GetParameters().Length == args.Length)
+			{
+				return candidate.Invoke(null, args);
+			}
+		}
+		throw new MissingMethodException(type, method);
+	}
+
+	/// <summary>
+	/// Opens a window through the code that opens it and returns what stopped its Load (Mono hands
+	/// it to Application.ThreadException). The check runs on the open window, which is then
+	/// cancelled; message boxes on the way are closed.
+	/// </summary>
+	public static Exception Opened<T>(Action open, Action<T> check) where T : Form
+	{
+		Exception error = null;
+		bool seen = false;
+		System.Threading.ThreadExceptionEventHandler caught = (sender, e) => error = error ?? e.Exception;
+		Timer timer = new Timer();
+		timer.Interval = 50;
+		timer.Tick += delegate
+		{
+			foreach (Form form in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+			{
+				if (form.Visible && form.Modal)
+				{
+					if (form is T && !seen)
+					{
+						seen = true;
+						check((T)form);
+					}
+					form.DialogResult = DialogResult.Cancel;
+				}
+			}
+		};
+		Application.ThreadException += caught;
+		timer.Start();
+		try
+		{
+			open();
+		}
+		finally
+		{
+			timer.Dispose();
+			Application.ThreadException -= caught;
+		}
+		Assert.True(seen);
+		return error;
+	}
 }
 
 [Collection("Windows Forms")]
@@ -235,7 +292,7 @@ public class DialogsDataFolderTests
 				status = DialogsModal.Field<Control>(form, "statusLabel").Text;
 				DialogsModal.Call(form, "cancelButton_Click");
 			});
-			Assert.False(Dialogs.ReservedDialogD.grx());
+			MainWindowModal.ClickMenu("reservedDialogMenuItem");
 			Assert.True(applyEnabled);
 			Assert.Equal(folder, path);
 			Assert.Equal("-399816700", status);
@@ -253,7 +310,8 @@ public class DialogsDataFolderTests
 				status = DialogsModal.Field<Control>(form, "applyButton").Enabled + " " + DialogsModal.Field<Control>(form, "browseFolderButton").Enabled;
 				DialogsModal.Call(form, "okButton_Click");
 			});
-			Assert.True(Dialogs.ReservedDialogD.grx());
+			// On OK the main window reloads the record, whose gallery needs the database: none is open.
+			Assert.Throws<InvalidOperationException>(() => MainWindowModal.ClickMenu("reservedDialogMenuItem"));
 			Assert.False(applyEnabled);
 			Assert.False(browseEnabled);
 			Assert.Equal(folder, path);
@@ -265,5 +323,154 @@ public class DialogsDataFolderTests
 			AppConfig.Prefix = prefix;
 			System.IO.Directory.Delete(folder, true);
 		}
+	}
+}
+
+/// <summary>
+/// Windows that are built since their art stands as blank placeholders, opened by the code that
+/// opens them. With no database open (as at the start, whose connection string is hidden) most
+/// stop at their first read.
+/// </summary>
+[Collection("Windows Forms")]
+public class DialogsOpenedWindowTests
+{
+	[Fact]
+	public void ReadOnlyTreePickerHidesItsEditButtonsAndLoadsItsTwoImagesBeforeTheTree()
+	{
+		bool editable = true;
+		int images = 0;
+		Exception error = DialogsModal.Opened<TreePickerDialog>(() => DialogsModal.Static("DialogHelper2", "ShowPrompt", true, false), form =>
+		{
+			editable = DialogsModal.Field<Control>(form, "newButton").Visible;
+			images = DialogsModal.Field<ImageList>(form, "imageList").Images.Count;
+		});
+		Assert.False(editable);
+		Assert.Equal(2, images);
+		Assert.IsType<InvalidOperationException>(error);
+	}
+
+	[Fact]
+	public void LockedFolderPickerHidesItsEditButtonsAndStopsAtTheStoredFolderIcons()
+	{
+		bool editable = true;
+		int images = 0;
+		object[] id = { 5 };
+		Exception error = DialogsModal.Opened<FolderPickerForm>(() => DialogsModal.Static("ListPrompts", "PromptValue", id), form =>
+		{
+			editable = DialogsModal.Field<Control>(form, "addButton").Visible;
+			images = DialogsModal.Field<ImageList>(form, "folderImageList").Images.Count;
+		});
+		Assert.False(editable);
+		Assert.Equal(1, images);
+		Assert.IsType<InvalidOperationException>(error);
+		Assert.Equal(5, id[0]);
+	}
+
+	[Fact]
+	public void TreePathDialogNamesItsTwoImagesAndStopsAtTheTreeQuery()
+	{
+		int images = 0;
+		object[] path = { false, true, 1, "kept" };
+		Exception error = DialogsModal.Opened<TreePathDialog>(() => DialogsModal.Static("InputPrompts", "PromptText", path), form =>
+		{
+			images = DialogsModal.Field<ImageList>(form, "imageList").Images.Count;
+		});
+		Assert.Equal(2, images);
+		// The session's connection string is hidden (or left by another test): the fill fails.
+		Assert.Contains("TreePathDialog.LoadTree", error.StackTrace);
+		Assert.Equal("kept", path[3]);
+	}
+
+	[Fact]
+	public void ServiceRecordFormIsTitledWithItsKindAndStopsAtTheReservedCodeCheck()
+	{
+		string title = null;
+		int id = 5;
+		Exception error = DialogsModal.Opened<RecordEditForm>(() => DialogHelper5.TryEditValue(ref id, CodeTables.ServiceKinds.ServiceKind.Maintenance), form => title = form.Text);
+		Assert.EndsWith(CodeTables.ServiceKinds.GetName(CodeTables.ServiceKinds.ServiceKind.Maintenance), title);
+		Assert.IsType<InvalidOperationException>(error);
+		Assert.Equal(5, id);
+	}
+
+	[Fact]
+	public void WarrantyFormIsTitledWithItsKindAndStopsAtItsInUseCheck()
+	{
+		string title = null;
+		int id = 5;
+		Exception error = DialogsModal.Opened<RecordEditForm2>(() => DialogService.EditValue(ref id, CodeTables.WarrantyKinds.WarrantyKind.Insurance), form => title = form.Text);
+		Assert.Equal("-399894097" + CodeTables.WarrantyKinds.GetName(CodeTables.WarrantyKinds.WarrantyKind.Insurance, false).ToLower(), title);
+		Assert.IsType<InvalidOperationException>(error);
+		Assert.Equal(5, id);
+	}
+
+	[Fact]
+	public void PageFormStopsAtTheLockCheckOfItsRecord()
+	{
+		int id = 5;
+		Exception error = DialogsModal.Opened<PageEditDialog>(() => DialogHelper.PickValue(ref id), form => { });
+		Assert.IsType<InvalidOperationException>(error);
+		Assert.Equal(5, id);
+	}
+
+	[Fact]
+	public void StoreRecordsFormTakesItsCaptionsAndRowsFromItsCallerAndListsNothingWithoutADatabase()
+	{
+		string title = null, records = null;
+		bool foreColor = true, backColor = false, delete = true;
+		Exception error = DialogsModal.Opened<PageEditDialog2>(() => Dialogs.RecordEditDialog.EditRecord("store", "file", "table", Markers.Marker.RecordScope.Personal, "id", "Title", "Records", "Fields", false, true), form =>
+		{
+			title = form.Text;
+			records = DialogsModal.Field<GroupBox>(form, "recordsGroup").Text;
+			foreColor = DialogsModal.Field<Panel>(form, "foreColorRow").Visible;
+			backColor = DialogsModal.Field<Panel>(form, "backColorRow").Visible;
+			delete = DialogsModal.Field<Control>(form, "deleteButton").Enabled;
+		});
+		Assert.Equal("Title", title);
+		Assert.Equal("Records-399803011", records);
+		Assert.False(foreColor);
+		Assert.True(backColor);
+		Assert.False(delete);
+		Assert.Null(error);
+	}
+
+	[Fact]
+	public void ItemPickerStopsAtTheGalleryOfTheRecordItOpensOn()
+	{
+		int number = 5;
+		string opened = null;
+		Exception error = DialogsModal.Opened<Form>(() => ReportMailer.EditItemNumber(ref number), form => opened = form.GetType().Name);
+		Assert.Equal("PickerDialog", opened);
+		Assert.IsType<InvalidOperationException>(error);
+		Assert.Equal(5, number);
+	}
+
+	[Fact]
+	public void BadgeSettingsListNoEntryWithoutADatabaseAndOfferNoDelete()
+	{
+		bool delete = true;
+		Exception error = DialogsModal.Opened<EntryEditorForm>(() => BadgeHelper.ShowSettingsDialog(), form => delete = DialogsModal.Field<Control>(form, "deleteButton").Enabled);
+		Assert.False(delete);
+		Assert.Null(error);
+	}
+
+	[Fact]
+	public void SortOptionsAreTitledForTheSortAndStopAtTheirStoredSettings()
+	{
+		string title = null;
+		Exception error = DialogsModal.Opened<SearchOptionsDialog>(() => Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Sort, "section", string.Empty), form => title = form.Text);
+		Assert.Equal("-399815299", title);
+		Assert.IsType<InvalidOperationException>(error);
+	}
+
+	[Fact]
+	public void ChartEditDialogIsTitledForAChartAndStopsAtItsStoredEntry()
+	{
+		string title = null;
+		int id = 5;
+		string name = "kept";
+		Exception error = DialogsModal.Opened<SettingsDialog>(() => TypeContainer.FirstNested.drk(ref id, ref name, ContentKind.Chart, "table"), form => title = form.Text);
+		Assert.Equal("Chart edit", title);
+		Assert.Contains("SettingsDialog.SettingsDialog_Load", error.StackTrace);
+		Assert.Equal("kept", name);
 	}
 }

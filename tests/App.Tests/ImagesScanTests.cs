@@ -129,8 +129,7 @@ public class ImagesScanTests
 	{
 		System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
 		Timer closer = CloseModals(form => shown.Add(form.GetType().Name + ":" + form.Text));
-		// MainForm2's scanner settings menu item.
-		Dialogs.StartupDialog.ShowStartup();
+		MainWindowModal.ClickMenu("startupDialogMenuItem");
 		closer.Stop();
 		Assert.Equal(1, shown.Count);
 		Assert.EndsWith(":-399814285", shown[0]);

@@ -39,29 +39,20 @@ internal static class MainWindowModal
 		return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
 	}
 
+	/// <summary>
+	/// Clicks a menu item of the main window, built but not shown (its Load stops at Mono's WMI).
+	/// </summary>
+	public static void ClickMenu(string menuItem)
+	{
+		using (MainForm2 main = new MainForm2())
+		{
+			Field<ToolStripMenuItem>(main, menuItem).PerformClick();
+		}
+	}
+
 	public static TField Field<TField>(object owner, string name)
 	{
 		return (TField)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(owner);
-	}
-}
-
-public class MainWindowServiceRecordTests
-{
-	[Fact]
-	public void ExportOfServiceRecordsPicksEveryServiceColumn()
-	{
-		int available = -1;
-		int selected = -1;
-		MainWindowModal.WhenOpen<ExportForm>(delegate (ExportForm form)
-		{
-			DualListPicker picker = MainWindowModal.Field<DualListPicker>(form, "columnPicker");
-			available = picker.GetAvailableCount();
-			selected = picker.GetSelectedCount();
-			form.DialogResult = DialogResult.Cancel;
-		});
-		Dialogs.ReservedDialogC.grw(DialogHelper5.LookupTables.ezi(CodeTables.ServiceKinds.ServiceKind.Supplier), string.Empty, MainWindowModal.Key(-399871394), DialogHelper5.LookupTables.ezi(), string.Empty, string.Empty);
-		Assert.Equal(DialogHelper5.LookupTables.FullKeyList.Keys.Length, selected);
-		Assert.Equal(0, available);
 	}
 }
 
@@ -173,8 +164,7 @@ public class MainWindowDialogTests
 }
 
 /// <summary>
-/// The jobs of MainForm2's menus, through the classes their handlers call (MainForm2 itself cannot
-/// be built: the image list of its item tree is read by a hidden resource key).
+/// The jobs of MainForm2's menus, through its own menu items.
 /// </summary>
 public class MainWindowMenuJobTests
 {
@@ -187,14 +177,17 @@ public class MainWindowMenuJobTests
 			title = form.Text;
 			((Button)form.AcceptButton).PerformClick();
 		});
-		DialogHelper3.ShowInfoDialog();
+		MainWindowModal.ClickMenu("infoMenuItem");
 		Assert.Equal(AppInfo.GetProductTitle(false), title);
 	}
 
 	[Fact]
-	public void DeletingARecordIsConfirmedOnlyAfterTheWordIsTypedAndYes()
+	public void DeletingARecordIsOfferedOnlyAfterTheWordIsTypedAndCancelKeepsItOpen()
 	{
+		int pending = AppConfig.PendingId;
+		AppConfig.PendingId = 97531;
 		bool enabledByOtherText = true;
+		bool enabledByWord = false;
 		MainWindowModal.WhenOpen<ConfirmationForm>(delegate (ConfirmationForm form)
 		{
 			TextBox word = MainWindowModal.Field<TextBox>(form, "txtKontrol");
@@ -202,27 +195,31 @@ public class MainWindowMenuJobTests
 			word.Text = "no";
 			enabledByOtherText = yes.Enabled;
 			word.Text = MainWindowModal.Key(-399817785).ToLower();
-			yes.PerformClick();
-		});
-		Assert.True(DialogHelper3.ConfirmYes("title", "message"));
-		Assert.False(enabledByOtherText);
-		MainWindowModal.WhenOpen<ConfirmationForm>(delegate (ConfirmationForm form)
-		{
+			enabledByWord = yes.Enabled;
 			MainWindowModal.Field<Button>(form, "CancelButton").PerformClick();
 		});
-		Assert.False(DialogHelper3.ConfirmYes("title", "message"));
+		MainWindowModal.ClickMenu("deleteRecordMenuItem");
+		Assert.False(enabledByOtherText);
+		Assert.True(enabledByWord);
+		Assert.Equal(97531, AppConfig.PendingId);
+		AppConfig.PendingId = pending;
 	}
 
 	[Fact]
 	public void SelectingARecordThatIsCancelledOpensNone()
 	{
+		int pending = AppConfig.PendingId;
+		AppConfig.PendingId = -1;
+		bool shown = false;
 		MainWindowModal.WhenOpen<NumberForm>(delegate (NumberForm form)
 		{
+			shown = true;
 			form.DialogResult = DialogResult.Cancel;
 		});
-		int id = -1;
-		Assert.False(Dialogs.NumberEntryDialog.PromptForNumber(ref id));
-		Assert.Equal(-1, id);
+		MainWindowModal.ClickMenu("selectRecordMenuItem");
+		Assert.True(shown);
+		Assert.Equal(-1, AppConfig.PendingId);
+		AppConfig.PendingId = pending;
 	}
 
 	[Fact]
@@ -230,6 +227,7 @@ public class MainWindowMenuJobTests
 	{
 		string words = null;
 		string beyond = null;
+		bool accepted = false;
 		MainWindowModal.WhenOpen<ResultForm>(delegate (ResultForm form)
 		{
 			DecimalTextBox amount = MainWindowModal.Field<DecimalTextBox>(form, "fraCantidad");
@@ -240,10 +238,29 @@ public class MainWindowMenuJobTests
 			beyond = spelled.Text;
 			Control accept = MainWindowModal.Field<Control>(form, "btnSI");
 			typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(accept, new object[] { EventArgs.Empty });
+			accepted = form.DialogResult == DialogResult.OK;
 		});
-		Assert.True(Dialogs.OptionsDialog.ShowOptions());
+		MainWindowModal.ClickMenu("optionsMenuItem");
+		Assert.True(accepted);
 		Assert.Equal(NumberChecks.StringTables.ConvertirNumerosALetras(1021.01m), words);
 		Assert.Equal("INDETERMINADO", beyond);
+	}
+
+	[Fact]
+	public void ExportOfServiceRecordsListsEveryServiceColumnAndStopsAtTheHiddenMarkupOfTheChoice()
+	{
+		int available = -1;
+		int selected = -1;
+		Exception error = DialogsModal.Opened<ExportForm>(() => MainWindowModal.ClickMenu("exportServiceMenuItem1"), delegate (ExportForm form)
+		{
+			DualListPicker picker = MainWindowModal.Field<DualListPicker>(form, "columnPicker");
+			available = picker.GetAvailableCount();
+			selected = picker.GetSelectedCount();
+		});
+		// Every service column is offered; the choice the menu hands on is markup whose tags are hidden.
+		Assert.Equal(DialogHelper5.LookupTables.FullKeyList.Keys.Length, available);
+		Assert.Equal(0, selected);
+		Assert.IsType<System.Xml.XmlException>(error);
 	}
 
 	[Fact]
@@ -307,10 +324,7 @@ public class MainWindowMenuJobTests
 			log = MainWindowModal.Field<TextBox>(form, "logTextBox").Text;
 			form.DialogResult = DialogResult.OK;
 		});
-		using (mt dialog = new mt())
-		{
-			dialog.ShowDialog();
-		}
+		MainWindowModal.ClickMenu("extraDialogMenuItem");
 		Assert.True(log.Contains("97531"), log);
 	}
 }

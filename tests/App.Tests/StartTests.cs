@@ -55,6 +55,24 @@ public class StartDataFolderTests
 public class StartDialogTests
 {
 	[Fact]
+	public void SplashPaintsItsLogoUntilTheMainWindowClosesIt()
+	{
+		Exception error = null;
+		System.Threading.ThreadExceptionEventHandler caught = (sender, e) => error = error ?? e.Exception;
+		Application.ThreadException += caught;
+		SplashHost.ShowSplash(typeof(CommonForm.Splash));
+		Form splash = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<CommonForm.Splash>(Application.OpenForms));
+		splash.Refresh();
+		Application.DoEvents();
+		// As MainForm2_Load does once the main window is loaded.
+		SplashHost.dsq();
+		Application.ThreadException -= caught;
+		Assert.Null(error);
+		Assert.True(splash.IsDisposed);
+	}
+
+
+	[Fact]
 	public void NoticeShowsTheDataFolderAndKeepsItsDontShowChoiceThroughOk()
 	{
 		NoticeDialog dialog = new NoticeDialog();
@@ -131,13 +149,10 @@ public class StartWindowTests
 			}
 		};
 		timer.Start();
-		ActivationService.ActivationResult result = default(ActivationService.ActivationResult);
-		bool download = ActivationService.ciz(ref result);
+		MainWindowModal.ClickMenu("activationMenuItem");
 		timer.Stop();
-		Assert.False(download);
 		Assert.Equal("Title", title);
 		Assert.False(downloadOffered);
-		Assert.Equal(0, result.LatestVersion);
 	}
 
 	[Fact]
@@ -158,7 +173,7 @@ public class StartWindowTests
 			}
 		};
 		timer.Start();
-		DialogLauncher.ShowSettingsDialog();
+		MainWindowModal.ClickMenu("settingsMenuItem");
 		timer.Stop();
 		Assert.True(opened);
 	}
