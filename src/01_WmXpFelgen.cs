@@ -241,7 +241,7 @@ public sealed partial class ArchiveDialogs
    #region "Métodos estáticos (SHARED)"
    /// <summary>
    /// Gathers the files to back up from three top-level directory searches. The first uses the
-   /// mode's program or config name as its search pattern. The other two take every *.gotica file.
+   /// mode's program (*.exe) or config (*.exe.config) pattern. The other two take every *.gotica file.
    /// </summary>
    public static string[] CollectFiles(string pathin, bool pathAppArch)
    {
@@ -256,11 +256,11 @@ public sealed partial class ArchiveDialogs
       {
          case BuildVariant.Standalone:
             pathLandRows = StringTable.GetText(-399802380);
-            MaskFilesLandRows = ".exe";
+            MaskFilesLandRows = "*.exe";
             break;
          case BuildVariant.Network:
             pathLandRows = StringTable.GetText(-399802404);
-            MaskFilesLandRows = ".exe.config";
+            MaskFilesLandRows = "*.exe.config";
             break;
       }
       // When pathAppArch is false, all three searches run in pathin itself. The last two then use
@@ -509,13 +509,13 @@ public sealed partial class ArchiveDialogs
                frmProgress.jfw.Text = "Copiando Documento: " + Path.GetFileName(inGoticaRes);
                System.Windows.Forms.Application.DoEvents();
                if (Path.GetExtension(inGoticaRes).ToUpper() == ".EXE")
-                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp";
+                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp\";
                else if (Path.GetExtension(inGoticaRes).ToUpper() == ".CONFIG")
-                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp";
+                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp\";
                else if (Path.GetExtension(inGoticaRes).ToUpper() == ".CONF")
-                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp";
+                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp\";
                else if (Path.GetExtension(inGoticaRes).ToUpper() == ".ENDQ")
-                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp";
+                  sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp\";
                if (sDFilesSrv != string.Empty)
                {
                   System.Windows.Forms.Application.DoEvents();
@@ -571,6 +571,7 @@ public sealed partial class ArchiveDialogs
                      // The target folder is chosen by extension in the same StringTable folders
                      // that CollectFiles reads from, so each file returns to where it was backed
                      // up from.
+                     sDFilesSrv = string.Empty;
                      if (Path.GetExtension(inGChar).ToUpper() == ".EXE")
                         sDFilesSrv = AppPaths.GetBasePath() + StringTable.GetText(-399802380);
                      else if (Path.GetExtension(inGChar).ToUpper() == ".CONFIG")
@@ -607,6 +608,7 @@ public sealed partial class ArchiveDialogs
          }
          catch (Exception ex)
          {
+            Success = false;
             MessageBox.Show(ex.Message, "Advertencia: Error procesando archivo",
                MessageBoxButtons.OK, MessageBoxIcon.Error);
          }
