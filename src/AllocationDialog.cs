@@ -259,16 +259,16 @@ public sealed class AllocationDialog : Form {
 
 	/// <summary>
 	/// Rebalances the co-owner shares after the slider moves. The draft's share is the slider
-	/// value. Other shares are lowered by 1 at a time, round-robin, never below 1, until the total
+	/// value. Other shares are lowered (or raised) by 1 at a time, round-robin, never below 1, until the total
 	/// is back to 100. Example: slider 60 and others 30 and 30 gives an excess of 20, so each drops
-	/// to 20. Qty has room for only five entries, so shares must hold at most five rows, and the
+	/// to 20. Qty holds one entry per row of shares, and the
 	/// draft must be among them.
 	/// </summary>
 	private void DistributePercent() {
 		int Sonobun	= -1,
 			i;
 
-		int[] Qty	= new int[5];
+		int[] Qty	= new int[shares.Count];
 		int Sum		= refJaego.Value;
 		for (i = 0; i <= shares.Count - 1; i++) {
 			if (shares[i].lhc() != draftId) {
@@ -295,8 +295,21 @@ public sealed class AllocationDialog : Form {
 					i ++;
 				}
 
-				if (i > 4) { i = 0; }
+				if (i > shares.Count - 1) { i = 0; }
 			} while (Change < Sum - 100);
+		}
+		else if (Sum < 100) {
+			int Change	= 0;
+			i		= 0;
+			do {
+				if (i != Sonobun) {
+					Qty[i]	++;
+					Change	++;
+				}
+				i ++;
+
+				if (i > shares.Count - 1) { i = 0; }
+			} while (Change < 100 - Sum);
 		}
 
 		// The draft's slot is overwritten with the slider value after the loop, so the loop skips
