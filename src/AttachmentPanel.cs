@@ -865,10 +865,10 @@ public sealed class AttachmentPanel : UserControl
                 if (File.Exists(sTempFile))
                 {
                     proc = Process.Start(new ProcessStartInfo(sTempFile));
-                    if (proc != null && !proc.HasExited)
+                    if (proc != null)
                     {
-                        // The UI thread blocks until the opened program exits.
-                        proc.WaitForExit();
+                        // The opened program runs on its own; only the process handle is released.
+                        proc.Dispose();
                     }
                 }
             }
