@@ -942,7 +942,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 	/// Rows are a fixed 1/31 of the space below the header, so every month uses the same row height
 	/// and shorter months leave a gap at the bottom. Example: Height 112 with HeaderHeight 40 gives
 	/// 72 / 31 = 2 pixels per row. Integer division truncates, and a control shorter than
-	/// HeaderHeight yields zero or a negative value, which the mouse handlers then divide by.
+	/// HeaderHeight yields zero or a negative value; the mouse handlers then take the pointer as over no day.
 	/// </summary>
 	public int RowHeight
 	{
@@ -1097,7 +1097,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 				{
 					colRowLinear = HolidayBackColor;
 				}
-				else if (! (dayLabels.Length == 0) && dayLabels[d - 1] != string.Empty) //Est un jour férié
+				else if (! (dayLabels.Length == 0) && d <= dayLabels.Length && dayLabels[d - 1] != string.Empty) //Est un jour férié
 				{
 					colRowLinear = HolidayBackColor;
 				}
@@ -1114,7 +1114,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 					// position. The two agree only while MouseMove keeps mousePosition current.
 					// Example: HeaderHeight 40, row height 10, Y 65 gives (65 - 40) / 10 + 1 = day
 					// 3.
-					var highlatedDay = (mousePosition.Y - HeaderHeight) / rrDay.Height + 1;
+					var highlatedDay = rrDay.Height > 0 ? (mousePosition.Y - HeaderHeight) / rrDay.Height + 1 : 0;
 					if (d == highlatedDay)
 					{
 						colRowLinear = HoverColor;
@@ -1159,10 +1159,10 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 			// Week number
 			if ((wd == 1 && monthDays - d > 2) | (d == 1 && wd <= 3))
 			{
-				// The number is formatted with the custom pattern "20", and the "20" sample text
+				// The number is drawn with its plain digits, and the "20" sample text
 				// sizes the right-aligned box, so the block sits left of the moon column, with 5
 				// pixels of gap.
-				TextPainter.DrawText(g, DateUtil.GetWeekOfYear(dtmp).ToString("20"), new Font(BigDayFont.FontFamily, (float)(rrDay.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel), BigDayColor, BigDayShadowColor, BigDayShadowOffset, new Point(rrDay.Width - MoonSize.Width - 5 - DrawingHelper.MeasureTextWidth("20", new Font(BigDayFont.FontFamily, (float)(rrDay.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel)), rrDay.Top), ContentAlignment.TopLeft, BigDayTextHint, System.Drawing.StringTrimming.EllipsisCharacter);
+				TextPainter.DrawText(g, DateUtil.GetWeekOfYear(dtmp).ToString(), new Font(BigDayFont.FontFamily, (float)(rrDay.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel), BigDayColor, BigDayShadowColor, BigDayShadowOffset, new Point(rrDay.Width - MoonSize.Width - 5 - DrawingHelper.MeasureTextWidth("20", new Font(BigDayFont.FontFamily, (float)(rrDay.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel)), rrDay.Top), ContentAlignment.TopLeft, BigDayTextHint, System.Drawing.StringTrimming.EllipsisCharacter);
 			}
 		}
 
@@ -1287,12 +1287,12 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 	private void CalendarControl_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 	{
 		tooltipDelay.Enabled = false;
-		// The row number is not bounds-checked here. GetDailyCount returns 0 for out-of-range
-		// rows, which keeps the DateTime below from being built for a nonexistent day.
-		var rn = (e.Y - HeaderHeight) / RowHeight + 1;
+		// The row number is checked against the month's days, and GetDailyCount returns 0 for
+		// rows outside the counts, which keeps the DateTime below from being built for a nonexistent day.
+		var rn = RowHeight > 0 ? (e.Y - HeaderHeight) / RowHeight + 1 : 0;
 		if (ShowRowIcons == true && RowIcon != null)
 		{
-			if (GetDailyCount(rn) > 0)
+			if (rn <= DateTime.DaysInMonth(Year, Month) && GetDailyCount(rn) > 0)
 			{
 				// The hit box matches where DrawDays places the row icon, 6 pixels left of the
 				// moon column, but spans the whole row height.
@@ -1312,7 +1312,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 		int dayHeight = this.RowHeight;
 		// The day can fall outside the month, for example over the header or the empty gap.
 		// SelectedDate then becomes MinValue, which tells the tooltip timer not to show.
-		int selectedDayOfTheMonth = (mousePosition.Y - HeaderHeight) / dayHeight + 1;
+		int selectedDayOfTheMonth = dayHeight > 0 ? (mousePosition.Y - HeaderHeight) / dayHeight + 1 : 0;
 		if (selectedDayOfTheMonth >= 1 && selectedDayOfTheMonth <= DateTime.DaysInMonth(Year, Month))
 		{
 			SelectedDate = new DateTime(Year, Month, selectedDayOfTheMonth, 0, 0, 0, 0);
@@ -1384,7 +1384,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 			if (System.Windows.Forms.Control.MousePosition.X > hb.X & System.Windows.Forms.Control.MousePosition.X < hb.Right & System.Windows.Forms.Control.MousePosition.Y > hb.Y & System.Windows.Forms.Control.MousePosition.Y < hb.Bottom)
 			{
 				int dayHeight = this.RowHeight;
-				int hlDay = (mousePosition.Y - HeaderHeight) / dayHeight + 1;
+				int hlDay = dayHeight > 0 ? (mousePosition.Y - HeaderHeight) / dayHeight + 1 : 0;
 				if (hlDay >= 1 && hlDay <= DateTime.DaysInMonth(Year, Month))
 				{
 					DateTime sdt = new DateTime(Year, Month, hlDay, 0, 0, 0, 0);

@@ -91,6 +91,27 @@ public class CalendarSchedulePickTests
 	}
 
 	[Fact]
+	public void ACalendarTooShortForItsRowsTakesAMoveAndAClickOverNoDay()
+	{
+		CalendarControl calendar = new CalendarControl();
+		Form form = CalendarScheduleUi.Host(calendar);
+		try
+		{
+			calendar.SelectedDate = new DateTime(2024, 3, 20);
+			// The 20 pixels below the 40-pixel header give 31 rows no height.
+			calendar.Size = new Size(226, 60);
+			MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, 20, 50, 0);
+			CalendarScheduleUi.Raise(calendar, "OnMouseMove", mouse);
+			CalendarScheduleUi.Raise(calendar, "OnMouseUp", mouse);
+			Assert.Equal(DateTime.MinValue, calendar.SelectedDate);
+		}
+		finally
+		{
+			form.Close();
+		}
+	}
+
+	[Fact]
 	public void AnEndBeforeTheStartPullsTheStartBackAndReportsTheRange()
 	{
 		DateRangePicker picker = new DateRangePicker();
