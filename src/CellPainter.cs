@@ -80,9 +80,8 @@ public sealed class CellPainter{
         bool isSelected = false;
         SolidBrush displayModeBrush = new SolidBrush(BackColor);
         Pen displayModePen = new Pen(BackColor);
-        // CurrentRow is read with no null check, so this expects the grid to have a current row
-        // while cells are painted.
-        if (e.RowIndex == grid.CurrentRow.Index) {
+        // CurrentRow may be null, e.g. when the grid is empty; then no row is highlighted.
+        if (grid.CurrentRow != null && e.RowIndex == grid.CurrentRow.Index) {
             displayModeBrush.Color = SelectedBackcolor;
             displayModePen.Color = SelectedBorderColor;
             isSelected = true;
@@ -127,7 +126,7 @@ public sealed class CellPainter{
             displayColor = alternateColor;
         }
         // The current row overrides the alternating colour; this is tested last so selection wins.
-        if (e.RowIndex == grid.CurrentRow.Index) {//highlight
+        if (grid.CurrentRow != null && e.RowIndex == grid.CurrentRow.Index) {//highlight
             displayColor = selectedColor;
         }
         // Draw the background of the custom cell.
@@ -153,9 +152,9 @@ public sealed class CellPainter{
         // The height is measured with the font as given, while drawing uses the DPI-scaled font,
         // so the two may differ.
         SizeF fontSize = e.Graphics.MeasureString(text, font);
-        // The layout box starts at xShift and yShift in graphics coordinates, not relative to the
-        // cell. It is 5 pixels wider than the cell width minus xShift.
-        e.Graphics.DrawString(text, PrinterFontScaler.ScaleFontToDpi(e.Graphics, font), new SolidBrush(textColor), new RectangleF(xShift, yShift, e.CellBounds.Width - xShift + 5, fontSize.Height));
+        // The layout box starts at xShift and yShift relative to the cell's top-left corner.
+        // It is 5 pixels wider than the cell width minus xShift.
+        e.Graphics.DrawString(text, PrinterFontScaler.ScaleFontToDpi(e.Graphics, font), new SolidBrush(textColor), new RectangleF(e.CellBounds.X + xShift, e.CellBounds.Y + yShift, e.CellBounds.Width - xShift + 5, fontSize.Height));
     }//--------------------------------------------------------------
 
     /// <summary>
