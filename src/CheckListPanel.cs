@@ -106,13 +106,13 @@ public sealed class CheckListPanel : UserControl
         LineFile lines = new LineFile();
         for (int i = 0; i <= this.checkedListBox1.Items.Count - 1; i++)
         {
-            lines.fis.Add((this.checkedListBox1.GetItemChecked(i) ? StringTable.GetText(-399813899) : string.Empty) + this.checkedListBox1.Items[i].ToString() + StringTable.GetText(-399813939) + ArrayHelper.GetValue(GetItems(), this.checkedListBox1.Items[i].ToString()));
+            lines.fis.Add((this.checkedListBox1.GetItemChecked(i) ? StringTable.GetText(-399813899) : string.Empty) + this.checkedListBox1.Items[i].ToString() + StringTable.GetText(-399813939) + ArrayHelper.GetValue(GetItems() ?? new string[0], this.checkedListBox1.Items[i].ToString()));
         }
         // Compares by position. The stored array must have at least as many entries as the list,
         // or indexing past its end throws.
         for (int i = 0; i <= lines.fis.Count - 1; i++)
         {
-            if (lines.fis[i] != GetItems()[i])
+            if (GetItems() == null || lines.fis[i] != GetItems()[i])
             {
                 changed = true;
             }
