@@ -367,6 +367,7 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
     protected override void OnLoad(System.EventArgs e)
     {
         base.OnLoad(e);
+        this.refreshTimer.Enabled = this.AutoRefreshEnabled;
     }
 
     protected override void OnResize(System.EventArgs e)
