@@ -27,8 +27,8 @@ public sealed class CountdownPanel : UserControl
 	private bool allowReset = true;
 
 	/// <summary>
-	/// These are public fields. Writing them directly leaves the timer as it was, while SetRunning
-	/// and SetTimerInterval update both.
+	/// These are public fields. Writing them directly after the panel has loaded leaves the timer as
+	/// it was, while SetRunning and SetTimerInterval update both; OnLoad applies both.
 	/// </summary>
 	public bool Running = true;
 
@@ -401,6 +401,8 @@ public sealed class CountdownPanel : UserControl
 	protected override void OnLoad(EventArgs e)
 	{
 		base.OnLoad(e);
+		this.refreshTimer.Interval = this.Interval;
+		this.refreshTimer.Enabled = this.Running;
 	}
 
 	protected override void OnResize(EventArgs e)
