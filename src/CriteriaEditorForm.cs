@@ -394,6 +394,7 @@ public sealed class CriteriaEditorForm : Form
 			}
 			else if (this.criteriaListBox.Items.Count > 0)
 			{
+				this.criteriaListBox.Items[0] = this.criteriaListBox.Items[0].ToString().Replace(StringTable.GetText(-399833547), string.Empty).Replace(StringTable.GetText(-399833594), string.Empty);
 				this.criteriaListBox.SelectedIndex = 0;
 			}
 			this.UpdateButtons();
