@@ -126,7 +126,7 @@ public sealed class DataGridHelper
     {
         foreach (DataGridViewColumn col in e.Columns)
         {
-            if (col.Visible)
+            if (!col.Visible)
             {
                 col.Visible = true;
             }
@@ -147,8 +147,8 @@ public sealed class DataGridHelper
                 }
             }
             // Before hiding, the grid is scrolled to the column shown first, unless that column is
-            // frozen.
-            if (!e.Columns[ncol].Frozen)
+            // frozen or hidden.
+            if (!e.Columns[ncol].Frozen && e.Columns[ncol].Visible)
             {
                 e.FirstDisplayedScrollingColumnIndex = ncol;
             }
