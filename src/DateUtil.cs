@@ -279,11 +279,11 @@ public sealed class DateUtil {
         // Formats the date with a table format and parses it back; when that fails the result is
         // the empty string.
         if (IsValidDate(oDate.ToString(StringTable.GetText(-399782965)))) {
-            // Years are counted from year difference, minus one when the current month is before
-            // the start month; the day of the month is not compared here.
+            // Years are counted from year difference, minus one when the current month and day are
+            // before the start month and day.
             if (DateTime.Now.Year >= oDate.Year) {
                 liAnnee = DateTime.Now.Year - oDate.Year;
-                if (DateTime.Now.Month < oDate.Month) {
+                if (DateTime.Now.Month < oDate.Month || (DateTime.Now.Month == oDate.Month && DateTime.Now.Day < oDate.Day)) {
                     liAnnee--;
                 }
             }
@@ -387,6 +387,8 @@ public sealed class DateUtil {
         return lsDate;
     }
 
+    private static readonly Random s_rndm = new Random();
+
     /// <summary>
     /// Donne une date aléatoire entre 2 dates
     /// </summary>
@@ -394,11 +396,13 @@ public sealed class DateUtil {
     /// <param name="dateLimite">Date de fin</param>
     /// <returns></returns>
     public static DateTime RandomDateBetween(DateTime dateDebut, DateTime dateLimite) {
-        Random rndm = new Random();
+        Random rndm = s_rndm;
         int ecart = (dateLimite - dateDebut).Days;
         // Random.Next throws when ecart is negative; an ecart of 0 always returns dateDebut. The
         // end date itself is never picked.
-        return dateDebut.AddDays(rndm.Next(ecart));
+        lock (rndm) {
+            return dateDebut.AddDays(rndm.Next(ecart));
+        }
     }
 
     /// <summary>
@@ -493,9 +497,8 @@ public sealed class DateUtil {
     /// <param name="Date2">Date 2</param>
     /// <returns>True - Si les 2 dates sont dans la mêmé semaine / False - sinon</returns>
     public static bool IsSameWeek(DateTime Date1, DateTime Date2) {
-        // Compares week numbers only, not years, so dates a year apart in the same week number
-        // give true.
-        if (GetWeekOfYear(Date1) != GetWeekOfYear(Date2)) {
+        // Compares the Monday starting each week, so dates a year apart never give true.
+        if (TruncateTime(StartOfWeek(Date1)) != TruncateTime(StartOfWeek(Date2))) {
             return false;
         }
         else {
