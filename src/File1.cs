@@ -575,19 +575,19 @@ public sealed class SpriteFramePanel: Panel
 		e.Graphics.CompositingQuality = CompositingQuality.HighQuality;
 		e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 		e.Graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;			
-    DrawBackground(e.Graphics);
-		// The icon is drawn only when this flag is set, and always after the background, so it
-		// stays on top.
+		// The background is drawn only when this flag is set, and the icon always after it, so the
+		// icon stays on top.
 		if (GetDrawBackground())
 		{
-			DrawIcon(e.Graphics);
+			DrawBackground(e.Graphics);
 		}
+		DrawIcon(e.Graphics);
 		ResumeLayout(true);
 	}
 
 	private void DrawIcon(Graphics graphics)
 	{
-		var image = GetIconFrameImage(GetIconFrame());
+		using (var image = GetIconFrameImage(GetIconFrame()))
 		if (image != null)
 		{
       // The icon is scaled to the icon size and placed at the offset. Neither value is checked
@@ -599,7 +599,7 @@ public sealed class SpriteFramePanel: Panel
 
 	private void DrawBackground(Graphics graphics)
 	{
-    var image = GetBackgroundFrameImage(GetBackgroundFrame());
+    using (var image = GetBackgroundFrameImage(GetBackgroundFrame()))
 		if (image != null)
 		{
       // This draws the frame in nine pieces. Each corner is one quarter of the source image,
@@ -648,7 +648,9 @@ public sealed class SpriteFramePanel: Panel
 		// A path with no matching resource gives null, and the caller then draws nothing.
 		if (ResourceLoader.HasResource(GetBackgroundPath()))
 		{
-      Bitmap resourceImage = new Bitmap(ResourceLoader.LoadResourceImage(GetBackgroundPath()));
+      Image loadedImage = ResourceLoader.LoadResourceImage(GetBackgroundPath());
+      Bitmap resourceImage = new Bitmap(loadedImage);
+      loadedImage.Dispose();
       Bitmap result = new Bitmap(frameSize.Width, frameSize.Height);
 			// The background sheet is one horizontal strip of 200x200 frames. Frame 2 starts at x
 			// = 400, so the sheet must be at least 600 pixels wide, or the method returns null.
@@ -664,8 +666,11 @@ public sealed class SpriteFramePanel: Panel
 					graphics.SmoothingMode = SmoothingMode.HighQuality;
 					graphics.DrawImage(resourceImage, new RectangleF(0f, 0f, (float)frameSize.Width, (float)frameSize.Height), new RectangleF(startX, startY, frameSize.Width, frameSize.Height), GraphicsUnit.Pixel);
 				}
+				resourceImage.Dispose();
 				return result;
 			}
+			resourceImage.Dispose();
+			result.Dispose();
 			return null;
 		}
 		return null;
@@ -676,7 +681,9 @@ public sealed class SpriteFramePanel: Panel
     var frameSize = new Size(48, 48);
 		if (ResourceLoader.HasResource(GetIconPath()))
 		{
-      Bitmap resourceImage = new Bitmap(ResourceLoader.LoadResourceImage(GetIconPath()));
+      Image loadedImage = ResourceLoader.LoadResourceImage(GetIconPath());
+      Bitmap resourceImage = new Bitmap(loadedImage);
+      loadedImage.Dispose();
       Bitmap result = new Bitmap(frameSize.Width, frameSize.Height);
 			// The icon sheet is a grid of 48x48 frames, 17 per row, and the frame number runs row
 			// by row. For example, frame 20 is row 1, column 3, so it is cut from x = 144, y = 48.
@@ -696,8 +703,11 @@ public sealed class SpriteFramePanel: Panel
 					graphics.SmoothingMode = SmoothingMode.HighQuality;
 					graphics.DrawImage(resourceImage, new RectangleF(0f, 0f, (float)frameSize.Width, (float)frameSize.Height), new RectangleF(startX, startY, frameSize.Width, frameSize.Height), GraphicsUnit.Pixel);
 				}
+				resourceImage.Dispose();
 				return result;
 			}
+			resourceImage.Dispose();
+			result.Dispose();
 			return null;
 		}
 		return null;
