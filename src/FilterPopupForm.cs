@@ -555,11 +555,11 @@ public sealed class FilterPopupForm : Form
         }
 
         /// <summary>
-        /// A CheckedListBox shows ToString(), so the list displays value, not text.
+        /// A CheckedListBox shows ToString(), so the list displays text.
         /// </summary>
         public override string ToString()
         {
-            return value;
+            return text;
         }
     }
 
