@@ -27,6 +27,8 @@ public sealed partial class FlashPanel : System.Windows.Forms.Panel
         // state used by OnPaint without locking.
         this.hoverAnimationTimer.Tick += new System.EventHandler(this.OnHoverAnimationTick);
         this.animationTimer.Tick += new System.EventHandler(this.OnAnimationTick);
+        this.hoverAnimationTimer.Interval = this.hoverAnimationInterval;
+        this.animationTimer.Interval = this.animationInterval;
         this.SuspendLayout();
         this.BackColor = System.Drawing.Color.Silver;
         this.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -432,8 +434,9 @@ public sealed partial class FlashPanel : System.Windows.Forms.Panel
                 // -1 is passed as the glow alpha, the same value the button uses when no fade has
                 // run, with the default glow mode and look.
                 Image image = LabelImageFactory.CreateLabelImage(new SizeF(this.Width, this.Height), this.Text, this.Font, GetShadowColor(), GetShadowBlur(), this.GetNormalImage(), this.Enabled, this.GetShowBorder(), this.GetShowShadow(), this.GetContentPadding(), this.GetBorderWidth(), this.GetHoverBorderWidth(), this.GetImageOffsetX(), this.GetTextPadding(), this.BackColor, this.ForeColor, System.Drawing.Color.White, this.GetBackTopColor(), GetBackMidColor(), GetBackBottomColor(), GetHoverTopColor(), GetBorderColor(), GetHoverBorderColor(), GetHighlightColor(), GetHoverHighlightColor(), this.mouseState, this.GetTextImageLayout(), this.GetButtonStyle(), this.GetShadowMode(), this.GetSecondaryText(), this.GetTextFont(), GetTextColor(), GetShadowOffset(), GetShadowColor(), GetShadowBlur(), ButtonState.Pressed, ImageLayout2.GradientAndGlow, GetCompositingQuality(), GetSmoothingMode(), GetTextRenderingHint(), -(1), this.GetAnimating(), this.animationState, this.GetHoverAnimating(), this.hoverAnimationState);
-                // The image is built every paint and never disposed here.
+                // The image is built every paint and disposed once drawn.
                 e.Graphics.DrawImage(image, 0, 0, this.Width, this.Height);
+                image.Dispose();
                 break;
             }
             case FlashPanel.PanelState.Libre:
