@@ -306,31 +306,31 @@ public sealed class FramedPanel : Panel
 		}
 
 
-		// Edge tiles fit between their two corner images and read those images' Width or Height,
-		// so each edge image needs both adjoining corner images set or painting throws. Example:
+		// Edge tiles fit between their two corner images and read those images' Width or Height;
+		// an unset corner image counts as zero. Example:
 		// Height 250, BorderWidth 50, corner images 20 high give a left run of 250 - 20 - 20 - 100
 		// = 110 pixels.
 		if (LeftImage() != null)
 		{
-			DrawTiled(e.Graphics, LeftImage(), new Rectangle(BorderWidth(), BorderWidth() + TopLeftImage().Height, LeftImage().Width, Height - TopLeftImage().Height - BottomLeftImage().Height - (BorderWidth() * 2)));
+			DrawTiled(e.Graphics, LeftImage(), new Rectangle(BorderWidth(), BorderWidth() + (TopLeftImage() != null ? TopLeftImage().Height : 0), LeftImage().Width, Height - (TopLeftImage() != null ? TopLeftImage().Height : 0) - (BottomLeftImage() != null ? BottomLeftImage().Height : 0) - (BorderWidth() * 2)));
 		}
 
 
 		if (RightImage() != null)
 		{
-			DrawTiled(e.Graphics, RightImage(), new Rectangle(Width - RightImage().Width - BorderWidth(), BorderWidth() + TopRightImage().Height, RightImage().Width, Height - TopRightImage().Height - BottomRightImage().Height - (BorderWidth() * 2)));
+			DrawTiled(e.Graphics, RightImage(), new Rectangle(Width - RightImage().Width - BorderWidth(), BorderWidth() + (TopRightImage() != null ? TopRightImage().Height : 0), RightImage().Width, Height - (TopRightImage() != null ? TopRightImage().Height : 0) - (BottomRightImage() != null ? BottomRightImage().Height : 0) - (BorderWidth() * 2)));
 		}
 
 
 		if (TopImage() != null)
 		{
-			DrawTiled(e.Graphics, TopImage(), new Rectangle(BorderWidth() + TopLeftImage().Width, BorderWidth(), Width - TopLeftImage().Width - TopRightImage().Width - (BorderWidth() * 2), TopImage().Height));
+			DrawTiled(e.Graphics, TopImage(), new Rectangle(BorderWidth() + (TopLeftImage() != null ? TopLeftImage().Width : 0), BorderWidth(), Width - (TopLeftImage() != null ? TopLeftImage().Width : 0) - (TopRightImage() != null ? TopRightImage().Width : 0) - (BorderWidth() * 2), TopImage().Height));
 		}
 
 
 		if (BottomImage() != null)
 		{
-			DrawTiled(e.Graphics, BottomImage(), new Rectangle(BorderWidth() + BottomLeftImage().Width, Height - BottomImage().Height - BorderWidth(), Width - BottomLeftImage().Width - BottomRightImage().Width - (BorderWidth() * 2), BottomImage().Height));
+			DrawTiled(e.Graphics, BottomImage(), new Rectangle(BorderWidth() + (BottomLeftImage() != null ? BottomLeftImage().Width : 0), Height - BottomImage().Height - BorderWidth(), Width - (BottomLeftImage() != null ? BottomLeftImage().Width : 0) - (BottomRightImage() != null ? BottomRightImage().Width : 0) - (BorderWidth() * 2), BottomImage().Height));
 		}
 
 
