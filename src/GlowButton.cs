@@ -568,6 +568,7 @@ public sealed partial class GlowButton : System.Windows.Forms.UserControl
         this.fadeOutTimer.Stop();
         this.glowAlpha = -1;
         this.Invalidate();
+        base.OnMouseDown(e);
     }
     protected override void OnMouseUp(System.Windows.Forms.MouseEventArgs e)
     {
@@ -576,6 +577,7 @@ public sealed partial class GlowButton : System.Windows.Forms.UserControl
         this.fadeOutTimer.Stop();
         this.glowAlpha = -1;
         this.Invalidate();
+        base.OnMouseUp(e);
     }
     /// <summary>
     /// The pointer position is stored in static fields shared by every instance, so the last moved
@@ -586,6 +588,7 @@ public sealed partial class GlowButton : System.Windows.Forms.UserControl
         LabelImageFactory.EllipseOffsetX = e.X;
         LabelImageFactory.EllipseOffsetY = e.Y;
         this.Invalidate();
+        base.OnMouseMove(e);
     }
     /// <summary>
     /// Enter starts fade in from the current alpha; stopping fade out first keeps the two timers
@@ -596,12 +599,14 @@ public sealed partial class GlowButton : System.Windows.Forms.UserControl
         this.mouseState = GradientStyle2.MouseOver;
         this.fadeOutTimer.Stop();
         this.fadeInTimer.Start();
+        base.OnMouseEnter(e);
     }
     protected override void OnMouseLeave(System.EventArgs e)
     {
         this.mouseState = GradientStyle2.Normal;
         this.fadeInTimer.Stop();
         this.fadeOutTimer.Start();
+        base.OnMouseLeave(e);
     }
     protected override void OnLeave(System.EventArgs e)
     {
