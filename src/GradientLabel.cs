@@ -275,33 +275,38 @@ public partial class GradientLabel : UserControl
 
     protected override void OnMouseDown(MouseEventArgs e)
     {
-        // Base mouse handlers are not called, so MouseDown, MouseUp, MouseMove, MouseEnter and
-        // MouseLeave events are never raised to subscribers.
+        // Each mouse handler calls its base handler, so MouseDown, MouseUp, MouseMove, MouseEnter
+        // and MouseLeave events are raised to subscribers.
         _ButtonState = ButtonState.Pressed;
         this.Invalidate();
+        base.OnMouseDown(e);
     }
 
     protected override void OnMouseUp(MouseEventArgs e)
     {
         _ButtonState = ButtonState.Normal;
         this.Invalidate();
+        base.OnMouseUp(e);
     }
 
     protected override void OnMouseMove(MouseEventArgs e)
     {
         this.Invalidate();
+        base.OnMouseMove(e);
     }
 
     protected override void OnMouseEnter(EventArgs e)
     {
         _ButtonState = ButtonState.Hover;
         this.Invalidate();
+        base.OnMouseEnter(e);
     }
 
     protected override void OnMouseLeave(EventArgs e)
     {
         _ButtonState = ButtonState.Normal;
         this.Invalidate();
+        base.OnMouseLeave(e);
     }
 
     protected override void OnClick(EventArgs e)
