@@ -211,9 +211,8 @@ public sealed class GradientListControl : UserControl
 
         if (GetGradientBackground())
         {
-            // Filled with Bounds, which is in parent coordinates, so an offset control fills its
-            // client area shifted.
-            e.Graphics.FillRectangle(new LinearGradientBrush(Bounds, GetGradientStartColor(), GetGradientEndColor(), GetGradientMode()), Bounds);
+            // Filled with ClientRectangle, which is in the control's own coordinates.
+            e.Graphics.FillRectangle(new LinearGradientBrush(ClientRectangle, GetGradientStartColor(), GetGradientEndColor(), GetGradientMode()), ClientRectangle);
         }
 
         if (GetItems().Count > 0)
@@ -357,10 +356,10 @@ public sealed class GradientListControl : UserControl
 
     protected override bool ProcessDialogKey(Keys keyData)
     {
-        // Arrow keys are handled here as well because dialog key processing can take them before
-        // OnKeyDown.
-        OnKeyDown(new KeyEventArgs(keyData));
-        return base.ProcessDialogKey(keyData);
+        // Keys taken by dialog key processing never reach OnKeyDown, so they are passed to it here.
+        bool handled = base.ProcessDialogKey(keyData);
+        if (handled) OnKeyDown(new KeyEventArgs(keyData));
+        return handled;
     }
 
 
