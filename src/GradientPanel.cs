@@ -554,18 +554,23 @@ public sealed partial class GradientPanel : Panel
         if (GetTopFillImage() != null)
         {
             int num2;
+            Image adjustedFill = GetImageAlpha() != 0 ? ImageHelper.AdjustBrightness(GetTopFillImage(), GetImageAlpha()) : null;
             // Each tile starts one pixel after the previous one, so a tile N pixels wide is drawn
             // over itself about N times.
             for (num2 = num; num2 <= width; num2++)
             {
-                if (GetImageAlpha() != 0)
+                if (adjustedFill != null)
                 {
-                    e.DrawImage(ImageHelper.AdjustBrightness(GetTopFillImage(), GetImageAlpha()), new Rectangle(num2, 0, GetTopFillImage().Width, GetTopFillImage().Height));
+                    e.DrawImage(adjustedFill, new Rectangle(num2, 0, GetTopFillImage().Width, GetTopFillImage().Height));
                 }
                 else
                 {
                     e.DrawImage(GetTopFillImage(), new Rectangle(num2, 0, GetTopFillImage().Width, GetTopFillImage().Height));
                 }
+            }
+            if (adjustedFill != null)
+            {
+                adjustedFill.Dispose();
             }
         }
         num = 0;
