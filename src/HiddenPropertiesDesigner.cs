@@ -9,10 +9,11 @@ public sealed class HiddenPropertiesDesigner : ControlDesigner {
         : base() {
     }
     /// <summary>
-    /// The base call is not made, so only these three entries are removed from what the designer
+    /// The base call is made first, then these three entries are removed from what the designer
     /// receives.
     /// </summary>
     protected override void PreFilterProperties(IDictionary properties) {
+        base.PreFilterProperties(properties);
         //Remove properties you want to hide
 
         properties.Remove(StringTable.GetText(-399935603));
