@@ -34,14 +34,18 @@ public sealed class HtmlTableExporter {
                 if (valueType == typeof(string)) {
                     text = value.ToString();
                 } else if (valueType == typeof(decimal) || valueType == typeof(double) || valueType == typeof(float)) {
-                    // Floating values go through decimal, so a double outside decimal range throws
-                    // OverflowException.
-                    text = System.Convert.ToDecimal(value).ToString(StringTable.GetText(-399806388));
+                    // Floating values go through decimal; a double outside decimal range is
+                    // formatted as a double instead.
+                    try {
+                        text = System.Convert.ToDecimal(value).ToString(StringTable.GetText(-399806388));
+                    } catch (System.OverflowException) {
+                        text = System.Convert.ToDouble(value).ToString(StringTable.GetText(-399806388));
+                    }
                     alignment = StringTable.GetText(-399800718);
                 } else if (valueType == typeof(short) || valueType == typeof(int) || valueType == typeof(long) || valueType == typeof(ushort) || valueType == typeof(uint) || valueType == typeof(ulong)) {
-                    // All integer types pass through ToInt32, so a long or unsigned value above
-                    // Int32.MaxValue throws OverflowException.
-                    text = System.Convert.ToInt32(value).ToString();
+                    // All integer types are written with their own ToString, so any value in the
+                    // column's range is kept.
+                    text = value.ToString();
                     alignment = StringTable.GetText(-399800718);
                 } else if (valueType == typeof(System.DateTime) && DateUtil.IsValidDate(text)) {
                     text = System.Convert.ToDateTime(value).ToShortDateString();

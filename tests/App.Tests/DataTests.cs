@@ -303,6 +303,20 @@ public class DataTextReportBuilderTests
 	}
 
 	[Fact]
+	public void AWholeNumberBeyondTheIntRangeIsWrittenInFullAndRightAligned()
+	{
+		// SQLite hands whole numbers back as long; a total of three thousand million does not fit an int.
+		DataSet set = new DataSet();
+		set.Tables.Add("rows").Columns.Add("total", typeof(long));
+		set.Tables[0].Rows.Add(3000000000L);
+		LineFile page = new LineFile();
+		HtmlTableExporter.WriteDataSetTable(page, set, "cssRows", "cssHead", false);
+
+		string total = page.ToArray().Single(l => l.Contains("3000000000"));
+		Assert.True(total.Contains(DataText.Get(-399868894) + DataText.Get(-399800718) + DataText.Get(-399780250)));
+	}
+
+	[Fact]
 	public void EmptyAttributesAreLeftOutOfATagAndNoBlankLinesForZero()
 	{
 		LineFile page = new LineFile();
