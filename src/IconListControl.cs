@@ -469,6 +469,10 @@ public sealed partial class IconListControl : UserControl
             // spills over its edges.
             Rectangle target = new Rectangle(bounds.Left + (bounds.Width - backgroundImage.Width) / 2, bounds.Top + (bounds.Height - backgroundImage.Height) / 2, backgroundImage.Width, backgroundImage.Height);
             graphics.DrawImage(image, target);
+            if (!ReferenceEquals(image, backgroundImage))
+            {
+                image.Dispose();
+            }
         }
     }
 
