@@ -93,145 +93,145 @@ public sealed class ImageBorderPanel : Panel
     /// <summary>
     /// Determines if the top row of images is drawn
     /// </summary>
-    public bool ShowTop { get { return _showtop; } set { _showtop = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public bool ShowTop { get { return _showtop; } set { _showtop = value; this.Invalidate(); } }
 
     /// <summary>
     /// Brightness adjustment for the top images; 0 draws them unchanged
     /// </summary>
-    public int TopTint { get { return _toptint; } set { _toptint = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int TopTint { get { return _toptint; } set { _toptint = value; this.Invalidate(); } }
 
     /// <summary>
     /// Determines how many pixels the top row takes up
     /// </summary>
-    public int TopMargin { get { return _topmargin; } set { _topmargin = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int TopMargin { get { return _topmargin; } set { _topmargin = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image repeated along the top of the panel
     /// </summary>
-    public Bitmap TopTile { get { return _toptile; } set { _toptile = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap TopTile { get { return _toptile; } set { _toptile = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Top Left of the panel
     /// </summary>
-    public Bitmap TopLeftImage { get { return _topleftimage; } set { _topleftimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap TopLeftImage { get { return _topleftimage; } set { _topleftimage = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Top Right of the panel
     /// </summary>
-    public Bitmap TopRightImage { get { return _toprightimage; } set { _toprightimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap TopRightImage { get { return _toprightimage; } set { _toprightimage = value; this.Invalidate(); } }
     #endregion
 
     #region Bottom
     /// <summary>
     /// Determines if the bottom row of images is drawn
     /// </summary>
-    public bool ShowBottom { get { return _showbottom; } set { _showbottom = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public bool ShowBottom { get { return _showbottom; } set { _showbottom = value; this.Invalidate(); } }
 
     /// <summary>
     /// Brightness adjustment for the bottom images; 0 draws them unchanged
     /// </summary>
-    public int BottomTint { get { return _bottomtint; } set { _bottomtint = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int BottomTint { get { return _bottomtint; } set { _bottomtint = value; this.Invalidate(); } }
 
     /// <summary>
     /// Determines how many pixels the bottom row takes up
     /// </summary>
-    public int BottomMargin { get { return _bottommargin; } set { _bottommargin = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int BottomMargin { get { return _bottommargin; } set { _bottommargin = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image repeated along the bottom of the panel
     /// </summary>
-    public Bitmap BottomTile { get { return _bottomtile; } set { _bottomtile = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap BottomTile { get { return _bottomtile; } set { _bottomtile = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Bottom Left of the panel
     /// </summary>
-    public Bitmap BottomLeftImage { get { return _bottomleftimage; } set { _bottomleftimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap BottomLeftImage { get { return _bottomleftimage; } set { _bottomleftimage = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Bottom Right of the panel
     /// </summary>
-    public Bitmap BottomRightImage { get { return _bottomrightimage; } set { _bottomrightimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap BottomRightImage { get { return _bottomrightimage; } set { _bottomrightimage = value; this.Invalidate(); } }
     #endregion
 
     #region Left
     /// <summary>
     /// Determines if the left column of images is drawn
     /// </summary>
-    public bool ShowLeft { get { return _showleft; } set { _showleft = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public bool ShowLeft { get { return _showleft; } set { _showleft = value; this.Invalidate(); } }
 
     /// <summary>
     /// Brightness adjustment for the left images; 0 draws them unchanged
     /// </summary>
-    public int LeftTint { get { return _lefttint; } set { _lefttint = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int LeftTint { get { return _lefttint; } set { _lefttint = value; this.Invalidate(); } }
 
     /// <summary>
     /// Determines how many pixels the left column takes up
     /// </summary>
-    public int LeftMargin { get { return _leftmargin; } set { _leftmargin = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int LeftMargin { get { return _leftmargin; } set { _leftmargin = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image repeated along the left of the panel
     /// </summary>
-    public Bitmap LeftTile { get { return _lefttile; } set { _lefttile = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap LeftTile { get { return _lefttile; } set { _lefttile = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Top of the left column
     /// </summary>
-    public Bitmap LeftTopImage { get { return _lefttopimage; } set { _lefttopimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap LeftTopImage { get { return _lefttopimage; } set { _lefttopimage = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Bottom of the left column
     /// </summary>
-    public Bitmap LeftBottomImage { get { return _leftbottomimage; } set { _leftbottomimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap LeftBottomImage { get { return _leftbottomimage; } set { _leftbottomimage = value; this.Invalidate(); } }
     #endregion
 
     #region Right
     /// <summary>
     /// Determines if the right column of images is drawn
     /// </summary>
-    public bool ShowRight { get { return _showright; } set { _showright = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public bool ShowRight { get { return _showright; } set { _showright = value; this.Invalidate(); } }
 
     /// <summary>
     /// Brightness adjustment for the right images; 0 draws them unchanged
     /// </summary>
-    public int RightTint { get { return _righttint; } set { _righttint = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int RightTint { get { return _righttint; } set { _righttint = value; this.Invalidate(); } }
 
     /// <summary>
     /// Determines how many pixels the right column takes up
     /// </summary>
-    public int RightMargin { get { return _rightmargin; } set { _rightmargin = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public int RightMargin { get { return _rightmargin; } set { _rightmargin = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image repeated along the right of the panel
     /// </summary>
-    public Bitmap RightTile { get { return _righttile; } set { _righttile = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap RightTile { get { return _righttile; } set { _righttile = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Top of the right column
     /// </summary>
-    public Bitmap RightTopImage { get { return _righttopimage; } set { _righttopimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap RightTopImage { get { return _righttopimage; } set { _righttopimage = value; this.Invalidate(); } }
 
     /// <summary>
     /// The image used for the Bottom of the right column
     /// </summary>
-    public Bitmap RightBottomImage { get { return _rightbottomimage; } set { _rightbottomimage = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Bitmap RightBottomImage { get { return _rightbottomimage; } set { _rightbottomimage = value; this.Invalidate(); } }
     #endregion
 
     #region Misc
     /// <summary>
     /// Determines if the inner area is filled and given a border
     /// </summary>
-    public bool ShowInterior { get {  return _showinterior; } set {  _showinterior = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public bool ShowInterior { get {  return _showinterior; } set {  _showinterior = value; this.Invalidate(); } }
 
     /// <summary>
     /// The color the inner area is filled with
     /// </summary>
-    public Color FillColor { get {  return this._fillcolor; } set {  this._fillcolor = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Color FillColor { get {  return this._fillcolor; } set {  this._fillcolor = value; this.Invalidate(); } }
 
     /// <summary>
     /// The color of the border around the inner area
     /// </summary>
-    public Color BorderColor { get {  return _bordercolor; } set {  _bordercolor = value; if (this.DesignMode) { this.Invalidate(); } } }
+    public Color BorderColor { get {  return _bordercolor; } set {  _bordercolor = value; this.Invalidate(); } }
 
     /// <summary>
     /// Assigns the Compositing quality for the Graphics object 
@@ -302,26 +302,30 @@ public sealed class ImageBorderPanel : Panel
                     e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_toprightimage, _toptint), new Rectangle(this.Width - _rightwidth - _toprightimage.Width, y, _toprightimage.Width, _toprightimage.Height));
                 else
                     e.Graphics.DrawImage(_toprightimage, new Rectangle(this.Width - _rightwidth - _toprightimage.Width, y, _toprightimage.Width, _toprightimage.Height));
-                // The extra 1 keeps the last tile start one pixel short of the corner. With Width
-                // 100, RightMargin 15 and a 10 px corner, the limit is 100 - 15 - 11 = 74.
-                width -= _toprightimage.Width + 1;
+                // Subtracting the tile width (1 without a tile) keeps the last tile ending at the
+                // corner. With Width 100, RightMargin 15, a 10 px corner and a 1 px tile, the limit
+                // is 100 - 15 - 11 = 74.
+                width -= _toprightimage.Width + (_toptile != null ? _toptile.Width : 1);
             }
 
             //Top Center
             if (_toptile != null)
             {
                 y = _topheight - _toptile.Height;
+                Image tintedtile = _toptint != 0 ? ImageHelper.AdjustBrightness(_toptile, _toptint) : null;
                 // Steps one pixel at a time, not one tile width, so each tile is redrawn at every
                 // x from x to width inclusive; tiles overlap, and the cost grows with panel width.
                 for (int i = x; i <= width; i++)
                 {
-                    // AdjustBrightness runs again on every loop pass, so a nonzero tint means one
-                    // adjustment per pixel column.
+                    // The tinted copy is made once before the loop and reused for every pixel
+                    // column.
                     if (_toptint != 0)
-                        e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_toptile, _toptint), new Rectangle(i, y, _toptile.Width, _toptile.Height));
+                        e.Graphics.DrawImage(tintedtile, new Rectangle(i, y, _toptile.Width, _toptile.Height));
                     else
                         e.Graphics.DrawImage(_toptile, new Rectangle(i, y, _toptile.Width, _toptile.Height));
                 }
+                if (tintedtile != null)
+                    tintedtile.Dispose();
             }
         }
         #endregion
@@ -352,19 +356,24 @@ public sealed class ImageBorderPanel : Panel
                     e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_bottomrightimage, _bottomtint), new Rectangle(this.Width - _rightwidth - _bottomrightimage.Width, y, _bottomrightimage.Width, _bottomrightimage.Height));
                 else
                     e.Graphics.DrawImage(_bottomrightimage, new Rectangle(this.Width - _rightwidth - _bottomrightimage.Width, y, _bottomrightimage.Width, _bottomrightimage.Height));
-                // Same one-pixel stop before the right corner as on the top row.
-                width -= _bottomrightimage.Width + 1;
+                // As on the top row, the last tile ends at the corner.
+                width -= _bottomrightimage.Width + (_bottomtile != null ? _bottomtile.Width : 1);
             }
 
             //Bottom
             if (_bottomtile != null)
+            {
+                Image tintedtile = _bottomtint != 0 ? ImageHelper.AdjustBrightness(_bottomtile, _bottomtint) : null;
                 for (int i = x; i <= width; i++)
                 {
                     if (_bottomtint != 0)
-                        e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_bottomtile, _bottomtint), new Rectangle(i, y, _bottomtile.Width, _bottomtile.Height));
+                        e.Graphics.DrawImage(tintedtile, new Rectangle(i, y, _bottomtile.Width, _bottomtile.Height));
                     else
                         e.Graphics.DrawImage(_bottomtile, new Rectangle(i, y, _bottomtile.Width, _bottomtile.Height));
                 }
+                if (tintedtile != null)
+                    tintedtile.Dispose();
+            }
         }
         #endregion
 
@@ -392,20 +401,24 @@ public sealed class ImageBorderPanel : Panel
                 e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_leftbottomimage, _lefttint), new Rectangle(x, this.Height - _bottomheight - _leftbottomimage.Height, _leftbottomimage.Width, _leftbottomimage.Height));
             else
                 e.Graphics.DrawImage(_leftbottomimage, new Rectangle(x, this.Height - _bottomheight - _leftbottomimage.Height, _leftbottomimage.Width, _leftbottomimage.Height));
-            // The extra 1 stops tile starts one pixel above the bottom image, mirroring the rows.
-            height -= _leftbottomimage.Height + 1;
+            // Subtracting the tile height (1 without a tile) keeps the last tile ending at the
+            // bottom image.
+            height -= _leftbottomimage.Height + (_lefttile != null ? _lefttile.Height : 1);
         }
         if (_lefttile != null)
         {
             x = _sidewidth - _lefttile.Width;
+            Image tintedtile = _lefttint != 0 ? ImageHelper.AdjustBrightness(_lefttile, _lefttint) : null;
             // Steps one pixel at a time, like the rows, so tiles overlap vertically.
             for (int i = y; i <= height; i++)
             {
                 if (_lefttint != 0)
-                    e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_lefttile, _lefttint), new Rectangle(x, i, _lefttile.Width, _lefttile.Height));
+                    e.Graphics.DrawImage(tintedtile, new Rectangle(x, i, _lefttile.Width, _lefttile.Height));
                 else
                     e.Graphics.DrawImage(_lefttile, new Rectangle(x, i, _lefttile.Width, _lefttile.Height));
             }
+            if (tintedtile != null)
+                tintedtile.Dispose();
         }
         #endregion
 
@@ -429,17 +442,20 @@ public sealed class ImageBorderPanel : Panel
                 e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_rightbottomimage, _righttint), new Rectangle(x, this.Height - _bottomheight - _rightbottomimage.Height, _rightbottomimage.Width, _rightbottomimage.Height));
             else
                 e.Graphics.DrawImage(_rightbottomimage, new Rectangle(x, this.Height - _bottomheight - _rightbottomimage.Height, _rightbottomimage.Width, _rightbottomimage.Height));
-            height -= _rightbottomimage.Height + 1;
+            height -= _rightbottomimage.Height + (_righttile != null ? _righttile.Height : 1);
         }
         if (_righttile != null)
         {
+            Image tintedtile = _righttint != 0 ? ImageHelper.AdjustBrightness(_righttile, _righttint) : null;
             for (int i = y; i <= height; i++)
             {
                 if (_righttint != 0)
-                    e.Graphics.DrawImage(ImageHelper.AdjustBrightness(_righttile, _righttint), new Rectangle(x, i, _righttile.Width, _righttile.Height));
+                    e.Graphics.DrawImage(tintedtile, new Rectangle(x, i, _righttile.Width, _righttile.Height));
                 else
                     e.Graphics.DrawImage(_righttile, new Rectangle(x, i, _righttile.Width, _righttile.Height));
             }
+            if (tintedtile != null)
+                tintedtile.Dispose();
         }
         #endregion
 
