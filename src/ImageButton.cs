@@ -35,6 +35,7 @@ public sealed class ImageButton : UserControl
 		this.SetStyle(ControlStyles.UserPaint, true);
 		this.SuspendLayout();
 		this.animationTimer.Tick += this.OnAnimationTimerTick;
+		this.animationTimer.Interval = this.animationInterval;
 		this.BackColor = Color.Transparent;
 		base.Font = new Font(StringTable.GetText(-399803699), 6.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		base.Name = StringTable.GetText(-399934164);
@@ -807,6 +808,10 @@ public sealed class ImageButton : UserControl
 			if (!this.IsFocusAnimated() || !this.IsAnimationPaused() || (this.IsFocusAnimated() && this.blinkState == ImageButton.CheckState2.Normal))
 			{
 				e.Graphics.DrawImage(image, new Rectangle((int)pointF2.X, (int)pointF2.Y, size.Width, size.Height));
+			}
+			if (image != this.GetNormalImage() && image != this.GetHoverImage() && image != this.GetPressedImage())
+			{
+				image.Dispose();
 			}
 			e.Graphics.SmoothingMode = this.GetSmoothingMode();
 		}
