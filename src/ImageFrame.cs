@@ -312,10 +312,8 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         }
 
         left = this.Padding.Left;
-        // The bottom right limit subtracts Padding.Left too. The right end is then placed
-        // Padding.Right further in, so the bottom edge lines up with the top only when
-        // Padding.Left is zero.
-        int num2 = (this.Width - this.Padding.Left - this.Padding.Right);
+        // The bottom right limit matches the top one, so the bottom edge lines up with the top.
+        int num2 = (this.Width - this.Padding.Right);
         if (this.GetBottomLeftEnd() != null)
         {
             // Bottom pieces sit flush with the control's bottom edge, ignore Padding.Bottom and
@@ -329,7 +327,7 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         if (this.GetBottomRightEnd() != null)
         {
             e.Graphics.DrawImage(this.GetBottomRightEnd(),
-                new System.Drawing.Rectangle((num2 - this.GetBottomRightEnd().Width - this.Padding.Right),
+                new System.Drawing.Rectangle((num2 - this.GetBottomRightEnd().Width),
                     (this.Height - this.GetBottomRightEnd().Height), this.GetBottomRightEnd().Width, this.GetBottomRightEnd().Height));
             num2 = (num2 - (this.GetBottomRightEnd().Width + 1));
         }
@@ -375,9 +373,8 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
             }
         }
 
-        // The right column starts from 0 rather than Padding.Top, so with top padding the right
-        // middle tiles begin above the top right corner.
-        num3 = 0;
+        // The right column starts from Padding.Top, like the left column.
+        num3 = this.Padding.Top;
         num4 = (this.Height - this.Padding.Top - this.Padding.Bottom);
         if (this.GetTopRightCorner() != null)
         {
