@@ -319,7 +319,7 @@ public sealed class ImageHelper
 		{
 			for (int j = 0; j < bitmap.Width; j++)
 			{
-				bool differs = bitmap.GetPixel(j, i) != color;
+				bool differs = bitmap.GetPixel(j, i).ToArgb() != color.ToArgb();
 				if (differs)
 				{
 					result = false;
