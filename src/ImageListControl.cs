@@ -458,7 +458,7 @@ public sealed class ImageListControl : UserControl
 		e.Graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
 		if (ShowBackground())
 		{
-			e.Graphics.FillRectangle(new LinearGradientBrush(Bounds, BackgroundStartColor(), BackgroundEndColor(), BackgroundGradientMode()), Bounds);
+			e.Graphics.FillRectangle(new LinearGradientBrush(ClientRectangle, BackgroundStartColor(), BackgroundEndColor(), BackgroundGradientMode()), ClientRectangle);
 		}
 		if (Items().Count > 0)
 		{
