@@ -371,7 +371,7 @@ public sealed class ImagePicker : UserControl
     /// </summary>
     private void ShowImage()
     {
-        // When both images are null the picturebox keeps whatever image it showed last.
+        // When both images are null the picturebox is cleared.
         if (GetPrimaryImage() != null)
         {
             pictureBox.Image = GetPrimaryImage();
@@ -379,6 +379,10 @@ public sealed class ImagePicker : UserControl
         else if (GetSecondaryImage() != null)
         {
             pictureBox.Image = GetSecondaryImage();
+        }
+        else
+        {
+            pictureBox.Image = null;
         }
 
         // Auto zoom shrinks only images larger than the box in either dimension; smaller images
@@ -493,9 +497,8 @@ public sealed class ImagePicker : UserControl
     private void ExportImage_Click(object sender, EventArgs e)
     {
         string source = DefaultFilePath;
-        // A non-empty Tag overrides DefaultFilePath as the source file; the Tag must not be null
-        // here.
-        if (pictureBox.Tag.ToString().Length != 0)
+        // A non-null, non-empty Tag overrides DefaultFilePath as the source file.
+        if (pictureBox.Tag != null && pictureBox.Tag.ToString().Length != 0)
         {
             source = pictureBox.Tag.ToString();
         }
@@ -506,8 +509,8 @@ public sealed class ImagePicker : UserControl
             target = DialogHelper3.ShowSavePictureDialog(target);
             if (target != string.Empty)
             {
-                // File.Copy without overwrite throws if the target already exists.
-                File.Copy(source, target);
+                // An existing target is overwritten, as confirmed in the save dialog.
+                File.Copy(source, target, true);
             }
         }
         else
