@@ -143,10 +143,19 @@ public sealed class ImportDialog : System.Windows.Forms.Form
 		// Row 0 is always used as the header row: its split pieces become the grid's column names
 		// and the source field names, whatever the header box shows. Split on a char array breaks
 		// at any one of the separator's chars.
-		string[] columns = this.sourceData.Rows[0].Split(TextParser2.HelperGroup.GetSeparator(this.separatorComboBox.Text).ToCharArray());
+		string[] columns = this.sourceData.Rows.Count > 0 ? this.sourceData.Rows[0].Split(TextParser2.HelperGroup.GetSeparator(this.separatorComboBox.Text).ToCharArray()) : new string[0];
 		foreach (string column in columns)
 		{
-			dataSet.Tables[0].Columns.Add(new System.Data.DataColumn(column));
+			// Column names must be unique, so a repeated header gets a number appended, as in
+			// ColumnMappingDialog: the headers A, A, A become A, A1, A2.
+			string columnName = column;
+			int suffix = 1;
+			while (dataSet.Tables[0].Columns.IndexOf(columnName) != -1)
+			{
+				columnName = column + suffix;
+				suffix++;
+			}
+			dataSet.Tables[0].Columns.Add(new System.Data.DataColumn(columnName));
 		}
 
 		// Starts at 1 so the header row is never added as data. Rows with more pieces than the
