@@ -181,11 +181,14 @@ public sealed class InfoDialog : Form
 	private void lblKeyword_Click(object sender, EventArgs e)
 	{
 		bool pbn = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Keyword, StringTable.GetText(-399871721), theSessionUID);
-		// The filter field is reapplied only when a keyword is already typed.
-		if (pbn && (txtKeyword.Text != string.Empty))
+		// The grid is refreshed only when a keyword is already typed.
+		if (pbn)
 		{
 			ttInvPerso.FilterField(DialogHelper.StringTables.SecondaryKeyTables.GetFilterField());
-			ttInvPerso.RefreshRows(ttInvPerso.SelectedRow());
+			if (txtKeyword.Text != string.Empty)
+			{
+				ttInvPerso.RefreshRows(ttInvPerso.SelectedRow());
+			}
 		}
 	}
 
