@@ -394,7 +394,7 @@ public sealed partial class ItemEditorPanel : UserControl {
             string query = ReplaceCategoryId(StringHelper.SubstringBetween(result, StringTable.GetText(-399817346), StringTable.GetText(-399817357)));
             // The bracketed query segment is removed from the text, and a placeholder is then
             // replaced with the query's scalar result.
-            string queryResult = DatabaseHelper.QueryRunner.ExecuteScalar(query).ToString();
+            string queryResult = Convert.ToString(DatabaseHelper.QueryRunner.ExecuteScalar(query));
             result = result.Replace(StringHelper.SubstringBetween(result, StringTable.GetText(-399817346), StringTable.GetText(-399817357)), string.Empty)
                 .Replace(StringTable.GetText(-399817384), queryResult);
         }
@@ -679,12 +679,12 @@ public sealed partial class ItemEditorPanel : UserControl {
     }
 
     private void ShowSelectedRule() {
-        if (rulesListBox.SelectedItems.Count > 0) {
+        if (rulesListBox.SelectedItems.Count > 0 && IndexOfKey(fieldComboBox, ((RuleRow)rulesListBox.SelectedItem).Field) != -1) {
             RuleRow rule = (RuleRow)rulesListBox.SelectedItem;
             // Setting the field first raises fieldComboBox_SelectedIndexChanged, which clears
             // every editor and refills the operator list. Join, operator and value must therefore
-            // be applied after this line, or they would be wiped. IndexOfKey returns -1 when the
-            // rule's field is not in the list.
+            // be applied after this line, or they would be wiped. A rule whose field is not in the
+            // list is not loaded into the editors.
             fieldComboBox.SelectedIndex = IndexOfKey(fieldComboBox, rule.Field);
             joinComboBox.Text = rule.Join;
             operatorComboBox.Text = rule.Operator;
