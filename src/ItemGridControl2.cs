@@ -674,13 +674,16 @@ public sealed class ItemGridControl2 : UserControl
         {
             gridView.Visible = false;
             session.Statements.fis.Add("idper_personnel as id");
-            session.Statements.fis.Add("titre_personnel || ' ' || nom_personnel || '. ' || nvl(prenom_personnel) || ' ' || nvl(postnom_personnel) nom");
+            session.Statements.fis.Add("titre_personnel || ' ' || nom_personnel || '. ' || ifnull(prenom_personnel, '') || ' ' || ifnull(postnom_personnel, '') nom");
             session.Statements.fis.Add("lieu_personnel");
             session.Statements.fis.Add("Ddn_personnel");
             session.ilp();
             // The whole row is drawn into the "id" column. The painting code and
             // ShowColumnsInOrder both look it up by that name.
-            session.Results.Tables[0].Columns.Add("id", typeof(string));
+            if (!session.Results.Tables[0].Columns.Contains("id"))
+            {
+                session.Results.Tables[0].Columns.Add("id", typeof(string));
+            }
             gridView.DataSource = session.Results.Tables[0];
             gridView.RowTemplate.Height = 50;
             gridView.BackgroundColor = Color.FromArgb(250, 250, 250);
