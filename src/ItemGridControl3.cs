@@ -522,6 +522,7 @@ public sealed partial class ItemGridControl3 : UserControl
             e.Graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
             if (e.RowIndex >= 0)
             {
+                e.PaintBackground(e.ClipBounds, true);
                 // This cell is read for every painted cell, so the column must exist in the result
                 // table even when it is hidden.
                 if (e.RowIndex >= 0 && grid.Rows[e.RowIndex].Cells[StringTable.GetText(-399807019)].Value != DBNull.Value)
@@ -612,8 +613,8 @@ public sealed partial class ItemGridControl3 : UserControl
                     }
 
                     // Marking the cell handled stops the grid from painting the bound value over
-                    // the custom drawing. Its background and borders are not painted either, since
-                    // Paint is never called.
+                    // the custom drawing. Its background and borders are painted beforehand through
+                    // PaintBackground.
                     e.Handled = true;
                 }
 
@@ -966,9 +967,11 @@ public sealed partial class ItemGridControl3 : UserControl
             }
             catch (Exception)
             {
-                // A failed query only shows a message. The code after it still expects Tables[0]
-                // to exist.
+                // A failed query shows a message and clears the statements, so a later call can
+                // load again.
                 MessageBox.Show(StringTable.GetText(-399874628));
+                session.Statements.fis.Clear();
+                return;
             }
 
             // Six display-only columns are added after the query. The cell painter draws their
