@@ -484,6 +484,7 @@ public sealed class ItemListControl : UserControl
                         // content painting for this cell. Without it the default text would be
                         // drawn over the custom layout.
                         e.Handled = false;
+                        e.PaintBackground(e.ClipBounds, true);
                         // The title icon is stretched to a square as tall as the cell, at its left
                         // edge.
                         if (TitleIcon2() != null) { e.Graphics.DrawImage(TitleIcon2(), e.CellBounds.Left, e.CellBounds.Top, e.CellBounds.Height, e.CellBounds.Height); }
@@ -508,6 +509,7 @@ public sealed class ItemListControl : UserControl
                     if (grid.Columns[StringTable.GetText(-399785569)].Index == e.ColumnIndex && e.RowIndex >= 0)
                     {
                         e.Handled = false;
+                        e.PaintBackground(e.ClipBounds, true);
                         // Lines step down 13 px inside 15 px boxes, giving tops of y+5, y+18 and
                         // y+31. The last box ends at y+46, inside a 50 px row.
                         Rectangle bounds = e.CellBounds; top = bounds.Top + 5;
@@ -530,6 +532,7 @@ public sealed class ItemListControl : UserControl
                     if (grid.Columns[StringTable.GetText(-399872059)].Index == e.ColumnIndex && e.RowIndex >= 0)
                     {
                         e.Handled = false;
+                        e.PaintBackground(e.ClipBounds, true);
                         Rectangle bounds = e.CellBounds; top = bounds.Top + 5;
 
                         // Each line has a 10x10 icon at x+5, lowered 2 px to sit level with the
@@ -550,6 +553,7 @@ public sealed class ItemListControl : UserControl
                     if (grid.Columns[StringTable.GetText(-399772208)].Index == e.ColumnIndex && e.RowIndex >= 0)
                     {
                         e.Handled = false;
+                        e.PaintBackground(e.ClipBounds, true);
                         Rectangle bounds = e.CellBounds; top = bounds.Top + 5;
 
                         // Same icon-and-text layout as the previous column. The read icon is used
@@ -569,6 +573,7 @@ public sealed class ItemListControl : UserControl
                     if (grid.Columns[StringTable.GetText(-399872086)].Index == e.ColumnIndex && e.RowIndex >= 0)
                     {
                         e.Handled = false;
+                        e.PaintBackground(e.ClipBounds, true);
 
                         // A single text block filling the cell, minus 5 px on the left, 5 px on
                         // the right and 3 px at the top and bottom.
