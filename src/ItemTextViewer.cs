@@ -76,6 +76,7 @@ public sealed class ItemTextViewer : System.Windows.Forms.UserControl {
     // Notes are stored per element code and per page number, so the same element can hold
     // different lines on each page.
     linesBox.Lines = SqliteStore.ReadLines(DataSetHelper.oon(GetSourceKey(), "ELEMENTS", "ELEMENTCODE", itemsList.Items[selectedIndex].ToString()), GetPageNumber());
+    UpdateTextState();
   }
 
   // Delegate declaration
