@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SQLite;
@@ -429,9 +430,9 @@ public sealed partial class ItemTreePanel : UserControl
 				sqliteCommand.Dispose();
 				if (NODE != null)
 				{
-					// Removing a node while foreach walks NODE.Nodes changes the collection that
-					// is being walked.
-					foreach (TreeNode childNode in NODE.Nodes)
+					// The children are copied first, so removing a node does not change the
+					// collection that is being walked.
+					foreach (TreeNode childNode in new ArrayList(NODE.Nodes))
 					{
 						// Only nodes with the category tag are candidates. Convert.ToInt32 throws
 						// if such a node's Name is not numeric.
@@ -678,7 +679,7 @@ public sealed partial class ItemTreePanel : UserControl
 	private void PURGECATEGORIES(TreeNode NODE, List<int> ids)
 	{
 		bool removed;
-		foreach (TreeNode treeNode in NODE.Nodes)
+		foreach (TreeNode treeNode in new ArrayList(NODE.Nodes))
 		{
 			removed = false;
 			if (treeNode != null)
@@ -834,7 +835,7 @@ public sealed partial class ItemTreePanel : UserControl
 	private void PURGEEQCATEGORIES(TreeNode NODE, List<int> ids)
 	{
 		bool removed;
-		foreach (TreeNode treeNode in NODE.Nodes)
+		foreach (TreeNode treeNode in new ArrayList(NODE.Nodes))
 		{
 			removed = false;
 			if (treeNode == null)
@@ -1008,13 +1009,14 @@ public sealed partial class ItemTreePanel : UserControl
 			}
 			sqliteDataReader.Close();
 			sqliteCommand.Dispose();
-			// Removing a node at i shifts the next node into i, which the loop then skips past; a
-			// second stale node in a row stays until the next sync.
+			// Removing a node at i shifts the next node into i, so i is stepped back to check that
+			// node too.
 			for (int i = 0; i <= root.Nodes.Count - 1; i++)
 			{
 				if (ids.IndexOf(Convert.ToInt32(root.Nodes[i].Name)) == -1 && root.Nodes[i].Tag != null && root.Nodes[i].Tag.ToString() == cattag)
 				{
 					root.Nodes[i].Remove();
+					i--;
 				}
 			}
 			this.CATTREEVIEW.EndUpdate();
@@ -1115,6 +1117,7 @@ public sealed partial class ItemTreePanel : UserControl
 				if (ids.IndexOf(Convert.ToInt32(root.Nodes[i].Name)) == -1 && root.Nodes[i].Tag != null && root.Nodes[i].Tag.ToString() == cattag)
 				{
 					root.Nodes[i].Remove();
+					i--;
 				}
 			}
 			this.CATTREEVIEW.EndUpdate();
@@ -1199,6 +1202,7 @@ public sealed partial class ItemTreePanel : UserControl
 				if (ids.IndexOf(Convert.ToInt32(root.Nodes[i].Name)) == -1 && root.Nodes[i].Tag != null && root.Nodes[i].Tag.ToString() == cattag)
 				{
 					root.Nodes[i].Remove();
+					i--;
 				}
 			}
 			this.CATTREEVIEW.EndUpdate();
