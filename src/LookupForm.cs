@@ -162,11 +162,14 @@ public sealed class LookupForm : System.Windows.Forms.Form
     {
         bool confirmed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Keyword, Mode.ToString() + StringTable.GetText(-399871531), tableName);
         // Keyword columns only change the result while there is search text. With an empty box the
-        // refresh is skipped; the new columns are still applied the next time the text changes.
-        if (confirmed && searchTextBox.Text != string.Empty)
+        // refresh is skipped; the new columns are still set now and used the next time the text changes.
+        if (confirmed)
         {
             grid.SetKeywordColumns(DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Mode));
-            grid.RefreshRows(grid.SelectedRowIndex());
+            if (searchTextBox.Text != string.Empty)
+            {
+                grid.RefreshRows(grid.SelectedRowIndex());
+            }
         }
     }
 
