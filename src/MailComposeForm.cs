@@ -484,8 +484,8 @@ public sealed class MailComposeForm : Form
 		this.cmb_Priority.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.cmb_Priority.FormattingEnabled = true;
 		this.cmb_Priority.Items.AddRange(new object[] {
-        "Low",
         "Normal",
+        "Low",
         "High"});
 		this.cmb_Priority.Location = new System.Drawing.Point(1, 431);
 		this.cmb_Priority.Name = "cmb_Priority";

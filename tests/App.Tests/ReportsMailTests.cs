@@ -284,6 +284,29 @@ public class ReportsMailMailTests
 	}
 
 	[Fact]
+	public void TheComposeDialogShowsTheNormalPriorityItIsGivenAsNormal()
+	{
+		string preview = Path.Combine(Path.GetTempPath(), "preview-" + Guid.NewGuid().ToString("N") + ".png");
+		using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(40, 30))
+			image.Save(preview, System.Drawing.Imaging.ImageFormat.Png);
+		try
+		{
+			using (MailComposeForm dialog = new MailComposeForm())
+			{
+				dialog.Priority = MailPriority.Normal;
+				dialog.PreviewImagePath = preview;
+				dialog.Show();
+				ComboBox priority = (ComboBox)typeof(MailComposeForm).GetField("cmb_Priority", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
+				Assert.Equal("Normal", priority.Text);
+			}
+		}
+		finally
+		{
+			File.Delete(preview);
+		}
+	}
+
+	[Fact]
 	public void ARefusedMailReportsTheServersAnswer()
 	{
 		ReportsMailSmtpServer server = new ReportsMailSmtpServer("550 no such user");
