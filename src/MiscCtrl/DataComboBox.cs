@@ -80,6 +80,7 @@ namespace MiscCtrl
 				readOnly = value;
 				if (value)
 				{
+					txtReadOnly.Text = Cb_List.Text;
 					txtReadOnly.Visible = true;
 					txtReadOnly.BringToFront();
 					Cb_List.Visible = false;
