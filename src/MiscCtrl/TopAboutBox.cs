@@ -294,16 +294,14 @@ namespace MiscCtrl
 				{
 					if (this.Shadow.TopIntensity != 0)
 					{
-						// Top images are drawn at the control's Left and Top, which are its
-						// position in the parent, while the paint surface starts at 0,0; with a
-						// non-zero position they are drawn shifted by that amount. Only the top
+						// Top images are drawn from the paint surface's origin at 0,0. Only the top
 						// edge uses TopIntensity; the other intensities are stored but never read
 						// here.
-						graphic.DrawImage(ImageHelper.AdjustBrightness(this.Shadow.TopLeftImage, this.Shadow.TopIntensity), new System.Drawing.Rectangle(this.Left, this.Top, this.Shadow.TopLeftImage.Width, this.Shadow.TopLeftImage.Height));
+						graphic.DrawImage(ImageHelper.AdjustBrightness(this.Shadow.TopLeftImage, this.Shadow.TopIntensity), new System.Drawing.Rectangle(0, 0, this.Shadow.TopLeftImage.Width, this.Shadow.TopLeftImage.Height));
 					}
 					else
 					{
-						graphic.DrawImage(this.Shadow.TopLeftImage, new System.Drawing.Rectangle(this.Left, this.Top, this.Shadow.TopLeftImage.Width, this.Shadow.TopLeftImage.Height));
+						graphic.DrawImage(this.Shadow.TopLeftImage, new System.Drawing.Rectangle(0, 0, this.Shadow.TopLeftImage.Width, this.Shadow.TopLeftImage.Height));
 					}
 
 					LeftOffSet += this.Shadow.TopLeftImage.Width;
@@ -313,11 +311,11 @@ namespace MiscCtrl
 				{
 					if (this.Shadow.TopIntensity != 0)
 					{
-						graphic.DrawImage(ImageHelper.AdjustBrightness(this.Shadow.TopRightImage, this.Shadow.TopIntensity), new System.Drawing.Rectangle(RightOffSet - this.Shadow.TopRightImage.Width, this.Top, this.Shadow.TopRightImage.Width, this.Shadow.TopRightImage.Height));
+						graphic.DrawImage(ImageHelper.AdjustBrightness(this.Shadow.TopRightImage, this.Shadow.TopIntensity), new System.Drawing.Rectangle(RightOffSet - this.Shadow.TopRightImage.Width, 0, this.Shadow.TopRightImage.Width, this.Shadow.TopRightImage.Height));
 					}
 					else
 					{
-						graphic.DrawImage(this.Shadow.TopRightImage, new System.Drawing.Rectangle(RightOffSet - this.Shadow.TopRightImage.Width, this.Top, this.Shadow.TopRightImage.Width, this.Shadow.TopRightImage.Height));
+						graphic.DrawImage(this.Shadow.TopRightImage, new System.Drawing.Rectangle(RightOffSet - this.Shadow.TopRightImage.Width, 0, this.Shadow.TopRightImage.Width, this.Shadow.TopRightImage.Height));
 					}
 
 					RightOffSet -= this.Shadow.TopRightImage.Width + 1;
@@ -332,11 +330,11 @@ namespace MiscCtrl
 					{
 						if (this.Shadow.TopIntensity != 0)
 						{
-							graphic.DrawImage(ImageHelper.AdjustBrightness(this.Shadow.TopImage, this.Shadow.TopIntensity), new System.Drawing.Rectangle(i, this.Top, this.Shadow.TopImage.Width, this.Shadow.TopImage.Height));
+							graphic.DrawImage(ImageHelper.AdjustBrightness(this.Shadow.TopImage, this.Shadow.TopIntensity), new System.Drawing.Rectangle(i, 0, this.Shadow.TopImage.Width, this.Shadow.TopImage.Height));
 						}
 						else
 						{
-							graphic.DrawImage(this.Shadow.TopImage, new System.Drawing.Rectangle(i, this.Top, this.Shadow.TopImage.Width, this.Shadow.TopImage.Height));
+							graphic.DrawImage(this.Shadow.TopImage, new System.Drawing.Rectangle(i, 0, this.Shadow.TopImage.Width, this.Shadow.TopImage.Height));
 						}
 					}
 				}
@@ -354,19 +352,19 @@ namespace MiscCtrl
 				if (this.Shadow.BottomImage != null && this.BottomBandColor != Color.Transparent)
 				{
 					graphic.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
-                    TextPainter.DrawRectangle(graphic, new Rectangle(this.Left, this.Top + this.Height - this.Shadow.BottomImage.Height, this.Width, this.Shadow.BottomImage.Height), new SolidBrush(this.BottomBandColor), this.BottomBandColor, 1);
+                    TextPainter.DrawRectangle(graphic, new Rectangle(0, this.Height - this.Shadow.BottomImage.Height, this.Width, this.Shadow.BottomImage.Height), new SolidBrush(this.BottomBandColor), this.BottomBandColor, 1);
 					graphic.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 				}
 
 				if (this.Shadow.BottomLeftImage != null)
 				{
-					graphic.DrawImage(this.Shadow.BottomLeftImage, new System.Drawing.Rectangle(this.Left, this.Top + this.Height - this.Shadow.BottomLeftImage.Height, this.Shadow.BottomLeftImage.Width, this.Shadow.BottomLeftImage.Height));
+					graphic.DrawImage(this.Shadow.BottomLeftImage, new System.Drawing.Rectangle(0, this.Height - this.Shadow.BottomLeftImage.Height, this.Shadow.BottomLeftImage.Width, this.Shadow.BottomLeftImage.Height));
 					LeftOffSet += this.Shadow.BottomLeftImage.Width;
 				}
 
 				if (this.Shadow.BottomRightImage != null)
 				{
-					graphic.DrawImage(this.Shadow.BottomRightImage, new System.Drawing.Rectangle(RightOffSet - this.Shadow.BottomRightImage.Width, this.Top + this.Height - this.Shadow.BottomRightImage.Height, this.Shadow.BottomRightImage.Width, this.Shadow.BottomRightImage.Height));
+					graphic.DrawImage(this.Shadow.BottomRightImage, new System.Drawing.Rectangle(RightOffSet - this.Shadow.BottomRightImage.Width, this.Height - this.Shadow.BottomRightImage.Height, this.Shadow.BottomRightImage.Width, this.Shadow.BottomRightImage.Height));
 					RightOffSet -= this.Shadow.BottomRightImage.Width + 1;
 				}
 
@@ -374,7 +372,7 @@ namespace MiscCtrl
 				{
 					for (int i = LeftOffSet; i <= RightOffSet; i++)
 					{
-						graphic.DrawImage(this.Shadow.BottomImage, new System.Drawing.Rectangle(i, this.Top + this.Height - this.Shadow.BottomImage.Height, this.Shadow.BottomImage.Width, this.Shadow.BottomImage.Height));
+						graphic.DrawImage(this.Shadow.BottomImage, new System.Drawing.Rectangle(i, this.Height - this.Shadow.BottomImage.Height, this.Shadow.BottomImage.Width, this.Shadow.BottomImage.Height));
 					}
 				}
 			}
@@ -387,7 +385,7 @@ namespace MiscCtrl
 			{
 				if (this.Shadow.LeftTopImage != null)
 				{
-					graphic.DrawImage(this.Shadow.LeftTopImage, new System.Drawing.Rectangle(this.Left, this.Top, this.Shadow.LeftTopImage.Width, this.Shadow.LeftTopImage.Height));
+					graphic.DrawImage(this.Shadow.LeftTopImage, new System.Drawing.Rectangle(0, 0, this.Shadow.LeftTopImage.Width, this.Shadow.LeftTopImage.Height));
 					// For the side edges, LeftOffSet holds a vertical position taken from the top
 					// corner's height.
 					LeftOffSet += this.Shadow.LeftTopImage.Height;
@@ -395,7 +393,7 @@ namespace MiscCtrl
 
 				if (this.Shadow.LeftBottomImage != null)
 				{
-					graphic.DrawImage(this.Shadow.LeftBottomImage, new System.Drawing.Rectangle(this.Left, this.Top + this.Height - this.Shadow.LeftBottomImage.Height, this.Shadow.LeftBottomImage.Width, this.Shadow.LeftBottomImage.Height));
+					graphic.DrawImage(this.Shadow.LeftBottomImage, new System.Drawing.Rectangle(0, this.Height - this.Shadow.LeftBottomImage.Height, this.Shadow.LeftBottomImage.Width, this.Shadow.LeftBottomImage.Height));
 					BottomOffSet -= this.Shadow.LeftBottomImage.Height + 1;
 				}
 
@@ -403,7 +401,7 @@ namespace MiscCtrl
 				{
 					for (int i = LeftOffSet; i <= BottomOffSet; i++)
 					{
-						graphic.DrawImage(this.Shadow.LeftImage, new System.Drawing.Rectangle(this.Left, i, this.Shadow.LeftImage.Width, this.Shadow.LeftImage.Height));
+						graphic.DrawImage(this.Shadow.LeftImage, new System.Drawing.Rectangle(0, i, this.Shadow.LeftImage.Width, this.Shadow.LeftImage.Height));
 					}
 				}
 			}
@@ -416,14 +414,12 @@ namespace MiscCtrl
 			{
 				if (this.Shadow.RightTopImage != null)
 				{
-					graphic.DrawImage(this.Shadow.RightTopImage, new System.Drawing.Rectangle(this.Width - this.Shadow.RightTopImage.Width, this.Top, this.Shadow.RightTopImage.Width, this.Shadow.RightTopImage.Height));
+					graphic.DrawImage(this.Shadow.RightTopImage, new System.Drawing.Rectangle(this.Width - this.Shadow.RightTopImage.Width, 0, this.Shadow.RightTopImage.Width, this.Shadow.RightTopImage.Height));
 					LeftOffSet += this.Shadow.RightTopImage.Height;
 				}
 
 				if (this.Shadow.RightBottomImage != null)
 				{
-					// The right bottom corner uses Height directly without adding Top, unlike the
-					// other bottom corner images.
 					graphic.DrawImage(this.Shadow.RightBottomImage, new System.Drawing.Rectangle(this.Width - this.Shadow.RightBottomImage.Width, this.Height - this.Shadow.RightBottomImage.Height, this.Shadow.RightBottomImage.Width, this.Shadow.RightBottomImage.Height));
 					BottomOffSet -= this.Shadow.RightBottomImage.Height + 1;
 				}
