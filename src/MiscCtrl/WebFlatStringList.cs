@@ -970,9 +970,9 @@ namespace MiscCtrl
             float H = 0;
             if (GetEntries().Count > 0)
             {
-                // Integer division before conversion to float. With a height of 200 and 40 rows,
-                // each row gets 5 pixels on the scroller. With 45 rows, it is 4, not 4.44.
-                H = this.Height / GetEntries().Count;
+                // Float division. With a height of 200 and 40 rows, each row gets 5 pixels on the
+                // scroller. With 45 rows, it is about 4.44.
+                H = (float)this.Height / GetEntries().Count;
             }
             return H;
         }
@@ -1538,7 +1538,10 @@ namespace MiscCtrl
                     }
                 }
                 //-------------
-                this._FirstShowedRow = this._ScrollMouseOverRow;
+                if (this._ScrollMouseOverRow != -1)
+                {
+                    this._FirstShowedRow = this._ScrollMouseOverRow;
+                }
             }
         }
         #endregion
@@ -1796,7 +1799,7 @@ namespace MiscCtrl
                     }
 
                     // Keeps the selection in view. With first row 10, 10 displayable rows and the
-                    // selection moved to 21, the first row becomes 11. A selection above the first
+                    // selection moved to 21, the first row becomes 12. A selection above the first
                     // row becomes the first row.
                     if (this.IsMultipleRows())
                     {
@@ -1804,9 +1807,9 @@ namespace MiscCtrl
                         {
                             this._FirstShowedRow = this.GetSelectedIndex();
                         }
-                        else if (this.GetSelectedIndex() > (this._FirstShowedRow + this.GetRowDisplayable()))
+                        else if (this.GetSelectedIndex() >= (this._FirstShowedRow + this.GetRowDisplayable()))
                         {
-                            this._FirstShowedRow = this.GetSelectedIndex() - this.GetRowDisplayable();
+                            this._FirstShowedRow = this.GetSelectedIndex() - this.GetRowDisplayable() + 1;
                         }
                     }
                 }
@@ -1968,10 +1971,10 @@ namespace MiscCtrl
             if (!this.IsVisible(iRow))
             {
                 // When the row is near the end, the view shows the last rows instead. With 40 rows
-                // and 10 displayable rows, this gives first row 29.
+                // and 10 displayable rows, this gives first row 30.
                 if (iRow + this.GetRowDisplayable() > this.GetItemCount())
                 {
-                    this._FirstShowedRow = this.GetItemCount() - this.GetRowDisplayable() - 1;
+                    this._FirstShowedRow = this.GetItemCount() - this.GetRowDisplayable();
                 }
                 else
                 {
