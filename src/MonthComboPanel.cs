@@ -143,6 +143,7 @@ public sealed class MonthComboPanel : UserControl
     {
         base.OnLoad(e);
         FillMonths();
+        SetSelectedValue(selectedValue);
     }
 
     /// <summary>
