@@ -143,12 +143,12 @@ public sealed class NoteEditor : UserControl
     {
     }
     /// <summary>
-    /// Typing updates the stored value, then forwards the event. The preview label is updated only
-    /// through SetText.
+    /// Typing updates the stored value and the preview label, then forwards the event.
     /// </summary>
     private void textBox1_TextChanged(object sender, EventArgs e)
     {
         textValue = this.textBox1.Text;
+        this.labelPreview.Text = textValue;
         //Enviar Evento
         this.OnTextChanged(e);
     }
