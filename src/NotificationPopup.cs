@@ -63,6 +63,8 @@ public sealed class NotificationPopup : Form {
     public void ShowItem(int ID) {
         // Store the id before building the query, because the WHERE part reads ItemId.
         ItemId = ID;
+        titleText = startText = endText = priorityText = string.Empty;
+        locationText = reminderText = recurrenceText = notesText = string.Empty;
 
         DatabaseHelper.TableSession queryAPI = new DatabaseHelper.TableSession();
         queryAPI.Statements.Parts.Add(StringTable.GetText(-399945918)); 	// Append Select Command
@@ -71,7 +73,7 @@ public sealed class NotificationPopup : Form {
         // sign.
         queryAPI.Statements.Parts.Add(StringTable.GetText(-399946298) + ItemId.ToString());    // Append WHERE Condition
         queryAPI.Execute();
-        // With no matching row, every text field keeps whatever it held before this call.
+        // With no matching row, every text field stays empty.
         if (queryAPI.RowCount() > 0) {
             // Each column is checked against DBNull first, because Convert.ToDateTime and
             // Convert.ToInt32 throw on DBNull.
@@ -116,10 +118,13 @@ public sealed class NotificationPopup : Form {
 
                 // This repeats the reminder logic inside the recurrence branch, so a recurring
                 // entry can overwrite the reminderText set above.
-                if (Convert.ToBoolean(queryAPI.GetField(StringTable.GetText(-399941267))))
-                    reminderText = StringTable.GetText(-399946325);
-                else if (queryAPI.GetField(StringTable.GetText(-399941250)) != DBNull.Value && queryAPI.GetField(StringTable.GetText(-399941304)) != DBNull.Value)
-                    reminderText = queryAPI.GetField(StringTable.GetText(-399941250)).ToString() + StringTable.GetText(-399803011) + PeriodTypes.PeriodOptions.GetKindText((PeriodTypes.PeriodOptions.RecurrenceKind)Convert.ToInt32(queryAPI.GetField(StringTable.GetText(-399941304)))) + StringTable.GetText(-399946320);
+                if (queryAPI.GetField(StringTable.GetText(-399944110)) != DBNull.Value && Convert.ToBoolean(queryAPI.GetField(StringTable.GetText(-399944110)))
+                    && queryAPI.GetField(StringTable.GetText(-399941267)) != DBNull.Value) {
+                    if (Convert.ToBoolean(queryAPI.GetField(StringTable.GetText(-399941267))))
+                        reminderText = StringTable.GetText(-399946325);
+                    else if (queryAPI.GetField(StringTable.GetText(-399941250)) != DBNull.Value && queryAPI.GetField(StringTable.GetText(-399941304)) != DBNull.Value)
+                        reminderText = queryAPI.GetField(StringTable.GetText(-399941250)).ToString() + StringTable.GetText(-399803011) + PeriodTypes.PeriodOptions.GetKindText((PeriodTypes.PeriodOptions.RecurrenceKind)Convert.ToInt32(queryAPI.GetField(StringTable.GetText(-399941304)))) + StringTable.GetText(-399946320);
+                }
             }
             if (queryAPI.GetField(StringTable.GetText(-399823517)) != DBNull.Value)
                 notesText = queryAPI.GetField(StringTable.GetText(-399823517)).ToString();
