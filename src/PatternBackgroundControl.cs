@@ -82,8 +82,10 @@ public sealed class PatternBackgroundControl : UserControl
         e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
         // Subtracting PatternSize makes the result match the control size. The image is rebuilt on
-        // every paint and is not disposed.
-        e.Graphics.DrawImage(CreatePatternImage(_patternColor, new Size(PatternSize, PatternSize), this.Width - PatternSize, this.Height - PatternSize), 0, 0);
+        // every paint and disposed after drawing.
+        if (this.Width - PatternSize > 0 && this.Height - PatternSize > 0)
+            using (Image pattern = CreatePatternImage(_patternColor, new Size(PatternSize, PatternSize), this.Width - PatternSize, this.Height - PatternSize))
+                e.Graphics.DrawImage(pattern, 0, 0);
 
         this.ResumeLayout(true);
     }
