@@ -85,11 +85,12 @@ public sealed class PhotoBox : UserControl
             else {
                 pictureBox.ContextMenuStrip = null;
             }
-            // Only the buttons are hidden here; the load handler still hides the paste button when
-            // no scanner source exists.
+            // Only the buttons are hidden here; the paste button is shown only when a scanner
+            // source exists.
             OpenButton.Visible = showIcons;
-            PasteButton.Visible = showIcons;
+            PasteButton.Visible = showIcons && TwainSourceProbe.HasTwainSources();
             DeleteButton.Visible = showIcons;
+            AlignIcons();
         }
     }
 
@@ -156,12 +157,15 @@ public sealed class PhotoBox : UserControl
 
     void SetImage()
     {
-        // When both images are null the picture box keeps whatever image it already had.
+        // When both images are null the picture box is cleared.
         if (mainImage != null) {
             pictureBox.Image = mainImage;
         }
         else if (failSafeImage != null) {
             pictureBox.Image = failSafeImage;
+        }
+        else {
+            pictureBox.Image = null;
         }
        runChecks();
     }//--------------------------------------------------------------  
@@ -250,8 +254,8 @@ public sealed class PhotoBox : UserControl
             string destination = StringHelper.ReplaceCharsWithMarker(IconFolderText);
             destination = DialogHelper3.ShowSavePictureDialog(destination);
             if (destination != string.Empty) {
-                // File.Copy without overwrite throws if the destination already exists.
-                System.IO.File.Copy(filePath, destination);
+                // File.Copy with overwrite replaces a destination that already exists.
+                System.IO.File.Copy(filePath, destination, true);
             }
         }
         else {
