@@ -514,8 +514,8 @@ public sealed partial class PhotoGallery : UserControl
                 ibName += StringTable.GetText(-399788192) + holder.Reader[StringTable.GetText(-399814215)].ToString();
                 ibName += StringTable.GetText(-399862394);
 
-                // A blob that cannot be decoded is skipped silently, but the entry is still added
-                // below.
+                // A blob that cannot be decoded gets a blank thumbnail, so entries and images stay
+                // aligned and the picture stays listed.
                 try
                 {
                     MemoryStream mStream = new MemoryStream((byte[])holder.Reader[StringTable.GetText(-399862374)]);
@@ -523,6 +523,7 @@ public sealed partial class PhotoGallery : UserControl
                 }
                 catch (Exception)
                 {
+                    imageList1.Images.Add(new Bitmap(imageList1.ImageSize.Width, imageList1.ImageSize.Height));
                 }
                 entries.Add(ibName);
 
@@ -911,11 +912,11 @@ public sealed partial class PhotoGallery : UserControl
     {
         string fileName = GetSelectedName();
         fileName = DialogHelper3.ShowSavePictureDialog(fileName);
-        // An empty name means the dialog was cancelled. File.Copy without overwrite throws if the
-        // target already exists.
+        // An empty name means the dialog was cancelled. An existing target, already confirmed in
+        // the dialog, is overwritten.
         if (fileName != string.Empty)
         {
-            File.Copy(ImageFileHelpers.BuildTaggedString(GetSelectedId(), StringTable.GetText(-399778385)), fileName);
+            File.Copy(ImageFileHelpers.BuildTaggedString(GetSelectedId(), StringTable.GetText(-399778385)), fileName, true);
         }
     }
 
