@@ -274,7 +274,7 @@ public sealed class                             PieChart : IDisposable
 		this.BuildSlices();
 		this.DrawSlices(g);
 
-		if (this.Depth > 0)
+		if (this.Depth > 0 && this.Slices.Length > 0)
 		{
 			this.LayoutLabels(g);
 		}
@@ -583,9 +583,10 @@ public sealed class                             PieChart : IDisposable
 			double right                 = (double)val / sum * 360;
 
 			PieSlice newSlice;
+			SizeF displacement          = this.GetOffset((float)(left + right / 2), n < this.Explode.Length ? this.Explode[n] : 0);
             // Colors are reused cyclically via index. With 12 colors, value 12 gets Colors[0]
             // again.
-            newSlice                        = this.CreateSlice(X + trimScale.Width / 2, Y + trimScale.Height / 2, pieScale.Width, pieScale.Height, this.GetDepthOffset(), (float)(left % 360), (float)right, this.Colors[index], this.Style, this.Shape, this.Scale);
+            newSlice                        = this.CreateSlice(X + trimScale.Width / 2 + displacement.Width, Y + trimScale.Height / 2 + displacement.Height, pieScale.Width, pieScale.Height, this.GetDepthOffset(), (float)(left % 360), (float)right, this.Colors[index], this.Style, this.Shape, this.Scale);
 			newSlice.SetLabel(this.Labels != null && n < this.Labels.Length ? this.Labels[n] : null);
 			// The slice that crosses 270 degrees, and every slice after it, is inserted at the
 			// front in order. This rotates the list so that it begins at the slice covering 270,
