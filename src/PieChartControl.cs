@@ -571,7 +571,7 @@ public sealed class PieChartControl : UserControl
             decimal num2 = 0;
             if (num > 0)
             {
-                num2 = fo.Amount / num;
+                num2 = (fo.Amount * 100) / num;
             }
             list2.Add(num2);
             list3.Add(fo.Highlight);
