@@ -180,6 +180,7 @@ public sealed class RecordEditForm2 : System.Windows.Forms.Form
 			isNew == true && DialogService.ActivateItem(RecordId) == false)
 		{
 			e.Cancel = true;
+			return;
 		}
 		
 		// Clean up
