@@ -402,6 +402,7 @@ public sealed class RecordEditorControl : UserControl
     // Nouvelle Fiche
     public void NewRecord()
     {
+        ConfirmAndSave();
         ClearFields();
         InitializeNewRecord();
         LoadCurrentRecord();
