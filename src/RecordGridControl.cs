@@ -736,7 +736,7 @@ public sealed partial class RecordGridControl : UserControl
     /*Devuelve la posición del puntero*/
     public int FindSelectedIndex()
     {
-        return DataGridHelper.GetSelectedRowIndex(grid);
+        return DataGridHelper.GetSelectedRowIndexByColumn(grid, "col_item");
     }
     public PlannerData.SectionTypes.SectionKind GetSelectedKind()
     {
@@ -782,7 +782,8 @@ public sealed partial class RecordGridControl : UserControl
             // The record is removed only on Yes. No acts as cancel.
             if (MessageBox.Show("¿Desea eliminar este elemento?", "Invperso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                switch (GetSelectedKind())
+                PlannerData.SectionTypes.SectionKind deletedKind = GetSelectedKind();
+                switch (deletedKind)
                 {
                     case PlannerData.SectionTypes.SectionKind.Agenda:
                         PlannerData.Journal.jfh(num);
@@ -791,10 +792,10 @@ public sealed partial class RecordGridControl : UserControl
                         PlannerData.Reports.jfj(num);
                         break;
                 }
-                // Reloads before notifying. The kind passed is read after the reload, from
-                // whatever row is selected then.
+                // Reloads before notifying. The kind passed is the one read before the reload,
+                // from the deleted row.
                 ReloadRecords();
-                OnDeleteRequested(new RecordEventArgs(num, GetSelectedKind()));
+                OnDeleteRequested(new RecordEventArgs(num, deletedKind));
             }
         }
     }
@@ -827,10 +828,10 @@ public sealed partial class RecordGridControl : UserControl
         for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
         {
             string arg = text;
-            text = arg + "    " + "<tr>" + dataSet.Tables[0].Rows[i]["txt_nombre"].ToString() + "</tr>"
-                + "<tr>" + PlannerData.SectionTypes.jfi((PlannerData.SectionTypes.SectionKind)Convert.ToInt32(dataSet.Tables[0].Rows[i]["col_tipo"])) + "</tr>\r\n" +
-                "    " + "<tr>" + dataSet.Tables[0].Rows[i]["txt_fechalimite"].ToString() + "</tr>" +
-                "<tr>" + dataSet.Tables[0].Rows[i]["txt_realizada"].ToString() + "</tr>" +
+            text = arg + "    " + "<tr><td>" + dataSet.Tables[0].Rows[i]["txt_nombre"].ToString() + "</td>"
+                + "<td>" + PlannerData.SectionTypes.jfi((PlannerData.SectionTypes.SectionKind)Convert.ToInt32(dataSet.Tables[0].Rows[i]["col_tipo"])) + "</td></tr>\r\n" +
+                "    " + "<tr><td>" + dataSet.Tables[0].Rows[i]["txt_fechalimite"].ToString() + "</td>" +
+                "<td>" + dataSet.Tables[0].Rows[i]["txt_realizada"].ToString() + "</td></tr>" +
                 "    <tr></tr>\r\n    \r\n    \r\n";
         }
         text += "</table>";
