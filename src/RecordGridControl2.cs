@@ -435,9 +435,11 @@ public sealed class RecordGridControl2 : UserControl
                 string filter = StringTable.GetText(-399939827) + AppConfig.PendingId.ToString();
                 // FilterId 0 is the "all" tab and adds no month condition. Values 1 to 12 come
                 // from the month tabs and narrow the filter.
+                session.Adapter.SelectCommand.Parameters.Clear();
                 if (FilterId > 0)
                 {
-                    filter = filter + (" AND ") + FilterId.ToString();
+                    filter = filter + (" AND jourShortName = @month");
+                    session.Adapter.SelectCommand.Parameters.AddWithValue("@month", FilterId);
                 }
                 session.ilp(filter);
                 string order = ("TABLEDISPLAYORDERED");
@@ -836,7 +838,7 @@ public sealed class RecordGridControl2 : UserControl
     private void ImportClick(object sender, EventArgs e)
     {
         string[] lines = System.IO.File.ReadAllLines(DialogHelper3.ShowOpenPictureDialog(string.Empty),
-            System.Text.Encoding.UTF7);
+            System.Text.Encoding.UTF8);
         foreach (string line in lines)
         {
             // Each line must hold "day/month", a tab, then the name. A line with no tab or no
