@@ -980,7 +980,7 @@ public sealed partial class RecordGridPanel : UserControl
 
 	/// <summary>
 	/// Sums the amount column over all loaded rows, not only those shown. It returns 0 when no
-	/// table is loaded. A DBNull cell makes Convert.ToDecimal throw.
+	/// table is loaded. A DBNull cell is skipped.
 	/// </summary>
 	public decimal GetTotalAmount()
 	{
@@ -988,7 +988,8 @@ public sealed partial class RecordGridPanel : UserControl
 		if (tableSession.Results.Tables.Count > 0)
 		{
 			foreach (DataRow row in tableSession.Results.Tables[0].Rows)
-				total += Convert.ToDecimal(row[StringTable.GetText(-399881471)]);
+				if (!row.IsNull(StringTable.GetText(-399881471)))
+					total += Convert.ToDecimal(row[StringTable.GetText(-399881471)]);
 		}
 		return total;
 	}
