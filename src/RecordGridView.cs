@@ -1249,7 +1249,7 @@ public sealed class RecordGridView : UserControl
 		{
 			// Values are copied by column position into the selected row. This relies on both
 			// tables having the same column order and on the row query returning at least one row.
-			session.Results.Tables[0].Rows[grid.SelectedRows[0].Index][i] = rowSession.Results.Tables[0].Rows[0][i];
+			((System.Data.DataRowView)grid.SelectedRows[0].DataBoundItem).Row[i] = rowSession.Results.Tables[0].Rows[0][i];
 		}
 
 		rowSession.ilq();
@@ -1264,10 +1264,14 @@ public sealed class RecordGridView : UserControl
 		// The index is read before the row is removed, because the removal changes the selection.
 		// A row must be selected; with MultiSelect off there is at most one.
 		int i = grid.SelectedRows[0].Index;
+		System.Data.DataRow row = ((System.Data.DataRowView)grid.SelectedRows[0].DataBoundItem).Row;
 
 		grid.Rows.RemoveAt(i);
 
-		session.Results.Tables[0].Rows[i].Delete();
+		if (row.RowState != System.Data.DataRowState.Deleted && row.RowState != System.Data.DataRowState.Detached)
+		{
+			row.Delete();
+		}
 
 		grid.Refresh();
 	}
