@@ -194,13 +194,15 @@ public partial class RecurringBookingForm
 							currentDate = startDate.AddMonths(monthOffset);
 							break;
 					}
+					if (currentDate > endDate)
+						break;
 
 					System.DateTime startTime = System.Convert.ToDateTime(this.session.GetValue(StringTable.GetText(-399940448)));
 					startTime = new System.DateTime(currentDate.Year, currentDate.Month, currentDate.Day, startTime.Hour, startTime.Minute, 0, 0);
 					System.DateTime endTime = System.Convert.ToDateTime(this.session.GetValue(StringTable.GetText(-399875119)));
 					endTime = new System.DateTime(currentDate.Year, currentDate.Month, currentDate.Day, endTime.Hour, endTime.Minute, 0, 0);
 
-					System.DateTime reminderDate = Calendar2.LayoutConstants.ComputeReminderDate(startTime, this.intervalCheckBox.Checked, System.Convert.ToInt32(this.intervalNumeric.Value), this.intervalUnitComboBox.SelectedIndex);
+					System.DateTime reminderDate = Calendar2.LayoutConstants.ComputeReminderDate(startTime, this.oncePerDayRadioButton.Checked, System.Convert.ToInt32(this.intervalNumeric.Value), this.intervalUnitComboBox.SelectedIndex);
 
 					DatabaseHelper.QueryRunner.Execute(StringTable.GetText(-399962362) + AppConfig.PendingId + StringTable.GetText(-399814656) + this.RecordId + StringTable.GetText(-399814656) + this.session.GetValue(StringTable.GetText(-399877513)) + StringTable.GetText(-399963088) + DottedNameParser.Resources2.Categories.ToSqlDate(startTime) + StringTable.GetText(-399863489) + DottedNameParser.Resources2.Categories.ToSqlDate(endTime) + StringTable.GetText(-399863489) + StringHelper.EscapeQuotes(this.session.GetValue(StringTable.GetText(-399814215)).ToString()) + StringTable.GetText(-399863489) + StringHelper.EscapeQuotes(this.session.GetValue(StringTable.GetText(-399823517)).ToString()) + StringTable.GetText(-399860607) + this.session.GetValue(StringTable.GetText(-399936654)) + StringTable.GetText(-399814656) + System.Convert.ToInt32(this.session.GetValue(StringTable.GetText(-399955514))) + StringTable.GetText(-399814656) + System.Convert.ToInt32(this.session.GetValue(StringTable.GetText(-399941267))) + StringTable.GetText(-399814656) + this.session.GetValue(StringTable.GetText(-399941250)) + StringTable.GetText(-399814656) + this.session.GetValue(StringTable.GetText(-399941304)) + StringTable.GetText(-399963088) + DottedNameParser.Resources2.Categories.ToSqlDate(reminderDate) + StringTable.GetText(-399963126) + DottedNameParser.Resources2.Categories.ToSqlDate(startTime) + StringTable.GetText(-399860607) + this.session.GetValue(StringTable.GetText(-399946389)) + StringTable.GetText(-399814656) + this.session.GetValue(StringTable.GetText(-399946380)) + StringTable.GetText(-399814656) + System.Convert.ToInt32(this.session.GetValue(StringTable.GetText(-399832343))) + StringTable.GetText(-399963112));
 					this.Saved = true;
