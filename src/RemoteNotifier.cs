@@ -30,7 +30,7 @@ public sealed class RemoteNotifier
             System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(StringTable.GetText(-399935856));
             request.CookieContainer = cookies;
             response = (System.Net.HttpWebResponse)request.GetResponse();
-            reader = new System.IO.StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF7);
+            reader = new System.IO.StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF8);
             System.Windows.Forms.Application.DoEvents();
             System.Data.DataSet data = new System.Data.DataSet();
             XmlReaderSettings settings = new XmlReaderSettings();
