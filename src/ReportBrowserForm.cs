@@ -61,10 +61,12 @@ public sealed class ReportBrowserForm : Form
             treeView1.ExpandAll();
         }
 
-        // This assumes the settings file lists at least one company with at least one report.
-        // Otherwise indexing throws. Selecting the node raises AfterSelect, which opens that
-        // report in the designer.
-        treeView1.SelectedNode = this.treeView1.Nodes[0].Nodes[0];
+        // The first report of the first company is selected when the settings file lists one.
+        // Selecting the node raises AfterSelect, which opens that report in the designer.
+        if (this.treeView1.Nodes.Count > 0 && this.treeView1.Nodes[0].Nodes.Count > 0)
+        {
+            treeView1.SelectedNode = this.treeView1.Nodes[0].Nodes[0];
+        }
         UpdateButtons();
     }
 

@@ -153,6 +153,20 @@ public class ReportsMailReportTests : IDisposable
 			Assert.Same(tree.Nodes[0].Nodes[0], tree.SelectedNode);
 		}
 	}
+
+	[Fact]
+	public void TheLayoutBrowserOpensWithNothingSelectedWhenTheSettingsListNoCompany()
+	{
+		File.WriteAllText(PathService.GetExportFolder() + TextConstants.DefaultText,
+			"<MdbVelbebex><MDBSERIES><EMPRESA/></MDBSERIES><MYSERIES/></MdbVelbebex>");
+		using (ReportBrowserForm browser = new ReportBrowserForm())
+		{
+			browser.Show();
+			TreeView tree = browser.Controls.OfType<TreeView>().Single();
+			Assert.Empty(tree.Nodes);
+			Assert.Null(tree.SelectedNode);
+		}
+	}
 }
 
 public class ReportsMailImportTests
