@@ -128,9 +128,10 @@ public static partial class ReportDialogs
         dialog.RestoreDirectory = true;
         dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         // When askFileName is false the passed fileName is used as is, without prompting.
-        if (askFileName == true)
+        if (askFileName == true && dialog.ShowDialog() != DialogResult.OK)
         {
-            dialog.ShowDialog();
+            form.Dispose();
+            return;
         }
 
         // Runs only for a non-empty name whose folder exists. A bare name such as "stock.pdf" has
