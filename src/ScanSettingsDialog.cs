@@ -117,8 +117,11 @@ public sealed class ScanSettingsDialog : Form
 
 	private void ScanSettingsDialog_FormClosing(object sender, FormClosingEventArgs e)
 	{
-		twain.CloseDSM();
-		twain.Dispose();
+		if (twain != null)
+		{
+			twain.CloseDSM();
+			twain.Dispose();
+		}
 	}
 
 	private void OkButton_Click(object sender, EventArgs e)
