@@ -1785,6 +1785,8 @@ public sealed partial class ScheduleGrid : UserControl
 			itemMoved = false;
 			RaiseRedrawRequested(new EventArgs());
 		}
+
+		dragMode = DragMode.None;
 	}
 
 	void OnControlMouseMove(object sender, MouseEventArgs e)
@@ -2080,12 +2082,7 @@ public sealed partial class ScheduleGrid : UserControl
 			{
 				if (time.GetTotalMinutes() >= items[i].startTime.GetTotalMinutes() && time.GetTotalMinutes() < items[i].endTime.GetTotalMinutes())
 				{
-					int gap = 0;
-					int available = Width - GetGridRight() - GetGridLeft() - 10 - (items[i].columnCount - 1) * gap;
-					int width = available / items[i].columnCount;
-					int offset = (width + gap) * (items[i].columnIndex - 1);
-					Rectangle itemBounds = new Rectangle(GetGridLeft() + 5 + offset, TimeToY(items[i].startTime), width * items[i].columnWidth + gap * (items[i].columnWidth - 1),
-						DurationToHeight(DateUtil.TimeOfDay.Between(items[i].startTime, items[i].endTime)));
+					Rectangle itemBounds = GetItemBounds(i);
 					if (DrawingHelper.IsPointInRect(new Point(x, y), itemBounds))
 					{
 						found = items[i].id;
@@ -2286,7 +2283,7 @@ public sealed partial class ScheduleGrid : UserControl
 				{
 					// Scrolls to a new entry whose start lies outside the view.
 					int index = items.IndexOfItemId(newId);
-					if (!IsItemVisible(index))
+					if (index != -1 && !IsItemVisible(index))
 					{
 						ScrollToTime(items[index].startTime);
 					}
@@ -2338,7 +2335,7 @@ public sealed partial class ScheduleGrid : UserControl
 				} else
 				{
 					int index = items.IndexOfItemId(itemId);
-					if (!IsItemVisible(index))
+					if (index != -1 && !IsItemVisible(index))
 					{
 						ScrollToTime(items[index].startTime);
 					}
