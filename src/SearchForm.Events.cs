@@ -53,10 +53,12 @@ public sealed partial class SearchForm {
     }
     private void btnKeyword_Click(object sender, System.EventArgs e) {
         bool accepted = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Keyword, StringTable.GetText(-399871721), tableName);
-        // The new filter field is applied only when there is search text to match.
-        if (accepted && txtSearch.Text != string.Empty) {
+        // The new filter field is always applied; rows are refreshed only when there is search text to match.
+        if (accepted) {
             grid.FilterField(DialogHelper.StringTables.SecondaryKeyTables.GetFilterField());
-            grid.RefreshRows(grid.SelectedRow());
+            if (txtSearch.Text != string.Empty) {
+                grid.RefreshRows(grid.SelectedRow());
+            }
         }
     }
     private void txtSearch_TextChanged(object sender, System.EventArgs e) {
