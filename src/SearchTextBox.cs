@@ -225,7 +225,7 @@ public sealed class SearchTextBox : System.Windows.Forms.UserControl
     {
         if (e.KeyCode == Keys.Return)
         {
-            this.OnSubmit(sender, e);
+            e.Handled = true;
         }
     }
 
