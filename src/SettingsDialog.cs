@@ -254,8 +254,8 @@ public sealed partial class SettingsDialog : Form
         }
 
         // If the stored value matches no item, FindItemIndex returns 0, so the first source is
-        // selected instead; with an empty list, index 0 is out of range.
-        firstDatasetCombo.SelectedIndex = FindItemIndex(firstDatasetCombo, session.GetValue("YodDataset").ToString());
+        // selected instead; with an empty list, nothing is selected.
+        firstDatasetCombo.SelectedIndex = firstDatasetCombo.Items.Count == 0 ? -1 : FindItemIndex(firstDatasetCombo, session.GetValue("YodDataset").ToString());
         firstValueBox.Text = session.GetValue("XAxis").ToString();
 
         // загрузка набора данных 2
@@ -270,7 +270,7 @@ public sealed partial class SettingsDialog : Form
             }
         }
 
-        secondDatasetCombo.SelectedIndex = FindItemIndex(secondDatasetCombo, session.GetValue("YodDatasetUp").ToString());
+        secondDatasetCombo.SelectedIndex = secondDatasetCombo.Items.Count == 0 ? -1 : FindItemIndex(secondDatasetCombo, session.GetValue("YodDatasetUp").ToString());
         secondValueBox.Text = session.GetValue("YAxisMain").ToString();
         sources.Dispose();
     }
@@ -279,9 +279,11 @@ public sealed partial class SettingsDialog : Form
     private void SaveChartValues()
     {
         session.SetValue("ChartType", chartTypeSelector.GetChartType());
-        session.SetValue("YodDataset", ((ColumnItem)firstDatasetCombo.Items[firstDatasetCombo.SelectedIndex]).GetValue());
+        if (firstDatasetCombo.SelectedIndex != -1)
+            session.SetValue("YodDataset", ((ColumnItem)firstDatasetCombo.Items[firstDatasetCombo.SelectedIndex]).GetValue());
         session.SetValue("XAxis", firstValueBox.Text);
-        session.SetValue("YodDatasetUp", ((ColumnItem)secondDatasetCombo.Items[secondDatasetCombo.SelectedIndex]).GetValue());
+        if (secondDatasetCombo.SelectedIndex != -1)
+            session.SetValue("YodDatasetUp", ((ColumnItem)secondDatasetCombo.Items[secondDatasetCombo.SelectedIndex]).GetValue());
         session.SetValue("YAxisMain", secondValueBox.Text);
     }
 
