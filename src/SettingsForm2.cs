@@ -234,6 +234,8 @@ public sealed class SettingsForm2 : Form
 				if (Directory.Exists(selectedFolder) == false) { selectedFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringTable.GetText(-399804131) /* \ */ + StringHelper.ReplaceCharsWithMarker(AppInfo.ProductName + StringTable.GetText(-399804155) /* Data */); }
 
 				pathTextBox.Text	= selectedFolder;
+
+				canWrite = CheckWriteAccess();					// droit d'écriture
 				break;
 		}
 
