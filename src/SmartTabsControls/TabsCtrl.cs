@@ -1352,11 +1352,11 @@ namespace SmartTabsControls
             if (this.TabCount() > 0)
             {
                 this.OnPaintBorder(e);
-                // Web mode draws every tab, not just a scroll window. Borders go first and shadows
+                // Web mode draws every visible tab, not just a scroll window. Borders go first and shadows
                 // last, so the shadows lie over the tabs.
                 for (int i = 0; i < this.TabCount(); i++)
                 {
-                    this.OnPaintWebFlat(e, i);
+                    if (this.TabItems().GetTab(i).IsVisible()) { this.OnPaintWebFlat(e, i); }
                 }
                 OnPaintWeb(e);
             }
@@ -1466,9 +1466,8 @@ namespace SmartTabsControls
 
         public int FindLastTabIndexByText(string key)
         {
-            // This starts from the last index, so it returns Count - 1 when nothing matches and -1
-            // for an empty collection. A later match overrides an earlier one.
-            int _Index = this.TabItems().Count - 1;
+            // This returns -1 when nothing matches. A later match overrides an earlier one.
+            int _Index = -1;
 
             for (int i = 0; i <= this.TabItems().Count - 1; i++)
             {
@@ -1700,10 +1699,10 @@ namespace SmartTabsControls
                     }
             }
 
-            // The slot is turned into a collection index among visible tabs and then shifted by
-            // the scroll window start. The result is accepted only if it falls inside the
+            // The slot is shifted by the scroll window start and then turned into a collection
+            // index among visible tabs. The result is accepted only if it falls inside the
             // collection.
-            int k = GetIndex(_Index) + _FirstVisibleTab;
+            int k = GetIndex(_Index + _FirstVisibleTab);
 
             if (k >= 0 && k < _TabsCollection.Count)
             {
@@ -1721,9 +1720,9 @@ namespace SmartTabsControls
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            // Tab selection is done before the arrows are handled, so a click inside an arrow
-            // button also goes through tab hit-testing.
-            SelectTabAt(new Point(e.X, e.Y));
+            // In scroll mode, a click inside an arrow button scrolls and does not select a tab.
+            if (!this.TabMode() || (!DrawingHelper.IsPointInRect(new Point(e.X, e.Y), LeftButtonBounds()) && !DrawingHelper.IsPointInRect(new Point(e.X, e.Y), RightButtonBounds())))
+                SelectTabAt(new Point(e.X, e.Y));
             if (this.TabMode())
             {
                 if (DrawingHelper.IsPointInRect(new Point(e.X, e.Y), LeftButtonBounds()))

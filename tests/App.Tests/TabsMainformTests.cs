@@ -183,6 +183,8 @@ public class TabsMainformTabsCtrlTests
 				.Invoke(tabs, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 295, 5, 0) });
 
 			Assert.True(tabs.CanScrollLeft());
+			// The click on the arrow scrolls and selects no tab.
+			Assert.Equal(0, tabs.SelectedIndex());
 		}
 	}
 }
