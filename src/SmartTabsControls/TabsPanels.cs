@@ -680,6 +680,7 @@ namespace SmartTabsControls
                     switch (GetSide())
                     {
                         case TabsSide.Top:
+                            result = new Rectangle(d * EachTabIndex, 0, d, GetTabHeight());
                             break;
                         case TabsSide.Bottom:
                             result = new Rectangle(d * EachTabIndex, this.Height - GetTabHeight() - GetTabGap() - 2, d, GetTabHeight());
@@ -750,7 +751,7 @@ namespace SmartTabsControls
         {
             if (GetTabCount() > 0)
             {
-                for (int i = 0; i < GetSelectedIndex(); i++)
+                for (int i = 0; i < Math.Min(GetSelectedIndex(), GetTabCount()); i++)
                 {
                     Paint_TabButtonAndBack(e, i);
                 }
@@ -775,7 +776,10 @@ namespace SmartTabsControls
                     }
                     e.Graphics.FillRectangle(new SolidBrush(GetFillColor()), r);
                 }
-                Paint_TabButtonAndBack(e, GetSelectedIndex());
+                if ((GetSelectedIndex() >= 0) && (GetSelectedIndex() < GetTabCount()))
+                {
+                    Paint_TabButtonAndBack(e, GetSelectedIndex());
+                }
             }
         }
 
@@ -818,9 +822,14 @@ namespace SmartTabsControls
                 }
                 if (Shadow.GetTopImage() != null)
                 {
+                    Image TopImage = ApplyIntensity(Shadow.GetTopImage(), Shadow.GetTopIntensity());
                     for (int X = StartX; X <= EndX; X++)
                     {
-                        e.DrawImage(ApplyIntensity(Shadow.GetTopImage(), Shadow.GetTopIntensity()), new Rectangle(X, Header.Top, Shadow.GetTopImage().Width, Shadow.GetTopImage().Height));
+                        e.DrawImage(TopImage, new Rectangle(X, Header.Top, Shadow.GetTopImage().Width, Shadow.GetTopImage().Height));
+                    }
+                    if (TopImage != Shadow.GetTopImage())
+                    {
+                        TopImage.Dispose();
                     }
                 }
             }
@@ -1290,6 +1299,7 @@ namespace SmartTabsControls
         /// </summary>
         protected override void OnMouseMove(MouseEventArgs e)
         {
+            base.OnMouseMove(e);
             _LastInvalidateX = e.X;
             _LastInvalidateY = e.Y;
             _BodyMouseLocation = new Point(e.X, e.Y);
@@ -1303,6 +1313,7 @@ namespace SmartTabsControls
         /// </summary>
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             _BodyMouseLocation = new Point(0, 0);
             _TabsPanelsOverEnter = -1;
             Invalidate();
@@ -1310,6 +1321,7 @@ namespace SmartTabsControls
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             _BodyMouseLocation = new Point(0, 0);
             _TabsPanelsOverEnter = -1;
             Invalidate();
