@@ -142,6 +142,7 @@ public sealed class SqliteStore
             {
                 text = StringTable.GetText(-399803696) + reader[column].ToString();
             }
+            reader.Close();
             command.Dispose();
         }
         catch (Exception ex)
@@ -170,9 +171,10 @@ public sealed class SqliteStore
                 string[] lines = value.Split(new char[] { ';' });
                 SaveLines(key, -1, lines);
             }
+            imported = true;
         }
 
-        // The result stays false even when keys were imported.
+        // The result is true when the import ran.
         return imported;
     }
 
