@@ -125,10 +125,10 @@ public sealed class TextDisplayLabel : Label
     {
         // When unlocked, a double-click edits the same key and record index that the text is read
         // from.
-        if (GetLocked() == false)
+        if (GetLocked() == false && (!GetUseIndex() || AppConfig.PendingId != -1))
         {
-            // The locked check above is the only guard here; the text is read back right after
-            // editing so the label shows the saved value.
+            // Nothing is edited while the record index is in use with no pending record; the text
+            // is read back right after editing so the label shows the saved value.
             ReservedTypes.ReservedTypeTwo.Edit(GetLookupKey(), GetUseIndex() ? AppConfig.PendingId : -1);
             UpdateText();
         }
