@@ -57,7 +57,7 @@ public sealed class TextParser2
 		// Skips the marker and 6 characters past where it starts, then drops the last character of
 		// the value. If the marker is missing, IndexOf gives -1 and the start becomes 5.
 		int start = value.IndexOf(StringTable.GetText(-399793224)) + 6;
-		value = value.Substring(start, value.Length - start - 1);
+		value = start < value.Length ? value.Substring(start, value.Length - start - 1) : string.Empty;
 		file.Dispose();
 		return value;
 	}
