@@ -41,7 +41,9 @@ public sealed class ThumbnailMaker {
         return thumbnail;
     }
     public static System.Drawing.Image CreateThumbnail(string fileName) {
-        return CreateThumbnail(System.Drawing.Image.FromFile(fileName));
+        using (System.Drawing.Image image = System.Drawing.Image.FromFile(fileName)) {
+            return CreateThumbnail(image);
+        }
     }
     /// <summary>
     /// Unlike CreateThumbnail, no scaling or transparency: anything past 16x16 is cropped and the
