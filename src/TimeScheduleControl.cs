@@ -853,7 +853,7 @@ public sealed partial class TimeScheduleControl : UserControl
 	{
 		if (pStep > 0)
 		{
-			if ((SelectedTime.Hours < MaxTime().Hours) || ((SelectedTime.Hours == MaxTime().Hours) && ((SelectedTime.Minutes + pStep) < MaxTime().Minutes)))
+			if ((SelectedTime.Hours * 60 + SelectedTime.Minutes + pStep) < (MaxTime().Hours * 60 + MaxTime().Minutes))
 				SelectedTime.Minutes = SelectedTime.Minutes + pStep;
 			else
 			{
@@ -873,14 +873,14 @@ public sealed partial class TimeScheduleControl : UserControl
 		// Carries a minute overflow into the next hour.
 		if (SelectedTime.Minutes > 59)
 		{
-			SelectedTime.Minutes = 0;
+			SelectedTime.Minutes = SelectedTime.Minutes - 60;
 			SelectedTime.Hours++;
 		}
-		// Borrows an hour when minutes went negative. The minutes become 60 + pStep. The hour is
-		// not reduced below StartHour.
+		// Borrows an hour when minutes went negative. The minutes become 60 plus the negative
+		// minutes. The hour is not reduced below StartHour.
 		if (SelectedTime.Minutes < 0)
 		{
-			SelectedTime.Minutes = 60 + pStep;
+			SelectedTime.Minutes = 60 + SelectedTime.Minutes;
 			if (SelectedTime.Hours > StartHour())
 				SelectedTime.Hours--;
 		}
