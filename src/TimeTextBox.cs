@@ -122,6 +122,7 @@ public sealed class TimeTextBox : TextBox
 
 	protected override void OnKeyDown(KeyEventArgs e)
 	{
+		base.OnKeyDown(e);
 		// Left and Right do the same thing: they switch to the other section.
 		if (e.KeyCode == Keys.Right || e.KeyCode == Keys.Left)
 		{
@@ -155,6 +156,7 @@ public sealed class TimeTextBox : TextBox
 
 	protected override void OnKeyUp(KeyEventArgs e)
 	{
+		base.OnKeyUp(e);
 		// Selects the whole section again after an arrow key is released.
 		if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
 		{
@@ -171,6 +173,7 @@ public sealed class TimeTextBox : TextBox
 
 	protected override void OnKeyPress(KeyPressEventArgs e)
 	{
+		base.OnKeyPress(e);
 		// Handled is set first, so no character is inserted by default. The text changes only
 		// through the strings rebuilt below.
 		e.Handled = true;
