@@ -96,17 +96,18 @@ public sealed partial class TrafficLight : UserControl
     {
         //get url
         string url = string.Empty;
+        int pos = GetOrientation() == Widgets.ColorStyle.Horizontal ? e.X : e.Y;
        
         //left item
-        if (e.X >= 0 && e.X < _PaddingWidth)
+        if (pos >= 0 && pos < _PaddingWidth)
         {
             url = _LeftUrl;
         }
-        else if (e.X >= _PaddingWidth && e.X < (_PaddingWidth + _PaddingWidth))
+        else if (pos >= _PaddingWidth && pos < (_PaddingWidth + _PaddingWidth))
         {
             url = _MiddleUrl;
         }
-        else if (e.X >= (_PaddingWidth * 2) && e.X < (_PaddingWidth * 2) + _PaddingWidth)
+        else if (pos >= (_PaddingWidth * 2) && pos < (_PaddingWidth * 2) + _PaddingWidth)
         {
             url = _RightUrl;
         }
@@ -119,28 +120,33 @@ public sealed partial class TrafficLight : UserControl
         }
 
         this.Invalidate();
+        base.OnMouseMove(e);
     }
 
     protected override void OnMouseDown(MouseEventArgs e)
     {
-        // Base handlers are not called, so the matching mouse events are not raised to
+        // Base handlers are called, so the matching mouse events are raised to
         // subscribers.
         this.Invalidate();
+        base.OnMouseDown(e);
     }
 
     protected override void OnMouseUp(MouseEventArgs e)
     {
         this.Invalidate();
+        base.OnMouseUp(e);
     }
 
     protected override void OnMouseEnter(EventArgs e)
     {
         this.Invalidate();
+        base.OnMouseEnter(e);
     }
 
     protected override void OnMouseLeave(EventArgs e)
     {
         this.Invalidate();
+        base.OnMouseLeave(e);
     }
 
     private void InitializeComponent()
