@@ -714,7 +714,7 @@ public sealed partial class Calendar2
 			bool result = false;
 			try
 			{
-				string xml_file = WebFetcher.Fetch(StringTable.GetText(-399941776));
+				string xml_file = WebFetcher.Fetch(StringTable.GetText(-399941776), System.Text.Encoding.UTF8);
 				// Any failure in fetching or copying is reported to the user and leads to false.
 				StringHelper.SaveTextFile(xml_file, DataFilePath);
 				result = true;

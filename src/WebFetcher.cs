@@ -11,20 +11,21 @@ public sealed class WebFetcher
 
     /// <summary>
     /// Tries the first method, then the second only when the first yields empty text; a failed
-    /// request also yields empty text, so it triggers the retry.
+    /// request also yields empty text, so it triggers the retry. The reply is read as UTF-7
+    /// unless another encoding is given.
     /// </summary>
-    public static string Fetch(string url)
+    public static string Fetch(string url, Encoding encoding = null)
     {
         string result = string.Empty;
-        result = WebFetcher.Fetch(url, StringTable.GetText(-399935969));
+        result = WebFetcher.Fetch(url, StringTable.GetText(-399935969), encoding ?? Encoding.UTF7);
         if (result == string.Empty)
         {
-            result = WebFetcher.Fetch(url, StringTable.GetText(-399935983));
+            result = WebFetcher.Fetch(url, StringTable.GetText(-399935983), encoding ?? Encoding.UTF7);
         }
         return result;
     }
 
-    public static string Fetch(string url, string httpMethod)
+    public static string Fetch(string url, string httpMethod, Encoding encoding)
     {
         string str;
         string empty = string.Empty;
@@ -38,7 +39,7 @@ public sealed class WebFetcher
             httpWebRequest.ReadWriteTimeout = 5000;
             httpWebRequest.KeepAlive = false;
             string method = httpWebRequest.Method;
-            StreamReader streamReader = new StreamReader(httpWebRequest.GetResponse().GetResponseStream(), Encoding.UTF7);
+            StreamReader streamReader = new StreamReader(httpWebRequest.GetResponse().GetResponseStream(), encoding);
             empty = streamReader.ReadToEnd();
             if (streamReader != null)
             {
