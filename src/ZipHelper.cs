@@ -488,6 +488,10 @@ public sealed class ZipHelper
     private static bool IsInsideRoot(string rootPath, string path)
     {
         string fullPath = Path.GetFullPath(path);
+        if (!rootPath.EndsWith(Path.DirectorySeparatorChar.ToString(), StringComparison.Ordinal))
+        {
+            rootPath = rootPath + Path.DirectorySeparatorChar;
+        }
         return fullPath.Length > rootPath.Length
             && fullPath.StartsWith(rootPath, StringComparison.OrdinalIgnoreCase);
     }
