@@ -499,8 +499,8 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
 
     /// <summary>
     /// The top edge is the sum of the heights of the visible headers, so it must stay in step with
-    /// the order OnPaint uses. Its height covers five week rows, so a pointer below the fifth row
-    /// gets no hit.
+    /// the order OnPaint uses. Its area is the day cells: it starts after the top and left day
+    /// padding and covers six week rows, so every day of the month can be hit.
     /// </summary>
     public Rectangle GetGridBounds()
     {
@@ -514,7 +514,7 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
 
         // return a rect that bounds the
         // location and size of the calendar
-        return new Rectangle(locX, locY, GetGridSize().Width, GetDayCellSize().Height * 5);
+        return new Rectangle(locX + GetDayPadding().Left, locY + GetDayPadding().Top, GetGridSize().Width, GetDayCellSize().Height * 6);
     }
 
     public int GetFirstDayOffset()
@@ -698,7 +698,7 @@ public sealed class CalendarControl2 : System.Windows.Forms.UserControl
                 if (currDayofMonth > 7)
                 {
                     currDayofMonth = 1;
-                    locX = 0;
+                    locX = GetDayPadding().Left;
                     locY += GetDayCellSize().Height;
                 }
 
