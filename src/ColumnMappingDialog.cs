@@ -169,8 +169,8 @@ public sealed partial class ColumnMappingDialog : Form
         var dataSet = new System.Data.DataSet();
         dataSet.Tables.Add(new System.Data.DataTable());
         // Line 0 supplies the column names. Every character of the separator string counts as a
-        // delimiter, because Split takes a char array. An empty file makes fis[0] throw.
-        var headers = sourceFile.fis[0].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray());
+        // delimiter, because Split takes a char array. An empty file gives no columns.
+        var headers = sourceFile.fis.Count > 0 ? sourceFile.fis[0].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray()) : new string[0];
         foreach (var header in headers)
         {
             var columnName = header;
@@ -212,7 +212,7 @@ public sealed partial class ColumnMappingDialog : Form
         sourceFieldsList.Items.Clear();
         // Source headers whose text equals a standard field's fyu() value are paired
         // automatically. The standard field is then removed, so it can be paired only once.
-        string[] array = sourceFile.fis[0].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray());
+        string[] array = sourceFile.fis.Count > 0 ? sourceFile.fis[0].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray()) : new string[0];
         foreach (string sourceName in array)
         {
             int num = FindStandardField(sourceName);

@@ -196,6 +196,28 @@ public class ReportsMailImportTests
 		}
 	}
 
+	[Fact]
+	public void AnEmptyFileOpensTheMappingWithNoColumnsAndTheItemFieldsWaiting()
+	{
+		string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");
+		File.WriteAllText(file, string.Empty);
+		try
+		{
+			using (ColumnMappingDialog dialog = new ColumnMappingDialog())
+			{
+				dialog.SettingsXml = ReportMailer.LookupTables.GetDataPath();
+				dialog.SourcePath = file;
+				dialog.Show();
+				Assert.Equal(0, Descendants(dialog).OfType<DataGridView>().Single().ColumnCount);
+				Assert.True(Descendants(dialog).OfType<ListBox>().Any(list => list.Items.OfType<ColumnMappingDialog.FieldEntry>().Any(field => field.fyu() == "-399849402")));
+			}
+		}
+		finally
+		{
+			File.Delete(file);
+		}
+	}
+
 	private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
 	{
 		foreach (Control child in parent.Controls)
