@@ -429,7 +429,7 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 			// placeholder takes the query result. Text without the first marker is returned
 			// unchanged.
 			string query = StringHelper.SubstringBetween(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.PendingId.ToString());
-			string text2 = DatabaseHelper.QueryRunner.pza(query).ToString();
+			string text2 = Convert.ToString(DatabaseHelper.QueryRunner.pza(query));
 			text = text.Replace(StringHelper.SubstringBetween(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)), string.Empty).Replace(StringTable.GetText(-399817384), text2);
 		}
 		return text;
