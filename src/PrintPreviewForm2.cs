@@ -30,8 +30,8 @@ public sealed class PrintPreviewForm2 : System.Windows.Forms.Form {
     by = DialogHelper3.ShowSavePictureDialog(by);
     // An empty result means the dialog was cancelled.
     if (by != string.Empty) {
-      // Copies the source file unchanged; File.Copy throws if the chosen target already exists.
-      File.Copy(sourcePath,by);
+      // Copies the source file unchanged; an existing target, confirmed in the dialog, is overwritten.
+      File.Copy(sourcePath,by,true);
     }
   }
 
