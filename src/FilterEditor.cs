@@ -476,6 +476,7 @@ public sealed class FilterEditor : UserControl
             }
             else if (this.lsQueryWhere.Items.Count > 0)
             {
+                this.lsQueryWhere.Items[0] = this.lsQueryWhere.Items[0].ToString().Replace(StringTable.GetText(-399833547), string.Empty).Replace(StringTable.GetText(-399833594), string.Empty);
                 this.lsQueryWhere.SelectedIndex = 0;
             }
             this.mWhereSelectionButtonRights();
