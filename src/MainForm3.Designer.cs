@@ -152,10 +152,13 @@ public sealed class MainForm3 : System.Windows.Forms.Form
     private void mctKeyword_MouseDown(object sender, MouseEventArgs e)
     {
         bool check = Dialogs.SearchOptionsHost.ShowEditor(Dialogs.SearchOptionsHost.SearchMode.Keyword, this.Role.ToString() + StringTable.GetText(-399871416), this.strTable);
-        if (check && this.mctKeyword.Text != string.Empty)
+        if (check)
         {
             this.mbsProductTree.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.GetKeywordValue(Role));
-            this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex());
+            if (this.mctKeyword.Text != string.Empty)
+            {
+                this.mbsProductTree.RefreshItems(this.mbsProductTree.SelectedIndex());
+            }
         }
     }
 

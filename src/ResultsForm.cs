@@ -128,11 +128,14 @@ public sealed class ResultsForm : Form
     {
         bool changed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Keyword, Workspace.ToString() + StringTable.GetText(-399871531), tableName);
         // With an empty keyword box the new keyword conditions would not affect the list, so the
-        // grid is not reloaded; they take effect on the next keyword change.
-        if (changed && TxtSearchKeyword.Text != string.Empty)
+        // grid is not reloaded; they are still set now and used on the next keyword change.
+        if (changed)
         {
             StatisticsResultCtrl1.SetKeywordColumns(DialogService.Labels.SecondaryLabelSet.GetKeywordColumns(Workspace));
-            StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex());
+            if (TxtSearchKeyword.Text != string.Empty)
+            {
+                StatisticsResultCtrl1.RefreshRows(StatisticsResultCtrl1.SelectedRowIndex());
+            }
         }
     }
 

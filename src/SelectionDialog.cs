@@ -192,11 +192,13 @@ public sealed partial class SelectionDialog : Form {
         // If we have permission
         bool blnAllowed = Dialogs.SearchOptionsHost.grz(Dialogs.SearchOptionsHost.SearchMode.Keyword, ""+ currentMode.ToString() +"", strPriKy);
         
-        // If allowed and there is a keyword
-        if (blnAllowed && moKeyword.Text != string.Empty) {
+        // If allowed, set the field; refresh only when there is a keyword
+        if (blnAllowed) {
             // Find and refresh display
             oItemList.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.fbc(currentMode));
-            oItemList.RefreshItems(oItemList.SelectedIndex());
+            if (moKeyword.Text != string.Empty) {
+                oItemList.RefreshItems(oItemList.SelectedIndex());
+            }
         }
     }
 
