@@ -346,6 +346,7 @@ public sealed partial class AnimatedImageButton : UserControl
 		this.offset = 0;
 		this.phase = 0;
 		this.Invalidate();
+		base.OnMouseDown(e);
 	}
 
 	protected override void OnMouseUp(MouseEventArgs e)
@@ -355,6 +356,7 @@ public sealed partial class AnimatedImageButton : UserControl
 		this.offset = 0;
 		this.phase = 0;
 		this.Invalidate();
+		base.OnMouseUp(e);
 	}
 
 	protected override void OnMouseEnter(EventArgs e)
@@ -362,6 +364,7 @@ public sealed partial class AnimatedImageButton : UserControl
 		this.state = ButtonState.Hover;
 		this.timer.Start();
 		this.Invalidate();
+		base.OnMouseEnter(e);
 	}
 
 	/// <summary>
@@ -376,6 +379,7 @@ public sealed partial class AnimatedImageButton : UserControl
 		this.tickCount = 0;
 		this.step = 1;
 		this.Invalidate();
+		base.OnMouseLeave(e);
 	}
 
 	/// <summary>

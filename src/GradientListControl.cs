@@ -315,6 +315,7 @@ public sealed class GradientListControl : UserControl
     /// </summary>
     protected override void OnMouseMove(MouseEventArgs e)
     {
+        base.OnMouseMove(e);
         var index = GetItemAt(e.Location);
         if (index != -1)
         {
@@ -327,11 +328,13 @@ public sealed class GradientListControl : UserControl
     /// </summary>
     protected override void OnMouseEnter(EventArgs e)
     {
+        base.OnMouseEnter(e);
         _State = (StartupMarker.HoverState)1;
         SetHoverIndex(-1);
     }
     protected override void OnMouseLeave(EventArgs e)
     {
+        base.OnMouseLeave(e);
         _State = (StartupMarker.HoverState)0;
         SetHoverIndex(-1);
     }

@@ -934,12 +934,14 @@ public sealed class ImageButton : UserControl
 	{
 		this.visualState = ImageButton.VisualState.Drag;
 		base.Invalidate();
+		base.OnMouseDown(e);
 	}
 
 	protected override void OnMouseUp(MouseEventArgs e)
 	{
 		this.visualState = ImageButton.VisualState.Normal;
 		base.Invalidate();
+		base.OnMouseUp(e);
 	}
 
 	/// <summary>
@@ -948,18 +950,21 @@ public sealed class ImageButton : UserControl
 	protected override void OnMouseMove(MouseEventArgs e)
 	{
 		base.Invalidate();
+		base.OnMouseMove(e);
 	}
 
 	protected override void OnMouseEnter(EventArgs e)
 	{
 		this.visualState = ImageButton.VisualState.MouseOver;
 		base.Invalidate();
+		base.OnMouseEnter(e);
 	}
 
 	protected override void OnMouseLeave(EventArgs e)
 	{
 		this.visualState = ImageButton.VisualState.Normal;
 		base.Invalidate();
+		base.OnMouseLeave(e);
 	}
 
 	/// <summary>

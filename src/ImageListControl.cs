@@ -542,6 +542,7 @@ public sealed class ImageListControl : UserControl
 
 	protected override void OnMouseMove(MouseEventArgs e)
 	{
+		base.OnMouseMove(e);
 		int index = (e.Y - Padding.Top) / (ItemSize().Height + ItemSpacing());
 		if (index < Items().Count && e.Y >= Padding.Top + index * ItemSize().Height + index * ItemSpacing() && e.Y <= Padding.Top + (index + 1) * ItemSize().Height + index * ItemSpacing())
 		{
@@ -558,6 +559,7 @@ public sealed class ImageListControl : UserControl
 
 	protected override void OnMouseEnter(EventArgs e)
 	{
+		base.OnMouseEnter(e);
 		hoverState = StartupMarker.HoverState.Hover;
 		HoverIndex(-1);
 		return;
@@ -565,6 +567,7 @@ public sealed class ImageListControl : UserControl
 
 	protected override void OnMouseLeave(EventArgs e)
 	{
+		base.OnMouseLeave(e);
 		hoverState = StartupMarker.HoverState.Normal;
 		HoverIndex(-1);
 		return;

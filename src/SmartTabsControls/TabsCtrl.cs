@@ -1734,6 +1734,7 @@ namespace SmartTabsControls
         }
         protected override void OnMouseUp(MouseEventArgs e)
         {
+            base.OnMouseUp(e);
             _GripBarMouseStatus = ArrowButtonState.Up;
             _GripBarMouseStatus2 = ArrowButtonState.Up;
             Invalidate();
@@ -1741,6 +1742,7 @@ namespace SmartTabsControls
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
+            base.OnMouseMove(e);
             // The hover state of each arrow is refreshed on every move, so a highlight drops off
             // as soon as the mouse leaves the button.
             if (DrawingHelper.IsPointInRect(new Point(e.X, e.Y), this.LeftButtonBounds()))
@@ -1772,6 +1774,7 @@ namespace SmartTabsControls
         /// </summary>
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             _GripBarMouseStatus = ArrowButtonState.Up;
             _GripBarMouseStatus2 = ArrowButtonState.Up;
 
@@ -1784,6 +1787,7 @@ namespace SmartTabsControls
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             _GripBarMouseStatus = ArrowButtonState.Up;
             _GripBarMouseStatus2 = ArrowButtonState.Up;
 
