@@ -598,10 +598,10 @@ public sealed class ImageListControl : UserControl
 
 	protected override bool ProcessDialogKey(Keys e)
 	{
-		// Arrow keys are dialog keys and would otherwise never reach OnKeyDown, so they are routed
-		// there first.
-		OnKeyDown(new KeyEventArgs(e));
-		return base.ProcessDialogKey(e);
+		// Keys taken by dialog key processing never reach OnKeyDown, so they are passed to it here.
+		bool handled = base.ProcessDialogKey(e);
+		if (handled) OnKeyDown(new KeyEventArgs(e));
+		return handled;
 	}
 
 	public void AddSelectedIndexChangedHandler(ImageListControl.SelectedIndexChangedHandler handler)
