@@ -296,18 +296,23 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
             // The loop advances one pixel at a time, not one tile width, so each tile overlaps the
             // previous one. With left 10, num 80 and a 4 pixel tile, 71 draws cover x 10 to 83.
             // The last tile reaches past num by its width minus one.
+            Image adjustedMiddle = this.GetOpacity() != 0 ? ImageHelper.AdjustBrightness(this.GetTopMiddle(), this.GetOpacity()) : null;
             for (int i = left; i <= num; i++)
             {
                 System.Drawing.Rectangle rectangle = new System.Drawing.Rectangle(i, 0, this.GetTopMiddle().Width,
                     this.GetTopMiddle().Height);
                 if (this.GetOpacity() != 0)
                 {
-                    e.Graphics.DrawImage(ImageHelper.AdjustBrightness(this.GetTopMiddle(), this.GetOpacity()), rectangle);
+                    e.Graphics.DrawImage(adjustedMiddle, rectangle);
                 }
                 else
                 {
                     e.Graphics.DrawImage(this.GetTopMiddle(), rectangle);
                 }
+            }
+            if (adjustedMiddle != null)
+            {
+                adjustedMiddle.Dispose();
             }
         }
 

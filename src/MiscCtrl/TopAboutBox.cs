@@ -325,17 +325,22 @@ namespace MiscCtrl
 				{
 					// The middle image is drawn once per pixel column, not once per image width,
 					// so a top edge 400 pixels wide makes about 400 DrawImage calls. With a
-					// non-zero intensity, AdjustBrightness also runs once per column.
+					// non-zero intensity, the adjusted copy is made once and reused.
+					Image adjustedTop = this.Shadow.TopIntensity != 0 ? ImageHelper.AdjustBrightness(this.Shadow.TopImage, this.Shadow.TopIntensity) : null;
 					for (int i = LeftOffSet; i <= RightOffSet; i++)
 					{
 						if (this.Shadow.TopIntensity != 0)
 						{
-							graphic.DrawImage(ImageHelper.AdjustBrightness(this.Shadow.TopImage, this.Shadow.TopIntensity), new System.Drawing.Rectangle(i, 0, this.Shadow.TopImage.Width, this.Shadow.TopImage.Height));
+							graphic.DrawImage(adjustedTop, new System.Drawing.Rectangle(i, 0, this.Shadow.TopImage.Width, this.Shadow.TopImage.Height));
 						}
 						else
 						{
 							graphic.DrawImage(this.Shadow.TopImage, new System.Drawing.Rectangle(i, 0, this.Shadow.TopImage.Width, this.Shadow.TopImage.Height));
 						}
+					}
+					if (adjustedTop != null)
+					{
+						adjustedTop.Dispose();
 					}
 				}
 			}

@@ -1063,16 +1063,21 @@ namespace SmartTabsControls
                     // The middle image is drawn once per pixel, from the end of the left corner to
                     // the reduced right limit, inclusive. Each copy is drawn at full width, so the
                     // copies overlap.
+                    Image adjustedTop = this.ShadowProperties2().TopIntensity() != 0 ? ImageHelper.AdjustBrightness(this.ShadowProperties2().TopImage(), this.ShadowProperties2().TopIntensity()) : null;
                     for (_imgWidth = _APosition; _imgWidth <= _BPosition; _imgWidth++)
                     {
                         if (this.ShadowProperties2().TopIntensity() != 0)
                         {
-                            e.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().TopImage(), this.ShadowProperties2().TopIntensity()), new Rectangle(_imgWidth, this.HeaderBounds().Top, this.ShadowProperties2().TopImage().Width, this.ShadowProperties2().TopImage().Height));
+                            e.DrawImage(adjustedTop, new Rectangle(_imgWidth, this.HeaderBounds().Top, this.ShadowProperties2().TopImage().Width, this.ShadowProperties2().TopImage().Height));
                         }
                         else
                         {
                             e.DrawImage(this.ShadowProperties2().TopImage(), new Rectangle(_imgWidth, this.HeaderBounds().Top, this.ShadowProperties2().TopImage().Width, this.ShadowProperties2().TopImage().Height));
                         }
+                    }
+                    if (adjustedTop != null)
+                    {
+                        adjustedTop.Dispose();
                     }
                 }
             }
@@ -1134,17 +1139,22 @@ namespace SmartTabsControls
                 if (this.ShadowProperties2().BottomImage() != null)
                 {
                     _CPosition = this.HeaderBounds().Height - this.ShadowProperties2().BottomImage().Height;
+                    Image adjustedBottom = this.ShadowProperties2().BottomIntensity() != 0 ? ImageHelper.AdjustBrightness(this.ShadowProperties2().BottomImage(), this.ShadowProperties2().BottomIntensity()) : null;
 
                     for (_imgWidth = _APosition; _imgWidth <= _BPosition; _imgWidth++)
                     {
                         if (this.ShadowProperties2().BottomIntensity() != 0)
                         {
-                            e.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().BottomImage(), this.ShadowProperties2().BottomIntensity()), new Rectangle(_imgWidth, _CPosition, this.ShadowProperties2().BottomImage().Width, this.ShadowProperties2().BottomImage().Height));
+                            e.DrawImage(adjustedBottom, new Rectangle(_imgWidth, _CPosition, this.ShadowProperties2().BottomImage().Width, this.ShadowProperties2().BottomImage().Height));
                         }
                         else
                         {
                             e.DrawImage(this.ShadowProperties2().BottomImage(), new Rectangle(_imgWidth, _CPosition, this.ShadowProperties2().BottomImage().Width, this.ShadowProperties2().BottomImage().Height));
                         }
+                    }
+                    if (adjustedBottom != null)
+                    {
+                        adjustedBottom.Dispose();
                     }
                 }
             }
