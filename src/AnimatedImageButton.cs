@@ -320,7 +320,10 @@ public sealed partial class AnimatedImageButton : UserControl
 				{
 					// Not hovered: the image is drawn with its alpha lowered so it looks dimmed
 					// until hovered.
-					e.Graphics.DrawImage(ImageHelper.AdjustAlpha(this.GetImage(), -40), x, y, num, num2);
+					using (Image dimmed = ImageHelper.AdjustAlpha(this.GetImage(), -40))
+					{
+						e.Graphics.DrawImage(dimmed, x, y, num, num2);
+					}
 				}
 				else
 				{
@@ -329,7 +332,10 @@ public sealed partial class AnimatedImageButton : UserControl
 			}
 			else
 			{
-				e.Graphics.DrawImage(ImageHelper.ToGrayscale(this.GetImage(), -150), x, y, num, num2);
+				using (Image gray = ImageHelper.ToGrayscale(this.GetImage(), -150))
+				{
+					e.Graphics.DrawImage(gray, x, y, num, num2);
+				}
 			}
 		}
 		base.ResumeLayout(true);

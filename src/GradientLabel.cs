@@ -223,6 +223,10 @@ public partial class GradientLabel : UserControl
             // The image is drawn at its native size at the top-left corner and may overlap the
             // text area, which is not shifted for it.
             e.Graphics.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height));
+            if (image != GetImage())
+            {
+                image.Dispose();
+            }
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
         }
 

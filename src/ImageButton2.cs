@@ -716,14 +716,20 @@ public sealed class ImageButton2 : UserControl
 		}
 		if (!this.Enabled)
 		{
-			DrawImage(g, ImageHelper.ToGrayscaleWithBrightness(image, this.disabledBrightness), bounds, opacity);
+			using (Image gray = ImageHelper.ToGrayscaleWithBrightness(image, this.disabledBrightness))
+			{
+				DrawImage(g, gray, bounds, opacity);
+			}
 			return;
 		}
 		if (look.ShadowDepth > 0)
 		{
 			Rectangle shadowBounds = bounds;
 			shadowBounds.Offset(look.ShadowDepth, look.ShadowDepth);
-			DrawImage(g, ImageHelper.AdjustBrightness(image, look.ShadowBrightness), shadowBounds, opacity);
+			using (Image shadow = ImageHelper.AdjustBrightness(image, look.ShadowBrightness))
+			{
+				DrawImage(g, shadow, shadowBounds, opacity);
+			}
 		}
 		Image shown = image;
 		if (look.Grayscale)
@@ -732,9 +738,18 @@ public sealed class ImageButton2 : UserControl
 		}
 		if (look.Brightness != 0)
 		{
-			shown = ImageHelper.AdjustBrightness(shown, look.Brightness);
+			Image brighter = ImageHelper.AdjustBrightness(shown, look.Brightness);
+			if (shown != image)
+			{
+				shown.Dispose();
+			}
+			shown = brighter;
 		}
 		DrawImage(g, shown, bounds, opacity);
+		if (shown != image)
+		{
+			shown.Dispose();
+		}
 	}
 
 	private static void DrawImage(Graphics g, Image image, Rectangle bounds, float opacity)

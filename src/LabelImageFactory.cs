@@ -502,6 +502,10 @@ public sealed class LabelImageFactory
 			}
 			// Drawn at the image's own pixel size with no scaling.
 			graphics.DrawImage(displayImage, new Rectangle(((int) imageLocation.X) + offsetX, ((int) imageLocation.Y) + offsetY, displayImage.Width, displayImage.Height));
+			if (displayImage != image)
+			{
+				displayImage.Dispose();
+			}
 			graphics.SmoothingMode = smoothingMode;
 		}
 		// Resets the quality settings before drawing text, in case anything above changed them on
@@ -974,6 +978,10 @@ public sealed class LabelImageFactory
 				}
 			}
 			graphics.DrawImage(displayImage, new Rectangle(((int) imageLocation.X) + offsetX, ((int) imageLocation.Y) + offsetY, displayImage.Width, displayImage.Height));
+			if (displayImage != image)
+			{
+				displayImage.Dispose();
+			}
 			graphics.SmoothingMode = smoothingMode;
 		}
 		graphics.CompositingQuality = compositingQuality;
