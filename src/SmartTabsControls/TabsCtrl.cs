@@ -1509,9 +1509,8 @@ namespace SmartTabsControls
 
         public int FindFirstTabIndexByName(string key)
         {
-            // This returns 0 when no key matches, which looks the same as a match on the first
-            // tab.
-            int _Index = 0;
+            // This returns -1 when no key matches.
+            int _Index = -1;
 
             for (int i = 0; i <= this.TabItems().Count - 1; i++)
             {

@@ -1149,12 +1149,11 @@ namespace SmartTabsControls
         }
 
         /// <summary>
-        /// Returns the index of the first panel with the given name, or 0 when none matches. A 0
-        /// result therefore cannot tell a match on panel 0 from no match.
+        /// Returns the index of the first panel with the given name, or -1 when none matches.
         /// </summary>
         public int FindTabIndex(string TabPanelssName)
         {
-            int Res = 0;
+            int Res = -1;
             for (int I = 0; I <= (GetTabCount() - 1); I++)
             {
                 if (GetTabs().GetTab(I).Name == TabPanelssName)
