@@ -767,6 +767,9 @@ namespace SmartTabsControls
                     Rectangle r = new Rectangle(0, this.Height - GetTabHeight() - GetTabGap() - 1, this.Width, GetTabGap());
                     switch (GetSide())
                     {
+                        case TabsSide.Top:
+                            r = new Rectangle(0, GetTabHeight() + 1, this.Width, GetTabGap());
+                            break;
                         case TabsSide.Bottom:
                             r = new Rectangle(0, this.Height - GetTabHeight() - GetTabGap() - 1, this.Width, GetTabGap());
                             break;
