@@ -83,20 +83,20 @@ public sealed class AllocationDialog : Form {
 		sqlForm.Statements.fis.Add(StringTable.GetText(-399895841));
 		sqlForm.Statements.fis.Add(StringTable.GetText(-399896029));
 		sqlForm.Statements.fis.Add(StringTable.GetText(-399896055) + draftId.ToString());
-		sqlForm.ilp();
+		sqlForm.Open();
 		if (mSerialWork) {
 			// The new draft counts toward the number of owners used for the split and the slider
 			// range.
 			iSerialNo++;
 
-			sqlForm.ilp(StringTable.GetText(-399808943),	AppConfig.PendingId.ToString());
+			sqlForm.SetValue(StringTable.GetText(-399808943),	AppConfig.PendingId.ToString());
 
-			sqlForm.ilp(StringTable.GetText(-399895572),		targetId);
-			sqlForm.ilp(StringTable.GetText(-399895582),	previousOwnerId);
+			sqlForm.SetValue(StringTable.GetText(-399895572),		targetId);
+			sqlForm.SetValue(StringTable.GetText(-399895582),	previousOwnerId);
 
-			sqlForm.ilp(StringTable.GetText(-399817708),		DateTime.Now);
-			sqlForm.ilp(StringTable.GetText(-399817243),			DateTime.Now);
-			sqlForm.ilp(StringTable.GetText(-399895566),		Role);
+			sqlForm.SetValue(StringTable.GetText(-399817708),		DateTime.Now);
+			sqlForm.SetValue(StringTable.GetText(-399817243),			DateTime.Now);
+			sqlForm.SetValue(StringTable.GetText(-399895566),		Role);
 		}
 
 		refPanelPercent.fxm(Role);
@@ -118,8 +118,8 @@ public sealed class AllocationDialog : Form {
 			// example, 3 owners gives 33 each to the others and 100 - 33*2 = 34 to the draft.
 			int AutoPercnet	= 100 / iSerialNo;
 
-			sqlForm.ilp(StringTable.GetText(-399883858),	100 - AutoPercnet * (iSerialNo - 1));
-			sqlForm.ima();
+			sqlForm.SetValue(StringTable.GetText(-399883858),	100 - AutoPercnet * (iSerialNo - 1));
+			sqlForm.Save();
 			
 			refPanelPercent.fxm().poo(AutoPercnet);
 			refPanelPercent.fxp();
@@ -160,7 +160,7 @@ public sealed class AllocationDialog : Form {
 
 		SetDB_InControl();
 
-		sqlForm.ima();
+		sqlForm.Save();
 		if (Role == CodeTables.OwnershipKinds.OwnershipKind.Owner) {
 			refPanelPercent.fxm().fyq(ref shares);
 			DialogHelper.Rows.ldt(shares);
@@ -186,33 +186,33 @@ public sealed class AllocationDialog : Form {
 
 	#region - Control Setting In DB-
 	private void SetContorl_InDB() {
-		_BranchSearch.SelectedIndex = Convert.ToInt32(sqlForm.pzo(StringTable.GetText(-399895582)));
+		_BranchSearch.SelectedIndex = Convert.ToInt32(sqlForm.GetValue(StringTable.GetText(-399895582)));
 		// Stored so that a rejected selection can be restored.
 		previousOwnerId = _BranchSearch.SelectedIndex;
 
 		if (Role == CodeTables.OwnershipKinds.OwnershipKind.Owner) {
-			refJaego.Value = Convert.ToInt32(sqlForm.pzo(StringTable.GetText(-399883858)));
+			refJaego.Value = Convert.ToInt32(sqlForm.GetValue(StringTable.GetText(-399883858)));
 		}
 		else {
-			dCommonUser.Text		= sqlForm.pzo(StringTable.GetText(-399807095)).ToString();
+			dCommonUser.Text		= sqlForm.GetValue(StringTable.GetText(-399807095)).ToString();
 		}
 
-		txbName.Text		= sqlForm.pzo(StringTable.GetText(-399823517)).ToString();
+		txbName.Text		= sqlForm.GetValue(StringTable.GetText(-399823517)).ToString();
 	}
 
 	private void SetDB_InControl() {
-		sqlForm.ilp(StringTable.GetText(-399895582), _BranchSearch.SelectedIndex);
+		sqlForm.SetValue(StringTable.GetText(-399895582), _BranchSearch.SelectedIndex);
 		
 		if (Role == CodeTables.OwnershipKinds.OwnershipKind.Owner) {
-			sqlForm.ilp(StringTable.GetText(-399883858),	refJaego.Value);
+			sqlForm.SetValue(StringTable.GetText(-399883858),	refJaego.Value);
 		}
 		else {
-			sqlForm.ilp(StringTable.GetText(-399807095),	dCommonUser.Text);
+			sqlForm.SetValue(StringTable.GetText(-399807095),	dCommonUser.Text);
 		}
 
-		sqlForm.ilp(StringTable.GetText(-399823517),			txbName.Text);
+		sqlForm.SetValue(StringTable.GetText(-399823517),			txbName.Text);
 
-		sqlForm.ilp(StringTable.GetText(-399817243),			DateTime.Now);
+		sqlForm.SetValue(StringTable.GetText(-399817243),			DateTime.Now);
 	}
 
 	#endregion

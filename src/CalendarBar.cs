@@ -360,7 +360,7 @@ public sealed class CalendarBar : UserControl
         // Colours and labels are read from the data store only at run time and only while the
         // connection check passes. Otherwise they keep their previous values, starting from the
         // field defaults.
-        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             this.firstColor = Calendar2.DataStore.SyncState.GetColor(Calendar2.DataStore.ImportMode.First);
             this.firstLabel = Calendar2.DataStore.SyncState.GetTitle(Calendar2.DataStore.ImportMode.First) + StringTable.GetText(-399803696) + Calendar2.DataStore.SyncState.GetDetail(Calendar2.DataStore.ImportMode.First);

@@ -592,13 +592,13 @@ public sealed class ChartEditorForm : Form {
     statements.Add(StringTable.GetText(-399818778) +
       (CurrentView == ContentKind.Chart ? StringTable.GetText(-399819222) : StringTable.GetText(-399819193)) +
       StringTable.GetText(-399819255) + AppConfig.PendingId.ToString() + StringTable.GetText(-399808951));
-    session.ilp();
+    session.Open();
 
     // Runs the deletes before the walk, so an id listed here is handled before any update that
     // uses the same id.
     for (int index1 = 0; index1 <= DeletedNodeIds.Count - 1; ++index1) {
-      if (session.ilp(DeletedNodeIds[index1])) {
-        session.ily();
+      if (session.Locate(DeletedNodeIds[index1])) {
+        session.Delete();
       }
     }
 
@@ -608,38 +608,38 @@ public sealed class ChartEditorForm : Form {
       // A negative Name marks a node that is not yet stored, and it is inserted with a full row. A
       // new node added here is named "t" plus a counter, so Convert.ToInt32 fails on that name.
       if (Convert.ToInt32(tn.Name) < 0) {
-        session.ilx();
-        session.ilp("group_id", AppConfig.PendingId);
-        session.ilp(StringTable.GetText(-399818910), (object) tn.Tag.ToString());
-        session.ilp("date_created", DateTime.Now);
-        session.ilp("date_modified", DateTime.Now);
-        session.ilp("id_chart", tn.ImageIndex);
-        session.ilp("node_name", (object) tn.Text);
+        session.AddNew();
+        session.SetValue("group_id", AppConfig.PendingId);
+        session.SetValue(StringTable.GetText(-399818910), (object) tn.Tag.ToString());
+        session.SetValue("date_created", DateTime.Now);
+        session.SetValue("date_modified", DateTime.Now);
+        session.SetValue("id_chart", tn.ImageIndex);
+        session.SetValue("node_name", (object) tn.Text);
         // Stores Level - 1, the value updateTreeList adds one back to when loading.
-        session.ilp("parent_id", tn.Level - 1);
-        session.ilp("node_sequence", tn.Index);
-        session.ilp("node_order", order);
+        session.SetValue("parent_id", tn.Level - 1);
+        session.SetValue("node_sequence", tn.Index);
+        session.SetValue("node_order", order);
       } else if ((string) tn.Tag == "tc") {
-        if (session.ilp(Convert.ToInt32(tn.Name))) {
-          session.ilp("date_modified", DateTime.Now);
-          session.ilp("node_name", (object) tn.Text);
-          session.ilp("parent_id", tn.Level - 1);
-          session.ilp("node_sequence", tn.Index);
-          session.ilp("node_order", order);
+        if (session.Locate(Convert.ToInt32(tn.Name))) {
+          session.SetValue("date_modified", DateTime.Now);
+          session.SetValue("node_name", (object) tn.Text);
+          session.SetValue("parent_id", tn.Level - 1);
+          session.SetValue("node_sequence", tn.Index);
+          session.SetValue("node_order", order);
         }
-      } else if (session.ilp(Convert.ToInt32(tn.Name))) {
-        if (order != Convert.ToInt32(session.pzo("node_order"))) {
-          session.ilp("node_order", order);
+      } else if (session.Locate(Convert.ToInt32(tn.Name))) {
+        if (order != Convert.ToInt32(session.GetValue("node_order"))) {
+          session.SetValue("node_order", order);
         }
 
-        if (session.pzo("node_sequence") == System.DBNull.Value || tn.Index != Convert.ToInt32(session.pzo("node_sequence"))) {
-          session.ilp("node_sequence", tn.Index);
+        if (session.GetValue("node_sequence") == System.DBNull.Value || tn.Index != Convert.ToInt32(session.GetValue("node_sequence"))) {
+          session.SetValue("node_sequence", tn.Index);
         }
 
         // A missing id_chart is filled with 1, a folder image index, so the next load gives the
         // node a valid icon.
-        if (session.pzo("id_chart") == System.DBNull.Value) {
-          session.ilp("id_chart", 1);
+        if (session.GetValue("id_chart") == System.DBNull.Value) {
+          session.SetValue("id_chart", 1);
         }
       }
 
@@ -648,8 +648,8 @@ public sealed class ChartEditorForm : Form {
       order++;
     }
     
-    session.ima();
-    session.ilq();
+    session.Save();
+    session.Close();
     session.Dispose();
   }
 
@@ -801,7 +801,7 @@ public sealed class ChartEditorForm : Form {
   private void drawBarLine(Chart theChart) {
     DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
     session.Statements.fis.Add(chartDataTable());
-    session.ilp();
+    session.Open();
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
@@ -872,7 +872,7 @@ public sealed class ChartEditorForm : Form {
   private void drawPie(Chart theChart) {
     DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
     session.Statements.fis.Add(chartDataTable());
-    session.ilp();
+    session.Open();
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
@@ -912,7 +912,7 @@ public sealed class ChartEditorForm : Form {
 
     DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
     session.Statements.fis.Add(chartDataTable());
-    session.ilp();
+    session.Open();
     
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
@@ -947,7 +947,7 @@ public sealed class ChartEditorForm : Form {
 
     DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
     session.Statements.fis.Add(reportDataTable());
-    session.ilp();
+    session.Open();
 
     string htmlCSS = File.ReadAllText(ProductInfo.BaseAddress);
     // Runs only when the report returns a table with columns, so an empty result does not fail
@@ -1012,7 +1012,7 @@ public sealed class ChartEditorForm : Form {
   private void reportShare() {
     DatabaseHelper.TableSession mySQLiteSchema = new DatabaseHelper.TableSession();
     mySQLiteSchema.Statements.fis.Add(chartDataTable());
-    mySQLiteSchema.ilp();
+    mySQLiteSchema.Open();
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
@@ -1020,7 +1020,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.dre(chart_id, "Values");
 
     String theOutPutStr = mySQLiteSchema.ilp("MainDataTable", "DataSet1", System.Data.XmlWriteMode.WriteSchema);
-    mySQLiteSchema.ilq();
+    mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
   
     String tempName = StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text);
@@ -1042,7 +1042,7 @@ public sealed class ChartEditorForm : Form {
   private void chartResultShare() {
     DatabaseHelper.TableSession mySQLiteSchema = new DatabaseHelper.TableSession();
     mySQLiteSchema.Statements.fis.Add(reportDataTable());
-    mySQLiteSchema.ilp();
+    mySQLiteSchema.Open();
 
     string htmlCSS = File.ReadAllText(ProductInfo.BaseAddress);
     if (mySQLiteSchema.Results.Tables.Count > 0 && mySQLiteSchema.Results.Tables[0].Columns.Count > 0) {
@@ -1053,7 +1053,7 @@ public sealed class ChartEditorForm : Form {
 
     String theOutPutStr = mySQLiteSchema.ilp("MainDataTable", "DataSet1", System.Data.XmlWriteMode.WriteSchema);
 
-    mySQLiteSchema.ilq();
+    mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
   
     String tempName = StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text);
@@ -1134,7 +1134,7 @@ public sealed class ChartEditorForm : Form {
   private void reportSave() {
     DatabaseHelper.TableSession mySQLiteSchema = new DatabaseHelper.TableSession();
     mySQLiteSchema.Statements.fis.Add(chartDataTable());
-    mySQLiteSchema.ilp();
+    mySQLiteSchema.Open();
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
@@ -1142,7 +1142,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.dre(chart_id, "Values");
 
     String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), System.Data.XmlWriteMode.WriteSchema);
-    mySQLiteSchema.ilq();
+    mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
   
     TextFileSaver.SaveTextFile(theOutPutStr, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + ".xml");
@@ -1151,7 +1151,7 @@ public sealed class ChartEditorForm : Form {
   private void reportSaveData() {
     DatabaseHelper.TableSession mySQLiteSchema = new DatabaseHelper.TableSession();
     mySQLiteSchema.Statements.fis.Add(chartDataTable());
-    mySQLiteSchema.ilp();
+    mySQLiteSchema.Open();
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
@@ -1159,7 +1159,7 @@ public sealed class ChartEditorForm : Form {
     mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.dre(chart_id, "Values");
 
     String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), StringTable.GetText(-399819458));
-    mySQLiteSchema.ilq();
+    mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
 
     string tempPath = DialogHelper3.ShowSaveFileDialog("Save file", "XML files|*.xml", Environment.GetFolderPath(Environment.SpecialFolder.Personal), StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + StringTable.GetText(-399819498));
@@ -1176,7 +1176,7 @@ public sealed class ChartEditorForm : Form {
   private void chartResultSave() {
     DatabaseHelper.TableSession mySQLiteSchema = new DatabaseHelper.TableSession();
     mySQLiteSchema.Statements.fis.Add(reportDataTable());
-    mySQLiteSchema.ilp();
+    mySQLiteSchema.Open();
 
     string htmlCSS = File.ReadAllText(ProductInfo.BaseAddress);
     if (mySQLiteSchema.Results.Tables.Count > 0 && mySQLiteSchema.Results.Tables[0].Columns.Count > 0) {
@@ -1187,7 +1187,7 @@ public sealed class ChartEditorForm : Form {
 
     String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), System.Data.XmlWriteMode.WriteSchema);
     
-    mySQLiteSchema.ilq();
+    mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
   
     TextFileSaver.SaveTextFile(theOutPutStr, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text) + ".xml");
@@ -1196,7 +1196,7 @@ public sealed class ChartEditorForm : Form {
   private void chartResultSaveData() {
     DatabaseHelper.TableSession mySQLiteSchema = new DatabaseHelper.TableSession();
     mySQLiteSchema.Statements.fis.Add(reportDataTable());
-    mySQLiteSchema.ilp();
+    mySQLiteSchema.Open();
 
     String htmlCSS = File.ReadAllText(ProductInfo.BaseAddress);
 
@@ -1209,7 +1209,7 @@ public sealed class ChartEditorForm : Form {
 
     String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), StringTable.GetText(-399819458));
 
-    mySQLiteSchema.ilq();
+    mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
   
     string tempPath = DialogHelper3.ShowSaveFileDialog("Save file", "XML files|*.xml",

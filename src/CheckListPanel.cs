@@ -87,7 +87,7 @@ public sealed class CheckListPanel : UserControl
         }
         // The previous lines are replaced only after all rows are built, because the lookup above
         // still reads them.
-        SetItems(lines.fiu());
+        SetItems(lines.ToArray());
         lines.Dispose();
         return this.GetItems();
     }
@@ -120,7 +120,7 @@ public sealed class CheckListPanel : UserControl
         //Proceder a Salvar los cambios hechos
         if (changed == true)
         {
-            SetItems(lines.fiu());
+            SetItems(lines.ToArray());
             //Enviar Evento
             this.RaiseSelectionChanged(e);
         }

@@ -191,25 +191,6 @@ public sealed class ChoiceList : UserControl
 	public void RemoveListChangingHandler(ListChangingHandler handler) { listChanging = (ListChangingHandler)Delegate.Remove(listChanging, handler); }
 
 	// The same members under the names PopupSelectorForm calls them by.
-	public void gre(string value) { SetDisplayColumn(value); }
-	public void gre(string[] value) { SetColumns(value); }
-	public void gre(Control value) { SetAddButton(value); }
-	public void grf(Control value) { SetEditButton(value); }
-	public void grg(Control value) { SetDeleteButton(value); }
-	public void gre(ToolStripMenuItem value) { SetAddMenuItem(value); }
-	public void grf(ToolStripMenuItem value) { SetEditMenuItem(value); }
-	public void grf(bool value) { SetShowCheckBoxes(value); }
-	public void grh(bool value) { SetShowGridLines(value); }
-	public void grg(bool value) { SetMultiSelect(value); }
-	public void gre(bool value) { SetShowSearch(value); }
-	public void gre(Font value) { SetItemFont(value); }
-	public void grf(Font value) { SetHeaderFont(value); }
-	public void grg(int value) { SetItemHeight(value); }
-	public void grf(int value) { SetHeaderHeight(value); }
-	public void gre(int value) { SetSelectedIndex(value); }
-	public void grh(int id) { SelectById(id); }
-	public void ptg() { LoadItems(); }
-	public int pst() { return GetSelectedId(); }
 
 	/// <summary>
 	/// Sets the method called when the user picks an entry with a click or the Return key.

@@ -49,10 +49,10 @@ public sealed class ClassicTreeView : TreeView
         {
             // Reads the current extended style, ORs in 32 and 64, and writes it back so bits
             // already set are kept.
-            int extendedStyle = NativeMethods.dst(base.Handle, 4397u, 0, 0);
+            int extendedStyle = NativeMethods.SendMessage(base.Handle, 4397u, 0, 0);
             extendedStyle = extendedStyle | 32 | 64;
-            NativeMethods.dst(base.Handle, 4396u, 0, extendedStyle);
-            NativeMethods.dst(base.Handle, "_explorer", null);
+            NativeMethods.SendMessage(base.Handle, 4396u, 0, extendedStyle);
+            NativeMethods.SetWindowTheme(base.Handle, "_explorer", null);
             // Lines off and full-row selection on match the explorer theme; the else branch puts
             // the standard look back.
             base.ShowLines = false;

@@ -97,7 +97,7 @@ public sealed partial class ColumnMappingDialog : Form
             // The pre-sized array is replaced at once by the result of fiu(), so Rows ends up with
             // whatever length fiu() returns, not necessarily fis.Count.
             Rows = new string[sourceFile.fis.Count];
-            Rows = sourceFile.fiu();
+            Rows = sourceFile.ToArray();
             MappingText = BuildMappingXml();
             HasHeaderRow = FirstRowHeader.Checked;
             Delimiter = TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text);
@@ -158,7 +158,7 @@ public sealed partial class ColumnMappingDialog : Form
         Enabled = false;
         previewLabel.Text = StringTable.GetText(-399812848) + SourcePath + StringTable.GetText(-399804914);
         sourceFile.fis.Clear();
-        sourceFile.fiu(SourcePath, GetEncoding(encodingComboBox.Text));
+        sourceFile.Load(SourcePath, GetEncoding(encodingComboBox.Text));
         previewList.Items.Clear();
         previewList.Items.AddRange(sourceFile.fiv());
         Enabled = true;

@@ -383,7 +383,7 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
         int total = 0;
         // Counts are only queried outside the designer, when the connection check passes and a
         // pending id is set; otherwise both stay zero and the badge takes the empty path.
-        if ((!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd()) && (AppConfig.PendingId > -1))
+        if ((!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected()) && (AppConfig.PendingId > -1))
         {
             journalCount = PlannerData.Journal.qan(this.LastRefresh());
             reportCount = PlannerData.Reports.qap(this.LastRefresh());
@@ -754,7 +754,7 @@ public sealed class BadgeHelper
         int count = -1;
         // Seeding runs before counting, so the result includes the default labels on first use.
         SeedDefaultBadges();
-        count = DatabaseHelper.QueryRunner.pyz(StringTable.GetText(-399836902), StringTable.GetText(-399789503) + AppConfig.PendingId.ToString());
+        count = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399836902), StringTable.GetText(-399789503) + AppConfig.PendingId.ToString());
         return count;
     }
 

@@ -415,7 +415,7 @@ public sealed class CountdownPanel : UserControl
 		int count = 0;
 		// The query runs only outside the designer, when pzd returns true and PendingId is above
 		// -1. Otherwise the count stays 0.
-		bool canQuery = !base.DesignMode && DatabaseHelper.ConnectionHolder.pzd() && AppConfig.PendingId > -1;
+		bool canQuery = !base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && AppConfig.PendingId > -1;
 		if (canQuery)
 		{
 			count = ReportData.ReadStoredCount(this.GetStartTime(), this.GetStartTime(), this.GetShowCounter(), this.GetAllowReset());

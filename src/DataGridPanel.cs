@@ -161,7 +161,7 @@ public sealed class DataGridPanel : UserControl
 	{
 		if (!this.DesignMode)
 		{
-			if (DatabaseHelper.ConnectionHolder.pzd())
+			if (DatabaseHelper.ConnectionHolder.IsConnected())
 			{
 				if (this.dataSet.Tables.Count > 0)
 				{

@@ -221,8 +221,6 @@ public sealed partial class DatabaseHelper
 			return GetFirstId(table, where, string.Empty);
 		}
 
-		public static int ikt(string table, string where) { return FindId(table, where); }
-		public static int pyz(string table, string where) { return FindId(table, where); }
 
 		public static int Count(string table, string where)
 		{
@@ -237,7 +235,6 @@ public sealed partial class DatabaseHelper
 			return GetLastId(table, where, string.Empty);
 		}
 
-		public static int iks(string table, string where) { return GetLastId(table, where); }
 
 		public static int GetFirstId(string table, string where, string orderBy)
 		{
@@ -318,7 +315,6 @@ public sealed partial class DatabaseHelper
 			return Connection.State == ConnectionState.Open;
 		}
 
-		public static bool pzd() { return IsConnected(); }
 		public static bool IsOpen() { return IsConnected(); }
 		public static bool SeculrNomen() { return IsConnected(); }
 	}
@@ -356,7 +352,6 @@ public sealed partial class DatabaseHelper
 			command.Dispose();
 		}
 
-		public void ild() { Open(); }
 		public void Execute() { Open(); }
 
 		public void Close()
@@ -364,7 +359,6 @@ public sealed partial class DatabaseHelper
 			Reader.Close();
 		}
 
-		public void ile() { Close(); }
 
 		private void ild(bool e)
 		{
@@ -520,12 +514,10 @@ public sealed partial class DatabaseHelper
 			IsDirty = false;
 		}
 
-		public void ilp() { Open(); }
 		public void Execute() { Open(); }
 		public void Load() { Open(); }
 		public void Fill() { Open(); }
 		public void LoadSchema() { Open(); }
-		public void ilr() { Open(); }
 		public void Reload() { Open(); }
 		public void Refresh() { Open(); }
 		public void RecordLoop() { Open(); }
@@ -538,7 +530,6 @@ public sealed partial class DatabaseHelper
 			IsLoaded = true;
 		}
 
-		public void ilq() { Close(); }
 		public void RecordClose() { Close(); }
 		public void dbRelease() { Close(); }
 
@@ -550,7 +541,6 @@ public sealed partial class DatabaseHelper
 			DbQueries.ReplaceStatementPrefix(Statements, "WHERE", e);
 		}
 
-		public void ilp(string e) { SetWhere(e); }
 		public void Open(string e) { SetWhere(e); }
 		public void SetFilter(string e) { SetWhere(e); }
 		public void Execute(string e) { SetWhere(e); }
@@ -563,7 +553,6 @@ public sealed partial class DatabaseHelper
 			DbQueries.ReplaceStatementPrefix(Statements, "ORDER BY", e);
 		}
 
-		public void ilq(string e) { SetOrderBy(e); }
 
 		private string GetClause(string keyword, bool withoutKeyword)
 		{
@@ -606,7 +595,6 @@ public sealed partial class DatabaseHelper
 			return Results.Tables.Count > 0;
 		}
 
-		public bool pzk() { return HasResults(); }
 		public bool HasData() { return HasResults(); }
 
 		public int RowCount()
@@ -614,14 +602,12 @@ public sealed partial class DatabaseHelper
 			return Results.Tables.Count > 0 ? Results.Tables[0].Rows.Count : 0;
 		}
 
-		public int pzl() { return RowCount(); }
 
 		public bool IsEmpty()
 		{
 			return RowCount() == 0;
 		}
 
-		public bool pzh() { return IsEmpty(); }
 		public bool IsEof() { return IsEmpty(); }
 		public bool dbEof() { return IsEmpty(); }
 
@@ -633,7 +619,6 @@ public sealed partial class DatabaseHelper
 			return Results.Tables[0].Rows[CurrentRow][e];
 		}
 
-		public object pzo(string e) { return GetValue(e); }
 		public object GetField(string e) { return GetValue(e); }
 		public object GETDATABASEVALUE(string e) { return GetValue(e); }
 		public object GetFieldValue(string e) { return GetValue(e); }
@@ -648,7 +633,6 @@ public sealed partial class DatabaseHelper
 			IsDirty = true;
 		}
 
-		public void ilp(string e, object s) { SetValue(e, s); }
 		public void SetField(string e, object s) { SetValue(e, s); }
 
 		/// <summary>
@@ -667,7 +651,6 @@ public sealed partial class DatabaseHelper
 			}
 		}
 
-		public void ilv() { MoveNext(); }
 		public void RecordMoveNext() { MoveNext(); }
 		public void dbRecordsListNext() { MoveNext(); }
 
@@ -704,7 +687,6 @@ public sealed partial class DatabaseHelper
 			IsDirty = true;
 		}
 
-		public void ilx() { AddNew(); }
 
 		public void Delete()
 		{
@@ -712,7 +694,6 @@ public sealed partial class DatabaseHelper
 			IsDirty = true;
 		}
 
-		public void ily() { Delete(); }
 
 		/// <summary>
 		/// Makes the row whose key is e current; false when there is none.
@@ -737,7 +718,6 @@ public sealed partial class DatabaseHelper
 			return false;
 		}
 
-		public bool ilp(int e) { return Locate(e); }
 		public bool Find(int e) { return Locate(e); }
 
 		/// <summary>
@@ -749,7 +729,6 @@ public sealed partial class DatabaseHelper
 			IsDirty = false;
 		}
 
-		public void ima() { Save(); }
 		public void Update() { Save(); }
 
 		/// <summary>
@@ -944,9 +923,9 @@ public sealed partial class DatabaseHelper
 			int result = 0;
 			TableSession session = new TableSession();
 			session.Statements.fis.Add(sqlExecute);
-			session.ilp();
-			result = session.pzl();
-			session.ilq();
+			session.Open();
+			result = session.RowCount();
+			session.Close();
 			return result;
 		}
 
@@ -975,23 +954,23 @@ public sealed partial class DatabaseHelper
 			int num = -1;
 			TableSession source = new TableSession();
 			source.Statements.fis.Add(StringTable.GetText(-399790354) + table + StringTable.GetText(-399790348) + pk);
-			source.ilp();
+			source.Open();
 			int num2 = GetLastId(table);
 			TableSession target = new TableSession();
 			target.Statements.fis.Add(StringTable.GetText(-399790354) + table + StringTable.GetText(-399790348) + num2);
-			target.ilp();
+			target.Open();
 			for (int i = 0; i < source.Results.Tables[0].Columns.Count; i++)
 			{
 				string text = source.Results.Tables[0].Columns[i].ColumnName;
 				if (text.ToUpper() != StringTable.GetText(-399790400))
 				{
-					target.ilp(text, source.pzo(text));
+					target.SetValue(text, source.GetValue(text));
 				}
 			}
-			target.ima();
+			target.Save();
 			num = num2;
-			source.ilq();
-			target.ilq();
+			source.Close();
+			target.Close();
 			return num;
 		}
 
@@ -1002,14 +981,14 @@ public sealed partial class DatabaseHelper
 			{
 				TableSession session = new TableSession();
 				session.Statements.fis.Add(StringTable.GetText(-399784040) + table + StringTable.GetText(-399790373));
-				session.ilp();
-				session.ilx();
-				session.ima();
-				session.ilq();
-				session.ilp();
+				session.Open();
+				session.AddNew();
+				session.Save();
+				session.Close();
+				session.Open();
 				session.ilw();
-				result = Convert.ToInt32(session.pzo(StringTable.GetText(-399807019)));
-				session.ilq();
+				result = Convert.ToInt32(session.GetValue(StringTable.GetText(-399807019)));
+				session.Close();
 				session.Dispose();
 			}
 			catch (Exception ex)

@@ -35,19 +35,15 @@ public sealed class DatePicker : UserControl
 
     public void SetCaption(string value) { titleLabel.Text = value; }
     public void SetTitle(string value) { SetCaption(value); }
-    public void fjn(string value) { SetCaption(value); }
 
     public void SetCustomFormat(string value) { customFormat = value; UpdateFormat(); }
     public void SetFieldName(string value) { SetCustomFormat(value); }
-    public void fjo(string value) { SetCustomFormat(value); }
 
     public void SetFormat(DateTimePickerFormat value) { format = value; UpdateFormat(); }
-    public void fjn(DateTimePickerFormat value) { SetFormat(value); }
 
     public void SetPickerFont(Font value) { picker.Font = value; }
     public void SetDateFont(Font value) { SetPickerFont(value); }
     public void SetTextFont(Font value) { SetPickerFont(value); }
-    public void fjn(Font value) { SetPickerFont(value); }
     public void SetCaptionFont(Font value) { titleLabel.Font = value; }
     public void SetTitleFont(Font value) { SetCaptionFont(value); }
 
@@ -57,12 +53,10 @@ public sealed class DatePicker : UserControl
 
     public void SetShowCheckBox(bool value) { picker.ShowCheckBox = value; }
     public void SetNullable(bool value) { SetShowCheckBox(value); }
-    public void fjo(bool value) { SetShowCheckBox(value); }
     public void SetShowUpDown(bool value) { picker.ShowUpDown = value; }
 
     /// <summary>A read-only field shows its date but takes no change from the user.</summary>
     public void SetReadOnly(bool value) { picker.Enabled = !value; }
-    public void fjn(bool value) { SetReadOnly(value); }
 
     /// <summary>
     /// The date held, or DBNull when the field is empty.
@@ -74,7 +68,6 @@ public sealed class DatePicker : UserControl
         return picker.Value;
     }
 
-    public object pje() { return GetValue(); }
 
     /// <summary>
     /// The date held; DateTime.MinValue when the field is empty.
@@ -85,7 +78,6 @@ public sealed class DatePicker : UserControl
         return value == DBNull.Value ? DateTime.MinValue : (DateTime)value;
     }
 
-    public DateTime pjf() { return GetDate(); }
 
     public void SetValue(object value)
     {
@@ -105,13 +97,11 @@ public sealed class DatePicker : UserControl
         if (!old.Equals(GetValue())) OnDateChanged(EventArgs.Empty);
     }
 
-    public void fjn(object value) { SetValue(value); }
 
     public void AddValueChangedHandler(DateChangedHandler handler) { dateChanged += handler; }
     public void AddValueChanged(DateChangedHandler handler) { AddValueChangedHandler(handler); }
     public void AddDateChanged(DateChangedHandler handler) { AddValueChangedHandler(handler); }
     public void AddDateChangedHandler(DateChangedHandler handler) { AddValueChangedHandler(handler); }
-    public void fjn(DateChangedHandler handler) { AddValueChangedHandler(handler); }
 
     private void OnDateChanged(EventArgs e)
     {

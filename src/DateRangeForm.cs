@@ -92,7 +92,7 @@ public sealed class DateRangeForm : Form
 	}
 	private void ExportButton_Click(object sender, EventArgs e)
 	{
-		ReportData.ReportOptions.lcv(this.recordGrid.GetDataSetXml().Replace(StringTable.GetText(-399829096), string.Empty), this.recordGrid.GetSchemaXml().Replace(StringTable.GetText(-399829125), string.Empty));
+		ReportData.ReportOptions.ShowReport(this.recordGrid.GetDataSetXml().Replace(StringTable.GetText(-399829096), string.Empty), this.recordGrid.GetSchemaXml().Replace(StringTable.GetText(-399829125), string.Empty));
 	}
 	
 	protected override void Dispose(bool disposing)

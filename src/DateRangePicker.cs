@@ -84,8 +84,8 @@ public sealed class DateRangePicker : UserControl
         }
         this.isChecked = e;
         // Both pickers get the same value so the pair is always enabled or checked together.
-        this.dtpStart.fjn(this.isChecked);
-        this.dtpEnd.fjn(this.isChecked);
+        this.dtpStart.SetReadOnly(this.isChecked);
+        this.dtpEnd.SetReadOnly(this.isChecked);
         if (flag)
         {
             this.OnCheckedChanged(new EventArgs());
@@ -122,8 +122,8 @@ public sealed class DateRangePicker : UserControl
     public void CustomFormat(string e)
     {
         this.customFormat = e;
-        this.dtpStart.fjo(this.customFormat);
-        this.dtpEnd.fjo(this.customFormat);
+        this.dtpStart.SetCustomFormat(this.customFormat);
+        this.dtpEnd.SetCustomFormat(this.customFormat);
     }
 
     public DateTimePickerFormat Format()
@@ -134,8 +134,8 @@ public sealed class DateRangePicker : UserControl
     public void Format(DateTimePickerFormat e)
     {
         this.format = e;
-        this.dtpStart.fjn(this.format);
-        this.dtpEnd.fjn(this.format);
+        this.dtpStart.SetFormat(this.format);
+        this.dtpEnd.SetFormat(this.format);
     }
 
     public new Font Font()
@@ -146,8 +146,8 @@ public sealed class DateRangePicker : UserControl
     public new void Font(Font e)
     {
         this.font = e;
-        this.dtpStart.fjn(this.font);
-        this.dtpEnd.fjn(this.font);
+        this.dtpStart.SetPickerFont(this.font);
+        this.dtpEnd.SetPickerFont(this.font);
     }
 
     /// <summary>
@@ -156,8 +156,8 @@ public sealed class DateRangePicker : UserControl
     /// </summary>
     public object StartDate()
     {
-        DateTime time = this.dtpStart.pjf();
-        return DateUtil.BuildDate(time.Day, this.dtpStart.pjf().Month, this.dtpStart.pjf().Year);
+        DateTime time = this.dtpStart.GetDate();
+        return DateUtil.BuildDate(time.Day, this.dtpStart.GetDate().Month, this.dtpStart.GetDate().Year);
     }
 
     /// <summary>
@@ -166,18 +166,18 @@ public sealed class DateRangePicker : UserControl
     /// </summary>
     public void StartDate(object e)
     {
-        this.dtpStart.fjn(e);
+        this.dtpStart.SetValue(e);
     }
 
     public object EndDate()
     {
-        DateTime time = this.dtpEnd.pjf();
-        return DateUtil.BuildDate(time.Day, this.dtpEnd.pjf().Month, this.dtpEnd.pjf().Year);
+        DateTime time = this.dtpEnd.GetDate();
+        return DateUtil.BuildDate(time.Day, this.dtpEnd.GetDate().Month, this.dtpEnd.GetDate().Year);
     }
 
     public void EndDate(object e)
     {
-        this.dtpEnd.fjn(e);
+        this.dtpEnd.SetValue(e);
     }
 
     public int StartWidth()
@@ -310,9 +310,9 @@ public sealed class DateRangePicker : UserControl
     /// </summary>
     private void dtpStart_DateChanged(object f, EventArgs ea)
     {
-        if (Convert.ToDateTime(this.dtpStart.pje()) > Convert.ToDateTime(this.dtpEnd.pje()))
+        if (Convert.ToDateTime(this.dtpStart.GetValue()) > Convert.ToDateTime(this.dtpEnd.GetValue()))
         {
-            this.dtpEnd.fjn(this.dtpStart.pje());
+            this.dtpEnd.SetValue(this.dtpStart.GetValue());
         }
         this.OnRangeChanged(new EventArgs());
         this.OnStartDateChanged(new EventArgs());
@@ -324,9 +324,9 @@ public sealed class DateRangePicker : UserControl
     /// </summary>
     private void dtpEnd_DateChanged(object f, EventArgs ea)
     {
-        if (Convert.ToDateTime(this.dtpEnd.pje()) < Convert.ToDateTime(this.dtpStart.pje()))
+        if (Convert.ToDateTime(this.dtpEnd.GetValue()) < Convert.ToDateTime(this.dtpStart.GetValue()))
         {
-            this.dtpStart.fjn(this.dtpEnd.pje());
+            this.dtpStart.SetValue(this.dtpEnd.GetValue());
         }
         this.OnRangeChanged(new EventArgs());
         this.OnEndDateChanged(new EventArgs());
@@ -544,35 +544,35 @@ public sealed class DateRangePicker : UserControl
         this.lblStartPrefix.TabIndex = 0xf3;
         this.lblStartPrefix.Text = StringTable.GetText(-399857849);
         this.lblStartPrefix.TextAlign = ContentAlignment.MiddleCenter;
-        this.dtpEnd.fjo(StringTable.GetText(-399823263));
-        this.dtpEnd.fjn(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        this.dtpEnd.SetCustomFormat(StringTable.GetText(-399823263));
+        this.dtpEnd.SetPickerFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
         this.dtpEnd.ForeColor = Color.Black;
-        this.dtpEnd.fjn(DateTimePickerFormat.Custom);
+        this.dtpEnd.SetFormat(DateTimePickerFormat.Custom);
         this.dtpEnd.fjp(true);
         this.dtpEnd.Location = new Point(0xaf, 0);
         this.dtpEnd.Name = StringTable.GetText(-399857826);
-        this.dtpEnd.fjo(false);
-        this.dtpEnd.fjn(false);
+        this.dtpEnd.SetShowCheckBox(false);
+        this.dtpEnd.SetReadOnly(false);
         this.dtpEnd.Size = new Size(0x7d, 0x16);
         this.dtpEnd.TabIndex = 242;
-        this.dtpEnd.fjn(StringTable.GetText(-399875643));
-        this.dtpEnd.fjn((object)new DateTime(0x7da, 9, 10, 0, 0, 0, 0));
-        this.dtpEnd.fjn(new DatePicker.DateChangedHandler(this.dtpEnd_DateChanged));
+        this.dtpEnd.SetCaption(StringTable.GetText(-399875643));
+        this.dtpEnd.SetValue((object)new DateTime(0x7da, 9, 10, 0, 0, 0, 0));
+        this.dtpEnd.AddValueChangedHandler(new DatePicker.DateChangedHandler(this.dtpEnd_DateChanged));
         this.dtpStart.AccessibleRole = AccessibleRole.None;
-        this.dtpStart.fjo(StringTable.GetText(-399823263));
-        this.dtpStart.fjn(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        this.dtpStart.SetCustomFormat(StringTable.GetText(-399823263));
+        this.dtpStart.SetPickerFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
         this.dtpStart.ForeColor = Color.Black;
-        this.dtpStart.fjn(DateTimePickerFormat.Custom);
+        this.dtpStart.SetFormat(DateTimePickerFormat.Custom);
         this.dtpStart.fjp(true);
         this.dtpStart.Location = new Point(20, 0);
         this.dtpStart.Name = StringTable.GetText(-399857877);
-        this.dtpStart.fjo(false);
-        this.dtpStart.fjn(false);
+        this.dtpStart.SetShowCheckBox(false);
+        this.dtpStart.SetReadOnly(false);
         this.dtpStart.Size = new Size(0x7d, 0x16);
         this.dtpStart.TabIndex = 241;
-        this.dtpStart.fjn(StringTable.GetText(-399875599));
-        this.dtpStart.fjn((object)new DateTime(0x7da, 9, 10, 0, 0, 0, 0));
-        this.dtpStart.fjn(new DatePicker.DateChangedHandler(this.dtpStart_DateChanged));
+        this.dtpStart.SetCaption(StringTable.GetText(-399875599));
+        this.dtpStart.SetValue((object)new DateTime(0x7da, 9, 10, 0, 0, 0, 0));
+        this.dtpStart.AddValueChangedHandler(new DatePicker.DateChangedHandler(this.dtpStart_DateChanged));
         this.panFooter.Controls.Add(this.lblFooterEnd);
         this.panFooter.Controls.Add(this.lblFooterStart);
         this.panFooter.Dock = DockStyle.Top;

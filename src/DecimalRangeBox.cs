@@ -98,8 +98,8 @@ public sealed class DecimalRangeBox : UserControl
     public void NumberFormat(string e)
     {
         this.numberFormat = e;
-        this.txtStart.gho(this.numberFormat);
-        this.txtEnd.gho(this.numberFormat);
+        this.txtStart.SetSuffix(this.numberFormat);
+        this.txtEnd.SetSuffix(this.numberFormat);
     }
 
     public new Font Font()
@@ -116,7 +116,7 @@ public sealed class DecimalRangeBox : UserControl
 
     public decimal StartValue()
     {
-        return this.txtStart.ghr();
+        return this.txtStart.GetValue();
     }
 
     /// <summary>
@@ -125,17 +125,17 @@ public sealed class DecimalRangeBox : UserControl
     /// </summary>
     public void StartValue(decimal e)
     {
-        this.txtStart.ghr(e);
+        this.txtStart.SetValue(e);
     }
 
     public decimal EndValue()
     {
-        return this.txtEnd.ghr();
+        return this.txtEnd.GetValue();
     }
 
     public void EndValue(decimal e)
     {
-        this.txtEnd.ghr(e);
+        this.txtEnd.SetValue(e);
     }
 
     public int StartWidth()
@@ -195,9 +195,9 @@ public sealed class DecimalRangeBox : UserControl
     /// </summary>
     private void txtStart_TextChanged(object f, EventArgs ea)
     {
-        if (this.txtStart.ghr() > this.txtEnd.ghr())
+        if (this.txtStart.GetValue() > this.txtEnd.GetValue())
         {
-            this.txtEnd.ghr(this.txtStart.ghr());
+            this.txtEnd.SetValue(this.txtStart.GetValue());
         }
         this.OnRangeChanged(new EventArgs());
         this.OnStartValueChanged(new EventArgs());
@@ -208,9 +208,9 @@ public sealed class DecimalRangeBox : UserControl
     /// </summary>
     private void txtEnd_TextChanged(object f, EventArgs ea)
     {
-        if (this.txtEnd.ghr() < this.txtStart.ghr())
+        if (this.txtEnd.GetValue() < this.txtStart.GetValue())
         {
-            this.txtStart.ghr(this.txtEnd.ghr());
+            this.txtStart.SetValue(this.txtEnd.GetValue());
         }
         this.OnRangeChanged(new EventArgs());
         this.OnEndValueChanged(new EventArgs());
@@ -406,31 +406,31 @@ public sealed class DecimalRangeBox : UserControl
         this.lblSeparator.TabIndex = 0xf9;
         this.lblSeparator.Text = StringTable.GetText(-399858469);
         this.lblSeparator.TextAlign = ContentAlignment.MiddleCenter;
-        this.txtEnd.gho(true);
+        this.txtEnd.SetAllowNegative(true);
         this.txtEnd.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.txtEnd.ForeColor = Color.Black;
         this.txtEnd.Location = new Point(0xaf, 0);
-        this.txtEnd.gho(new decimal(new int[] { 0, 0, 0, 0 }));
-        this.txtEnd.ghp(false);
+        this.txtEnd.SetMinimum(new decimal(new int[] { 0, 0, 0, 0 }));
+        this.txtEnd.SetUseRange(false);
         this.txtEnd.Name = StringTable.GetText(-399858515);
         this.txtEnd.Size = new Size(0x91, 20);
-        this.txtEnd.gho(StringTable.GetText(-399770666));
+        this.txtEnd.SetSuffix(StringTable.GetText(-399770666));
         this.txtEnd.TabIndex = 0xf8;
-        this.txtEnd.ghp(StringTable.GetText(-399770711));
-        this.txtEnd.ghr(new decimal(new int[] { 0, 0, 0, 131072 }));
+        this.txtEnd.SetValueText(StringTable.GetText(-399770711));
+        this.txtEnd.SetValue(new decimal(new int[] { 0, 0, 0, 131072 }));
         this.txtEnd.TextChanged += new EventHandler(this.txtEnd_TextChanged);
-        this.txtStart.gho(true);
+        this.txtStart.SetAllowNegative(true);
         this.txtStart.Font = new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         this.txtStart.ForeColor = Color.Black;
         this.txtStart.Location = new Point(0, 0);
-        this.txtStart.gho(new decimal(new int[] { 0, 0, 0, 0 }));
-        this.txtStart.ghp(false);
+        this.txtStart.SetMinimum(new decimal(new int[] { 0, 0, 0, 0 }));
+        this.txtStart.SetUseRange(false);
         this.txtStart.Name = StringTable.GetText(-399858499);
         this.txtStart.Size = new Size(0x91, 20);
-        this.txtStart.gho(StringTable.GetText(-399770666));
+        this.txtStart.SetSuffix(StringTable.GetText(-399770666));
         this.txtStart.TabIndex = 0xf7;
-        this.txtStart.ghp(StringTable.GetText(-399770711));
-        this.txtStart.ghr(new decimal(new int[] { 0, 0, 0, 131072 }));
+        this.txtStart.SetValueText(StringTable.GetText(-399770711));
+        this.txtStart.SetValue(new decimal(new int[] { 0, 0, 0, 131072 }));
         this.txtStart.TextChanged += new EventHandler(this.txtStart_TextChanged);
         this.AutoScaleDimensions = new SizeF(6f, 13f);
         this.AutoScaleMode = AutoScaleMode.None;

@@ -50,8 +50,6 @@ public sealed class DecimalTextBox : TextBox
 		return symbol.Length == 0 ? text : text + " " + symbol;
 	}
 
-	public decimal ghr() { return GetValue(); }
-	public void ghr(decimal newValue) { SetValue(newValue); }
 	public decimal Valor() { return GetValue(); }
 	public void Valor(decimal newValue) { SetValue(newValue); }
 	public decimal DecValue() { return GetValue(); }
@@ -59,12 +57,10 @@ public sealed class DecimalTextBox : TextBox
 
 	/// <summary>Whether a minus sign may be typed.</summary>
 	public void SetAllowNegative(bool allow) { allowNegative = allow; }
-	public void gho(bool allow) { SetAllowNegative(allow); }
 	public void AllowOnlyNumbers(bool allow) { SetAllowNegative(allow); }
 
 	/// <summary>Whether the value is held between Minimum and Maximum.</summary>
 	public void SetUseRange(bool use) { useRange = use; }
-	public void ghp(bool use) { SetUseRange(use); }
 	public void SetMinusAllowed(bool use) { SetUseRange(use); }
 	public void SetAllowZero(bool use) { SetUseRange(use); }
 	public void SetAllowEmpty(bool use) { SetUseRange(use); }
@@ -76,7 +72,6 @@ public sealed class DecimalTextBox : TextBox
 	public void SetTipoRedondeo(bool use) { SetUseGrouping(use); }
 
 	public void SetMinimum(decimal limit) { minimum = limit; }
-	public void gho(decimal limit) { SetMinimum(limit); }
 	public void SetMaximum(decimal limit) { maximum = limit; }
 	public void SetMaximumNumberValue(decimal limit) { SetMaximum(limit); }
 	public void SetIncrement(decimal step) { increment = step; }
@@ -84,14 +79,12 @@ public sealed class DecimalTextBox : TextBox
 
 	/// <summary>Symbol shown after the value, such as the currency symbol.</summary>
 	public void SetSuffix(string text) { symbol = text ?? string.Empty; }
-	public void gho(string text) { SetSuffix(text); }
 	public void SetSymbol(string text) { SetSuffix(text); }
 	public void SetCurrencySymbol(string text) { SetSuffix(text); }
 	public void SetTipoFormato(string text) { SetSuffix(text); }
 
 	/// <summary>Sets the text; text that reads as a number becomes the value.</summary>
 	public void SetValueText(string text) { Text = text; }
-	public void ghp(string text) { SetValueText(text); }
 	public void SetFormat(string text) { SetValueText(text); }
 	public void SetThousandsSeparator(string text) { SetValueText(text); }
 	public void SetMascara(string text) { SetValueText(text); }

@@ -130,19 +130,19 @@ public sealed partial class DialogHelper5
 
         dbAccess.Statements.fis.Add(StringTable.GetText(-399873229) + dayWorkId.ToString());
 
-        dbAccess.ilp();
+        dbAccess.Open();
 
-        if (!dbAccess.pzh())
+        if (!dbAccess.IsEmpty())
         {
-            result = FormatText(dbAccess.pzo(StringTable.GetText(-399806817)).ToString(),
-                                    dbAccess.pzo(StringTable.GetText(-399870418)).ToString(),
-                                    dbAccess.pzo(StringTable.GetText(-399873622)).ToString(),
-                                    dbAccess.pzo(StringTable.GetText(-399805287)).ToString(),
-                                    dbAccess.pzo(StringTable.GetText(-399772667)).ToString());
+            result = FormatText(dbAccess.GetValue(StringTable.GetText(-399806817)).ToString(),
+                                    dbAccess.GetValue(StringTable.GetText(-399870418)).ToString(),
+                                    dbAccess.GetValue(StringTable.GetText(-399873622)).ToString(),
+                                    dbAccess.GetValue(StringTable.GetText(-399805287)).ToString(),
+                                    dbAccess.GetValue(StringTable.GetText(-399772667)).ToString());
         }
 
         // ilq is paired with ilp above and runs whether or not a row was read.
-        dbAccess.ilq();
+        dbAccess.Close();
 
         dbAccess.Dispose();
 
@@ -161,21 +161,21 @@ public sealed partial class DialogHelper5
 
         dbAccess.Statements.fis.Add(StringTable.GetText(-399873229) + dayWorkId.ToString());
 
-        dbAccess.ilp();
+        dbAccess.Open();
 
-        if (!dbAccess.pzh())
+        if (!dbAccess.IsEmpty())
         {
             // Empty strings replace the first and third time fields, so only three columns are
             // formatted; the result is trimmed before being combined with the extra column.
             result = AddressValidator.CombineAddress(StringHelper.Formatter.eja(string.Empty,
-                                              dbAccess.pzo(StringTable.GetText(-399870418)).ToString(),
+                                              dbAccess.GetValue(StringTable.GetText(-399870418)).ToString(),
                                               string.Empty,
-                                              dbAccess.pzo(StringTable.GetText(-399805287)).ToString(),
-                                              dbAccess.pzo(StringTable.GetText(-399772667)).ToString()).Trim(),
-                                   dbAccess.pzo(StringTable.GetText(-399872459)).ToString());
+                                              dbAccess.GetValue(StringTable.GetText(-399805287)).ToString(),
+                                              dbAccess.GetValue(StringTable.GetText(-399772667)).ToString()).Trim(),
+                                   dbAccess.GetValue(StringTable.GetText(-399872459)).ToString());
         }
 
-        dbAccess.ilq();
+        dbAccess.Close();
 
         dbAccess.Dispose();
 

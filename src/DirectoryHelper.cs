@@ -61,7 +61,7 @@ public sealed class DirectoryHelper
             // reported as false.
             string filePath = path + (path[path.Length - 1].ToString() != StringTable.GetText(-399804155) ? StringTable.GetText(-399804155) : string.Empty) + StringTable.GetText(-399783919);
             file.fis.Add(System.DateTime.Now.ToString());
-            file.fiw(filePath);
+            file.Save(filePath);
             
             FileUtilities.DeleteFile(filePath);
 

@@ -290,20 +290,20 @@ public sealed partial class EntryEditDialog
             // 
             // enquiryDate
             // 
-            this.enquiryDate.fjo(StringTable.GetText(-399823263));
-            this.enquiryDate.fjn(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.enquiryDate.SetCustomFormat(StringTable.GetText(-399823263));
+            this.enquiryDate.SetPickerFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
             this.enquiryDate.ForeColor = System.Drawing.Color.Black;
-            this.enquiryDate.fjn(System.Windows.Forms.DateTimePickerFormat.Custom);
+            this.enquiryDate.SetFormat(System.Windows.Forms.DateTimePickerFormat.Custom);
             this.enquiryDate.fjp(false);
             this.enquiryDate.Location = new System.Drawing.Point(10, 10);
             this.enquiryDate.Name = StringTable.GetText(-399896481);
-            this.enquiryDate.fjo(false);
-            this.enquiryDate.fjn(false);
+            this.enquiryDate.SetShowCheckBox(false);
+            this.enquiryDate.SetReadOnly(false);
             this.enquiryDate.Size = new System.Drawing.Size(120, 36);
             this.enquiryDate.TabIndex = 209;
-            this.enquiryDate.fjn(StringTable.GetText(-399822880));
-            this.enquiryDate.fjn((object)new System.DateTime(2010, 9, 10, 0, 0, 0, 0));
-            this.enquiryDate.fjn(new DatePicker.DateChangedHandler(this.OnEvent));
+            this.enquiryDate.SetCaption(StringTable.GetText(-399822880));
+            this.enquiryDate.SetValue((object)new System.DateTime(2010, 9, 10, 0, 0, 0, 0));
+            this.enquiryDate.AddValueChangedHandler(new DatePicker.DateChangedHandler(this.OnEvent));
             // 
             // dueDate
             // 
@@ -321,22 +321,22 @@ public sealed partial class EntryEditDialog
             // 
             // numberCbx
             // 
-            this.numberCbx.gho(false);
+            this.numberCbx.SetAllowNegative(false);
             this.numberCbx.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.numberCbx.ForeColor = System.Drawing.Color.Black;
             this.numberCbx.Location = new System.Drawing.Point(141, 25);
-            this.numberCbx.gho(new decimal(new int[] {
+            this.numberCbx.SetMinimum(new decimal(new int[] {
             0,
             0,
             0,
             0}));
-            this.numberCbx.ghp(false);
+            this.numberCbx.SetUseRange(false);
             this.numberCbx.Name = StringTable.GetText(-399889475);
             this.numberCbx.Size = new System.Drawing.Size(120, 20);
-            this.numberCbx.gho(StringTable.GetText(-399770666));
+            this.numberCbx.SetSuffix(StringTable.GetText(-399770666));
             this.numberCbx.TabIndex = 208;
-            this.numberCbx.ghp(StringTable.GetText(-399770711));
-            this.numberCbx.ghr(new decimal(new int[] {
+            this.numberCbx.SetValueText(StringTable.GetText(-399770711));
+            this.numberCbx.SetValue(new decimal(new int[] {
             0,
             0,
             0,

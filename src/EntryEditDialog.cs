@@ -21,7 +21,7 @@ public sealed partial class EntryEditDialog : Form
 	{
 		
 
-            numberCbx.gho(AppConstants.CurrencySymbol);
+            numberCbx.SetSuffix(AppConstants.CurrencySymbol);
 		if (ReportMailer.ReservedTwo.IsEnabled())
 			dueDate.Text = StringTable.GetText(-399896448);
 		else
@@ -43,15 +43,15 @@ public sealed partial class EntryEditDialog : Form
 
 		// Must run after the three statements are added; new records then get their defaults
 		// before OnReload reads the columns.
-		documentData.ilp();
+		documentData.Open();
 		if (_new)
 		{
-			documentData.ilp(StringTable.GetText(-399808943), AppConfig.PendingId.ToString());
-			documentData.ilp(StringTable.GetText(-399895572), this.sourceId);
-			documentData.ilp(StringTable.GetText(-399817708), DateTime.Now);
-			documentData.ilp(StringTable.GetText(-399817243), DateTime.Now);
-			documentData.ilp(StringTable.GetText(-399884150), DateTime.Now);
-			documentData.ilp(StringTable.GetText(-399875161), 0);
+			documentData.SetValue(StringTable.GetText(-399808943), AppConfig.PendingId.ToString());
+			documentData.SetValue(StringTable.GetText(-399895572), this.sourceId);
+			documentData.SetValue(StringTable.GetText(-399817708), DateTime.Now);
+			documentData.SetValue(StringTable.GetText(-399817243), DateTime.Now);
+			documentData.SetValue(StringTable.GetText(-399884150), DateTime.Now);
+			documentData.SetValue(StringTable.GetText(-399875161), 0);
 		}
 
 		#endregion
@@ -93,7 +93,7 @@ public sealed partial class EntryEditDialog : Form
 	{
 		((Control)sender).Focus();
             OnCommit();
-		this.documentData.ima();
+		this.documentData.Save();
 		this.DialogResult = DialogResult.OK;
 	}
 
@@ -112,23 +112,23 @@ public sealed partial class EntryEditDialog : Form
 	{
 		// Reload values
 
-		if (this.documentData.pzo(StringTable.GetText(-399884150)) != DBNull.Value)
-			this.enquiryDate.fjn(Convert.ToDateTime(this.documentData.pzo(StringTable.GetText(-399884150))));
+		if (this.documentData.GetValue(StringTable.GetText(-399884150)) != DBNull.Value)
+			this.enquiryDate.SetValue(Convert.ToDateTime(this.documentData.GetValue(StringTable.GetText(-399884150))));
 		else
-			this.enquiryDate.fjn(DateTime.Now);
+			this.enquiryDate.SetValue(DateTime.Now);
 
-            this.numberCbx.ghp(this.documentData.pzo(StringTable.GetText(-399875161)).ToString());
-		this.enquiryLbl.Text = this.documentData.pzo(StringTable.GetText(-399823517)).ToString();
+            this.numberCbx.SetValueText(this.documentData.GetValue(StringTable.GetText(-399875161)).ToString());
+		this.enquiryLbl.Text = this.documentData.GetValue(StringTable.GetText(-399823517)).ToString();
 
 		#region readonlyDate/reprintDate
 
-		if (this.documentData.pzo(StringTable.GetText(-399817708)) != DBNull.Value)
-			this.readonlyDate.Text = (Convert.ToDateTime(this.documentData.pzo(StringTable.GetText(-399817708)))).ToShortDateString();
+		if (this.documentData.GetValue(StringTable.GetText(-399817708)) != DBNull.Value)
+			this.readonlyDate.Text = (Convert.ToDateTime(this.documentData.GetValue(StringTable.GetText(-399817708)))).ToShortDateString();
 		else
 			this.readonlyDate.Text = DateTime.Now.ToShortDateString();
 
-		if (this.documentData.pzo(StringTable.GetText(-399817243)) != DBNull.Value)
-			this.reprintDate.Text = (Convert.ToDateTime(this.documentData.pzo(StringTable.GetText(-399817243)))).ToShortDateString();
+		if (this.documentData.GetValue(StringTable.GetText(-399817243)) != DBNull.Value)
+			this.reprintDate.Text = (Convert.ToDateTime(this.documentData.GetValue(StringTable.GetText(-399817243)))).ToShortDateString();
 		else
 			this.reprintDate.Text = DateTime.Now.ToShortDateString();
 
@@ -139,10 +139,10 @@ public sealed partial class EntryEditDialog : Form
 	{
             // Commit changes back to data columns
 
-            documentData.ilp(StringTable.GetText(-399884150), this.enquiryDate.pje());
-            documentData.ilp(StringTable.GetText(-399875161), this.numberCbx.ghr());
-            documentData.ilp(StringTable.GetText(-399823517), this.enquiryLbl.Text);
+            documentData.SetValue(StringTable.GetText(-399884150), this.enquiryDate.GetValue());
+            documentData.SetValue(StringTable.GetText(-399875161), this.numberCbx.GetValue());
+            documentData.SetValue(StringTable.GetText(-399823517), this.enquiryLbl.Text);
 		// The last-update date is stamped on every OK, even with no field changed.
-		documentData.ilp(StringTable.GetText(-399817243), DateTime.Now);
+		documentData.SetValue(StringTable.GetText(-399817243), DateTime.Now);
 	}
 }

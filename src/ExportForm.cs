@@ -163,7 +163,7 @@ public sealed class ExportForm : Form
                 session.Statements.fis.Add(StringTable.GetText(-399814199) + this.optionalInfo);
             }
 
-            session.ilp();
+            session.Open();
 
             ProgressForm progress = new ProgressForm();
 
@@ -179,7 +179,7 @@ public sealed class ExportForm : Form
             progress.jfx.Visible = false;
 
             progress.jfr.Minimum = 0;
-            progress.jfr.Maximum = session.pzl();
+            progress.jfr.Maximum = session.RowCount();
             progress.jfr.Value = 0;
 
             progress.Show();
@@ -209,7 +209,7 @@ public sealed class ExportForm : Form
 
             // The loop only runs if pzh is false. Otherwise only the header line is written and
             // rowCount stays 0.
-            if (session.pzh() != true)
+            if (session.IsEmpty() != true)
             {
                 do
                 {
@@ -239,14 +239,14 @@ public sealed class ExportForm : Form
                         {
                             line = line + TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text);
                         }
-                        line = line + session.pzo(column).ToString().Replace(StringTable.GetText(-399803696), StringTable.GetText(-399803011));
+                        line = line + session.GetValue(column).ToString().Replace(StringTable.GetText(-399803696), StringTable.GetText(-399803011));
                     }
 
                     outputFile.fis.Add(line);
 
                     // The session must be advanced before IsLoaded is tested, or the loop would
                     // not end.
-                    session.ilv();
+                    session.MoveNext();
                 }
                 while (session.IsLoaded != true);
             }
@@ -261,7 +261,7 @@ public sealed class ExportForm : Form
 
             outputFile.Dispose();
 
-            session.ilq();
+            session.Close();
         }
         else
         {

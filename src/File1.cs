@@ -82,7 +82,7 @@ public sealed class SettingsStore2
   {
     // The lookup returns -1 when no row matches. The name goes through the same escaping in the
     // lookup and in the insert, so the text searched for matches the text stored.
-    int paramID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399786589), StringTable.GetText(-399786610) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399780250));
+    int paramID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399786589), StringTable.GetText(-399786610) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399780250));
     if (paramID == -1)
     {
       // The new id is taken before the insert and written explicitly into the row. Because of
@@ -100,7 +100,7 @@ public sealed class SettingsStore2
   {
     // Keys are unique per name and kind together, so the same name under two kinds gives two ids.
     // A null name is treated as an empty name.
-    int paramID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399786639), StringTable.GetText(-399786664) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399786694) + Convert.ToInt32(paramType));
+    int paramID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399786639), StringTable.GetText(-399786664) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399786694) + Convert.ToInt32(paramType));
     if (paramID == -1)
     {
       paramID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399786639));
@@ -119,7 +119,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789342), StringTable.GetText(-399789369) + propNameID.ToString() + StringTable.GetText(-399789380) + propIndexID.ToString() + StringTable.GetText(-399789460) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789342), StringTable.GetText(-399789369) + propNameID.ToString() + StringTable.GetText(-399789380) + propIndexID.ToString() + StringTable.GetText(-399789460) + productID.ToString());
     if (productPropID == -1)
     {
       // When the row is missing, it is created holding the default. The read below then returns
@@ -146,7 +146,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789342), StringTable.GetText(-399789369) + propNameID.ToString() + StringTable.GetText(-399789380) + propIndexID.ToString() + StringTable.GetText(-399789460) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789342), StringTable.GetText(-399789369) + propNameID.ToString() + StringTable.GetText(-399789380) + propIndexID.ToString() + StringTable.GetText(-399789460) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789342));
@@ -169,7 +169,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Boolean);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789077), StringTable.GetText(-399789108) + propNameID.ToString() + StringTable.GetText(-399789147) + propIndexID.ToString() + StringTable.GetText(-399789163) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789077), StringTable.GetText(-399789108) + propNameID.ToString() + StringTable.GetText(-399789147) + propIndexID.ToString() + StringTable.GetText(-399789163) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789077));
@@ -193,7 +193,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Boolean);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789077), StringTable.GetText(-399789108) + propNameID.ToString() + StringTable.GetText(-399789147) + propIndexID.ToString() + StringTable.GetText(-399789163) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789077), StringTable.GetText(-399789108) + propNameID.ToString() + StringTable.GetText(-399789147) + propIndexID.ToString() + StringTable.GetText(-399789163) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789077));
@@ -214,7 +214,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.String);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789234), StringTable.GetText(-399789232) + propNameID.ToString() + StringTable.GetText(-399789298) + propIndexID.ToString() + StringTable.GetText(-399789825) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789234), StringTable.GetText(-399789232) + propNameID.ToString() + StringTable.GetText(-399789298) + propIndexID.ToString() + StringTable.GetText(-399789825) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789234));
@@ -238,7 +238,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.String);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789234), StringTable.GetText(-399789232) + propNameID.ToString() + StringTable.GetText(-399789298) + propIndexID.ToString() + StringTable.GetText(-399789825) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789234), StringTable.GetText(-399789232) + propNameID.ToString() + StringTable.GetText(-399789298) + propIndexID.ToString() + StringTable.GetText(-399789825) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789234));
@@ -258,7 +258,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789917), StringTable.GetText(-399789945) + propNameID.ToString() + StringTable.GetText(-399789953) + propIndexID.ToString() + StringTable.GetText(-399790034) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789917), StringTable.GetText(-399789945) + propNameID.ToString() + StringTable.GetText(-399789953) + propIndexID.ToString() + StringTable.GetText(-399790034) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789917));
@@ -284,7 +284,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789917), StringTable.GetText(-399789945) + propNameID.ToString() + StringTable.GetText(-399789953) + propIndexID.ToString() + StringTable.GetText(-399790034) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789917), StringTable.GetText(-399789945) + propNameID.ToString() + StringTable.GetText(-399789953) + propIndexID.ToString() + StringTable.GetText(-399790034) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789917));
@@ -303,7 +303,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399790078), StringTable.GetText(-399789595) + propNameID.ToString() + StringTable.GetText(-399789632) + propIndexID.ToString() + StringTable.GetText(-399789642) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399790078), StringTable.GetText(-399789595) + propNameID.ToString() + StringTable.GetText(-399789632) + propIndexID.ToString() + StringTable.GetText(-399789642) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399790078));
@@ -326,7 +326,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399790078), StringTable.GetText(-399789595) + propNameID.ToString() + StringTable.GetText(-399789632) + propIndexID.ToString() + StringTable.GetText(-399789642) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399790078), StringTable.GetText(-399789595) + propNameID.ToString() + StringTable.GetText(-399789632) + propIndexID.ToString() + StringTable.GetText(-399789642) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399790078));
@@ -344,7 +344,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789719), StringTable.GetText(-399789709) + propNameID.ToString() + StringTable.GetText(-399789783) + propIndexID.ToString() + StringTable.GetText(-399789794) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789719), StringTable.GetText(-399789709) + propNameID.ToString() + StringTable.GetText(-399789783) + propIndexID.ToString() + StringTable.GetText(-399789794) + productID.ToString());
     // When there is no stored image and no default, no row is created, and null is returned.
     if (productPropID == -1 && defaultVal != null)
     {
@@ -374,7 +374,7 @@ public sealed class SettingsStore2
     int productPropID = -1;
     int propNameID = GetKeyId(propertyName);
     int propIndexID = GetTypeId(propertyIndex, ValueKind.Integer);
-    productPropID = DatabaseHelper.QueryRunner.ikt(StringTable.GetText(-399789719), StringTable.GetText(-399789709) + propNameID.ToString() + StringTable.GetText(-399789783) + propIndexID.ToString() + StringTable.GetText(-399789794) + productID.ToString());
+    productPropID = DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399789719), StringTable.GetText(-399789709) + propNameID.ToString() + StringTable.GetText(-399789783) + propIndexID.ToString() + StringTable.GetText(-399789794) + productID.ToString());
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789719));

@@ -284,7 +284,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
             session.Statements.fis.Add (StringTable.GetText (-399814150) + this.versionPrefix);
             if (this.notePrefix != String.Empty)
                 session.Statements.fis.Add (StringTable.GetText (-399814199) + this.notePrefix);
-            session.ilp ();
+            session.Open ();
 
             ProgressForm progress = new ProgressForm ();
             progress.Text = StringTable.GetText (-399814183);
@@ -297,7 +297,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
             progress.jfw.Visible = true;
             progress.jfx.Visible = false;
             progress.jfr.Minimum = 0;
-            progress.jfr.Maximum = session.pzl();
+            progress.jfr.Maximum = session.RowCount();
             progress.jfr.Value = 0;
             progress.Show ();
             progress.Refresh ();
@@ -316,7 +316,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
 
             // The loop runs only when pzh reports false, and it advances with ilv until IsLoaded.
             // The row count therefore equals the number of rows actually emitted, not pzl.
-            if (! session.pzh ())
+            if (! session.IsEmpty ())
                 do
                 {
                     // Update progressbar
@@ -332,7 +332,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
                     {
                         // Each value has one substring replaced by another before it is joined, so
                         // a value cannot carry that substring into the output file.
-                        text = text + session.pzo (TextParser2.ExtractValueAfterMarker (fileCatalog.fiu (), selectedList.Items [i].ToString ()))
+                        text = text + session.GetValue (TextParser2.ExtractValueAfterMarker (fileCatalog.ToArray (), selectedList.Items [i].ToString ()))
                             .ToString ().Replace (StringTable.GetText (-399803696), StringTable.GetText (-399803011));
                         // A separator goes only between fields, never after the last one. This
                         // keeps the column count equal to the header's.
@@ -340,7 +340,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
                             text = text + TextParser2.HelperGroup.GetSeparator (this.separatorCombo.Text);
                     }
                     output.fis.Add (text);
-                    session.ilv ();
+                    session.MoveNext ();
                 } while (! session.IsLoaded);
 
             // The progress window is disposed before the file is written, so the row-count message
@@ -350,7 +350,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
             MessageBox.Show (StringTable.GetText (-399814259) + rowCount.ToString() + StringTable.GetText (-399814253), StringTable.GetText (-399814285), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             
             output.Dispose ();
-            session.ilq ();
+            session.Close ();
         }
         else
             MessageBox.Show (StringTable.GetText (-399814307), StringTable.GetText (-399814285), MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -478,14 +478,14 @@ public sealed class FolderPickerForm : Form
 
         DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
         session.Statements.fis.Add(StringTable.GetText(-399834582) + AppConfig.PendingId.ToString() + StringTable.GetText(-399808951));
-        session.ilp();
+        session.Open();
 
         // Removed folders are handled before the remaining nodes are written.
         for (int i = 0; i <= deletedIds.Count - 1; i++)
         {
-            if (session.ilp(deletedIds[i]))
+            if (session.Locate(deletedIds[i]))
             {
-                session.ily();
+                session.Delete();
             }
         }
 
@@ -501,59 +501,59 @@ public sealed class FolderPickerForm : Form
             // the path, which may change when an ancestor is renamed.
             if ((string)node.Tag == StringTable.GetText(-399810422))
             {
-                session.ilx();
+                session.AddNew();
 
-                session.ilp(StringTable.GetText(-399808943), AppConfig.PendingId);
-                session.ilp(StringTable.GetText(-399810302), node.Text);
-                session.ilp(StringTable.GetText(-399810286), node.Level - 1);
-                session.ilp(StringTable.GetText(-399808985), node.Index);
+                session.SetValue(StringTable.GetText(-399808943), AppConfig.PendingId);
+                session.SetValue(StringTable.GetText(-399810302), node.Text);
+                session.SetValue(StringTable.GetText(-399810286), node.Level - 1);
+                session.SetValue(StringTable.GetText(-399808985), node.Index);
                 // orderIndex follows the depth-first order from CollectNodeIds, so it records the
                 // global display order, while node.Index records the position among siblings.
-                session.ilp(StringTable.GetText(-399808969), orderIndex);
-                session.ilp(StringTable.GetText(-399809019), node.ImageIndex);
-                session.ilp(StringTable.GetText(-399809008), node.FullPath.Replace(TreeHelpers.GetRootNode(node).Text + StringTable.GetText(-399804155), string.Empty));
+                session.SetValue(StringTable.GetText(-399808969), orderIndex);
+                session.SetValue(StringTable.GetText(-399809019), node.ImageIndex);
+                session.SetValue(StringTable.GetText(-399809008), node.FullPath.Replace(TreeHelpers.GetRootNode(node).Text + StringTable.GetText(-399804155), string.Empty));
             }
             else if ((string)node.Tag == StringTable.GetText(-399810404))
             {
-                if (session.ilp(Convert.ToInt32(node.Name)))
+                if (session.Locate(Convert.ToInt32(node.Name)))
                 {
-                    session.ilp(StringTable.GetText(-399810302), node.Text);
-                    session.ilp(StringTable.GetText(-399810286), node.Level - 1);
-                    session.ilp(StringTable.GetText(-399808985), node.Index);
-                    session.ilp(StringTable.GetText(-399808969), orderIndex);
-                    session.ilp(StringTable.GetText(-399809019), node.ImageIndex);
-                    session.ilp(StringTable.GetText(-399809008), node.FullPath.Replace(TreeHelpers.GetRootNode(node).Text + StringTable.GetText(-399804155), string.Empty));
+                    session.SetValue(StringTable.GetText(-399810302), node.Text);
+                    session.SetValue(StringTable.GetText(-399810286), node.Level - 1);
+                    session.SetValue(StringTable.GetText(-399808985), node.Index);
+                    session.SetValue(StringTable.GetText(-399808969), orderIndex);
+                    session.SetValue(StringTable.GetText(-399809019), node.ImageIndex);
+                    session.SetValue(StringTable.GetText(-399809008), node.FullPath.Replace(TreeHelpers.GetRootNode(node).Text + StringTable.GetText(-399804155), string.Empty));
                 }
             }
             else
             {
-                if (session.ilp(Convert.ToInt32(node.Name)))
+                if (session.Locate(Convert.ToInt32(node.Name)))
                 {
-                    if (orderIndex != Convert.ToInt32(session.pzo(StringTable.GetText(-399808969))))
+                    if (orderIndex != Convert.ToInt32(session.GetValue(StringTable.GetText(-399808969))))
                     {
-                        session.ilp(StringTable.GetText(-399808969), orderIndex);
+                        session.SetValue(StringTable.GetText(-399808969), orderIndex);
                     }
-                    if (session.pzo(StringTable.GetText(-399808985)) == DBNull.Value || node.Index != Convert.ToInt32(session.pzo(StringTable.GetText(-399808985))))
+                    if (session.GetValue(StringTable.GetText(-399808985)) == DBNull.Value || node.Index != Convert.ToInt32(session.GetValue(StringTable.GetText(-399808985))))
                     {
-                        session.ilp(StringTable.GetText(-399808985), node.Index);
+                        session.SetValue(StringTable.GetText(-399808985), node.Index);
                     }
-                    if (session.pzo(StringTable.GetText(-399809019)) == DBNull.Value)
+                    if (session.GetValue(StringTable.GetText(-399809019)) == DBNull.Value)
                     {
-                        session.ilp(StringTable.GetText(-399809019), node.ImageIndex);
+                        session.SetValue(StringTable.GetText(-399809019), node.ImageIndex);
                     }
-                    if (Convert.ToInt32(session.pzo(StringTable.GetText(-399810286))) != node.Level - 1)
+                    if (Convert.ToInt32(session.GetValue(StringTable.GetText(-399810286))) != node.Level - 1)
                     {
-                        session.ilp(StringTable.GetText(-399810286), node.Level - 1);
+                        session.SetValue(StringTable.GetText(-399810286), node.Level - 1);
                     }
-                    session.ilp(StringTable.GetText(-399809008), node.FullPath.Replace(TreeHelpers.GetRootNode(node).Text + StringTable.GetText(-399804155), string.Empty));
+                    session.SetValue(StringTable.GetText(-399809008), node.FullPath.Replace(TreeHelpers.GetRootNode(node).Text + StringTable.GetText(-399804155), string.Empty));
                 }
             }
 
             orderIndex = orderIndex + 1;
         }
 
-        session.ima();
-        session.ilq();
+        session.Save();
+        session.Close();
         session.Dispose();
     }
     private void folderTree_ItemDrag(object sender, ItemDragEventArgs e)

@@ -474,7 +474,7 @@ public sealed class ItemGridControl : UserControl
     /// </summary>
     private void FitKeyColumn()
     {
-        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.pzd() && this.session.Results.Tables.Count > 0 && this.session.Results.Tables[0].Columns.IndexOf(this.KeyColumnName()) != -1)
+        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && this.session.Results.Tables.Count > 0 && this.session.Results.Tables[0].Columns.IndexOf(this.KeyColumnName()) != -1)
         {
             DataGridHelper.FitColumnToWidth(this.grid, this.KeyColumnName());
         }
@@ -499,7 +499,7 @@ public sealed class ItemGridControl : UserControl
     /// </summary>
     private void Grid_VisibleChanged(object sender, EventArgs e)
     {
-        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.pzd() && this.session.pzk())
+        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && this.session.HasResults())
         {
             if (this.VisibleColumns().Length > 0)
             {
@@ -548,7 +548,7 @@ public sealed class ItemGridControl : UserControl
             this.session.Statements.fis.Add(StringTable.GetText(-399824547));
             this.session.Statements.fis.Add(StringTable.GetText(-399860070));
             this.session.Statements.fis.Add(StringTable.GetText(-399860105));
-            this.session.ilp();
+            this.session.Open();
             // The column lookups below need this data source bound first; they expect both named
             // columns in the first result table.
             this.grid.DataSource = this.session.Results.Tables[0];
@@ -594,7 +594,7 @@ public sealed class ItemGridControl : UserControl
     /// </summary>
     public void RefreshData(int selectKey)
     {
-        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             if (this.session.Results.Tables.Count == 0)
             {
@@ -608,7 +608,7 @@ public sealed class ItemGridControl : UserControl
                 // The query is built from AppConfig.PendingId and SelectedIndex, so both must be
                 // set before calling.
                 string query = StringTable.GetText(-399860144) + AppConfig.PendingId.ToString() + StringTable.GetText(-399860210) + this.SelectedIndex().ToString();
-                this.session.ilp(query);
+                this.session.SetWhere(query);
                 if (!this.SortOnLoad())
                 {
                     // An empty sort text from SortColumns is replaced by a default ordering, so
@@ -618,9 +618,9 @@ public sealed class ItemGridControl : UserControl
                     {
                         sortText = StringTable.GetText(-399859734);
                     }
-                    this.session.ilq(sortText);
+                    this.session.SetOrderBy(sortText);
                 }
-                this.session.ilr();
+                this.session.Open();
                 // Rewrites the text column of every loaded row in place. This runs before the row
                 // lookup below, so selection uses the rewritten data.
                 for (int i = 0; i < this.session.Results.Tables[0].Rows.Count; i++)
@@ -968,26 +968,26 @@ public sealed class ItemGridControl : UserControl
         this.grid.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
         this.grid.RowTemplate.Height = 30;
         this.grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-        this.grid.GetShadowProperties().nsf(null);
-        this.grid.GetShadowProperties().nrz(0);
-        this.grid.GetShadowProperties().nsg(null);
-        this.grid.GetShadowProperties().nsh(null);
-        this.grid.GetShadowProperties().nrz(true);
-        this.grid.GetShadowProperties().nry(null);
-        this.grid.GetShadowProperties().nrw(null);
-        this.grid.GetShadowProperties().nrw(0);
-        this.grid.GetShadowProperties().nrx(null);
-        this.grid.GetShadowProperties().nrw(false);
-        this.grid.GetShadowProperties().nse(null);
-        this.grid.GetShadowProperties().nsc(null);
-        this.grid.GetShadowProperties().nry(0);
-        this.grid.GetShadowProperties().nsd(null);
-        this.grid.GetShadowProperties().nry(false);
-        this.grid.GetShadowProperties().nrz(null);
-        this.grid.GetShadowProperties().nrx(0);
-        this.grid.GetShadowProperties().nsa(null);
-        this.grid.GetShadowProperties().nsb(null);
-        this.grid.GetShadowProperties().nrx(false);
+        this.grid.GetShadowProperties().SetRightImage(null);
+        this.grid.GetShadowProperties().SetRightIntensity(0);
+        this.grid.GetShadowProperties().SetRightTopImage(null);
+        this.grid.GetShadowProperties().SetRightBottomImage(null);
+        this.grid.GetShadowProperties().SetRightVisible(true);
+        this.grid.GetShadowProperties().SetLeftBottomImage(null);
+        this.grid.GetShadowProperties().SetLeftImage(null);
+        this.grid.GetShadowProperties().SetLeftIntensity(0);
+        this.grid.GetShadowProperties().SetLeftTopImage(null);
+        this.grid.GetShadowProperties().SetLeftVisible(false);
+        this.grid.GetShadowProperties().SetTopRightImage(null);
+        this.grid.GetShadowProperties().SetTopImage(null);
+        this.grid.GetShadowProperties().SetTopIntensity(0);
+        this.grid.GetShadowProperties().SetTopLeftImage(null);
+        this.grid.GetShadowProperties().SetTopVisible(false);
+        this.grid.GetShadowProperties().SetBottomImage(null);
+        this.grid.GetShadowProperties().SetBottomIntensity(0);
+        this.grid.GetShadowProperties().SetBottomLeftImage(null);
+        this.grid.GetShadowProperties().SetBottomRightImage(null);
+        this.grid.GetShadowProperties().SetBottomVisible(false);
         this.grid.SetShadowMargin(new Padding(0));
         this.grid.SetShadowEnabled(true);
         this.grid.Size = new Size(851, 263);

@@ -596,7 +596,7 @@ public sealed class ItemGridControl2 : UserControl
     {
         // Fitting runs only outside design mode, with a connection, once results are loaded and
         // the configured column exists. Otherwise the helper would have no column to size.
-        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.pzd() && session.Results.Tables.Count > 0 && session.Results.Tables[0].Columns.IndexOf(ColumnName()) != -1)
+        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && session.Results.Tables.Count > 0 && session.Results.Tables[0].Columns.IndexOf(ColumnName()) != -1)
         {
             DataGridHelper.FitColumnToWidth(gridView, ColumnName());
         }
@@ -677,7 +677,7 @@ public sealed class ItemGridControl2 : UserControl
             session.Statements.fis.Add("titre_personnel || ' ' || nom_personnel || '. ' || ifnull(prenom_personnel, '') || ' ' || ifnull(postnom_personnel, '') nom");
             session.Statements.fis.Add("lieu_personnel");
             session.Statements.fis.Add("Ddn_personnel");
-            session.ilp();
+            session.Open();
             // The whole row is drawn into the "id" column. The painting code and
             // ShowColumnsInOrder both look it up by that name.
             if (!session.Results.Tables[0].Columns.Contains("id"))
@@ -706,7 +706,7 @@ public sealed class ItemGridControl2 : UserControl
     /// </summary>
     public void RefreshGrid(int rowValue)
     {
-        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             // Creates the table on first use so the reload below has a table to fill.
             if (session.Results.Tables.Count == 0)
@@ -724,8 +724,8 @@ public sealed class ItemGridControl2 : UserControl
                 {
                     filter = filter + "  AND type_personnel = " + Convert.ToInt32(AccessLevel());
                 }
-                session.ilp(filter);
-                session.ilr();
+                session.SetWhere(filter);
+                session.Open();
                 imageList.Images.Clear();
                 // Inclusive upper bound. An empty table gives num = -1, so the loop adds no
                 // images.
@@ -759,7 +759,7 @@ public sealed class ItemGridControl2 : UserControl
         titleLabel.Text = title;
         // For example, title "Personnel" with 3 rows gives "Personnels (Total = 3)" and with 1 row
         // gives "Personnel (Total = 1)". With no rows or no results only the bare title is shown.
-        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.pzd() && session.Results.Tables.Count > 0 && session.Results.Tables[0].Rows.Count > 0)
+        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && session.Results.Tables.Count > 0 && session.Results.Tables[0].Rows.Count > 0)
         {
             if (session.Results.Tables[0].Rows.Count > 1)
             {

@@ -489,7 +489,7 @@ public sealed partial class ItemGridControl3 : UserControl
         // only when it exists in the loaded table.
         if (!this.DesignMode)
         {
-            if (DatabaseHelper.ConnectionHolder.pzd())
+            if (DatabaseHelper.ConnectionHolder.IsConnected())
             {
                 if (session.Results.Tables.Count > 0)
                 {
@@ -901,7 +901,7 @@ public sealed partial class ItemGridControl3 : UserControl
     {
         // Column order and visibility are applied again each time the grid becomes visible,
         // because RefreshRows hides and shows it on every reload.
-        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd() && session.pzk())
+        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && session.HasResults())
         {
             if (VisibleColumns().Length > 0)
             {
@@ -963,7 +963,7 @@ public sealed partial class ItemGridControl3 : UserControl
                     session.Statements.fis[0] = session.Statements.fis[0].Replace(StringTable.GetText(-399888099), StringTable.GetText(-399888112));
                 }
 
-                session.ilp();
+                session.Open();
             }
             catch (Exception)
             {
@@ -1083,7 +1083,7 @@ public sealed partial class ItemGridControl3 : UserControl
     /// </summary>
     public void RefreshRows(int rowId)
     {
-        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             // The first refresh builds the table through LoadData. After that, only the filter and
             // the data change.
@@ -1133,7 +1133,7 @@ public sealed partial class ItemGridControl3 : UserControl
                     }
                 }
 
-                session.ilp(filter);
+                session.SetWhere(filter);
 
                 // With grid sorting off, ordering is done by the query: the search field's clause,
                 // or a fixed default when the builder returns nothing.
@@ -1146,10 +1146,10 @@ public sealed partial class ItemGridControl3 : UserControl
                         sortClause = StringTable.GetText(-399888066);
                     }
 
-                    session.ilq(sortClause);
+                    session.SetOrderBy(sortClause);
                 }
 
-                session.ilr();
+                session.Open();
 
                 // Rewritten for every row after each query. At row height 50, column -399870418 is
                 // passed as empty, because the first column already paints it on its own line.

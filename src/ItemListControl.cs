@@ -438,7 +438,7 @@ public sealed class ItemListControl : UserControl
     {
         if (!DesignMode)
         {
-            if (DatabaseHelper.ConnectionHolder.pzd())
+            if (DatabaseHelper.ConnectionHolder.IsConnected())
             {
                 if (tableSession.Results.Tables.Count > 0)
                 {
@@ -594,11 +594,11 @@ public sealed class ItemListControl : UserControl
     {
         if (!DesignMode)
         {
-            if (DatabaseHelper.ConnectionHolder.pzd())
+            if (DatabaseHelper.ConnectionHolder.IsConnected())
             {
                 // Skipped until the session reports it is ready, so the column setup never runs
                 // against an unloaded table.
-                if (tableSession.pzk())
+                if (tableSession.HasResults())
                 {
                     // An empty ColumnOrder array falls back to the default order.
                     if (ColumnOrder().Length > 0) { DataGridHelper.ShowColumnsInOrder(grid, ColumnOrder()); } else { DataGridHelper.ShowColumnsInOrder(grid, defaultColumnOrder); }
@@ -641,7 +641,7 @@ public sealed class ItemListControl : UserControl
 
             // Runs the statements to fill the first result table. The added columns below depend
             // on that table existing.
-            tableSession.ilp();
+            tableSession.Open();
 
             // These are extra columns with no source data of their own. They exist only as the
             // cells that GridCellPainting draws on.
@@ -732,7 +732,7 @@ public sealed class ItemListControl : UserControl
     {
         if (!DesignMode)
         {
-            if (DatabaseHelper.ConnectionHolder.pzd())
+            if (DatabaseHelper.ConnectionHolder.IsConnected())
             {
                 // The first refresh builds the columns. If that still leaves no table, only the
                 // state update at the end runs.
@@ -765,16 +765,16 @@ public sealed class ItemListControl : UserControl
                         if (extra != string.Empty) { query += StringTable.GetText(-399875343) + extra + StringTable.GetText(-399804914); }
                     }
                     
-                    tableSession.ilp(query);
+                    tableSession.SetWhere(query);
                     // Explicit ordering is needed only when the grid does not sort itself. An
                     // unresolved SortKey falls back to a fixed default.
                     if (!SortOnLoad())
                     {
                         string order = MarkupBuilder.BlankMarkerOne.ExtractValue(TableName(), SortKey(), string.Empty);
                         if (order == string.Empty) { order = StringTable.GetText(-399872957); }
-                        tableSession.ilq(order);
+                        tableSession.SetOrderBy(order);
                     }
-                    tableSession.ilr();
+                    tableSession.Open();
 
                     // Rewrites two fields in every loaded row. The first becomes a formatted
                     // combination of other fields, and one input is left empty at a height of 50

@@ -91,15 +91,6 @@ public sealed partial class ItemTreePanel : UserControl
 	public void frp(bool value) { this.Enabled = value; }
 	public void fro(bool value) { this.Syncro = value; }
 	public void fro(ItemTreePanel.ItemSelectedHandler handler) { this.CatSelect += handler; }
-	public void frp(int catid) { this.SYNCROCATEGORY(catid); }
-	public void frr() { this.SYNCROCATEGORYFROMEVENT(); }
-	public void frz() { this.REFRESHCATEGORIES(); }
-	public void fry() { this.CLEARCATEGORY(); }
-	public void frw() { this.SYNCROCATEGORIESUSERS(); }
-	public void fru() { this.SYNCROCATEGORYEQROOT(); }
-	public void frt() { this.SYNCROCATEGORIES(); }
-	public void frx() { this.SYNCROPROVIDERS(); }
-	public void frv() { this.SYNCROCATEGORIESSERVICE(); }
 
 	public ItemTreePanel()
 	{

@@ -39,7 +39,6 @@ public sealed class LineFile : IDisposable
 		return lines;
 	}
 
-	public string[] fiu() { return ToArray(); }
 	public string[] GetLines() { return ToArray(); }
 	public string[] GetRows() { return ToArray(); }
 	public string[] GetItems() { return ToArray(); }
@@ -190,10 +189,6 @@ public sealed class LineFile : IDisposable
 		fis.AddRange(File.ReadAllLines(path, encoding));
 	}
 
-	public void fiu(string path, Encoding encoding)
-	{
-		Load(path, encoding);
-	}
 
 	/// <summary>
 	/// Loads the file when it exists; otherwise the list is left empty.
@@ -222,10 +217,6 @@ public sealed class LineFile : IDisposable
 		Save(path, encoding);
 	}
 
-	public void fiw(string path)
-	{
-		Save(path);
-	}
 
 	public void Dispose()
 	{

@@ -589,7 +589,7 @@ public sealed class MainForm2 : Form
 			this.recordEditor.RefreshNotes();
 			this.recordEditor.UpdateStatusText();
 			this.LoadRecordNotes();
-			this.itemTree.frz();
+			this.itemTree.REFRESHCATEGORIES();
 		}
 		this.RefreshView();
 		this.PositionTopRightControls();
@@ -603,7 +603,7 @@ public sealed class MainForm2 : Form
 	{
 		AppConfig.PendingId = -1;
 		this.recordEditor.ShowRecordById(-1);
-		this.itemTree.fry();
+		this.itemTree.CLEARCATEGORY();
 		this.RefreshView();
 		this.PositionTopRightControls();
 	}
@@ -668,7 +668,7 @@ public sealed class MainForm2 : Form
 	{
 		if (CurrencyDialogs.EditCurrency(0))
 		{
-			this.itemTree.frz();
+			this.itemTree.REFRESHCATEGORIES();
 			this.recordEditor.UpdateStatusText();
 			this.RefreshView();
 		}
@@ -704,7 +704,7 @@ public sealed class MainForm2 : Form
 		UsageTracker.ValidateSession();
 		this.recordEditor.ConfirmAndSave();
 		DialogHelper.ShowInfoDialog();
-		this.itemTree.frw();
+		this.itemTree.SYNCROCATEGORIESUSERS();
 		this.recordEditor.ConfirmSaveThenReload();
 		this.RefreshView();
 	}
@@ -716,7 +716,7 @@ public sealed class MainForm2 : Form
 		if (DialogHelper4.Show(ref ids))
 		{
 			ReportMailer.SendSelectedItems(ids);
-			this.itemTree.fru();
+			this.itemTree.SYNCROCATEGORYEQROOT();
 			this.recordEditor.ConfirmSaveThenReload();
 		}
 	}
@@ -728,7 +728,7 @@ public sealed class MainForm2 : Form
 		if (ListPrompts.PromptIndexList(ref ids))
 		{
 			ReportMailer.SendSelectedItemsAlt(ids);
-			this.itemTree.frt();
+			this.itemTree.SYNCROCATEGORIES();
 			this.recordEditor.ConfirmSaveThenReload();
 		}
 	}
@@ -754,7 +754,7 @@ public sealed class MainForm2 : Form
 		this.recordEditor.ConfirmAndSave();
 		DialogHelper5.ShowDetailDialog((CodeTables.ServiceKinds.ServiceKind)id);
 		this.recordEditor.ConfirmSaveThenReload();
-		this.itemTree.frx();
+		this.itemTree.SYNCROPROVIDERS();
 		this.RefreshView();
 	}
 	private void warrantyButton_MouseClick(object sender, MouseEventArgs e)
@@ -772,7 +772,7 @@ public sealed class MainForm2 : Form
 		this.recordEditor.ConfirmAndSave();
 		DialogService.ShowDetails((CodeTables.WarrantyKinds.WarrantyKind)id);
 		this.recordEditor.ConfirmSaveThenReload();
-		this.itemTree.frv();
+		this.itemTree.SYNCROCATEGORIESSERVICE();
 		this.RefreshView();
 	}
 	private void defaults_Click(object sender, EventArgs e)
@@ -1005,7 +1005,7 @@ public sealed class MainForm2 : Form
 	}
 	private void exportMainMenuItem_Click(object sender, EventArgs e)
 	{
-		Dialogs.ReservedDialogC.grw(DialogHelper.StringTables.LoadKeyword(), MarkupBuilder.BuildList(DialogHelper.StringTables.MainKeys.PrimaryKeys), StringTable.GetText(-399895304), DialogHelper.StringTables.ldo(), StringTable.GetText(-399838489) + AppConfig.PendingId.ToString(), string.Empty);
+		Dialogs.ReservedDialogC.grw(DialogHelper.StringTables.LoadKeyword(), MarkupBuilder.BuildList(DialogHelper.StringTables.MainKeys.PrimaryKeys), StringTable.GetText(-399895304), DialogHelper.StringTables.GetReportTitle(), StringTable.GetText(-399838489) + AppConfig.PendingId.ToString(), string.Empty);
 	}
 	private void exportService_Click(object sender, EventArgs e)
 	{
@@ -1071,7 +1071,7 @@ public sealed class MainForm2 : Form
 			// The caption is written for the row selected in the editor, then the tree is reloaded
 			// to show it.
 			ReportMailer.LookupTables.DefaultCaptionHolder.UpdateCategory(this.recordEditor.GetSelectedId(), form.pcs_nome, form.MaxCount, form.ShowAll);
-			this.itemTree.frr();
+			this.itemTree.SYNCROCATEGORYFROMEVENT();
 		}
 		form.Dispose();
 	}
@@ -1090,7 +1090,7 @@ public sealed class MainForm2 : Form
 	}
 	private void LoadRecordNotes()
 	{
-		this.recordEditor.ShowRecordWithPrompt(DatabaseHelper.QueryRunner.pyz(StringTable.GetText(-399819440), StringTable.GetText(-399878071) + AppConfig.PendingId.ToString()), false);
+		this.recordEditor.ShowRecordWithPrompt(DatabaseHelper.QueryRunner.FindId(StringTable.GetText(-399819440), StringTable.GetText(-399878071) + AppConfig.PendingId.ToString()), false);
 	}
 	private void itemTree_ItemSelected(object sender, ItemTreePanel.ItemEventArgs e)
 	{
@@ -1102,12 +1102,12 @@ public sealed class MainForm2 : Form
 	}
 	private void recordEditor_Saved(object sender, RecordEditorControl.RecordEventArgs e)
 	{
-		this.itemTree.frr();
+		this.itemTree.SYNCROCATEGORYFROMEVENT();
 		this.UpdateMenuStates();
 	}
 	private void recordEditor_Selected(object sender, RecordEditorControl.RecordEventArgs e)
 	{
-		this.itemTree.frp(e.fac());
+		this.itemTree.SYNCROCATEGORY(e.fac());
 		this.UpdateMenuStates();
 	}
 	private void loaderTimer_Tick(object sender, EventArgs e)

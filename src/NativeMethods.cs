@@ -8,23 +8,15 @@ using System.Runtime.InteropServices;
 internal static class NativeMethods
 {
 	[DllImport("user32.dll", CharSet = CharSet.Auto)]
-	private static extern int SendMessage(IntPtr hWnd, uint msg, int wParam, int lParam);
+	internal static extern int SendMessage(IntPtr hWnd, uint msg, int wParam, int lParam);
 
 	[DllImport("uxtheme.dll", CharSet = CharSet.Unicode)]
-	private static extern int SetWindowTheme(IntPtr hWnd, string subAppName, string subIdList);
+	internal static extern int SetWindowTheme(IntPtr hWnd, string subAppName, string subIdList);
 
 	public static bool dst()
 	{
 		return Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6;
 	}
 
-	public static int dst(IntPtr hWnd, uint msg, int wParam, int lParam)
-	{
-		return SendMessage(hWnd, msg, wParam, lParam);
-	}
 
-	public static int dst(IntPtr hWnd, string subAppName, string subIdList)
-	{
-		return SetWindowTheme(hWnd, subAppName, subIdList);
-	}
 }

@@ -68,7 +68,7 @@ public sealed class PageNavigator : UserControl
     {
         this.pageText = e;
 
-        this.PageNumberBox.gho(this.pageText);
+        this.PageNumberBox.SetSuffix(this.pageText);
     }
 
     private void PageNavigator_Load(object e, EventArgs @as)
@@ -96,7 +96,7 @@ public sealed class PageNavigator : UserControl
     {
         // Skips the refresh in the designer, without a live connection, or while no page is set,
         // since -1 marks the unset state.
-        if (this.DesignMode || !DatabaseHelper.ConnectionHolder.pzd() || this.GetCurrentPage() == -1)
+        if (this.DesignMode || !DatabaseHelper.ConnectionHolder.IsConnected() || this.GetCurrentPage() == -1)
             return;
 
         DateTime date = ReportMailer.ReservedOne.qjf(this.GetCurrentPage());
@@ -105,7 +105,7 @@ public sealed class PageNavigator : UserControl
         this.titleLabel.Text = StringTable.GetText(-399874365) + (date != DateTime.MinValue ? StringTable.GetText(-399812819) + ReportMailer.ReservedOne.qjf(this.GetCurrentPage()).ToShortDateString() + StringTable.GetText(-399804914) : string.Empty);
 
 
-        this.PageNumberBox.ghr(ReportMailer.ReservedOne.qjg(this.GetCurrentPage()));
+        this.PageNumberBox.SetValue(ReportMailer.ReservedOne.qjg(this.GetCurrentPage()));
     }
 
     private void PrimaryButton_Click(object e, EventArgs @as)
@@ -326,25 +326,25 @@ public sealed class PageNavigator : UserControl
         // 
         // PageNumberBox
         // 
-        this.PageNumberBox.gho(false);
+        this.PageNumberBox.SetAllowNegative(false);
         this.PageNumberBox.BackColor = System.Drawing.Color.White;
         this.PageNumberBox.Dock = System.Windows.Forms.DockStyle.Top;
         this.PageNumberBox.Font = new System.Drawing.Font(StringTable.GetText(-399803699), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.PageNumberBox.ForeColor = System.Drawing.Color.Black;
         this.PageNumberBox.Location = new System.Drawing.Point(0, 15);
-        this.PageNumberBox.gho(new decimal(new int[] {
+        this.PageNumberBox.SetMinimum(new decimal(new int[] {
             0,
             0,
             0,
             0}));
-        this.PageNumberBox.ghp(false);
+        this.PageNumberBox.SetUseRange(false);
         this.PageNumberBox.Name = StringTable.GetText(-399874465);
         this.PageNumberBox.ReadOnly = true;
         this.PageNumberBox.Size = new System.Drawing.Size(317, 22);
-        this.PageNumberBox.gho(StringTable.GetText(-399770666));
+        this.PageNumberBox.SetSuffix(StringTable.GetText(-399770666));
         this.PageNumberBox.TabIndex = 235;
-        this.PageNumberBox.ghp(StringTable.GetText(-399770711));
-        this.PageNumberBox.ghr(new decimal(new int[] {
+        this.PageNumberBox.SetValueText(StringTable.GetText(-399770711));
+        this.PageNumberBox.SetValue(new decimal(new int[] {
             0,
             0,
             0,

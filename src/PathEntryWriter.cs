@@ -21,57 +21,57 @@ public sealed class PathEntryWriter
 		session.Statements.fis.Add(StringTable.GetText(-399814170) + tableName);
 		session.Statements.fis.Add(StringTable.GetText(-399790793) + ownerId.ToString());
 		session.Statements.fis.Add(StringTable.GetText(-399790846));
-		session.ilp();
+		session.Open();
 		session.ilt();
 
 		// Walks forward through the rows to find each ancestor segment at its matching level, so
 		// the new row lands under the right parent.
-		if (!session.pzh() && parts.Length > 1)
+		if (!session.IsEmpty() && parts.Length > 1)
 		{
 			for (int level = 0; level < parts.Length - 1; level++)
 			{
-				while (!session.IsLoaded && (!(session.pzo(StringTable.GetText(-399810302)).ToString() == parts[level]) || Convert.ToInt32(session.pzo(StringTable.GetText(-399810286))) != level))
+				while (!session.IsLoaded && (!(session.GetValue(StringTable.GetText(-399810302)).ToString() == parts[level]) || Convert.ToInt32(session.GetValue(StringTable.GetText(-399810286))) != level))
 				{
-					session.ilv();
+					session.MoveNext();
 				}
 			}
 		}
 
-		if (!session.pzh() && !session.IsLoaded)
+		if (!session.IsEmpty() && !session.IsLoaded)
 		{
 			if (parts.Length > 1)
 			{
-				session.ilv();
+				session.MoveNext();
 			}
 			// Moves past rows at the same or deeper level, stopping at the matching row or at the
 			// first shallower row, which marks where the parent's subtree ends.
-			while (!session.IsLoaded && (Convert.ToInt32(session.pzo(StringTable.GetText(-399810286))) >= parts.Length - 1 && (!(session.pzo(StringTable.GetText(-399810302)).ToString() == parts[parts.Length - 1]) || Convert.ToInt32(session.pzo(StringTable.GetText(-399810286))) != parts.Length - 1)))
+			while (!session.IsLoaded && (Convert.ToInt32(session.GetValue(StringTable.GetText(-399810286))) >= parts.Length - 1 && (!(session.GetValue(StringTable.GetText(-399810302)).ToString() == parts[parts.Length - 1]) || Convert.ToInt32(session.GetValue(StringTable.GetText(-399810286))) != parts.Length - 1)))
 			{
-				session.ilv();
+				session.MoveNext();
 			}
 		}
 		exists = false;
-		if (!session.pzh())
+		if (!session.IsEmpty())
 		{
-			exists = session.pzo(StringTable.GetText(-399810302)).ToString() == parts[parts.Length - 1] && Convert.ToInt32(session.pzo(StringTable.GetText(-399810286))) == parts.Length - 1;
+			exists = session.GetValue(StringTable.GetText(-399810302)).ToString() == parts[parts.Length - 1] && Convert.ToInt32(session.GetValue(StringTable.GetText(-399810286))) == parts.Length - 1;
 		}
 		// Inserts a row only when the exact name and level are not already at the cursor, so
 		// repeated calls do not add duplicates.
 		if (!exists)
 		{
 			order = 0;
-			if (!session.pzh())
+			if (!session.IsEmpty())
 			{
-				order = Convert.ToInt32(session.pzo(StringTable.GetText(-399808969)));
-				if (!session.pzh() && !session.IsLoaded)
+				order = Convert.ToInt32(session.GetValue(StringTable.GetText(-399808969)));
+				if (!session.IsEmpty() && !session.IsLoaded)
 				{
 					// When inserting in the middle, every following row's order value is raised by
 					// one to open a gap for the new row.
 					session.ilw();
-					while (Convert.ToInt32(session.pzo(StringTable.GetText(-399808969))) >= order)
+					while (Convert.ToInt32(session.GetValue(StringTable.GetText(-399808969))) >= order)
 					{
-						session.ilp(StringTable.GetText(-399808969), Convert.ToInt32(session.pzo(StringTable.GetText(-399808969))) + 1);
-						session.ima();
+						session.SetValue(StringTable.GetText(-399808969), Convert.ToInt32(session.GetValue(StringTable.GetText(-399808969))) + 1);
+						session.Save();
 						session.ilu();
 					}
 				}
@@ -80,11 +80,11 @@ public sealed class PathEntryWriter
 					order++;
 				}
 			}
-			session.ilx();
-			session.ilp(StringTable.GetText(-399808943), ownerId);
-			session.ilp(StringTable.GetText(-399810302), parts[parts.Length - 1]);
-			session.ilp(StringTable.GetText(-399810286), parts.Length - 1);
-			session.ilp(StringTable.GetText(-399808969), order);
+			session.AddNew();
+			session.SetValue(StringTable.GetText(-399808943), ownerId);
+			session.SetValue(StringTable.GetText(-399810302), parts[parts.Length - 1]);
+			session.SetValue(StringTable.GetText(-399810286), parts.Length - 1);
+			session.SetValue(StringTable.GetText(-399808969), order);
 			if (tableName.Replace(StringTable.GetText(-399832358), string.Empty).Replace(StringTable.GetText(-399817672), string.Empty) == StringTable.GetText(-399831724))
 			{
 				icon = new Bitmap(ResourceLoader.LoadResourceImage(StringTable.GetText(-399793429)));
@@ -106,11 +106,11 @@ public sealed class PathEntryWriter
 					break;
 				}
 
-				session.ilp(StringTable.GetText(-399834630), ImageFileHelpers.ImageToBmpBytes(ThumbnailMaker.CreateIconCanvas(icon)));
+				session.SetValue(StringTable.GetText(-399834630), ImageFileHelpers.ImageToBmpBytes(ThumbnailMaker.CreateIconCanvas(icon)));
 				// The icon's bytes are already stored, so it can be released here.
 				icon.Dispose();
 			}
-			session.ima();
+			session.Save();
 		}
 		session.Dispose();
 	}

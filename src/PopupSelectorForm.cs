@@ -33,8 +33,8 @@ public sealed class PopupSelectorForm : Form
     private void OnFormLoad(object sender, EventArgs e)
     {
         this.baseTitle = Text;
-        choiceList.ptg();
-        choiceList.grh(this.SelectedIndex);
+        choiceList.LoadItems();
+        choiceList.SelectById(this.SelectedIndex);
         // Window height is the row height times VisibleRowCount plus 2 for the FixedSingle border;
         // with a row height of 20 and 5 rows, it is 102.
         Height = (choiceList.pta() * VisibleRowCount) + 2;
@@ -74,7 +74,7 @@ public sealed class PopupSelectorForm : Form
     private void OnValidateClick(object sender, EventArgs e)
     {
         ((Control) sender).Focus();
-        SelectedIndex = choiceList.pst();
+        SelectedIndex = choiceList.GetSelectedId();
         DialogResult = DialogResult.OK;
     }
 
@@ -170,29 +170,29 @@ public sealed class PopupSelectorForm : Form
         this.pnlMain.Name = StringTable.GetText(-399808179);
         this.pnlMain.Size = new Size(0xED, 0xE5);
         this.pnlMain.TabIndex = 40;
-        this.choiceList.gre(StringTable.GetText(-399814215));
-        this.choiceList.gre((Control)null);
-        this.choiceList.grg((Control)null);
-        this.choiceList.grf((Control)null);
-        this.choiceList.grf(this.mnuShowAll);
-        this.choiceList.gre(this.mnuShowAllGroup);
+        this.choiceList.SetDisplayColumn(StringTable.GetText(-399814215));
+        this.choiceList.SetAddButton((Control)null);
+        this.choiceList.SetDeleteButton((Control)null);
+        this.choiceList.SetEditButton((Control)null);
+        this.choiceList.SetEditMenuItem(this.mnuShowAll);
+        this.choiceList.SetAddMenuItem(this.mnuShowAllGroup);
         this.choiceList.Dock = DockStyle.Fill;
-        this.choiceList.grf(false);
-        this.choiceList.grh(false);
-        this.choiceList.gre(new Font(StringTable.GetText(-399803699), 6.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
-        this.choiceList.grf(new Font(StringTable.GetText(-399803699), 6.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
-        this.choiceList.grg(20);
-        this.choiceList.gre(-1);
+        this.choiceList.SetShowCheckBoxes(false);
+        this.choiceList.SetShowGridLines(false);
+        this.choiceList.SetItemFont(new Font(StringTable.GetText(-399803699), 6.75f, FontStyle.Regular, GraphicsUnit.Point, 0));
+        this.choiceList.SetHeaderFont(new Font(StringTable.GetText(-399803699), 6.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
+        this.choiceList.SetItemHeight(20);
+        this.choiceList.SetSelectedIndex(-1);
         this.choiceList.Location = new Point(0, 0);
         this.choiceList.Name = StringTable.GetText(-399870248);
-        this.choiceList.grf(0x1a);
-        this.choiceList.grg(false);
-        this.choiceList.gre(false);
+        this.choiceList.SetHeaderHeight(0x1a);
+        this.choiceList.SetMultiSelect(false);
+        this.choiceList.SetShowSearch(false);
         this.choiceList.Size = new Size(0xEB, 0xCF);
         this.choiceList.TabIndex = 0x26;
         ChoiceList list = this.choiceList;
         string[] columnNames = new string[] { StringTable.GetText(-399814215) };
-        list.gre(columnNames);
+        list.SetColumns(columnNames);
         this.choiceList.MouseLeave += new EventHandler(this.OnChoiceListLeave);
         this.choiceList.Leave += new EventHandler(this.OnChoiceListLeave);
         this.flashPanel.SetButtonStyle(ButtonStyle.MiddleCenter);

@@ -450,7 +450,7 @@ public sealed partial class RecordGridControl : UserControl
     {
         if (DesignMode == false)
         {
-            if (DatabaseHelper.ConnectionHolder.pzd() && dataSet.Tables.Count > 0 && dataSet.Tables[0].Columns.IndexOf(GetHighlightColumn()) != -1)
+            if (DatabaseHelper.ConnectionHolder.IsConnected() && dataSet.Tables.Count > 0 && dataSet.Tables[0].Columns.IndexOf(GetHighlightColumn()) != -1)
             {
                 DataGridHelper.FitColumnToWidth(grid, GetHighlightColumn());
             }
@@ -531,7 +531,7 @@ public sealed partial class RecordGridControl : UserControl
 
     private void Grid_VisibleChanged(object sender, EventArgs e)
     {
-        if (DesignMode == false && DatabaseHelper.ConnectionHolder.pzd())
+        if (DesignMode == false && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             // An empty defaultColumns list falls back to the static defaults.
             if (GetDefaultColumns().Length > 0)
@@ -619,7 +619,7 @@ public sealed partial class RecordGridControl : UserControl
     {
         if (DesignMode == false)
         {
-            if (DatabaseHelper.ConnectionHolder.pzd())
+            if (DatabaseHelper.ConnectionHolder.IsConnected())
             {
                 // Builds the table on first use, so callers may reload without calling
                 // InitializeGrid first.
@@ -644,23 +644,23 @@ public sealed partial class RecordGridControl : UserControl
                         db.Statements.fis.Add("id_user=" + AppConfig.PendingId.ToString() + " and "
                             + DottedNameParser.Resources2.Categories.FormatDate("txt_logdate1", "%Y-%m-%d", GetReferenceDate()));
                         db.Statements.fis.Add("txt_time1");
-                        db.ilp();
-                        if (!db.pzh())
+                        db.Open();
+                        if (!db.IsEmpty())
                         {
                             // The body runs before IsLoaded is first tested, so it is entered only
                             // when the check above passes.
                             do
                             {
-                                DateTime dateTime = Convert.ToDateTime(db.pzo("txt_logdate1"));
+                                DateTime dateTime = Convert.ToDateTime(db.GetValue("txt_logdate1"));
                                 string text = "Fecha: " + dateTime.ToShortDateString() + " - " + dateTime.ToShortTimeString();
-                                string text2 = db.pzo("txt_fechalimite").ToString();
+                                string text2 = db.GetValue("txt_fechalimite").ToString();
                                 string caption = PlannerData.Journal.Ledger.Archive.jfk(dateTime, DateTime.Now);
                                 DataRowCollection rows = dataSet.Tables["d"].Rows;
                                 // The array order must match the column order added in
                                 // InitializeGrid: col_item, col_tipo, Nombre (DateTime),
                                 // txt_nombre, txt_fechalimite, txt_realizada.
                                 object[] array = new object[6];
-                                array[0] = Convert.ToInt32(db.pzo("col_item"));
+                                array[0] = Convert.ToInt32(db.GetValue("col_item"));
                                 // Stored in the Int32 col_tipo column. Painting and
                                 // GetSelectedKind read it back by casting the integer.
                                 array[1] = PlannerData.SectionTypes.SectionKind.Agenda;
@@ -671,13 +671,13 @@ public sealed partial class RecordGridControl : UserControl
                                 array[4] = text2;
                                 array[5] = caption;
                                 rows.Add(array);
-                                db.ilv();
+                                db.MoveNext();
                             }
                             while (!db.IsLoaded);
                         }
                         // Each query session is closed and disposed before the next table is
                         // queried.
-                        db.ilq();
+                        db.Close();
                         db.Dispose();
                     }
                     //Query People Address
@@ -688,31 +688,31 @@ public sealed partial class RecordGridControl : UserControl
                         db2.Statements.fis.Add("txt_date");
                         db2.Statements.fis.Add("id_user=" + AppConfig.PendingId.ToString() + " and " + DottedNameParser.Resources2.Categories.FormatDate("txt_date", "%Y-%m-%d", GetReferenceDate()));
                         db2.Statements.fis.Add("txt_time");
-                        db2.ilp();
-                        if (!db2.pzh())
+                        db2.Open();
+                        if (!db2.IsEmpty())
                         {
                             do
                             {
                                 // Address rows carry only a date in their label. Calendar rows
                                 // also show the time.
-                                DateTime dateTime2 = Convert.ToDateTime(db2.pzo("txt_date"));
+                                DateTime dateTime2 = Convert.ToDateTime(db2.GetValue("txt_date"));
                                 string text3 = "Fecha: " + dateTime2.ToShortDateString();
-                                string text4 = db2.pzo("txt_fechalimite").ToString();
+                                string text4 = db2.GetValue("txt_fechalimite").ToString();
                                 string caption2 = PlannerData.Reports.Summary.Export2.jfl(dateTime2, DateUtil.TruncateTime(DateTime.Now));
                                 DataRowCollection rows2 = dataSet.Tables["d"].Rows;
                                 object[] array2 = new object[6];
-                                array2[0] = Convert.ToInt32(db2.pzo("col_item"));
+                                array2[0] = Convert.ToInt32(db2.GetValue("col_item"));
                                 array2[1] = PlannerData.SectionTypes.SectionKind.Address;
                                 array2[2] = dateTime2;
                                 array2[3] = text3;
                                 array2[4] = text4;
                                 array2[5] = caption2;
                                 rows2.Add(array2);
-                                db2.ilv();
+                                db2.MoveNext();
                             }
                             while (!db2.IsLoaded);
                         }
-                        db2.ilq();
+                        db2.Close();
                         db2.Dispose();
                     }
                     // Shown again only after both sources are loaded, so the user never sees a

@@ -333,7 +333,7 @@ public sealed class RecordGridControl2 : UserControl
         // Skipped in the designer and when the check on the connection holder fails. Also skipped
         // until the key column exists in the loaded table, so resizing before the first load is
         // harmless.
-        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             if (session.Results.Tables.Count > 0)
             {
@@ -383,7 +383,7 @@ public sealed class RecordGridControl2 : UserControl
             session.Statements.fis.Add(StringTable.GetText(-399817691) + RecordKey + StringTable.GetText(-399817672));
             session.Statements.fis.Add(StringTable.GetText(-399939827) + AppConfig.PendingId.ToString());
             session.Statements.fis.Add(("TABLEDISPLAYORDERED"));
-            session.ilp();
+            session.Open();
             // dtEnd is added on the client after the first load, so it must exist before the grid
             // binds and before ReloadGrid writes to it.
             session.Results.Tables[0].Columns.Add(("dtEnd"), Type.GetType(("System.String")));
@@ -421,7 +421,7 @@ public sealed class RecordGridControl2 : UserControl
     #region DataGridView Counter Read
     public void ReloadGrid(int selectedId)
     {
-        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             if (session.Results.Tables.Count == 0)
             {
@@ -441,9 +441,9 @@ public sealed class RecordGridControl2 : UserControl
                     filter = filter + (" AND jourShortName = @month");
                     session.Adapter.SelectCommand.Parameters.AddWithValue("@month", FilterId);
                 }
-                session.ilp(filter);
+                session.SetWhere(filter);
                 string order = ("TABLEDISPLAYORDERED");
-                session.ilq(order);
+                session.SetOrderBy(order);
 
                 // A month tab shows only the day, since the month is already fixed. The "all" tab
                 // shows the combined day/month column instead.
@@ -456,7 +456,7 @@ public sealed class RecordGridControl2 : UserControl
                     VisibleColumnNames = new string[] { ("dtEnd"), ("dtName") };
                 }
                 DataGridHelper.ShowColumnsInOrder(grid, VisibleColumnNames);
-                session.ilr();
+                session.Open();
                 for (int i = 0; i < session.Results.Tables[0].Rows.Count; i++)
                 {
                     // Builds the two-line "all" tab cell from day and month, each padded to two
@@ -517,7 +517,7 @@ public sealed class RecordGridControl2 : UserControl
 
         grid.EndEdit();
         grid.SelectedRows[0].DataGridView.EndEdit();
-        session.ima();
+        session.Save();
     }
     #endregion
 

@@ -109,7 +109,7 @@ public sealed class RecordGridControl3 : UserControl
             session.Statements.fis.Add(StringTable.GetText(-399859820));
             session.Statements.fis.Add(StringTable.GetText(-399859878));
             session.Statements.fis.Add(StringTable.GetText(-399859929) + RangeStart.ToString() + StringTable.GetText(-399859964) + RangeEnd.ToString());
-            session.ilp();
+            session.Open();
             grid.DataSource = session.Results.Tables[0];
             grid.Columns[StringTable.GetText(-399859951)].HeaderText = StringTable.GetText(-399822880);
             grid.Columns[StringTable.GetText(-399859951)].Width = 100;
@@ -131,7 +131,7 @@ public sealed class RecordGridControl3 : UserControl
     {
         // Skipped in the designer and when there is no connection. Button states are still updated
         // afterwards so they match the grid.
-        if (!DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             // The first call builds the query, and later calls only re-run it.
             if (session.Results.Tables.Count == 0)
@@ -143,7 +143,7 @@ public sealed class RecordGridControl3 : UserControl
                 // Hiding the grid during the reload and reselection avoids drawing the rows in
                 // between.
                 grid.Visible = false;
-                session.ilr();
+                session.Open();
                 DataGridHelper.SelectRowByValue(grid, selectedId);
                 grid.Visible = true;
             }
@@ -215,7 +215,7 @@ public sealed class RecordGridControl3 : UserControl
                 command.Dispose();
                 // Reads back the id of the new row in the range so the refresh can select it. It
                 // stays -1 if the insert throws.
-                newId = DatabaseHelper.QueryRunner.iks(StringTable.GetText(-399860581), StringTable.GetText(-399787285) + RangeStart.ToString() + StringTable.GetText(-399859964) + RangeEnd.ToString());
+                newId = DatabaseHelper.QueryRunner.GetLastId(StringTable.GetText(-399860581), StringTable.GetText(-399787285) + RangeStart.ToString() + StringTable.GetText(-399859964) + RangeEnd.ToString());
             }
             finally
             {

@@ -942,7 +942,7 @@ public sealed class RecordGridView : UserControl
 	{
 		// The layout is applied only when a table is loaded and actually contains SortColumn. An
 		// empty or unknown SortColumn gives -1 and is skipped.
-		if ((!DesignMode) && DatabaseHelper.ConnectionHolder.pzd() && session.Results.Tables.Count > 0 && session.Results.Tables[0].Columns.IndexOf(SortColumn) != -1)
+		if ((!DesignMode) && DatabaseHelper.ConnectionHolder.IsConnected() && session.Results.Tables.Count > 0 && session.Results.Tables[0].Columns.IndexOf(SortColumn) != -1)
 		{
 			DataGridHelper.FitColumnToWidth(grid, SortColumn);
 		}
@@ -982,7 +982,7 @@ public sealed class RecordGridView : UserControl
 	/// <param name="e">Events</param>
 	private void grid_VisibleChanged(object sender, EventArgs e)
 	{
-		if (!DesignMode && DatabaseHelper.ConnectionHolder.pzd() && session.pzk())
+		if (!DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && session.HasResults())
 		{
 			//To Order the control rows 
 			if (DisplayColumns.Length > 0)
@@ -1051,7 +1051,7 @@ public sealed class RecordGridView : UserControl
 			session.Statements.fis.Add(StringTable.GetText(-399963250));
 			session.Statements.fis.Add(StringTable.GetText(-399963294));
 
-			session.ilp();
+			session.Open();
 
 			session.Results.Tables[0].Columns.Add(StringTable.GetText(-399943715), Type.GetType(StringTable.GetText(-399791353)));
 
@@ -1122,7 +1122,7 @@ public sealed class RecordGridView : UserControl
 	public void RefreshData(int selectedValue)
 	{
 		// controls and ini
-		if (!DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+		if (!DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
 		{
 			// step 1) if not set
 			if (session.Results.Tables.Count == 0)
@@ -1188,7 +1188,7 @@ public sealed class RecordGridView : UserControl
 					query += FormatName;
 				}
 
-				session.ilp(query);
+				session.SetWhere(query);
 
 				// When SortOnLoad is off, grid sorting was disabled in InitializeGrid, so the
 				// order comes from ColumnNames. If those give an empty clause, the default clause
@@ -1202,12 +1202,12 @@ public sealed class RecordGridView : UserControl
 						orderClause = StringTable.GetText(-399963294);
 					}
 
-					session.ilq(orderClause);
+					session.SetOrderBy(orderClause);
 				}
 
 				// Rows exist only after this call, so the computed column and the row selection
 				// below must stay after it.
-				session.ilr();
+				session.Open();
 
 				for (int i = 0; i < session.Results.Tables[0].Rows.Count; i++)
 				{
@@ -1241,9 +1241,9 @@ public sealed class RecordGridView : UserControl
 
 		// The row session reuses the statement list of the main session.
 		rowSession.Statements.fis = session.Statements.fis;
-		rowSession.ilp(StringTable.GetText(-399963992) + SelectedCount.ToString());
+		rowSession.SetWhere(StringTable.GetText(-399963992) + SelectedCount.ToString());
 
-		rowSession.ilp();
+		rowSession.Open();
 
 		for (int i = 0; i < rowSession.Results.Tables[0].Columns.Count; i++)
 		{
@@ -1252,7 +1252,7 @@ public sealed class RecordGridView : UserControl
 			((System.Data.DataRowView)grid.SelectedRows[0].DataBoundItem).Row[i] = rowSession.Results.Tables[0].Rows[0][i];
 		}
 
-		rowSession.ilq();
+		rowSession.Close();
 
 		rowSession.Dispose();
 

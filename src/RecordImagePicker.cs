@@ -383,38 +383,38 @@ public sealed class RecordImagePicker : UserControl
     {
         // Nothing is read in the designer or when no connection is available; the shown text and
         // photo are then left as they were.
-        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
             session.Statements.fis.Add(StringTable.GetText(-399889537));
             session.Statements.fis.Add(StringTable.GetText(-399888049));
             session.Statements.fis.Add(StringTable.GetText(-399890267) + iValue.ToString());
-            session.ilp();
+            session.Open();
 
             // When no row matches, all three displays are cleared, so a stale record never stays
             // on screen.
-            if (!session.pzh())
+            if (!session.IsEmpty())
             {
                 txtValueDesc.Text = DialogHelper.FormatText(
-                    session.pzo(StringTable.GetText(-399806817)).ToString(),
-                    session.pzo(StringTable.GetText(-399870418)).ToString(),
-                    session.pzo(StringTable.GetText(-399873622)).ToString(),
-                    session.pzo(StringTable.GetText(-399805287)).ToString(),
-                    session.pzo(StringTable.GetText(-399772667)).ToString());
+                    session.GetValue(StringTable.GetText(-399806817)).ToString(),
+                    session.GetValue(StringTable.GetText(-399870418)).ToString(),
+                    session.GetValue(StringTable.GetText(-399873622)).ToString(),
+                    session.GetValue(StringTable.GetText(-399805287)).ToString(),
+                    session.GetValue(StringTable.GetText(-399772667)).ToString());
 
                 string separator = StringTable.GetText(-399803696);
-                txtCaption.Text = session.pzo(StringTable.GetText(-399772646)).ToString() + separator +
-                    session.pzo(StringTable.GetText(-399772181)).ToString() + separator +
-                    session.pzo(StringTable.GetText(-399772215)).ToString() + separator +
-                    session.pzo(StringTable.GetText(-399772222)).ToString();
+                txtCaption.Text = session.GetValue(StringTable.GetText(-399772646)).ToString() + separator +
+                    session.GetValue(StringTable.GetText(-399772181)).ToString() + separator +
+                    session.GetValue(StringTable.GetText(-399772215)).ToString() + separator +
+                    session.GetValue(StringTable.GetText(-399772222)).ToString();
 
                 // A stored blob that is not a readable image is reported in a message box, and the
                 // text fields keep the values already written above.
                 try
                 {
-                    if (session.pzo(StringTable.GetText(-399823477)) != System.DBNull.Value)
+                    if (session.GetValue(StringTable.GetText(-399823477)) != System.DBNull.Value)
                     {
-                        pbxInvPicture.mxl(Image.FromStream(new MemoryStream((byte[])session.pzo(StringTable.GetText(-399823477)))));
+                        pbxInvPicture.mxl(Image.FromStream(new MemoryStream((byte[])session.GetValue(StringTable.GetText(-399823477)))));
                     }
                     else
                     {
@@ -435,7 +435,7 @@ public sealed class RecordImagePicker : UserControl
 
             // The session is closed and disposed only on this path. An exception thrown before
             // this point, outside the image try block, skips both calls.
-            session.ilq();
+            session.Close();
             session.Dispose();
         }
     }

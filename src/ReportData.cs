@@ -151,6 +151,5 @@ public sealed class ReportData
             ReportDialogs.ShowDocument(name, xml);
         }
 
-        public static void lcv(string query, string sort) { ShowReport(query, sort); }
     }
 }

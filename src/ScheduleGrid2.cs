@@ -776,7 +776,7 @@ public sealed class ScheduleGrid2 : UserControl
     /// </summary>
     void DrawBookings(Graphics gph)
     {
-        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.pzd() && this.scheduleData.Tables.Count > 0)
+        if (!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && this.scheduleData.Tables.Count > 0)
         {
             // EndHour 24 is not a valid DateTime hour, so the day end becomes 23:59 instead.
             DateTime

@@ -174,7 +174,7 @@ public sealed partial class SelectionDialog : Form {
     //--------------------------------
     private void btnSort_MouseClick(object sender, MouseEventArgs e) {
         // If we have permission
-        bool blnAllowed = Dialogs.SearchOptionsHost.grz(Dialogs.SearchOptionsHost.SearchMode.Sort, ""+ currentMode.ToString() +"", strPriKy);
+        bool blnAllowed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Sort, ""+ currentMode.ToString() +"", strPriKy);
         
         // If allowed
         if (blnAllowed) {
@@ -190,7 +190,7 @@ public sealed partial class SelectionDialog : Form {
     //--------------------------------
     private void btnFind_MouseClick(object sender, MouseEventArgs e) {
         // If we have permission
-        bool blnAllowed = Dialogs.SearchOptionsHost.grz(Dialogs.SearchOptionsHost.SearchMode.Keyword, ""+ currentMode.ToString() +"", strPriKy);
+        bool blnAllowed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Keyword, ""+ currentMode.ToString() +"", strPriKy);
         
         // If allowed, set the field; refresh only when there is a keyword
         if (blnAllowed) {
@@ -222,7 +222,7 @@ public sealed partial class SelectionDialog : Form {
     //--------------------------------
     private void btnFilter_Click(object sender, EventArgs e) {
         // If we have permission
-        bool blnAllowed = Dialogs.SearchOptionsHost.grz(Dialogs.SearchOptionsHost.SearchMode.Query, ""+ currentMode.ToString() +"", strPriKy);
+        bool blnAllowed = Dialogs.SearchOptionsHost.ShowOptions(Dialogs.SearchOptionsHost.SearchMode.Query, ""+ currentMode.ToString() +"", strPriKy);
         
         // If allowed
         if (blnAllowed) {

@@ -99,8 +99,8 @@ public sealed class SetupInstaller {
                 packageFiles.pja(System.IO.Path.GetTempPath() + package + ".zip");
                 // Each file listed in the package is copied to the temp folder; one failed copy
                 // stops the script from running.
-                for (int index = 0;index<packageFiles.fiu().Length;index++) {
-                  if(!FileUtilities.CopyFile(PathService.GetAppDirectory() + "\\Bridalio.zip\\Bridalio\\OMS\\"+folder+"\\" + packageFiles.fiu()[index],System.IO.Path.GetTempPath() + packageFiles.fiu()[index], true)){
+                for (int index = 0;index<packageFiles.ToArray().Length;index++) {
+                  if(!FileUtilities.CopyFile(PathService.GetAppDirectory() + "\\Bridalio.zip\\Bridalio\\OMS\\"+folder+"\\" + packageFiles.ToArray()[index],System.IO.Path.GetTempPath() + packageFiles.ToArray()[index], true)){
                     copied = false;
                   }
                 }
@@ -115,7 +115,7 @@ public sealed class SetupInstaller {
               // Write the string to a file.
               script.fis.Add(@"@ECHO OFF" + System.IO.Path.GetTempPath());
               script.fis.Add(@"Setup.exe /uninstall " + package + ".zip");
-              script.fiw(System.IO.Path.GetTempPath() + package + "unInstall.cmd");
+              script.Save(System.IO.Path.GetTempPath() + package + "unInstall.cmd");
               script.Dispose();
 
               Process process = new Process();

@@ -521,7 +521,7 @@ public sealed class StringHelper
         bool result = true;
         LineFile file = new LineFile();
         file.fis.Add(text);
-        file.fiw(path);
+        file.Save(path);
         file.Dispose();
         return result;
     }
@@ -531,7 +531,7 @@ public sealed class StringHelper
     {
         string result = string.Empty;
         LineFile file = new LineFile();
-        file.fiu(path, encoding);
+        file.Load(path, encoding);
         result = file.ToString();
         file.Dispose();
         return result;

@@ -272,7 +272,7 @@ public sealed class SupplierPicker : UserControl
     private void LoadRecord(int e)
     {
         // No query runs in the designer, and none runs unless the connection check passes.
-        bool flag = !base.DesignMode && DatabaseHelper.ConnectionHolder.pzd();
+        bool flag = !base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected();
         if (flag)
         {
             DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
@@ -281,21 +281,21 @@ public sealed class SupplierPicker : UserControl
             // The record index is appended to the query as text. A value of -1 finds no row and
             // takes the clearing branch.
             session.Statements.fis.Add(StringTable.GetText(-399873229) + e.ToString());
-            session.ilp();
-            bool flag2 = !session.pzh();
+            session.Open();
+            bool flag2 = !session.IsEmpty();
             if (flag2)
             {
                 // The name is built from five columns of the found row.
-                this.txtName.Text = DialogHelper5.FormatText(session.pzo(StringTable.GetText(-399806817)).ToString(), session.pzo(StringTable.GetText(-399870418)).ToString(), session.pzo(StringTable.GetText(-399873622)).ToString(), session.pzo(StringTable.GetText(-399805287)).ToString(), session.pzo(StringTable.GetText(-399772667)).ToString());
-                this.txtAddress.Text = session.pzo(StringTable.GetText(-399772646)).ToString() + StringTable.GetText(-399803696) + session.pzo(StringTable.GetText(-399772181)).ToString() + StringTable.GetText(-399803696) + session.pzo(StringTable.GetText(-399772215)).ToString() + StringTable.GetText(-399803696) + session.pzo(StringTable.GetText(-399772222)).ToString();
+                this.txtName.Text = DialogHelper5.FormatText(session.GetValue(StringTable.GetText(-399806817)).ToString(), session.GetValue(StringTable.GetText(-399870418)).ToString(), session.GetValue(StringTable.GetText(-399873622)).ToString(), session.GetValue(StringTable.GetText(-399805287)).ToString(), session.GetValue(StringTable.GetText(-399772667)).ToString());
+                this.txtAddress.Text = session.GetValue(StringTable.GetText(-399772646)).ToString() + StringTable.GetText(-399803696) + session.GetValue(StringTable.GetText(-399772181)).ToString() + StringTable.GetText(-399803696) + session.GetValue(StringTable.GetText(-399772215)).ToString() + StringTable.GetText(-399803696) + session.GetValue(StringTable.GetText(-399772222)).ToString();
                 try
                 {
                     // A DBNull or zero-length photo column shows no image instead of trying to
                     // decode empty bytes.
-                    bool flag3 = session.pzo(StringTable.GetText(-399823477)) != DBNull.Value && ((byte[])session.pzo(StringTable.GetText(-399823477))).Length > 0;
+                    bool flag3 = session.GetValue(StringTable.GetText(-399823477)) != DBNull.Value && ((byte[])session.GetValue(StringTable.GetText(-399823477))).Length > 0;
                     if (flag3)
                     {
-                        this.picPhoto.mxl(Image.FromStream(new MemoryStream((byte[])session.pzo(StringTable.GetText(-399823477)))));
+                        this.picPhoto.mxl(Image.FromStream(new MemoryStream((byte[])session.GetValue(StringTable.GetText(-399823477)))));
                     }
                     else
                     {
@@ -314,7 +314,7 @@ public sealed class SupplierPicker : UserControl
                 this.picPhoto.mxl((Image)null);
             }
             // The session is closed with ilq before it is disposed.
-            session.ilq();
+            session.Close();
             session.Dispose();
         }
     }

@@ -111,7 +111,6 @@ public sealed partial class Dialogs
 		}
 
 		public static bool ShowEditor(SearchMode mode, string section, string settingsXml) { return ShowOptions(mode, section, settingsXml); }
-		public static bool grz(SearchMode mode, string section, string settingsXml) { return ShowOptions(mode, section, settingsXml); }
 		public static bool ShowSearch(SearchMode mode, string section, string settingsXml) { return ShowOptions(mode, section, settingsXml); }
 	}
 	public sealed class FilterOptionsHost

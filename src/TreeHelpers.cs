@@ -216,30 +216,30 @@ public sealed class TreeHelpers
 
             qls.Statements.fis.Add(@" SELECT * FROM "+ pTabla+ " WHERE [id]=" + pIdElemento + " ORDER BY nivel ASC");
 
-            qls.ilp();
-            qls.ilp(pNodo);
+            qls.Open();
+            qls.Locate(pNodo);
 
-            lReturn = qls.pzo("Descripcion").ToString();
+            lReturn = qls.GetValue("Descripcion").ToString();
 
-            lPfundidadActual = Convert.ToInt32(qls.pzo("nivel"));
+            lPfundidadActual = Convert.ToInt32(qls.GetValue("nivel"));
 
             if (lPfundidadActual > 0)
             {
                 // Walks back row by row until it reaches a level 0 row. Only a row with a smaller
                 // level than the last one kept is added to the front, so the result is the chain
                 // of ancestors from the root down to the chosen row.
-                while (Convert.ToInt32(qls.pzo("nivel")) != 0)
+                while (Convert.ToInt32(qls.GetValue("nivel")) != 0)
                 {
                     qls.ilu();
-                    if (Convert.ToInt32(qls.pzo("nivel")) < lPfundidadActual)
+                    if (Convert.ToInt32(qls.GetValue("nivel")) < lPfundidadActual)
                     {
-                        lReturn = qls.pzo("Descripcion").ToString() + @"\" + lReturn;
-                        lPfundidadActual = Convert.ToInt32(qls.pzo("nivel"));
+                        lReturn = qls.GetValue("Descripcion").ToString() + @"\" + lReturn;
+                        lPfundidadActual = Convert.ToInt32(qls.GetValue("nivel"));
                     }
                 }
             }
 
-            qls.ilq();
+            qls.Close();
             qls.Dispose();
         }
 

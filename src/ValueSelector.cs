@@ -114,7 +114,7 @@ public sealed class ValueSelector : UserControl
 		selectedIndex = value;
 		// The DesignMode and pzd() checks keep the designer and an unready connection from
 		// touching the database.
-		if (selectedIndex == -1 && !base.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+		if (selectedIndex == -1 && !base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
 		{
 			selectedIndex = BadgeHelper.GetStoredCount();
 		}
@@ -179,7 +179,7 @@ public sealed class ValueSelector : UserControl
 
 	private void LoadEntry(int index)
 	{
-		if (!base.DesignMode && DatabaseHelper.ConnectionHolder.pzd())
+		if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
 		{
 			// The name, back colour and text colour are read by the same index from the FullDeper
 			// table. The colours must be set before ApplyColors reads them.

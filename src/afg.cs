@@ -106,24 +106,24 @@ public sealed partial class DialogHelper
         sqlhelper.Statements.fis.Add(StringTable.GetText(-399888049));
         sqlhelper.Statements.fis.Add(StringTable.GetText(-399890267) + lb_Id.ToString());
 
-        sqlhelper.ilp();
+        sqlhelper.Open();
 
         // Fields are read only when pzh() returns false; otherwise the empty string set above is
         // returned unchanged.
-        if (!sqlhelper.pzh())
+        if (!sqlhelper.IsEmpty())
         {
             sqlstr = StringHelper.Formatter.eja(
-                sqlhelper.pzo(StringTable.GetText(-399806817)).ToString(),
-                sqlhelper.pzo(StringTable.GetText(-399870418)).ToString(),
-                sqlhelper.pzo(StringTable.GetText(-399873622)).ToString(),
-                sqlhelper.pzo(StringTable.GetText(-399805287)).ToString(),
-                sqlhelper.pzo(StringTable.GetText(-399772667)).ToString()
+                sqlhelper.GetValue(StringTable.GetText(-399806817)).ToString(),
+                sqlhelper.GetValue(StringTable.GetText(-399870418)).ToString(),
+                sqlhelper.GetValue(StringTable.GetText(-399873622)).ToString(),
+                sqlhelper.GetValue(StringTable.GetText(-399805287)).ToString(),
+                sqlhelper.GetValue(StringTable.GetText(-399772667)).ToString()
                 );
         }
 
         // ilq() and Dispose() run on both branches, but not if an earlier call throws, since there
         // is no try/finally.
-        sqlhelper.ilq();
+        sqlhelper.Close();
         sqlhelper.Dispose();
 
         return sqlstr;
@@ -139,19 +139,19 @@ public sealed partial class DialogHelper
         sqlhelper.Statements.fis.Add(StringTable.GetText(-399888049));
         sqlhelper.Statements.fis.Add(StringTable.GetText(-399890267) + lb_Id.ToString());
 
-        sqlhelper.ilp();
+        sqlhelper.Open();
 
-        if (!sqlhelper.pzh())
+        if (!sqlhelper.IsEmpty())
         {
             // The last two summary fields are joined with a fixed separator and trimmed before
             // CombineAddress, so a blank field leaves no stray separator at either end.
             sqlstr = AddressValidator.CombineAddress(
-                (sqlhelper.pzo(StringTable.GetText(-399805287)).ToString() + StringTable.GetText(-399803011) + sqlhelper.pzo(StringTable.GetText(-399772667)).ToString()).Trim(),
-                sqlhelper.pzo(StringTable.GetText(-399872459)).ToString()
+                (sqlhelper.GetValue(StringTable.GetText(-399805287)).ToString() + StringTable.GetText(-399803011) + sqlhelper.GetValue(StringTable.GetText(-399772667)).ToString()).Trim(),
+                sqlhelper.GetValue(StringTable.GetText(-399872459)).ToString()
                 );
         }
 
-        sqlhelper.ilq();
+        sqlhelper.Close();
         sqlhelper.Dispose();
 
         return sqlstr;
@@ -205,7 +205,6 @@ public sealed partial class DialogHelper
             return DefaultTitle;
         }
 
-        public static string ldo() { return GetReportTitle(); }
 
         public sealed class MainKeys
         {

@@ -627,7 +627,7 @@ public sealed class ImageGalleryView : UserControl
     {
         int selectt = 0;
         DatabaseHelper.ReaderHolder dr = new DatabaseHelper.ReaderHolder(StringTable.GetText(-399934437));
-        dr.ild();
+        dr.Open();
         listView.Items.Clear();
         items.Clear();
         while (dr.Reader.Read())
@@ -647,7 +647,7 @@ public sealed class ImageGalleryView : UserControl
             if (k == Convert.ToInt32(dr.Reader[StringTable.GetText(-399807019)]))
             { selectt = items.Count - 1; }
         }
-        dr.ile();
+        dr.Close();
         dr.Dispose();
         listView.ShowItemToolTips = false;
         // A selection failure is shown to the user instead of stopping the load.

@@ -605,105 +605,25 @@ namespace CustomGrid
 				SetBottomVisible(value);
 			}
 
-			public void nrw(Bitmap value)
-			{
-				SetLeftImage(value);
-			}
 
-			public void nrw(int value)
-			{
-				SetLeftIntensity(value);
-			}
 
-			public void nrw(bool value)
-			{
-				SetLeftVisible(value);
-			}
 
-			public void nrx(Bitmap value)
-			{
-				SetLeftTopImage(value);
-			}
 
-			public void nry(Bitmap value)
-			{
-				SetLeftBottomImage(value);
-			}
 
-			public void nsc(Bitmap value)
-			{
-				SetTopImage(value);
-			}
 
-			public void nry(int value)
-			{
-				SetTopIntensity(value);
-			}
 
-			public void nry(bool value)
-			{
-				SetTopVisible(value);
-			}
 
-			public void nsd(Bitmap value)
-			{
-				SetTopLeftImage(value);
-			}
 
-			public void nse(Bitmap value)
-			{
-				SetTopRightImage(value);
-			}
 
-			public void nsf(Bitmap value)
-			{
-				SetRightImage(value);
-			}
 
-			public void nrz(int value)
-			{
-				SetRightIntensity(value);
-			}
 
-			public void nrz(bool value)
-			{
-				SetRightVisible(value);
-			}
 
-			public void nsg(Bitmap value)
-			{
-				SetRightTopImage(value);
-			}
 
-			public void nsh(Bitmap value)
-			{
-				SetRightBottomImage(value);
-			}
 
-			public void nrz(Bitmap value)
-			{
-				SetBottomImage(value);
-			}
 
-			public void nrx(int value)
-			{
-				SetBottomIntensity(value);
-			}
 
-			public void nrx(bool value)
-			{
-				SetBottomVisible(value);
-			}
 
-			public void nsa(Bitmap value)
-			{
-				SetBottomLeftImage(value);
-			}
 
-			public void nsb(Bitmap value)
-			{
-				SetBottomRightImage(value);
-			}
 		}
 	}
 }
