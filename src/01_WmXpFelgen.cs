@@ -362,17 +362,17 @@ public sealed partial class ArchiveDialogs
             if (!ModifClients)
             {
                frmProgress.Text = "Realizando copias de seguridad...";
-               frmProgress.jfy.Visible = true;
-               frmProgress.jfu.Visible = true;
-               frmProgress.jfv.Visible = false;
-               frmProgress.jfz.Visible = true;
-               frmProgress.jga.Visible = false;
-               frmProgress.jft.Visible = false;
-               frmProgress.jfw.Visible = true;
-               frmProgress.jfx.Visible = false;
-               frmProgress.jfr.Minimum = 0;
-               frmProgress.jfr.Maximum = inGPath.Length;
-               frmProgress.jfr.Value = 0;
+               frmProgress.titleLabel.Visible = true;
+               frmProgress.messageLabel.Visible = true;
+               frmProgress.detailLabel.Visible = false;
+               frmProgress.totalPanel.Visible = true;
+               frmProgress.leftButton.Visible = false;
+               frmProgress.filePanel.Visible = false;
+               frmProgress.fileNameLabel.Visible = true;
+               frmProgress.rightButton.Visible = false;
+               frmProgress.totalProgressBar.Minimum = 0;
+               frmProgress.totalProgressBar.Maximum = inGPath.Length;
+               frmProgress.totalProgressBar.Value = 0;
                frmProgress.Show();
                frmProgress.Refresh();
             }
@@ -391,8 +391,8 @@ public sealed partial class ArchiveDialogs
                if(!ModifClients)
                {
                   // The value is capped at Maximum, so a longer list than expected cannot throw.
-                  if (frmProgress.jfr.Value < frmProgress.jfr.Maximum)
-                     frmProgress.jfr.Value = frmProgress.jfr.Value + 1;
+                  if (frmProgress.totalProgressBar.Value < frmProgress.totalProgressBar.Maximum)
+                     frmProgress.totalProgressBar.Value = frmProgress.totalProgressBar.Value + 1;
                }
                System.Windows.Forms.Application.DoEvents();
             }
@@ -474,17 +474,17 @@ public sealed partial class ArchiveDialogs
             string[] inPath = CollectFiles(AppPaths.GetBasePath(), true);
             ProgressForm frmProgress = new ProgressForm();
             frmProgress.Text = "Realizando copia de seguridad...";
-            frmProgress.jfy.Visible = true;
-            frmProgress.jfu.Visible = true;
-            frmProgress.jfv.Visible = false;
-            frmProgress.jfz.Visible = true;
-            frmProgress.jga.Visible = false;
-            frmProgress.jft.Visible = false;
-            frmProgress.jfw.Visible = true;
-            frmProgress.jfx.Visible = false;
-            frmProgress.jfr.Minimum = 0;
-            frmProgress.jfr.Maximum = inPath.Length;
-            frmProgress.jfr.Value = 0;
+            frmProgress.titleLabel.Visible = true;
+            frmProgress.messageLabel.Visible = true;
+            frmProgress.detailLabel.Visible = false;
+            frmProgress.totalPanel.Visible = true;
+            frmProgress.leftButton.Visible = false;
+            frmProgress.filePanel.Visible = false;
+            frmProgress.fileNameLabel.Visible = true;
+            frmProgress.rightButton.Visible = false;
+            frmProgress.totalProgressBar.Minimum = 0;
+            frmProgress.totalProgressBar.Maximum = inPath.Length;
+            frmProgress.totalProgressBar.Value = 0;
             frmProgress.Show();
             frmProgress.Refresh();
 
@@ -504,9 +504,9 @@ public sealed partial class ArchiveDialogs
             // later files are copied to the same folder.
             foreach (string inGoticaRes in inPath)
             {
-               if (frmProgress.jfr.Value < frmProgress.jfr.Maximum)
-                  frmProgress.jfr.Value = frmProgress.jfr.Value + 1;
-               frmProgress.jfw.Text = "Copiando Documento: " + Path.GetFileName(inGoticaRes);
+               if (frmProgress.totalProgressBar.Value < frmProgress.totalProgressBar.Maximum)
+                  frmProgress.totalProgressBar.Value = frmProgress.totalProgressBar.Value + 1;
+               frmProgress.fileNameLabel.Text = "Copiando Documento: " + Path.GetFileName(inGoticaRes);
                System.Windows.Forms.Application.DoEvents();
                if (Path.GetExtension(inGoticaRes).ToUpper() == ".EXE")
                   sDFilesSrv = AppPaths.GetRootPath() + @"\@tmp\";
@@ -555,16 +555,16 @@ public sealed partial class ArchiveDialogs
                   string[] inGoticaRes = CollectFiles(AppPaths.GetRootPath() + @"\@tmp\", false);
 
                   frmProgress.Text = "Cargando Información";
-                  frmProgress.jfr.Minimum = 0;
-                  frmProgress.jfr.Maximum = inGoticaRes.Length;
-                  frmProgress.jfr.Value = 0;
+                  frmProgress.totalProgressBar.Minimum = 0;
+                  frmProgress.totalProgressBar.Maximum = inGoticaRes.Length;
+                  frmProgress.totalProgressBar.Value = 0;
                   frmProgress.Show();
 
                   foreach (string inGChar in inGoticaRes)
                   {
-                     if (frmProgress.jfr.Value < frmProgress.jfr.Maximum)
-                        frmProgress.jfr.Value = frmProgress.jfr.Value + 1;
-                     frmProgress.jfw.Text = "Copiando Documento: " + Path.GetFileName(inGChar);
+                     if (frmProgress.totalProgressBar.Value < frmProgress.totalProgressBar.Maximum)
+                        frmProgress.totalProgressBar.Value = frmProgress.totalProgressBar.Value + 1;
+                     frmProgress.fileNameLabel.Text = "Copiando Documento: " + Path.GetFileName(inGChar);
 
                      System.Windows.Forms.Application.DoEvents();
 

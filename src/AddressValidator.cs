@@ -40,7 +40,7 @@ public sealed class AddressValidator
     /// </summary>
     public sealed class ValidatorScope
     {
-        public static System.Net.Mail.MailPriority ozf()
+        public static System.Net.Mail.MailPriority GetDefaultPriority()
         {
             return System.Net.Mail.MailPriority.Normal;
         }
@@ -48,7 +48,7 @@ public sealed class AddressValidator
         /// <summary>
         /// No read receipt is asked for.
         /// </summary>
-        public static bool drf()
+        public static bool GetDefaultReadReceipt()
         {
             return false;
         }
@@ -56,7 +56,7 @@ public sealed class AddressValidator
         /// <summary>
         /// Not encrypted.
         /// </summary>
-        public static bool drg()
+        public static bool GetDefaultEncrypted()
         {
             return false;
         }
@@ -64,7 +64,7 @@ public sealed class AddressValidator
         /// <summary>
         /// Not signed.
         /// </summary>
-        public static bool drh()
+        public static bool GetDefaultSigned()
         {
             return false;
         }
@@ -72,7 +72,7 @@ public sealed class AddressValidator
         /// <summary>
         /// Not certified.
         /// </summary>
-        public static bool dri()
+        public static bool GetDefaultCertified()
         {
             return false;
         }

@@ -45,7 +45,7 @@ public sealed class AllocationDialog : Form {
 	#region - Form Event -
 	private void Form_Load(object sender, EventArgs e) {
 		this.Text = StringTable.GetText(-399893234) + CodeTables.OwnershipKinds.GetName(Role).ToLower();
-		iSerialNo = DialogHelper.Rows.qji(targetId, Role);
+		iSerialNo = DialogHelper.Rows.CountShares(targetId, Role);
 		// A draftId of -1 means a new entry. The draft row created here is tracked by mSerialWork
 		// so it can be removed on cancel.
 		if (draftId == -1) {
@@ -99,10 +99,10 @@ public sealed class AllocationDialog : Form {
 			sqlForm.SetValue(StringTable.GetText(-399895566),		Role);
 		}
 
-		refPanelPercent.fxm(Role);
-		refPanelPercent.fxm(targetId);
-		refPanelPercent.fxo();
-		refPanelPercent.fxm().fyq(ref shares);
+		refPanelPercent.SetRole(Role);
+		refPanelPercent.SetTargetId(targetId);
+		refPanelPercent.LoadShares();
+		refPanelPercent.GetRecords().GetShares(ref shares);
 
 		// Leaves at least 1% for each other co-owner. For example, 3 owners gives a maximum of 98.
 		refJaego.Maximum = 100 - (iSerialNo - 1);
@@ -121,11 +121,11 @@ public sealed class AllocationDialog : Form {
 			sqlForm.SetValue(StringTable.GetText(-399883858),	100 - AutoPercnet * (iSerialNo - 1));
 			sqlForm.Save();
 			
-			refPanelPercent.fxm().poo(AutoPercnet);
-			refPanelPercent.fxp();
-			refPanelPercent.fxm().pop(new EntryModels.Record(draftId, StringTable.GetText(-399818982), 100 - AutoPercnet * (iSerialNo - 1)));
+			refPanelPercent.GetRecords().SetAllPercentages(AutoPercnet);
+			refPanelPercent.Redraw();
+			refPanelPercent.GetRecords().AddShare(new EntryModels.Record(draftId, StringTable.GetText(-399818982), 100 - AutoPercnet * (iSerialNo - 1)));
 			shares.Add(new DialogHelper.Rows.RowRecord(draftId, StringTable.GetText(-399818982), 1));
-			refPanelPercent.fxp();
+			refPanelPercent.Redraw();
 		}
 
 		SetContorl_InDB();
@@ -145,7 +145,7 @@ public sealed class AllocationDialog : Form {
 		// that were opened for editing are left untouched.
 		if (this.DialogResult != DialogResult.OK) {
 			if (mSerialWork == true) {
-				DialogHelper.Rows.ldt(draftId);
+				DialogHelper.Rows.DeleteShare(draftId);
 			}
 		}
 		sqlForm.Dispose();
@@ -162,8 +162,8 @@ public sealed class AllocationDialog : Form {
 
 		sqlForm.Save();
 		if (Role == CodeTables.OwnershipKinds.OwnershipKind.Owner) {
-			refPanelPercent.fxm().fyq(ref shares);
-			DialogHelper.Rows.ldt(shares);
+			refPanelPercent.GetRecords().GetShares(ref shares);
+			DialogHelper.Rows.SavePercentages(shares);
 		}
 
 		this.DialogResult = DialogResult.OK;
@@ -223,19 +223,19 @@ public sealed class AllocationDialog : Form {
 			if (Role == CodeTables.OwnershipKinds.OwnershipKind.Owner) {
 				if (_BranchSearch.SelectedIndex != -1) {
 					if (_BranchSearch.SelectedIndex != previousOwnerId) {
-						if (DialogHelper.Rows.ldt(_BranchSearch.SelectedIndex, targetId, Role)) {
+						if (DialogHelper.Rows.HasShare(_BranchSearch.SelectedIndex, targetId, Role)) {
 							MessageBox.Show(StringTable.GetText(-399895587) + CodeTables.OwnershipKinds.GetName(Role).ToLower() + StringTable.GetText(-399803059), StringTable.GetText(-399802827), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 							// Reverts to the owner last loaded when this owner is already assigned
 							// to the target.
 							_BranchSearch.SelectedIndex = previousOwnerId;
 						}
 						if (_BranchSearch.SelectedIndex != -1) {
-							refPanelPercent.fxm().fyq(draftId, DialogHelper.QueryRecordSummary(_BranchSearch.SelectedIndex));
+							refPanelPercent.GetRecords().SetCaption(draftId, DialogHelper.QueryRecordSummary(_BranchSearch.SelectedIndex));
 						}
 						else {
-							refPanelPercent.fxm().fyq(draftId, StringTable.GetText(-399818982));
+							refPanelPercent.GetRecords().SetCaption(draftId, StringTable.GetText(-399818982));
 						}
-						refPanelPercent.fxp();
+						refPanelPercent.Redraw();
 					}
 				}
 			}
@@ -244,15 +244,15 @@ public sealed class AllocationDialog : Form {
 	}
 
 	private void btnUser_AddClick(object sender, EventArgs e) {
-		refPanelPercent.fxm().fyq(ref shares);
+		refPanelPercent.GetRecords().GetShares(ref shares);
 
-		if (DialogHelper.Rows.ldt(targetId, Role, ref shares) == true) {
-			refPanelPercent.fxm().fyq(shares);
-			refPanelPercent.fxp();
+		if (DialogHelper.Rows.LoadShares(targetId, Role, ref shares) == true) {
+			refPanelPercent.GetRecords().SetShares(shares);
+			refPanelPercent.Redraw();
 			// The slider is disabled while its value is set, so ValueChanged does not trigger
 			// DistributePercent from this assignment.
 			refJaego.Enabled = false;
-			refJaego.Value = refPanelPercent.fxm().pon(draftId);
+			refJaego.Value = refPanelPercent.GetRecords().GetPercentage(draftId);
 			refJaego.Enabled = true;
 		}
 	}
@@ -271,13 +271,13 @@ public sealed class AllocationDialog : Form {
 		int[] Qty	= new int[shares.Count];
 		int Sum		= refJaego.Value;
 		for (i = 0; i <= shares.Count - 1; i++) {
-			if (shares[i].lhc() != draftId) {
-				Sum	+= shares[i].lhd();
+			if (shares[i].GetId() != draftId) {
+				Sum	+= shares[i].GetPercentage();
 			}
 			else {
 				Sonobun		= i;
 			}
-			Qty[i]	= shares[i].lhd();
+			Qty[i]	= shares[i].GetPercentage();
 		}
 
 		if (Sum > 100) {
@@ -316,9 +316,9 @@ public sealed class AllocationDialog : Form {
 		// it by index.
 		Qty[Sonobun]	= refJaego.Value;
 		for (int k = 0; k <= shares.Count - 1; k++) {
-			refPanelPercent.fxm().fyq(shares[k].lhc(), Qty[k]);
+			refPanelPercent.GetRecords().SetPercentage(shares[k].GetId(), Qty[k]);
 		}
-		refPanelPercent.fxp();
+		refPanelPercent.Redraw();
 	}
 
 	private void refJaego_ValueChanged(object sender, EventArgs e) {
@@ -596,12 +596,12 @@ public sealed class AllocationDialog : Form {
 		this.refPanelPercent.BackColor = Color.Transparent;
 		this.refPanelPercent.Dock = DockStyle.Top;
 		this.refPanelPercent.ForeColor = Color.Black;
-		this.refPanelPercent.fxm(-1);
+		this.refPanelPercent.SetTargetId(-1);
 		this.refPanelPercent.Location = new Point(10, 21);
 		this.refPanelPercent.Name = StringTable.GetText(-399887333);
-		this.refPanelPercent.fxm(CodeTables.OwnershipKinds.OwnershipKind.Owner);
-		this.refPanelPercent.fxm(false);
-		this.refPanelPercent.fxn(true);
+		this.refPanelPercent.SetRole(CodeTables.OwnershipKinds.OwnershipKind.Owner);
+		this.refPanelPercent.SetThreeDimensional(false);
+		this.refPanelPercent.SetShowLabels(true);
 		this.refPanelPercent.Size = new Size(340, 282);
 		this.refPanelPercent.TabIndex = 202;
 		// 

@@ -39,9 +39,9 @@ public sealed class AllocationDialog2 : Form
         if (items.Count>0) { hasItems = true; }
         
         //-- Info vezérlok beállítása:
-        pieChart.fxm(ownerType);
-        pieChart.fxm(selectedId);
-        headerLabel.Text = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399819440),
+        pieChart.SetRole(ownerType);
+        pieChart.SetTargetId(selectedId);
+        headerLabel.Text = DatabaseHelper.SqlHelpers.ReadField(StringTable.GetText(-399819440),
                   StringTable.GetText(-399814215),selectedId).ToString(); 
         
         //-- Vezérlok beállításai:
@@ -77,8 +77,8 @@ public sealed class AllocationDialog2 : Form
     {
         if (hasItems)
         {
-            pieChart.fxm().fyq(items);
-            pieChart.fxp();
+            pieChart.GetRecords().SetShares(items);
+            pieChart.Redraw();
             // The upper limit per row depends on the number of rows. For example, 3 items give
             // 100-3-1 = 96.
             int maxAmount=100-items.Count-1;
@@ -92,20 +92,20 @@ public sealed class AllocationDialog2 : Form
                 ((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+
                  (nMasIndex+1).ToString())]).Maximum=maxAmount;
                 ((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+
-                 (nMasIndex+1).ToString())]).Marker=items[nMasIndex].lhc();
+                 (nMasIndex+1).ToString())]).Marker=items[nMasIndex].GetId();
                 ((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+
-                 (nMasIndex+1).ToString())]).CaptionText=items[nMasIndex].qjo();
+                 (nMasIndex+1).ToString())]).CaptionText=items[nMasIndex].GetName();
                 ((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+
-                 (nMasIndex+1).ToString())]).Step=items[nMasIndex].lhd();
+                 (nMasIndex+1).ToString())]).Step=items[nMasIndex].GetPercentage();
                 ((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+
                  (nMasIndex+1).ToString())]).Value=1;
             }
             // The window caption shows the chart's row count.
-            Text=pieChart.fxm().Count.ToString();
+            Text=pieChart.GetRecords().Count.ToString();
         }else{
-            pieChart.fxo();
+            pieChart.LoadShares();
             //-- Kezdo érték meghatározása:
-            var maxAmount=100-(DialogHelper.Rows.qji(selectedId,ownerType)-1);
+            var maxAmount=100-(DialogHelper.Rows.CountShares(selectedId,ownerType)-1);
             var rowNumber=0;
             SQLiteCommand command=new SQLiteCommand();
             command.Connection=DatabaseHelper.ConnectionHolder.Connection;
@@ -124,7 +124,7 @@ public sealed class AllocationDialog2 : Form
                     // When a row has no caption of its own, one is built from three other columns.
                     if (caption==string.Empty)
                     {
-                        caption=StringHelper.Formatter.eja(string.Empty,
+                        caption=StringHelper.Formatter.JoinNameParts(string.Empty,
                             string.Empty,
                             reader[StringTable.GetText(-399873622)].ToString(),
                             reader[StringTable.GetText(-399805287)].ToString(),
@@ -158,7 +158,7 @@ public sealed class AllocationDialog2 : Form
                 if(((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+
                  nMasIndex.ToString())]).Marker!=-1)
                 {
-                    items[nMasIndex-1].lhd(((ProgressPanel)
+                    items[nMasIndex-1].SetPercentage(((ProgressPanel)
                     Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+nMasIndex.ToString())]).
                     Step);
                 }
@@ -177,7 +177,7 @@ public sealed class AllocationDialog2 : Form
                      Step;
                     // Each filled panel's Step is written to the database keyed by its marker id.
                     // The list is not used in this branch.
-                    DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784946),
+                    DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784946),
                      StringTable.GetText(-399883858),
                      markerId,
                      (object)amount);
@@ -285,11 +285,11 @@ public sealed class AllocationDialog2 : Form
         for (i = 1; i <= 5; i++)
         {
             // The chart is fed all five panels, including unused ones whose Marker is still -1.
-            pieChart.fxm().fyq(((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+i.ToString())]).Marker,
+            pieChart.GetRecords().SetPercentage(((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+i.ToString())]).Marker,
                 ((ProgressPanel)Controls[Controls.IndexOfKey(StringTable.GetText(-399886482)+i.ToString())]).Step);
         }
         
-        pieChart.fxp();
+        pieChart.Redraw();
         
         //-- Tájékoztatás:
         UpdateTotalMessage();
@@ -374,12 +374,12 @@ public sealed class AllocationDialog2 : Form
         this.messageLabel.SetTrimming(System.Drawing.StringTrimming.EllipsisCharacter);
         this.pieChart.BackColor = System.Drawing.Color.Transparent;
         this.pieChart.ForeColor = System.Drawing.Color.Black;
-        this.pieChart.fxm(-1);
+        this.pieChart.SetTargetId(-1);
         this.pieChart.Location = new System.Drawing.Point(49, 41);
         this.pieChart.Name = StringTable.GetText(-399887333);
-        this.pieChart.fxm(CodeTables.OwnershipKinds.OwnershipKind.Owner);
-        this.pieChart.fxm(false);
-        this.pieChart.fxn(false);
+        this.pieChart.SetRole(CodeTables.OwnershipKinds.OwnershipKind.Owner);
+        this.pieChart.SetThreeDimensional(false);
+        this.pieChart.SetShowLabels(false);
         this.pieChart.Size = new System.Drawing.Size(282, 135);
         this.pieChart.TabIndex = 249;
         this.amountPanel4.BackColor = System.Drawing.Color.White;

@@ -13,6 +13,6 @@ public sealed partial class AppDefaults
     {
         Normal,
         Mouseover,
-        bie
+        Alternate
     }
 }

@@ -18,7 +18,7 @@ public static class AppOptions
 	/// <summary>
 	/// Set from the stored currency setting by CurrencyDialogs.ApplyCurrencySelection.
 	/// </summary>
-	public static CurrencyMode hbu;
+	public static CurrencyMode Currency;
 
 	/// <summary>
 	/// Normal mode: the first selected row is filled with the grid's selection colour (as a
@@ -79,7 +79,7 @@ public static class AppOptions
 	/// <summary>
 	/// Cell painting of RecordGridControl's name column: the background of the Normal mode.
 	/// </summary>
-	public static void hbv(DataGridViewCellPaintingEventArgs e, ModDataGridView grid)
+	public static void PaintNormalCell(DataGridViewCellPaintingEventArgs e, ModDataGridView grid)
 	{
 		PaintCellBackground(e, grid, grid.GetShadowEnabled());
 	}

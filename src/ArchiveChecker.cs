@@ -8,7 +8,7 @@ public sealed class ArchiveChecker
     /// <summary>
     /// True when the file starts with the zip local header signature "PK", 3, 4.
     /// </summary>
-    public static bool myx(string path)
+    public static bool IsZipFile(string path)
     {
         byte[] header = new byte[4];
         int read;

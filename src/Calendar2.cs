@@ -288,7 +288,7 @@ public sealed partial class Calendar2
 		/// <summary>
 		/// True when the table already holds an entry for this day and month.
 		/// </summary>
-		public static bool hqb(string tableName, int day, int month)
+		public static bool HasEntry(string tableName, int day, int month)
 		{
 			return FindRow(tableName, day, month) != -1;
 		}
@@ -297,7 +297,7 @@ public sealed partial class Calendar2
 		/// Asks for a day, a month and a name. A new entry (day -1) is checked against the days
 		/// already stored.
 		/// </summary>
-		public static bool hqb(ref int day, ref int month, ref string name, string tableName)
+		public static bool ShowEntryDialog(ref int day, ref int month, ref string name, string tableName)
 		{
 			bool result = false;
 			DayMonthDialog dialog = new DayMonthDialog();
@@ -323,7 +323,7 @@ public sealed partial class Calendar2
 		/// <summary>
 		/// Adds an entry for the current owner and returns its id.
 		/// </summary>
-		public static int pvw(string tableName, int day, int month, string name)
+		public static int AddEntry(string tableName, int day, int month, string name)
 		{
 			int id = DatabaseHelper.DbQueries.GetLastId(tableName);
 			DatabaseHelper.SqlHelpers.WriteField(tableName, StringTable.GetText(-399808943), id, AppConfig.PendingId);
@@ -337,12 +337,12 @@ public sealed partial class Calendar2
 		/// Stores the name of this day and month: the entry already on that day is renamed,
 		/// otherwise a new one is added.
 		/// </summary>
-		public static void hqb(string tableName, int day, int month, string name)
+		public static void SaveEntry(string tableName, int day, int month, string name)
 		{
 			int id = FindRow(tableName, day, month);
 			if (id == -1)
 			{
-				pvw(tableName, day, month, name);
+				AddEntry(tableName, day, month, name);
 			}
 			else
 			{
@@ -350,7 +350,7 @@ public sealed partial class Calendar2
 			}
 		}
 
-		public static void hqb(int id, string tableName)
+		public static void DeleteEntry(int id, string tableName)
 		{
 			DatabaseHelper.QueryRunner.DeleteById(tableName, id);
 		}
@@ -1025,7 +1025,7 @@ public sealed partial class Calendar2
 				/// The theme colour stored under this name; Color.Empty when none is stored, which
 				/// leaves a control's own default.
 				/// </summary>
-				public static Color hqs(string name)
+				public static Color GetThemeColor(string name)
 				{
 					string value = SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399785619), name, string.Empty);
 					return value == string.Empty ? Color.Empty : ColorHelper.FromText(value);

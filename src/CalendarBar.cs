@@ -518,7 +518,7 @@ public sealed class CalendarBar : UserControl
     /// </summary>
     private void OnDateSelected(object sender, CalendarControl.DateSelectedEventArgs e)
     {
-        this.RaisePageChanged(new CalendarBar.DateEventArgs(e.moe()));
+        this.RaisePageChanged(new CalendarBar.DateEventArgs(e.GetSelectedDate()));
     }
 
     /// <summary>

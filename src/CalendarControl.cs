@@ -124,7 +124,7 @@ public sealed class CalendarControl : System.Windows.Forms.UserControl
 			selectedDate = value;
 		}
 
-		public DateTime moe()
+		public DateTime GetSelectedDate()
 		{
 			return selectedDate;
 		}

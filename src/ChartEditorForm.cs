@@ -284,7 +284,7 @@ public sealed class ChartEditorForm : Form {
     string newItemName = String.Empty;
     int chartID = -1;
 
-    if (TypeContainer.FirstNested.drk(ref chartID, ref newItemName, CurrentView, DatabaseName)) {
+    if (TypeContainer.FirstNested.EditStoredItem(ref chartID, ref newItemName, CurrentView, DatabaseName)) {
       int imageIndex = imageList1.Images.IndexOfKey("file");
 
       newNodes++;
@@ -312,7 +312,7 @@ public sealed class ChartEditorForm : Form {
         int chartID = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name),
           treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
-        if (TypeContainer.FirstNested.drk(ref chartID, ref newItemName, CurrentView, DatabaseName)) {
+        if (TypeContainer.FirstNested.EditStoredItem(ref chartID, ref newItemName, CurrentView, DatabaseName)) {
           treeView1.SelectedNode.Text = newItemName;
 
           if (treeView1.SelectedNode.Tag.ToString() == "t") {
@@ -346,7 +346,7 @@ public sealed class ChartEditorForm : Form {
       treeView1.SelectedNode.Tag.ToString(), CurrentView);
     int report_id = DatabaseHelper.DbQueries.UpdateAndGetId(CurrentView == ContentKind.Chart ? "Chart" : "Report", chartID);
 
-    if (TypeContainer.FirstNested.drk(ref report_id, ref textToShow, CurrentView, DatabaseName)) {
+    if (TypeContainer.FirstNested.EditStoredItem(ref report_id, ref textToShow, CurrentView, DatabaseName)) {
       int imageIndex = imageList1.Images.IndexOfKey("file");
 
       newNodes++;
@@ -756,7 +756,7 @@ public sealed class ChartEditorForm : Form {
     if (CurrentView == ContentKind.Chart) {
       // Restores the chart type saved for this chart before drawing. Report views draw only the
       // result table.
-      trackBarChartTypes.SetChartType(ChartModels.AxisOptions.drd(chart_id));
+      trackBarChartTypes.SetChartType(ChartModels.AxisOptions.GetChartKind(chart_id));
       chartDrawPieBarLine();
       chartDrawTable();
 
@@ -805,7 +805,7 @@ public sealed class ChartEditorForm : Form {
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
-    string yAxisFormat = FileFormatter.ResolveFormatPattern(ProductInfo.BaseAddress, ChartModels.AxisOptions.dre(chart_id));
+    string yAxisFormat = FileFormatter.ResolveFormatPattern(ProductInfo.BaseAddress, ChartModels.AxisOptions.GetYDatasetKey(chart_id));
 
     // The series is removed and added again under a known name, so any design-time series and
     // points are dropped. This needs at least one series to be present, or Series[0] throws.
@@ -843,7 +843,7 @@ public sealed class ChartEditorForm : Form {
       string textMeasure = String.Empty;
 
       if (session.Results.Tables[0].Rows[index1]["Text"] != null) {
-        textMeasure = FileFormatter.FormatValue(ProductInfo.BaseAddress, session.Results.Tables[0].Rows[index1]["Text"], ChartModels.AxisOptions.oze(chart_id));
+        textMeasure = FileFormatter.FormatValue(ProductInfo.BaseAddress, session.Results.Tables[0].Rows[index1]["Text"], ChartModels.AxisOptions.GetXDatasetKey(chart_id));
       }
       
       // A blank label becomes "No name", so no point goes without an X label.
@@ -862,7 +862,7 @@ public sealed class ChartEditorForm : Form {
 
   private string chartDataTable() {
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
-    return ChartModels.LegendOptions.drj(chart_id, ProductInfo.BaseAddress, DatabaseName);
+    return ChartModels.LegendOptions.BuildPointsQuery(chart_id, ProductInfo.BaseAddress, DatabaseName);
   }
 
   /// <summary>
@@ -876,7 +876,7 @@ public sealed class ChartEditorForm : Form {
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
-    string yAxisFormat = FileFormatter.ResolveFormatPattern(ProductInfo.BaseAddress, ChartModels.AxisOptions.dre(chart_id));
+    string yAxisFormat = FileFormatter.ResolveFormatPattern(ProductInfo.BaseAddress, ChartModels.AxisOptions.GetYDatasetKey(chart_id));
 
     theChart.Series["mainSeriesPie"].Points.Clear();
 
@@ -884,7 +884,7 @@ public sealed class ChartEditorForm : Form {
       string textMeasure = String.Empty;
 
       if (session.Results.Tables[0].Rows[index1]["Text"] != null) {
-        textMeasure = FileFormatter.FormatValue(ProductInfo.BaseAddress, session.Results.Tables[0].Rows[index1]["Text"], ChartModels.AxisOptions.oze(chart_id));
+        textMeasure = FileFormatter.FormatValue(ProductInfo.BaseAddress, session.Results.Tables[0].Rows[index1]["Text"], ChartModels.AxisOptions.GetXDatasetKey(chart_id));
       }
       
       if (textMeasure.Trim() == String.Empty) {
@@ -918,8 +918,8 @@ public sealed class ChartEditorForm : Form {
 
     // Renames the generic Text and Values columns to the chart's own axis captions before writing
     // the HTML table.
-    session.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.drd(chart_id, "Text");
-    session.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.dre(chart_id, "Values");
+    session.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.GetXAxisCaption(chart_id, "Text");
+    session.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.GetYAxisCaption(chart_id, "Values");
 
     LineFile tempWebReport = new LineFile();
     HtmlTableExporter.WriteDataSetTable(tempWebReport, session.Results, "cssHRDataGridViewRowStyleAlternating",
@@ -938,7 +938,7 @@ public sealed class ChartEditorForm : Form {
   private string reportDataTable() {
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
-    return EmptyHolder.NestedEmptyHolder.drm(chart_id, ProductInfo.BaseAddress, DatabaseName, ReportTemplate, CurrentView);
+    return EmptyHolder.NestedEmptyHolder.BuildTableQuery(chart_id, ProductInfo.BaseAddress, DatabaseName, ReportTemplate, CurrentView);
   }
 
   private void resultDataDraw() {
@@ -955,7 +955,7 @@ public sealed class ChartEditorForm : Form {
     // BaseAddress.
     if (session.Results.Tables.Count > 0 && session.Results.Tables[0].Columns.Count > 0) {
       for (int i = 0; i <= session.Results.Tables[0].Columns.Count - 1; i++) {
-        session.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.oon(htmlCSS, "Measure_", "_", session.Results.Tables[0].Columns[i].ColumnName);
+        session.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.LookupValue(htmlCSS, "Measure_", "_", session.Results.Tables[0].Columns[i].ColumnName);
       }
     }
 
@@ -1016,10 +1016,10 @@ public sealed class ChartEditorForm : Form {
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
-    mySQLiteSchema.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.drd(chart_id, "Text");
-    mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.dre(chart_id, "Values");
+    mySQLiteSchema.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.GetXAxisCaption(chart_id, "Text");
+    mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.GetYAxisCaption(chart_id, "Values");
 
-    String theOutPutStr = mySQLiteSchema.ilp("MainDataTable", "DataSet1", System.Data.XmlWriteMode.WriteSchema);
+    String theOutPutStr = mySQLiteSchema.GetXml("MainDataTable", "DataSet1", System.Data.XmlWriteMode.WriteSchema);
     mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
   
@@ -1047,11 +1047,11 @@ public sealed class ChartEditorForm : Form {
     string htmlCSS = File.ReadAllText(ProductInfo.BaseAddress);
     if (mySQLiteSchema.Results.Tables.Count > 0 && mySQLiteSchema.Results.Tables[0].Columns.Count > 0) {
       for (int i = 0; i <= mySQLiteSchema.Results.Tables[0].Columns.Count - 1; i++) {
-        mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.oon(File.ReadAllText(ProductInfo.BaseAddress), "Measure_", "_", mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName);
+        mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.LookupValue(File.ReadAllText(ProductInfo.BaseAddress), "Measure_", "_", mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName);
       }
     }
 
-    String theOutPutStr = mySQLiteSchema.ilp("MainDataTable", "DataSet1", System.Data.XmlWriteMode.WriteSchema);
+    String theOutPutStr = mySQLiteSchema.GetXml("MainDataTable", "DataSet1", System.Data.XmlWriteMode.WriteSchema);
 
     mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
@@ -1138,10 +1138,10 @@ public sealed class ChartEditorForm : Form {
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
-    mySQLiteSchema.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.drd(chart_id, "Text");
-    mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.dre(chart_id, "Values");
+    mySQLiteSchema.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.GetXAxisCaption(chart_id, "Text");
+    mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.GetYAxisCaption(chart_id, "Values");
 
-    String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), System.Data.XmlWriteMode.WriteSchema);
+    String theOutPutStr = mySQLiteSchema.GetXml(StringTable.GetText(-399819453), StringTable.GetText(-399819440), System.Data.XmlWriteMode.WriteSchema);
     mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
   
@@ -1155,10 +1155,10 @@ public sealed class ChartEditorForm : Form {
 
     int chart_id = ChartIdHelper.ResolveChartId(Convert.ToInt32(treeView1.SelectedNode.Name), treeView1.SelectedNode.Tag.ToString(), CurrentView);
 
-    mySQLiteSchema.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.drd(chart_id, "Text");
-    mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.dre(chart_id, "Values");
+    mySQLiteSchema.Results.Tables[0].Columns["Text"].ColumnName = ChartModels.AxisOptions.GetXAxisCaption(chart_id, "Text");
+    mySQLiteSchema.Results.Tables[0].Columns["Values"].ColumnName = ChartModels.AxisOptions.GetYAxisCaption(chart_id, "Values");
 
-    String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), StringTable.GetText(-399819458));
+    String theOutPutStr = mySQLiteSchema.GetXml(StringTable.GetText(-399819453), StringTable.GetText(-399819440), StringTable.GetText(-399819458));
     mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
 
@@ -1181,11 +1181,11 @@ public sealed class ChartEditorForm : Form {
     string htmlCSS = File.ReadAllText(ProductInfo.BaseAddress);
     if (mySQLiteSchema.Results.Tables.Count > 0 && mySQLiteSchema.Results.Tables[0].Columns.Count > 0) {
         for (int i = 0; i <= mySQLiteSchema.Results.Tables[0].Columns.Count - 1; i++) {
-          mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.oon(File.ReadAllText(ProductInfo.BaseAddress), "Measure_", "_", mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName);
+          mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.LookupValue(File.ReadAllText(ProductInfo.BaseAddress), "Measure_", "_", mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName);
         }
       }
 
-    String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), System.Data.XmlWriteMode.WriteSchema);
+    String theOutPutStr = mySQLiteSchema.GetXml(StringTable.GetText(-399819453), StringTable.GetText(-399819440), System.Data.XmlWriteMode.WriteSchema);
     
     mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();
@@ -1202,12 +1202,12 @@ public sealed class ChartEditorForm : Form {
 
     if (mySQLiteSchema.Results.Tables.Count > 0 && mySQLiteSchema.Results.Tables[0].Columns.Count > 0) {
       for (int i = 0; i <= mySQLiteSchema.Results.Tables[0].Columns.Count - 1; i++) {
-        mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.oon(File
+        mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName = DataSetHelper.LookupValue(File
           .ReadAllText(ProductInfo.BaseAddress), "Measure_", "_", mySQLiteSchema.Results.Tables[0].Columns[i].ColumnName);
       }
     }
 
-    String theOutPutStr = mySQLiteSchema.ilp(StringTable.GetText(-399819453), StringTable.GetText(-399819440), StringTable.GetText(-399819458));
+    String theOutPutStr = mySQLiteSchema.GetXml(StringTable.GetText(-399819453), StringTable.GetText(-399819440), StringTable.GetText(-399819458));
 
     mySQLiteSchema.Close();
     mySQLiteSchema.Dispose();

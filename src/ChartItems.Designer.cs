@@ -75,112 +75,112 @@ public sealed class ChartItems
 			imageBounds = new Rectangle(26, 3, 48, 48);
 		}
 
-		public bool pym()
+		public bool IsSelected()
 		{
 			return selected;
 		}
 
-		public Point pyf()
+		public Point GetLocation()
 		{
 			return location;
 		}
 
-		public Size pye()
+		public Size GetItemSize()
 		{
 			return itemSize;
 		}
 
-		public Image pyl()
+		public Image GetImage()
 		{
 			return image;
 		}
 
-		public Rectangle pyt()
+		public Rectangle GetImageBounds()
 		{
 			return imageBounds;
 		}
 
-		public string ike()
+		public string GetName()
 		{
 			return name;
 		}
 
-		public string ikf()
+		public string GetCaption()
 		{
 			return caption;
 		}
 
-		public Rectangle pyg()
+		public Rectangle GetCaptionBounds()
 		{
 			return captionBounds;
 		}
 
-		public Font pyh()
+		public Font GetCaptionFont()
 		{
 			return captionFont;
 		}
 
-		public ContentAlignment pyi()
+		public ContentAlignment GetCaptionAlignment()
 		{
 			return captionAlignment;
 		}
 
-		public Color pyj()
+		public Color GetCaptionColor()
 		{
 			return captionColor;
 		}
 
-		public Color pyn()
+		public Color GetCaptionHighlightColor()
 		{
 			return captionHighlightColor;
 		}
 
-		public Color ikg()
+		public Color GetCaptionShadowColor()
 		{
 			return captionShadowColor;
 		}
 
-		public int pyk()
+		public int GetCaptionShadowDepth()
 		{
 			return captionShadowDepth;
 		}
 
-		public string pys()
+		public string GetSubCaption()
 		{
 			return subCaption;
 		}
 
-		public Rectangle pyo()
+		public Rectangle GetSubCaptionBounds()
 		{
 			return subCaptionBounds;
 		}
 
-		public Font pyp()
+		public Font GetSubCaptionFont()
 		{
 			return subCaptionFont;
 		}
 
-		public ContentAlignment pyq()
+		public ContentAlignment GetSubCaptionAlignment()
 		{
 			return subCaptionAlignment;
 		}
 
-		public Color ikh()
+		public Color GetSubCaptionColor()
 		{
 			return subCaptionColor;
 		}
 
-		public Color iki()
+		public Color GetSubCaptionHighlightColor()
 		{
 			return subCaptionHighlightColor;
 		}
 
-		public Color ikj()
+		public Color GetSubCaptionShadowColor()
 		{
 			return subCaptionShadowColor;
 		}
 
-		public int pyr()
+		public int GetSubCaptionShadowDepth()
 		{
 			return subCaptionShadowDepth;
 		}
@@ -196,7 +196,7 @@ public sealed class ChartItems
 			owner = e;
 		}
 
-		public ChartItemStyle ikl(int index)
+		public ChartItemStyle GetItem(int index)
 		{
 			return (ChartItemStyle)List[index];
 		}

@@ -23,7 +23,7 @@ public sealed class ChartModels
 
     private static string ReadChartText(int chartId, string column, string fallback)
     {
-        object value = DatabaseHelper.SqlHelpers.ilf(ChartTable, column, chartId);
+        object value = DatabaseHelper.SqlHelpers.ReadField(ChartTable, column, chartId);
         return value == DBNull.Value || value.ToString() == string.Empty ? fallback : value.ToString();
     }
 
@@ -33,15 +33,15 @@ public sealed class ChartModels
         {
         }
 
-        public static ChartKind drd(int chartId)
+        public static ChartKind GetChartKind(int chartId)
         {
-            return (ChartKind)Convert.ToInt32(DatabaseHelper.SqlHelpers.ilf(ChartTable, "ChartType", chartId));
+            return (ChartKind)Convert.ToInt32(DatabaseHelper.SqlHelpers.ReadField(ChartTable, "ChartType", chartId));
         }
 
         /// <summary>
         /// Caption of the X axis (the Text column), or fallback when the chart has none.
         /// </summary>
-        public static string drd(int chartId, string fallback)
+        public static string GetXAxisCaption(int chartId, string fallback)
         {
             return ReadChartText(chartId, "XAxis", fallback);
         }
@@ -49,7 +49,7 @@ public sealed class ChartModels
         /// <summary>
         /// Caption of the Y axis (the Values column), or fallback when the chart has none.
         /// </summary>
-        public static string dre(int chartId, string fallback)
+        public static string GetYAxisCaption(int chartId, string fallback)
         {
             return ReadChartText(chartId, "YAxisMain", fallback);
         }
@@ -57,7 +57,7 @@ public sealed class ChartModels
         /// <summary>
         /// Key of the Y axis data set in the sources file.
         /// </summary>
-        public static string dre(int chartId)
+        public static string GetYDatasetKey(int chartId)
         {
             return ReadChartText(chartId, "YodDatasetUp", string.Empty);
         }
@@ -65,7 +65,7 @@ public sealed class ChartModels
         /// <summary>
         /// Key of the X axis data set in the sources file.
         /// </summary>
-        public static string oze(int chartId)
+        public static string GetXDatasetKey(int chartId)
         {
             return ReadChartText(chartId, "YodDataset", string.Empty);
         }
@@ -82,15 +82,15 @@ public sealed class ChartModels
         /// has none), run on the FROM clause of the stored queries. table is the table of the
         /// stored charts that the editor hands in, not the data.
         /// </summary>
-        public static string drj(int chartId, string sourcesPath, string table)
+        public static string BuildPointsQuery(int chartId, string sourcesPath, string table)
         {
             string sources = File.ReadAllText(sourcesPath);
-            return "SELECT " + Expression(sources, AxisOptions.oze(chartId)) + " AS Text, " + Expression(sources, AxisOptions.dre(chartId)) + " AS [Values] " + ReservedContainer.ReservedMarker.GetClause();
+            return "SELECT " + Expression(sources, AxisOptions.GetXDatasetKey(chartId)) + " AS Text, " + Expression(sources, AxisOptions.GetYDatasetKey(chartId)) + " AS [Values] " + ReservedContainer.ReservedMarker.GetClause();
         }
 
         private static string Expression(string sources, string key)
         {
-            string expression = DataSetHelper.oon(sources, StringTable.GetText(-399805287), StringTable.GetText(-399814629), key);
+            string expression = DataSetHelper.LookupValue(sources, StringTable.GetText(-399805287), StringTable.GetText(-399814629), key);
             return expression == string.Empty ? key : expression;
         }
     }

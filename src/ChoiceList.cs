@@ -195,17 +195,17 @@ public sealed class ChoiceList : UserControl
 	/// <summary>
 	/// Sets the method called when the user picks an entry with a click or the Return key.
 	/// </summary>
-	public void gre(SelectionCallback value) { selectionCallback = value; }
+	public void SetSelectionCallback(SelectionCallback value) { selectionCallback = value; }
 
 	/// <summary>
 	/// Height of one entry row.
 	/// </summary>
-	public int pta() { return itemHeight; }
+	public int GetItemHeight() { return itemHeight; }
 
 	/// <summary>
 	/// Number of entries the list shows.
 	/// </summary>
-	public int pti() { return grid.Rows.Count; }
+	public int GetItemCount() { return grid.Rows.Count; }
 
 	private int RowId(DataGridViewRow row)
 	{

@@ -29,7 +29,7 @@ public sealed class ClassicTreeView : TreeView
             CreateParams createParams = base.CreateParams;
             // The explorer look is applied only when this check passes; otherwise the control
             // keeps standard TreeView lines.
-            if (NativeMethods.dst())
+            if (NativeMethods.IsVistaOrLater())
             {
                 // 32768 is 0x8000 added to the window style before the handle is created; it
                 // cannot be added afterwards through this override.
@@ -45,7 +45,7 @@ public sealed class ClassicTreeView : TreeView
         base.OnHandleCreated(e);
         // ClassicLines is read only here, when the handle is created, so changing it later only
         // repaints and does not switch the style.
-        if (NativeMethods.dst() && ClassicLines)
+        if (NativeMethods.IsVistaOrLater() && ClassicLines)
         {
             // Reads the current extended style, ORs in 32 and 64, and writes it back so bits
             // already set are kept.

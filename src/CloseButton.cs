@@ -39,9 +39,9 @@ public sealed class CloseButton : Panel
 	}
 
 	/// <summary>Alpha of the normal cross.</summary>
-	public void bak(int value) { normal.Alpha = value; Invalidate(); }
+	public void SetNormalAlpha(int value) { normal.Alpha = value; Invalidate(); }
 	/// <summary>Blinking on or off; off shows the cross again.</summary>
-	public void baj(bool value)
+	public void SetBlink(bool value)
 	{
 		blink = value;
 		blinkHidden = false;
@@ -49,39 +49,39 @@ public sealed class CloseButton : Panel
 		Invalidate();
 	}
 	/// <summary>Blink interval in milliseconds.</summary>
-	public void bas(int value) { blinkTimer.Interval = value; }
+	public void SetBlinkInterval(int value) { blinkTimer.Interval = value; }
 	/// <summary>Colour of the normal cross.</summary>
-	public void baj(Color value) { normal.Color = value; Invalidate(); }
+	public void SetNormalColor(Color value) { normal.Color = value; Invalidate(); }
 	/// <summary>Space between the control's edges and the cross.</summary>
-	public void baj(Padding value) { crossPadding = value; Invalidate(); }
+	public void SetCrossPadding(Padding value) { crossPadding = value; Invalidate(); }
 	/// <summary>Shadow colour of the normal cross.</summary>
-	public void bak(Color value) { normal.ShadowColor = value; Invalidate(); }
+	public void SetNormalShadowColor(Color value) { normal.ShadowColor = value; Invalidate(); }
 	/// <summary>Shadow depth of the normal cross.</summary>
-	public void bal(int value) { normal.ShadowDepth = value; Invalidate(); }
+	public void SetNormalShadowDepth(int value) { normal.ShadowDepth = value; Invalidate(); }
 	/// <summary>Line width of the normal cross.</summary>
-	public void baj(int value) { normal.Width = value; Invalidate(); }
+	public void SetNormalLineWidth(int value) { normal.Width = value; Invalidate(); }
 	/// <summary>Brightness offset of the grey cross drawn while disabled.</summary>
-	public void bat(int value) { disabledBrightness = value; Invalidate(); }
+	public void SetDisabledBrightness(int value) { disabledBrightness = value; Invalidate(); }
 	/// <summary>Alpha of the cross under the mouse.</summary>
-	public void ban(int value) { over.Alpha = value; Invalidate(); }
+	public void SetHoverAlpha(int value) { over.Alpha = value; Invalidate(); }
 	/// <summary>Colour of the cross under the mouse.</summary>
-	public void bal(Color value) { over.Color = value; Invalidate(); }
+	public void SetHoverColor(Color value) { over.Color = value; Invalidate(); }
 	/// <summary>Shadow colour of the cross under the mouse.</summary>
-	public void bam(Color value) { over.ShadowColor = value; Invalidate(); }
+	public void SetHoverShadowColor(Color value) { over.ShadowColor = value; Invalidate(); }
 	/// <summary>Shadow depth of the cross under the mouse.</summary>
-	public void bao(int value) { over.ShadowDepth = value; Invalidate(); }
+	public void SetHoverShadowDepth(int value) { over.ShadowDepth = value; Invalidate(); }
 	/// <summary>Line width of the cross under the mouse.</summary>
-	public void bam(int value) { over.Width = value; Invalidate(); }
+	public void SetHoverLineWidth(int value) { over.Width = value; Invalidate(); }
 	/// <summary>Alpha of the pressed cross.</summary>
-	public void baq(int value) { pressed.Alpha = value; Invalidate(); }
+	public void SetPressedAlpha(int value) { pressed.Alpha = value; Invalidate(); }
 	/// <summary>Colour of the pressed cross.</summary>
-	public void ban(Color value) { pressed.Color = value; Invalidate(); }
+	public void SetPressedColor(Color value) { pressed.Color = value; Invalidate(); }
 	/// <summary>Shadow colour of the pressed cross.</summary>
-	public void bao(Color value) { pressed.ShadowColor = value; Invalidate(); }
+	public void SetPressedShadowColor(Color value) { pressed.ShadowColor = value; Invalidate(); }
 	/// <summary>Shadow depth of the pressed cross.</summary>
-	public void bar(int value) { pressed.ShadowDepth = value; Invalidate(); }
+	public void SetPressedShadowDepth(int value) { pressed.ShadowDepth = value; Invalidate(); }
 	/// <summary>Line width of the pressed cross.</summary>
-	public void bap(int value) { pressed.Width = value; Invalidate(); }
+	public void SetPressedLineWidth(int value) { pressed.Width = value; Invalidate(); }
 
 	private void OnBlinkTick(object sender, EventArgs e)
 	{

@@ -94,8 +94,8 @@ public sealed partial class ColumnMappingDialog : Form
             MessageBoxIcon.Question) == DialogResult.Yes)
         {
             ((Control) sender).Focus();
-            // The pre-sized array is replaced at once by the result of fiu(), so Rows ends up with
-            // whatever length fiu() returns, not necessarily fis.Count.
+            // The pre-sized array is replaced at once by the result of ToArray(), so Rows ends up with
+            // whatever length ToArray() returns, not necessarily fis.Count.
             Rows = new string[sourceFile.fis.Count];
             Rows = sourceFile.ToArray();
             MappingText = BuildMappingXml();
@@ -160,7 +160,7 @@ public sealed partial class ColumnMappingDialog : Form
         sourceFile.fis.Clear();
         sourceFile.Load(SourcePath, GetEncoding(encodingComboBox.Text));
         previewList.Items.Clear();
-        previewList.Items.AddRange(sourceFile.fiv());
+        previewList.Items.AddRange(sourceFile.GetNames());
         Enabled = true;
     }
 
@@ -210,7 +210,7 @@ public sealed partial class ColumnMappingDialog : Form
     {
         MappedList.Items.Clear();
         sourceFieldsList.Items.Clear();
-        // Source headers whose text equals a standard field's fyu() value are paired
+        // Source headers whose text equals a standard field's GetText() value are paired
         // automatically. The standard field is then removed, so it can be paired only once.
         string[] array = sourceFile.fis.Count > 0 ? sourceFile.fis[0].Split(TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text).ToCharArray()) : new string[0];
         foreach (string sourceName in array)
@@ -218,7 +218,7 @@ public sealed partial class ColumnMappingDialog : Form
             int num = FindStandardField(sourceName);
             if (num != -1)
             {
-                MappedList.Items.Add(new MappedColumn(((FieldEntry) standardFieldsList.Items[num]).fyt(), ((FieldEntry) standardFieldsList.Items[num]).fyu(), sourceName));
+                MappedList.Items.Add(new MappedColumn(((FieldEntry) standardFieldsList.Items[num]).GetKey(), ((FieldEntry) standardFieldsList.Items[num]).GetText(), sourceName));
                 standardFieldsList.Items.RemoveAt(num);
             }
             else
@@ -261,7 +261,7 @@ public sealed partial class ColumnMappingDialog : Form
         var num = -1;
         for (var index = 0; index <= standardFieldsList.Items.Count - 1; index++)
         {
-            if (((FieldEntry) standardFieldsList.Items[index]).fyu() == name)
+            if (((FieldEntry) standardFieldsList.Items[index]).GetText() == name)
             {
                 num = index;
             }
@@ -292,7 +292,7 @@ public sealed partial class ColumnMappingDialog : Form
             {
                 // Each pairing is numbered from 1 in list order, along with its key and source
                 // name.
-                text += StringTable.GetText(-399813446) + (index + 1) + StringTable.GetText(-399813503) + ((MappedColumn) MappedList.Items[index]).fyy() + StringTable.GetText(-399813524) + ((MappedColumn) MappedList.Items[index]).fza() + StringTable.GetText(-399813563);
+                text += StringTable.GetText(-399813446) + (index + 1) + StringTable.GetText(-399813503) + ((MappedColumn) MappedList.Items[index]).GetKey() + StringTable.GetText(-399813524) + ((MappedColumn) MappedList.Items[index]).GetSourceName() + StringTable.GetText(-399813563);
             }
 
             text += StringTable.GetText(-399813597);
@@ -305,7 +305,7 @@ public sealed partial class ColumnMappingDialog : Form
     {
         int sourceIndex = sourceFieldsList.SelectedIndex;
         int standardIndex = standardFieldsList.SelectedIndex;
-        MappedList.Items.Add(new MappedColumn(((FieldEntry) standardFieldsList.Items[standardIndex]).fyt(), ((FieldEntry) standardFieldsList.Items[standardIndex]).fyu(),
+        MappedList.Items.Add(new MappedColumn(((FieldEntry) standardFieldsList.Items[standardIndex]).GetKey(), ((FieldEntry) standardFieldsList.Items[standardIndex]).GetText(),
             sourceFieldsList.Items[sourceIndex].ToString()));
         // The selection is moved to the neighbouring item so that repeated Associate clicks keep
         // working. If the last item was removed, the new last item is selected.
@@ -349,11 +349,11 @@ public sealed partial class ColumnMappingDialog : Form
     /// </summary>
     private void UnmapAt(int index)
     {
-        string text = ((MappedColumn) MappedList.Items[index]).fza();
+        string text = ((MappedColumn) MappedList.Items[index]).GetSourceName();
         sourceFieldsList.Items.Add(text);
         sourceFieldsList.SelectedIndex = sourceFieldsList.Items.IndexOf(text);
-        string text2 = ((MappedColumn) MappedList.Items[index]).fyz();
-        standardFieldsList.Items.Add(new FieldEntry(((MappedColumn) MappedList.Items[index]).fyy(), text2));
+        string text2 = ((MappedColumn) MappedList.Items[index]).GetText();
+        standardFieldsList.Items.Add(new FieldEntry(((MappedColumn) MappedList.Items[index]).GetKey(), text2));
         standardFieldsList.SelectedIndex = FindStandardField(text2);
         MappedList.Items.RemoveAt(index);
     }
@@ -1112,12 +1112,12 @@ public sealed partial class ColumnMappingDialog : Form
             this.text = text;
         }
 
-        public string fyt()
+        public string GetKey()
         {
             return key;
         }
 
-        public string fyu()
+        public string GetText()
         {
             return text;
         }
@@ -1141,17 +1141,17 @@ public sealed partial class ColumnMappingDialog : Form
             this.sourceName = sourceName;
         }
 
-        public string fyy()
+        public string GetKey()
         {
             return key;
         }
 
-        public string fyz()
+        public string GetText()
         {
             return text;
         }
 
-        public string fza()
+        public string GetSourceName()
         {
             return sourceName;
         }

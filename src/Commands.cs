@@ -50,9 +50,9 @@ public sealed class Commands
 	/// <summary>
 	/// The agenda window.
 	/// </summary>
-	public sealed class any
+	public sealed class AgendaWindow
 	{
-		public static void nou(bool isCompact, bool isReadOnly)
+		public static void Open(bool isCompact, bool isReadOnly)
 		{
 			MainForm4 form = new MainForm4();
 			form.IsCompact = isCompact;
@@ -65,9 +65,9 @@ public sealed class Commands
 	/// <summary>
 	/// The half-year calendar on its own.
 	/// </summary>
-	public sealed class ant
+	public sealed class HalfYearCalendar
 	{
-		public static void nok(bool showSelector)
+		public static void Open(bool showSelector)
 		{
 			DatePicker.PickDate(showSelector);
 		}
@@ -76,9 +76,9 @@ public sealed class Commands
 	/// <summary>
 	/// The day planner: the entries of one day, one of which can be opened.
 	/// </summary>
-	public sealed class anx
+	public sealed class DayPlanner
 	{
-		public static void nos(DateTime date, ref bool confirmed, ref int selectedIndex, ref PlannerData.SectionTypes.SectionKind section)
+		public static void Open(DateTime date, ref bool confirmed, ref int selectedIndex, ref PlannerData.SectionTypes.SectionKind section)
 		{
 			DayPlannerForm form = new DayPlannerForm();
 			form.selectedDate = date;

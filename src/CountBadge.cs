@@ -385,8 +385,8 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
         // pending id is set; otherwise both stay zero and the badge takes the empty path.
         if ((!this.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected()) && (AppConfig.PendingId > -1))
         {
-            journalCount = PlannerData.Journal.qan(this.LastRefresh());
-            reportCount = PlannerData.Reports.qap(this.LastRefresh());
+            journalCount = PlannerData.Journal.CountOnDay(this.LastRefresh());
+            reportCount = PlannerData.Reports.CountOnDay(this.LastRefresh());
         }
         // For example three journal entries and two reports give a total of five, shown as "5"
         // with both parts in the tooltip.
@@ -451,7 +451,7 @@ public sealed class CountBadge : System.Windows.Forms.UserControl
         PlannerData.SectionTypes.SectionKind kind = PlannerData.SectionTypes.SectionKind.None;
         // The command fills in all three values by reference; the defaults of false, -1 and None
         // mean nothing happened.
-        Commands.anx.nos(this.LastRefresh(), ref clicked, ref count, ref kind);
+        Commands.DayPlanner.Open(this.LastRefresh(), ref clicked, ref count, ref kind);
         if (clicked)
         {
             this.OnBadgeClick(e);
@@ -671,8 +671,8 @@ public sealed class BadgeHelper
     public static bool LogSelection(int CmdIDPrev)
     {
         bool result = false;
-        DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399784452), CmdIDPrev);
-        DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399856239) + GetStoredCount().ToString() + StringTable.GetText(-399856308) + CmdIDPrev.ToString());
+        DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399784452), CmdIDPrev);
+        DatabaseHelper.QueryRunner.ExecuteNonQuery(StringTable.GetText(-399856239) + GetStoredCount().ToString() + StringTable.GetText(-399856308) + CmdIDPrev.ToString());
         return result;
     }
 
@@ -705,19 +705,19 @@ public sealed class BadgeHelper
     public static void SaveBadgeEntry(string tabName, string strLabel, System.Drawing.Color firstColor, System.Drawing.Color lastColor)
     {
         int id = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399836902));
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399817708), id, System.DateTime.Now);
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399817243), id, System.DateTime.Now);
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399808943), id, AppConfig.PendingId);
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399814215), id, tabName);
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399823517), id, strLabel);
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399890329), id, ColorHelper.ToText(firstColor));
-        DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784452), StringTable.GetText(-399832324), id, ColorHelper.ToText(lastColor));
+        DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784452), StringTable.GetText(-399817708), id, System.DateTime.Now);
+        DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784452), StringTable.GetText(-399817243), id, System.DateTime.Now);
+        DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784452), StringTable.GetText(-399808943), id, AppConfig.PendingId);
+        DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784452), StringTable.GetText(-399814215), id, tabName);
+        DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784452), StringTable.GetText(-399823517), id, strLabel);
+        DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784452), StringTable.GetText(-399890329), id, ColorHelper.ToText(firstColor));
+        DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784452), StringTable.GetText(-399832324), id, ColorHelper.ToText(lastColor));
     }
 
     public static string LoadLabel(int objid)
     {
         string label = string.Empty;
-        object value = DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399856298), StringTable.GetText(-399836902), StringTable.GetText(-399856321) + objid.ToString(), string.Empty);
+        object value = DatabaseHelper.QueryRunner.SelectValue(StringTable.GetText(-399856298), StringTable.GetText(-399836902), StringTable.GetText(-399856321) + objid.ToString(), string.Empty);
         if ((value != null) && (value != DBNull.Value))
         {
             label = value.ToString();

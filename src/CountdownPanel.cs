@@ -413,7 +413,7 @@ public sealed class CountdownPanel : UserControl
 	public void RefreshCounter()
 	{
 		int count = 0;
-		// The query runs only outside the designer, when pzd returns true and PendingId is above
+		// The query runs only outside the designer, when IsConnected returns true and PendingId is above
 		// -1. Otherwise the count stays 0.
 		bool canQuery = !base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected() && AppConfig.PendingId > -1;
 		if (canQuery)

@@ -40,11 +40,11 @@ public sealed class CurrencyDialogs
         }
         if (SettingsStore2.GetBoolValue(AppConfig.PendingId, "devise", "active", true))
         {
-            AppOptions.hbu = AppOptions.CurrencyMode.eurofranc;
+            AppOptions.Currency = AppOptions.CurrencyMode.eurofranc;
         }
         else
         {
-            AppOptions.hbu = AppOptions.CurrencyMode.francheuro;
+            AppOptions.Currency = AppOptions.CurrencyMode.francheuro;
         }
     }
     public sealed class ReservedOptions
@@ -55,14 +55,14 @@ public sealed class CurrencyDialogs
         /// <summary>
         /// The table of the stored queries, as FileFormatter and ChartIdHelper name it.
         /// </summary>
-        public static string drb()
+        public static string GetQueryTableName()
         {
             return StringTable.GetText(-399819193);
         }
         /// <summary>
         /// The table of the stored charts.
         /// </summary>
-        public static string drc()
+        public static string GetChartTableName()
         {
             return StringTable.GetText(-399819222);
         }

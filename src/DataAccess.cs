@@ -25,28 +25,28 @@ public sealed partial class DataAccess
 			// The select text is empty here and is set from the given SQL right after.
 			adapter = new OleDbDataAdapter(string.Empty, ConnectionHolder.connection);
 			commandBuilder = new OleDbCommandBuilder();
-			juy(sql);
+			SetCommandText(sql);
 		}
 
 		~OleDbTableAdapter()
 		{
-			juy(false);
+			DisposeCore(false);
 		}
 
 		public void Dispose()
 		{
-			juy(true);
+			DisposeCore(true);
 			return;
 		}
 
-		private void juy(string sql)
+		private void SetCommandText(string sql)
 		{
 			adapter.SelectCommand.CommandText = sql;
 			commandBuilder.DataAdapter = adapter;
 			return;
 		}
 
-		private void juy(bool disposing)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
@@ -74,13 +74,13 @@ public sealed partial class DataAccess
 			return;
 		}
 
-		public static void jvl()
+		public static void Open()
 		{
 			connection.Open();
 			return;
 		}
 
-		public static void jvm()
+		public static void Close()
 		{
 			connection.Close();
 			return;
@@ -88,7 +88,7 @@ public sealed partial class DataAccess
 
 		public static void SaveRecord()
 		{
-			jvm();
+			Close();
 			return;
 		}
 	}
@@ -112,17 +112,17 @@ public sealed partial class DataAccess
 
 		~QueryReader()
 		{
-			jvq(false);
+			DisposeCore(false);
 			return;
 		}
 
 		public void Dispose()
 		{
-			jvq(true);
+			DisposeCore(true);
 			return;
 		}
 
-		private void jvq(bool disposing)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
@@ -186,20 +186,20 @@ public sealed partial class DataAccess
 
 		~TableDataSet()
 		{
-			jwc(false);
+			DisposeCore(false);
 			return;
 		}
 
 		public void Dispose()
 		{
-			jwc(true);
+			DisposeCore(true);
 			return;
 		}
 
 		/// <summary>
 		/// Runs the buffered statement lines and loads the rows; the first row becomes current.
 		/// </summary>
-		public void jwc()
+		public void Open()
 		{
 			adapter.SelectCommand.CommandText = buffer.ToString();
 			commandBuilder.DataAdapter = adapter;
@@ -213,33 +213,33 @@ public sealed partial class DataAccess
 		/// <summary>
 		/// A column of the current row.
 		/// </summary>
-		public object jwc(string column)
+		public object GetValue(string column)
 		{
 			return dataSet.Tables[0].Rows[position][column];
 		}
 
-		public void jwd()
+		public void Close()
 		{
 			dataSet.Tables.Clear();
 			position = -1;
 			return;
 		}
 
-		public int qcp()
+		public int RowCount()
 		{
 			return dataSet.Tables.Count > 0 ? dataSet.Tables[0].Rows.Count : 0;
 		}
 
-		public void jwi()
+		public void MoveLast()
 		{
-			position = qcp() - 1;
+			position = RowCount() - 1;
 			return;
 		}
 
 		/// <summary>
 		/// Appends an empty row and makes it current.
 		/// </summary>
-		public void jwj()
+		public void AddNew()
 		{
 			DataTable table = dataSet.Tables[0];
 			table.Rows.Add(table.NewRow());
@@ -250,13 +250,13 @@ public sealed partial class DataAccess
 		/// <summary>
 		/// Writes the added, changed and deleted rows to the database.
 		/// </summary>
-		public void jwm()
+		public void Save()
 		{
 			adapter.Update(dataSet.Tables[0]);
 			return;
 		}
 
-		private void jwc(bool disposing)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
@@ -290,17 +290,17 @@ public sealed partial class DataAccess
 
 		~DataReaderHolder()
 		{
-			jwq(false);
+			DisposeCore(false);
 			return;
 		}
 
 		public void Dispose()
 		{
-			jwq(true);
+			DisposeCore(true);
 			return;
 		}
 
-		private void jwq(bool disposing)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
@@ -351,7 +351,7 @@ public sealed partial class DataAccess
 			object engine = Activator.CreateInstance(Type.GetTypeFromProgID(StringTable.GetText(-399793308)));
 			// Called before compacting and reversed in the finally block, which runs even when
 			// compacting fails.
-			ConnectionHolder.jvm();
+			ConnectionHolder.Close();
 			string tempPath = AppPaths.GetBasePath() + StringTable.GetText(-399793296);
 			try
 			{
@@ -376,7 +376,7 @@ public sealed partial class DataAccess
 			}
 			finally
 			{
-				ConnectionHolder.jvl();
+				ConnectionHolder.Open();
 				// Releases the COM object on every path so the engine does not linger.
 				Marshal.ReleaseComObject(engine);
 				engine = null;
@@ -393,9 +393,9 @@ public sealed partial class DataAccess
 			int count = 0;
 			DataAccess.TableDataSet table = new DataAccess.TableDataSet();
 			table.buffer.fis.Add(sql);
-			table.jwc();
-			count = table.qcp();
-			table.jwd();
+			table.Open();
+			count = table.RowCount();
+			table.Close();
 			return count;
 		}
 
@@ -434,14 +434,14 @@ public sealed partial class DataAccess
 			{
 				DataAccess.TableDataSet table = new DataAccess.TableDataSet();
 				table.buffer.fis.Add(StringTable.GetText(-399784040) + tableName);
-				table.jwc();
-				table.jwj();
-				table.jwm();
-				table.jwd();
-				table.jwc();
-				table.jwi();
-				value = Convert.ToInt32(table.jwc(StringTable.GetText(-399807019)));
-				table.jwd();
+				table.Open();
+				table.AddNew();
+				table.Save();
+				table.Close();
+				table.Open();
+				table.MoveLast();
+				value = Convert.ToInt32(table.GetValue(StringTable.GetText(-399807019)));
+				table.Close();
 				table.Dispose();
 			}
 			catch (Exception ex)

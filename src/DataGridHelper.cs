@@ -206,8 +206,8 @@ public sealed class DataGridHelper
         }
         if (sort.fis.Count > 0)
         {
-            sort.piz();
-            string s = sort.fiu(0);
+            sort.Sort();
+            string s = sort.GetValueAt(0);
             if (StringHelper.IsInteger(s))
             {
                 ret = System.Convert.ToInt32(s);
@@ -231,10 +231,10 @@ public sealed class DataGridHelper
         }
         if (sort.fis.Count > 0)
         {
-            sort.piz();
+            sort.Sort();
             // The last entry after sorting is taken, the opposite end from
             // GetFirstVisibleColumnIndex.
-            string s = sort.fiu(sort.fis.Count - 1);
+            string s = sort.GetValueAt(sort.fis.Count - 1);
             if (StringHelper.IsInteger(s))
             {
                 ret = System.Convert.ToInt32(s);

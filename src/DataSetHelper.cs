@@ -21,7 +21,7 @@ public static class DataSetHelper
 	/// <summary>
 	/// The valueColumn of the first row whose keyColumn holds key, or an empty string.
 	/// </summary>
-	public static string oon(string xml, string keyColumn, string valueColumn, string key)
+	public static string LookupValue(string xml, string keyColumn, string valueColumn, string key)
 	{
 		foreach (DataTable table in ReadDataSet(xml).Tables)
 		{
@@ -39,14 +39,13 @@ public static class DataSetHelper
 		return string.Empty;
 	}
 
-	public static string LookupValue(string xml, string keyColumn, string valueColumn, string key) { return oon(xml, keyColumn, valueColumn, key); }
-	public static string GetValue(string xml, string keyColumn, string valueColumn, string key) { return oon(xml, keyColumn, valueColumn, key); }
+	public static string GetValue(string xml, string keyColumn, string valueColumn, string key) { return LookupValue(xml, keyColumn, valueColumn, key); }
 
 	/// <summary>
 	/// The values of a column in every row, or only in the rows whose filterColumn holds
 	/// filterValue when a filter column is given.
 	/// </summary>
-	public static string[] cbw(string xml, string column, string filterColumn, string filterValue)
+	public static string[] GetKeys(string xml, string column, string filterColumn, string filterValue)
 	{
 		List<string> values = new List<string>();
 		foreach (DataTable table in ReadDataSet(xml).Tables)
@@ -65,7 +64,6 @@ public static class DataSetHelper
 		return values.ToArray();
 	}
 
-	public static string[] GetKeys(string xml, string column, string filterColumn, string filterValue) { return cbw(xml, column, filterColumn, filterValue); }
 
 	/// <summary>
 	/// Whether any row holds key in one of its columns.

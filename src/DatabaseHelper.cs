@@ -22,9 +22,9 @@ public sealed partial class DatabaseHelper
 			{
 				path = StringTable.GetText(-399790103) + path;
 			}
-			ConnectionHolder.iky(StringTable.GetText(-399790112) + path + StringTable.GetText(-399790131));
-			ConnectionHolder.iky();
-			QueryRunner.ikr(StringTable.GetText(-399790194));
+			ConnectionHolder.SetConnectionString(StringTable.GetText(-399790112) + path + StringTable.GetText(-399790131));
+			ConnectionHolder.Open();
+			QueryRunner.ExecuteNonQuery(StringTable.GetText(-399790194));
 			break;
 		}
 		return result;
@@ -42,26 +42,26 @@ public sealed partial class DatabaseHelper
 		{
 			adapter = new SQLiteDataAdapter(string.Empty, ConnectionHolder.Connection);
 			commandBuilder = new SQLiteCommandBuilder();
-			ikp(e);
+			SetCommandText(e);
 		}
 
 		~TableAdapter()
 		{
-			ikp(false);
+			DisposeCore(false);
 		}
 
 		public void Dispose()
 		{
-			ikp(true);
+			DisposeCore(true);
 		}
 
-		private void ikp(string e)
+		private void SetCommandText(string e)
 		{
 			adapter.SelectCommand.CommandText = e;
 			commandBuilder.DataAdapter = adapter;
 		}
 
-		private void ikp(bool e)
+		private void DisposeCore(bool e)
 		{
 			if (!disposed)
 			{
@@ -85,26 +85,25 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// Runs a statement that returns no rows.
 		/// </summary>
-		public static void ikr(string e)
+		public static void ExecuteNonQuery(string e)
 		{
-			ikr(ConnectionHolder.Connection, e);
+			ExecuteNonQuery(ConnectionHolder.Connection, e);
 		}
 
-		public static void ikr(SQLiteConnection e, string s)
+		public static void ExecuteNonQuery(SQLiteConnection e, string s)
 		{
 			SQLiteCommand command = new SQLiteCommand(s, e);
 			command.ExecuteNonQuery();
 			command.Dispose();
 		}
 
-		public static void Execute(string e) { ikr(e); }
-		public static void ExecuteNonQuery(string e) { ikr(e); }
-		public static void dbExecute(string e) { ikr(e); }
+		public static void Execute(string e) { ExecuteNonQuery(e); }
+		public static void dbExecute(string e) { ExecuteNonQuery(e); }
 
 		/// <summary>
 		/// The first value the statement returns, or null when it returns no row.
 		/// </summary>
-		public static object pza(string e)
+		public static object ExecuteScalar(string e)
 		{
 			SQLiteCommand command = new SQLiteCommand(e, ConnectionHolder.Connection);
 			object value = command.ExecuteScalar();
@@ -112,7 +111,6 @@ public sealed partial class DatabaseHelper
 			return value;
 		}
 
-		public static object ExecuteScalar(string e) { return pza(e); }
 
 		/// <summary>
 		/// The key column of a table, or of the rows a select returns (SQLite's rowid when the table
@@ -146,7 +144,7 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// Deletes the row of the table whose key is e.
 		/// </summary>
-		public static void ikr(string table, int e)
+		public static void DeleteById(string table, int e)
 		{
 			SQLiteCommand command = new SQLiteCommand("DELETE FROM [" + table + "] WHERE [" + KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
 			command.Parameters.AddWithValue("@id", e);
@@ -154,46 +152,43 @@ public sealed partial class DatabaseHelper
 			command.Dispose();
 		}
 
-		public static void DeleteById(string table, int e) { ikr(table, e); }
-		public static void DeleteRecord(string table, int e) { ikr(table, e); }
-		public static void DeleteEntry(string table, int e) { ikr(table, e); }
-		public static void Delete(string table, int e) { ikr(table, e); }
-		public static void dbExecute(string table, int e) { ikr(table, e); }
-		public static void ExecuteNonQuery(string table, int e) { ikr(table, e); }
+		public static void DeleteRecord(string table, int e) { DeleteById(table, e); }
+		public static void DeleteEntry(string table, int e) { DeleteById(table, e); }
+		public static void Delete(string table, int e) { DeleteById(table, e); }
+		public static void dbExecute(string table, int e) { DeleteById(table, e); }
+		public static void ExecuteNonQuery(string table, int e) { DeleteById(table, e); }
 
 		/// <summary>
 		/// Deletes the rows of the table that match the condition.
 		/// </summary>
-		public static void ikr(string table, string where)
+		public static void DeleteWhere(string table, string where)
 		{
-			ikr("DELETE FROM [" + table + "] WHERE " + where);
+			ExecuteNonQuery("DELETE FROM [" + table + "] WHERE " + where);
 		}
 
-		public static void DeleteWhere(string table, string where) { ikr(table, where); }
-		public static void DeleteRows(string table, string where) { ikr(table, where); }
-		public static void Delete(string table, string where) { ikr(table, where); }
-		public static void Execute(string table, string where) { ikr(table, where); }
-		public static void dbExecute(string table, string where) { ikr(table, where); }
+		public static void DeleteRows(string table, string where) { DeleteWhere(table, where); }
+		public static void Delete(string table, string where) { DeleteWhere(table, where); }
+		public static void Execute(string table, string where) { DeleteWhere(table, where); }
+		public static void dbExecute(string table, string where) { DeleteWhere(table, where); }
 
 		/// <summary>
 		/// Sets the columns of the rows that match the condition.
 		/// </summary>
-		public static void pzc(string table, string set, string where)
+		public static void UpdateWhere(string table, string set, string where)
 		{
-			ikr("UPDATE [" + table + "] SET " + set + " WHERE " + where);
+			ExecuteNonQuery("UPDATE [" + table + "] SET " + set + " WHERE " + where);
 		}
 
 		/// <summary>
 		/// The first value of the column in the matching rows, or null when no row matches. An
 		/// empty condition or order is left out.
 		/// </summary>
-		public static object ikr(string column, string table, string where, string orderBy)
+		public static object SelectValue(string column, string table, string where, string orderBy)
 		{
-			return pza("SELECT " + column + " FROM [" + table + "]" + (where != string.Empty ? " WHERE " + where : string.Empty) + (orderBy != string.Empty ? " ORDER BY " + orderBy : string.Empty));
+			return ExecuteScalar("SELECT " + column + " FROM [" + table + "]" + (where != string.Empty ? " WHERE " + where : string.Empty) + (orderBy != string.Empty ? " ORDER BY " + orderBy : string.Empty));
 		}
 
-		public static object SelectValue(string column, string table, string where, string orderBy) { return ikr(column, table, where, orderBy); }
-		public static object dbExecute(string column, string table, string where, string orderBy) { return ikr(column, table, where, orderBy); }
+		public static object dbExecute(string column, string table, string where, string orderBy) { return SelectValue(column, table, where, orderBy); }
 
 		/// <summary>
 		/// The keys of the matching rows, sorted by the order column and then by key.
@@ -289,19 +284,18 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// Points the connection at another database; it is closed first.
 		/// </summary>
-		public static void iky(string e)
+		public static void SetConnectionString(string e)
 		{
 			Connection.Close();
 			ConnectionString = e;
 			Connection.ConnectionString = e;
 		}
 
-		public static void iky()
+		public static void Open()
 		{
 			Connection.Open();
 		}
 
-		public static void Open() { iky(); }
 
 		public static void Close()
 		{
@@ -335,12 +329,12 @@ public sealed partial class DatabaseHelper
 
 		~ReaderHolder()
 		{
-			ild(false);
+			DisposeCore(false);
 		}
 
 		public void Dispose()
 		{
-			ild(true);
+			DisposeCore(true);
 		}
 
 		public void Open()
@@ -360,7 +354,7 @@ public sealed partial class DatabaseHelper
 		}
 
 
-		private void ild(bool e)
+		private void DisposeCore(bool e)
 		{
 			if (!disposed)
 			{
@@ -386,7 +380,7 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// Reads one column of the row whose key is id; DBNull when there is no such row.
 		/// </summary>
-		public static object ilf(string table, string column, int id)
+		public static object ReadField(string table, string column, int id)
 		{
 			SQLiteCommand command = new SQLiteCommand("SELECT [" + column + "] FROM [" + table + "] WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
 			command.Parameters.AddWithValue("@id", id);
@@ -395,16 +389,15 @@ public sealed partial class DatabaseHelper
 			return value ?? DBNull.Value;
 		}
 
-		public static object ReadField(string table, string column, int id) { return ilf(table, column, id); }
-		public static object GetValue(string table, string column, int id) { return ilf(table, column, id); }
-		public static object GetFieldValue(string table, string column, int id) { return ilf(table, column, id); }
-		public static object dbValue(string table, string column, int id) { return ilf(table, column, id); }
-		public static object ExecuteScalar(string table, string column, int id) { return ilf(table, column, id); }
+		public static object GetValue(string table, string column, int id) { return ReadField(table, column, id); }
+		public static object GetFieldValue(string table, string column, int id) { return ReadField(table, column, id); }
+		public static object dbValue(string table, string column, int id) { return ReadField(table, column, id); }
+		public static object ExecuteScalar(string table, string column, int id) { return ReadField(table, column, id); }
 
 		/// <summary>
 		/// Writes one column of the row whose key is id.
 		/// </summary>
-		public static void ilf(string table, string column, int id, object value)
+		public static void WriteField(string table, string column, int id, object value)
 		{
 			SQLiteCommand command = new SQLiteCommand("UPDATE [" + table + "] SET [" + column + "] = @value WHERE [" + QueryRunner.KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
 			command.Parameters.AddWithValue("@value", value ?? DBNull.Value);
@@ -413,22 +406,20 @@ public sealed partial class DatabaseHelper
 			command.Dispose();
 		}
 
-		public static void WriteField(string table, string column, int id, object value) { ilf(table, column, id, value); }
-		public static void SetValue(string table, string column, int id, object value) { ilf(table, column, id, value); }
-		public static void UpdateField(string table, string column, int id, object value) { ilf(table, column, id, value); }
-		public static void dbValue(string table, string column, int id, object value) { ilf(table, column, id, value); }
-		public static void ExecuteScalar(string table, string column, int id, object value) { ilf(table, column, id, value); }
+		public static void SetValue(string table, string column, int id, object value) { WriteField(table, column, id, value); }
+		public static void UpdateField(string table, string column, int id, object value) { WriteField(table, column, id, value); }
+		public static void dbValue(string table, string column, int id, object value) { WriteField(table, column, id, value); }
+		public static void ExecuteScalar(string table, string column, int id, object value) { WriteField(table, column, id, value); }
 
 		/// <summary>
 		/// The image stored in one column of the row whose key is id, or null when it holds none.
 		/// </summary>
-		public static Image pzf(string table, string column, int id)
+		public static Image GetImage(string table, string column, int id)
 		{
-			byte[] bytes = ilf(table, column, id) as byte[];
+			byte[] bytes = ReadField(table, column, id) as byte[];
 			return bytes != null && bytes.Length > 0 ? Image.FromStream(new MemoryStream(bytes)) : null;
 		}
 
-		public static Image GetImage(string table, string column, int id) { return pzf(table, column, id); }
 
 		public static bool ilf(string e)
 		{
@@ -480,12 +471,12 @@ public sealed partial class DatabaseHelper
 
 		~TableSession()
 		{
-			pzr(false);
+			DisposeCore(false);
 		}
 
 		public void Dispose()
 		{
-			pzr(true);
+			DisposeCore(true);
 		}
 
 		private string keyColumn;
@@ -574,7 +565,7 @@ public sealed partial class DatabaseHelper
 			return GetClause("WHERE", e);
 		}
 
-		public string pzg() { return GetSql(false); }
+		public string GetWhereClause() { return GetSql(false); }
 		public string GetTableName() { return GetSql(false); }
 		public string GetPrimaryKeyText() { return GetSql(false); }
 
@@ -586,7 +577,7 @@ public sealed partial class DatabaseHelper
 			return GetClause("ORDER BY", e);
 		}
 
-		public string pzj() { return GetOrderBy(false); }
+		public string GetOrderByClause() { return GetOrderBy(false); }
 		public string GetTitle() { return GetOrderBy(false); }
 		public string GetExtraText() { return GetOrderBy(false); }
 
@@ -654,19 +645,19 @@ public sealed partial class DatabaseHelper
 		public void RecordMoveNext() { MoveNext(); }
 		public void dbRecordsListNext() { MoveNext(); }
 
-		public void ilt()
+		public void MoveFirst()
 		{
 			CurrentRow = 0;
 			IsLoaded = IsEmpty();
 		}
 
-		public void ilw()
+		public void MoveLast()
 		{
 			CurrentRow = RowCount() - 1;
 			IsLoaded = IsEmpty();
 		}
 
-		public void ilu()
+		public void MovePrevious()
 		{
 			if (CurrentRow > 0)
 			{
@@ -734,7 +725,7 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// The loaded rows as XML, the table and data set named as given.
 		/// </summary>
-		public string ilp(string e, string s, XmlWriteMode mode)
+		public string GetXml(string e, string s, XmlWriteMode mode)
 		{
 			Results.Tables[0].TableName = e;
 			Results.DataSetName = s;
@@ -746,18 +737,18 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// The loaded rows as XML without schema, in the given namespace.
 		/// </summary>
-		public string ilp(string e, string s, string nameSpace)
+		public string GetXml(string e, string s, string nameSpace)
 		{
 			Results.Namespace = nameSpace;
-			return ilp(e, s, XmlWriteMode.IgnoreSchema);
+			return GetXml(e, s, XmlWriteMode.IgnoreSchema);
 		}
 
 		public bool Execute(string e, string s, XmlWriteMode mode)
 		{
-			return ilp(e, s, mode).Length > 0;
+			return GetXml(e, s, mode).Length > 0;
 		}
 
-		private void pzr(bool e)
+		private void DisposeCore(bool e)
 		{
 			if (!disposed)
 			{
@@ -814,15 +805,15 @@ public sealed partial class DatabaseHelper
 
 		~CachedTableSession()
 		{
-			qae(false);
+			DisposeCore(false);
 		}
 
 		public void Dispose()
 		{
-			qae(true);
+			DisposeCore(true);
 		}
 
-		private void qae(bool e)
+		private void DisposeCore(bool e)
 		{
 			if (!disposed)
 			{
@@ -904,7 +895,7 @@ public sealed partial class DatabaseHelper
 			bool result = true;
 			try
 			{
-				QueryRunner.ikr(e, StringTable.GetText(-399791817));
+				QueryRunner.ExecuteNonQuery(e, StringTable.GetText(-399791817));
 			}
 			catch (Exception ex)
 			{
@@ -986,7 +977,7 @@ public sealed partial class DatabaseHelper
 				session.Save();
 				session.Close();
 				session.Open();
-				session.ilw();
+				session.MoveLast();
 				result = Convert.ToInt32(session.GetValue(StringTable.GetText(-399807019)));
 				session.Close();
 				session.Dispose();

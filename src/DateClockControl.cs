@@ -48,7 +48,7 @@ public sealed class DateClockControl : UserControl
     private GradientLabel monthLabel;
     private DateTime currentTime = DateTime.Now;
     private Point backgroundImageLocation = new Point(0, 0);
-    private tf.DisplayStyle displayStyle = tf.DisplayStyle.Plain;
+    private DateClockBackground.DisplayStyle displayStyle = DateClockBackground.DisplayStyle.Plain;
     private bool showTimeLabel = true;
     private Rectangle timeLabelBounds = new Rectangle(0, 0, 100, 20);
     private TextRenderingHint timeLabelTextRendering = TextRenderingHint.ClearTypeGridFit;
@@ -247,12 +247,12 @@ public sealed class DateClockControl : UserControl
         calendar.Visible = e;
     }
     //-------------------------------
-    public tf.DisplayStyle GetDisplayStyle()
+    public DateClockBackground.DisplayStyle GetDisplayStyle()
     {
         return displayStyle;
     }
 
-    public void SetDisplayStyle(tf.DisplayStyle e)
+    public void SetDisplayStyle(DateClockBackground.DisplayStyle e)
     {
         displayStyle = e;
         if (!this.DesignMode)
@@ -1568,13 +1568,13 @@ public sealed class DateClockControl : UserControl
 
         switch (GetDisplayStyle())
         {
-            case tf.DisplayStyle.Gradient:
+            case DateClockBackground.DisplayStyle.Gradient:
                 // The rectangle starts at -1,-1 and is one pixel larger than the control. This
                 // keeps the gradient's first row and column from showing a boundary line at the
                 // control's edge.
                 FillGradientRectangle(e.Graphics, new Rectangle(-1, -1, this.Width + 1, this.Height + 1), GetGradientColorOne(), GetGradientColorFour(), GetCompositingQuality(), GetSmoothingMode());
                 break;
-            case tf.DisplayStyle.Framed:
+            case DateClockBackground.DisplayStyle.Framed:
                 // The whole Bounds rectangle is passed here, but DrawFramedBackground only uses
                 // its Width and Height and draws from the origin. The control's position on its
                 // parent therefore does not shift the drawing.

@@ -49,7 +49,7 @@ public sealed class DatePicker : UserControl
 
     public void SetShowTitle(bool value) { titleLabel.Visible = value; }
     /// <summary>Hides the title line (a date range shows its own captions).</summary>
-    public void fjp(bool value) { SetShowTitle(!value); }
+    public void SetTitleHidden(bool value) { SetShowTitle(!value); }
 
     public void SetShowCheckBox(bool value) { picker.ShowCheckBox = value; }
     public void SetNullable(bool value) { SetShowCheckBox(value); }

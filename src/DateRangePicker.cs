@@ -548,7 +548,7 @@ public sealed class DateRangePicker : UserControl
         this.dtpEnd.SetPickerFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
         this.dtpEnd.ForeColor = Color.Black;
         this.dtpEnd.SetFormat(DateTimePickerFormat.Custom);
-        this.dtpEnd.fjp(true);
+        this.dtpEnd.SetTitleHidden(true);
         this.dtpEnd.Location = new Point(0xaf, 0);
         this.dtpEnd.Name = StringTable.GetText(-399857826);
         this.dtpEnd.SetShowCheckBox(false);
@@ -563,7 +563,7 @@ public sealed class DateRangePicker : UserControl
         this.dtpStart.SetPickerFont(new Font(StringTable.GetText(-399803699), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0));
         this.dtpStart.ForeColor = Color.Black;
         this.dtpStart.SetFormat(DateTimePickerFormat.Custom);
-        this.dtpStart.fjp(true);
+        this.dtpStart.SetTitleHidden(true);
         this.dtpStart.Location = new Point(20, 0);
         this.dtpStart.Name = StringTable.GetText(-399857877);
         this.dtpStart.SetShowCheckBox(false);

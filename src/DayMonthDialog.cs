@@ -66,7 +66,7 @@ public sealed class DayMonthDialog : System.Windows.Forms.Form
     {
         if (this.ValidationEnabled)
         {
-            if (Calendar2.Flags.hqb(this.EntryText, System.Convert.ToInt32(this.dayPicker.Value), System.Convert.ToInt32(this.monthPicker.Value)))
+            if (Calendar2.Flags.HasEntry(this.EntryText, System.Convert.ToInt32(this.dayPicker.Value), System.Convert.ToInt32(this.monthPicker.Value)))
             {
                 this.warningLabel.Visible = true;
             }

@@ -77,7 +77,7 @@ public sealed partial class DialogHelper5
 
     /// <summary>
     /// Deletes the record's rows, its data file, photos and attachments, or shows a warning and
-    /// changes nothing when ReservedBlock.ezg reports the record as still in use.
+    /// changes nothing when ReservedBlock.Contains reports the record as still in use.
     /// </summary>
     public static bool ProcessItem(int workID)
     {
@@ -86,9 +86,9 @@ public sealed partial class DialogHelper5
         // The kind is read before any row is deleted, while the record still exists.
         CodeTables.ServiceKinds.ServiceKind day = ReadItemKind(workID);
 
-        if (DialogHelper5.ReservedBlock.ezg(workID) == false)
+        if (DialogHelper5.ReservedBlock.Contains(workID) == false)
         {
-            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399784917), workID);
+            DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399784917), workID);
 
             // The file path is data path + default name + id + suffix, so id 42 gives data path,
             // name, "42", then the suffix. Renaming GetDefaultName orphans existing files.
@@ -100,7 +100,7 @@ public sealed partial class DialogHelper5
 
             AttachmentPanel.PurgeAttachment(workID, GetDefaultCode());
 
-            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399873605) + workID.ToString());
+            DatabaseHelper.QueryRunner.ExecuteNonQuery(StringTable.GetText(-399873605) + workID.ToString());
         }
         else
         {
@@ -112,11 +112,11 @@ public sealed partial class DialogHelper5
 
     public static string FormatText(string inTime, string outTIme, string kyukei1InTime, string kyukei1OutTime, string kyukei2)
     {
-        return StringHelper.Formatter.eja(inTime, outTIme, kyukei1InTime, kyukei1OutTime, kyukei2);
+        return StringHelper.Formatter.JoinNameParts(inTime, outTIme, kyukei1InTime, kyukei1OutTime, kyukei2);
     }
 
     /// <summary>
-    /// Returns string.Empty unless pzh reports false after the query runs.
+    /// Returns string.Empty unless IsEmpty reports false after the query runs.
     /// </summary>
     public static string QueryItemName(int dayWorkId)
     {
@@ -141,7 +141,7 @@ public sealed partial class DialogHelper5
                                     dbAccess.GetValue(StringTable.GetText(-399772667)).ToString());
         }
 
-        // ilq is paired with ilp above and runs whether or not a row was read.
+        // Close is paired with Open above and runs whether or not a row was read.
         dbAccess.Close();
 
         dbAccess.Dispose();
@@ -167,7 +167,7 @@ public sealed partial class DialogHelper5
         {
             // Empty strings replace the first and third time fields, so only three columns are
             // formatted; the result is trimmed before being combined with the extra column.
-            result = AddressValidator.CombineAddress(StringHelper.Formatter.eja(string.Empty,
+            result = AddressValidator.CombineAddress(StringHelper.Formatter.JoinNameParts(string.Empty,
                                               dbAccess.GetValue(StringTable.GetText(-399870418)).ToString(),
                                               string.Empty,
                                               dbAccess.GetValue(StringTable.GetText(-399805287)).ToString(),
@@ -191,7 +191,7 @@ public sealed partial class DialogHelper5
     {
         CodeTables.ServiceKinds.ServiceKind result = CodeTables.ServiceKinds.ServiceKind.None;
 
-        object sqlResult = DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399872504), StringTable.GetText(-399871451), StringTable.GetText(-399872018) + dayId.ToString(), string.Empty);
+        object sqlResult = DatabaseHelper.QueryRunner.SelectValue(StringTable.GetText(-399872504), StringTable.GetText(-399871451), StringTable.GetText(-399872018) + dayId.ToString(), string.Empty);
 
         if ((sqlResult != System.DBNull.Value) && (sqlResult != null))
         {
@@ -221,12 +221,11 @@ public sealed partial class DialogHelper5
     /// </summary>
     public sealed partial class ReservedBlock
     {
-        public static bool ezg(int workID)
+        public static bool Contains(int workID)
         {
             return IsNamedIn(StringTable.GetText(-399873899), StringTable.GetText(-399877390), workID);
         }
 
-        public static bool Contains(int workID) { return ezg(workID); }
     }
 
     public sealed class LookupTables
@@ -239,7 +238,7 @@ public sealed partial class DialogHelper5
         /// SQL expression (the column itself) and the flags that offer it to the keyword search,
         /// sort, query, import and export. Every kind has the same columns.
         /// </summary>
-        public static string ezi(CodeTables.ServiceKinds.ServiceKind kind)
+        public static string GetActiveTable(CodeTables.ServiceKinds.ServiceKind kind)
         {
             System.Data.DataSet settings = new System.Data.DataSet();
             System.Data.DataTable columns = settings.Tables.Add(StringTable.GetText(-399813435));
@@ -259,17 +258,15 @@ public sealed partial class DialogHelper5
             return xml;
         }
 
-        public static string GetActiveTable(CodeTables.ServiceKinds.ServiceKind kind) { return ezi(kind); }
 
         /// <summary>
         /// The title of the service record lists and reports.
         /// </summary>
-        public static string ezi()
+        public static string GetActiveTable()
         {
             return DefaultLabel;
         }
 
-        public static string GetActiveTable() { return ezi(); }
 
         /// <summary>
         /// Holds the same entries in the same order as ExtendedKeyList; keep both in step when
@@ -322,7 +319,7 @@ public sealed partial class DialogHelper5
             /// gives each source column's position, and the settings XML each key's database
             /// column. With hasHeaderRow the first row is not imported.
             /// </summary>
-            public static void fba(CodeTables.ServiceKinds.ServiceKind kind, string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
+            public static void ImportRows(CodeTables.ServiceKinds.ServiceKind kind, string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
             {
                 System.Data.DataSet mapping = new System.Data.DataSet();
                 mapping.ReadXml(new System.Xml.XmlTextReader(new System.IO.StringReader(mappingText)) { XmlResolver = null });
@@ -333,15 +330,15 @@ public sealed partial class DialogHelper5
                 {
                     string[] values = rows[rowIndex].Split(delimiter.ToCharArray());
                     int recordId = DatabaseHelper.DbQueries.GetLastId(table);
-                    DatabaseHelper.SqlHelpers.ilf(table, StringTable.GetText(-399808943), recordId, AppConfig.PendingId);
-                    DatabaseHelper.SqlHelpers.ilf(table, StringTable.GetText(-399872504), recordId, Convert.ToInt32(kind));
+                    DatabaseHelper.SqlHelpers.WriteField(table, StringTable.GetText(-399808943), recordId, AppConfig.PendingId);
+                    DatabaseHelper.SqlHelpers.WriteField(table, StringTable.GetText(-399872504), recordId, Convert.ToInt32(kind));
                     foreach (System.Data.DataRow pair in pairs.Rows)
                     {
                         int position = Array.IndexOf(header, pair[pairs.Columns.Count - 1].ToString());
                         if (position > -1 && position < values.Length)
                         {
-                            string column = DataSetHelper.oon(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
-                            DatabaseHelper.SqlHelpers.ilf(table, column, recordId, values[position]);
+                            string column = DataSetHelper.LookupValue(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
+                            DatabaseHelper.SqlHelpers.WriteField(table, column, recordId, values[position]);
                         }
                     }
                 }
@@ -376,12 +373,11 @@ public sealed partial class DialogHelper5
             /// <summary>
             /// The columns the keyword search looks in; the same for every kind.
             /// </summary>
-            public static string fbc(CodeTables.ServiceKinds.ServiceKind kind)
+            public static string GetKeywordValue(CodeTables.ServiceKinds.ServiceKind kind)
             {
                 return MarkupBuilder.BuildList(Keys);
             }
 
-            public static string GetKeywordValue(CodeTables.ServiceKinds.ServiceKind kind) { return fbc(kind); }
         }
 
         public sealed class PairTable
@@ -397,12 +393,11 @@ public sealed partial class DialogHelper5
             /// <summary>
             /// The sort order of the lists; the same for every kind.
             /// </summary>
-            public static string fbe(CodeTables.ServiceKinds.ServiceKind kind)
+            public static string GetSortValue(CodeTables.ServiceKinds.ServiceKind kind)
             {
                 return MarkupBuilder.BuildTable(Pairs);
             }
 
-            public static string GetSortValue(CodeTables.ServiceKinds.ServiceKind kind) { return fbe(kind); }
         }
 
         public sealed class EmptyValue
@@ -412,12 +407,11 @@ public sealed partial class DialogHelper5
             /// <summary>
             /// The extra query of the lists: none, for every kind.
             /// </summary>
-            public static string fbg(CodeTables.ServiceKinds.ServiceKind kind)
+            public static string GetQueryValue(CodeTables.ServiceKinds.ServiceKind kind)
             {
                 return Empty;
             }
 
-            public static string GetQueryValue(CodeTables.ServiceKinds.ServiceKind kind) { return fbg(kind); }
         }
     }
 

@@ -87,7 +87,7 @@ public sealed class DialogService
             MessageBox.Show(StringTable.GetText(-399873671), StringTable.GetText(-399872302), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return false;
         }
-        DatabaseHelper.QueryRunner.ikr(GetAppTitle(), id);
+        DatabaseHelper.QueryRunner.DeleteById(GetAppTitle(), id);
         FileUtilities.DeleteFile(AppPaths.GetDataPath() + GetAppTitle() + id.ToString() + StringTable.GetText(-399805903));
         PhotoGallery.ProcessItems(id, GetSlotCount());
         AttachmentPanel.PurgeAttachment(id, GetSlotCount());
@@ -111,7 +111,7 @@ public sealed class DialogService
 
         private static string KindColumn(int warrantyId)
         {
-            CodeTables.WarrantyKinds.WarrantyKind kind = (CodeTables.WarrantyKinds.WarrantyKind)Convert.ToInt32(DatabaseHelper.SqlHelpers.ilf(GetAppTitle(), StringTable.GetText(-399891789), warrantyId));
+            CodeTables.WarrantyKinds.WarrantyKind kind = (CodeTables.WarrantyKinds.WarrantyKind)Convert.ToInt32(DatabaseHelper.SqlHelpers.ReadField(GetAppTitle(), StringTable.GetText(-399891789), warrantyId));
             switch (kind)
             {
                 case CodeTables.WarrantyKinds.WarrantyKind.Maintenance: return KindColumns()[1];
@@ -140,12 +140,12 @@ public sealed class DialogService
 
         public static void AddLink(int warrantyId, int itemId)
         {
-            DatabaseHelper.SqlHelpers.ilf(ItemTable(), KindColumn(warrantyId), itemId, warrantyId);
+            DatabaseHelper.SqlHelpers.WriteField(ItemTable(), KindColumn(warrantyId), itemId, warrantyId);
         }
 
         public static void RemoveLink(int warrantyId, int itemId)
         {
-            DatabaseHelper.SqlHelpers.ilf(ItemTable(), KindColumn(warrantyId), itemId, -1);
+            DatabaseHelper.SqlHelpers.WriteField(ItemTable(), KindColumn(warrantyId), itemId, -1);
         }
     }
 
@@ -226,7 +226,7 @@ public sealed class DialogService
             /// each source column's position, and the settings XML each key's database column.
             /// With hasHeaderRow the first row is not imported.
             /// </summary>
-            public static void hsi(CodeTables.WarrantyKinds.WarrantyKind kind, string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
+            public static void ImportRows(CodeTables.WarrantyKinds.WarrantyKind kind, string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
             {
                 System.Data.DataSet mapping = new System.Data.DataSet();
                 mapping.ReadXml(new System.Xml.XmlTextReader(new System.IO.StringReader(mappingText)) { XmlResolver = null });
@@ -236,16 +236,16 @@ public sealed class DialogService
                 {
                     string[] values = rows[rowIndex].Split(delimiter.ToCharArray());
                     int id = DatabaseHelper.DbQueries.GetLastId(GetAppTitle());
-                    DatabaseHelper.SqlHelpers.ilf(GetAppTitle(), StringTable.GetText(-399808943), id, AppConfig.PendingId);
-                    DatabaseHelper.SqlHelpers.ilf(GetAppTitle(), StringTable.GetText(-399891789), id, (int)kind);
-                    DatabaseHelper.SqlHelpers.ilf(GetAppTitle(), StringTable.GetText(-399891808), id, -1);
+                    DatabaseHelper.SqlHelpers.WriteField(GetAppTitle(), StringTable.GetText(-399808943), id, AppConfig.PendingId);
+                    DatabaseHelper.SqlHelpers.WriteField(GetAppTitle(), StringTable.GetText(-399891789), id, (int)kind);
+                    DatabaseHelper.SqlHelpers.WriteField(GetAppTitle(), StringTable.GetText(-399891808), id, -1);
                     foreach (System.Data.DataRow pair in pairs.Rows)
                     {
                         int position = Array.IndexOf(header, pair[pairs.Columns.Count - 1].ToString());
                         if (position > -1 && position < values.Length)
                         {
                             string column = DataSetHelper.LookupValue(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
-                            DatabaseHelper.SqlHelpers.ilf(GetAppTitle(), column, id, values[position]);
+                            DatabaseHelper.SqlHelpers.WriteField(GetAppTitle(), column, id, values[position]);
                         }
                     }
                 }

@@ -294,7 +294,7 @@ public sealed partial class EntryEditDialog
             this.enquiryDate.SetPickerFont(new System.Drawing.Font(StringTable.GetText(-399803699), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
             this.enquiryDate.ForeColor = System.Drawing.Color.Black;
             this.enquiryDate.SetFormat(System.Windows.Forms.DateTimePickerFormat.Custom);
-            this.enquiryDate.fjp(false);
+            this.enquiryDate.SetTitleHidden(false);
             this.enquiryDate.Location = new System.Drawing.Point(10, 10);
             this.enquiryDate.Name = StringTable.GetText(-399896481);
             this.enquiryDate.SetShowCheckBox(false);

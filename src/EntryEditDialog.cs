@@ -77,7 +77,7 @@ public sealed partial class EntryEditDialog : Form
 			if (DialogResult != DialogResult.OK)
 			{
 				if (this._new)
-					ReportMailer.ReservedOne.ldc(this.entryId);
+					ReportMailer.ReservedOne.DeleteEntry(this.entryId);
 			}
 
 		// Disposed on every close path, so the session cannot be reused after the form closes.

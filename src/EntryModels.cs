@@ -24,7 +24,7 @@ public sealed partial class EntryModels
         /// <summary>
         /// Adds a share to the chart.
         /// </summary>
-        public void pop(Record record)
+        public void AddShare(Record record)
         {
             this.List.Add(record);
         }
@@ -32,19 +32,19 @@ public sealed partial class EntryModels
         /// <summary>
         /// Replaces the shares by those of the list (id, caption, percentage).
         /// </summary>
-        public void fyq(System.Collections.Generic.List<DialogHelper.Rows.RowRecord> shares)
+        public void SetShares(System.Collections.Generic.List<DialogHelper.Rows.RowRecord> shares)
         {
             this.Clear();
             foreach (DialogHelper.Rows.RowRecord share in shares)
             {
-                this.pop(new Record(share.lhc(), share.qjo(), share.lhd()));
+                this.AddShare(new Record(share.GetId(), share.GetName(), share.GetPercentage()));
             }
         }
 
         /// <summary>
         /// Gives the shares back as a new list, in the chart's order.
         /// </summary>
-        public void fyq(ref System.Collections.Generic.List<DialogHelper.Rows.RowRecord> shares)
+        public void GetShares(ref System.Collections.Generic.List<DialogHelper.Rows.RowRecord> shares)
         {
             shares = new System.Collections.Generic.List<DialogHelper.Rows.RowRecord>();
             foreach (Record record in this.List)
@@ -56,7 +56,7 @@ public sealed partial class EntryModels
         /// <summary>
         /// Sets the percentage of the share with this id.
         /// </summary>
-        public void fyq(int id, int percentage)
+        public void SetPercentage(int id, int percentage)
         {
             foreach (Record record in this.List)
             {
@@ -67,7 +67,7 @@ public sealed partial class EntryModels
         /// <summary>
         /// Sets the caption of the share with this id.
         /// </summary>
-        public void fyq(int id, string text)
+        public void SetCaption(int id, string text)
         {
             foreach (Record record in this.List)
             {
@@ -78,7 +78,7 @@ public sealed partial class EntryModels
         /// <summary>
         /// Gives every share the same percentage.
         /// </summary>
-        public void poo(int percentage)
+        public void SetAllPercentages(int percentage)
         {
             foreach (Record record in this.List)
             {
@@ -89,7 +89,7 @@ public sealed partial class EntryModels
         /// <summary>
         /// The percentage of the share with this id; 0 when the chart has no such share.
         /// </summary>
-        public int pon(int id)
+        public int GetPercentage(int id)
         {
             foreach (Record record in this.List)
             {

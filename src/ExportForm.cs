@@ -126,7 +126,7 @@ public sealed class ExportForm : Form
         // selection could be exported.
         this.columnPicker.BuildSelectedXml();
 
-        string[] columns = MarkupBuilder.BlankMarkerTwo.bpq(this.columnPicker.SelectedXml());
+        string[] columns = MarkupBuilder.BlankMarkerTwo.GetSelectedColumnKeys(this.columnPicker.SelectedXml());
 
         string line = string.Empty;
 
@@ -147,7 +147,7 @@ public sealed class ExportForm : Form
 
             foreach (string column in columns)
             {
-                query = query + StringTable.GetText(-399814656) + DataSetHelper.oon(sourceDirectory, StringTable.GetText(-399805287), StringTable.GetText(-399814629), column) + StringTable.GetText(-399814163) + column;
+                query = query + StringTable.GetText(-399814656) + DataSetHelper.LookupValue(sourceDirectory, StringTable.GetText(-399805287), StringTable.GetText(-399814629), column) + StringTable.GetText(-399814163) + column;
             }
 
             session.Statements.fis.Add(query);
@@ -169,18 +169,18 @@ public sealed class ExportForm : Form
 
             progress.Text = StringTable.GetText(-399814183);
 
-            progress.jfy.Visible = true;
-            progress.jfu.Visible = true;
-            progress.jfv.Visible = false;
-            progress.jfz.Visible = true;
-            progress.jga.Visible = false;
-            progress.jft.Visible = false;
-            progress.jfw.Visible = true;
-            progress.jfx.Visible = false;
+            progress.titleLabel.Visible = true;
+            progress.messageLabel.Visible = true;
+            progress.detailLabel.Visible = false;
+            progress.totalPanel.Visible = true;
+            progress.leftButton.Visible = false;
+            progress.filePanel.Visible = false;
+            progress.fileNameLabel.Visible = true;
+            progress.rightButton.Visible = false;
 
-            progress.jfr.Minimum = 0;
-            progress.jfr.Maximum = session.RowCount();
-            progress.jfr.Value = 0;
+            progress.totalProgressBar.Minimum = 0;
+            progress.totalProgressBar.Maximum = session.RowCount();
+            progress.totalProgressBar.Value = 0;
 
             progress.Show();
 
@@ -200,14 +200,14 @@ public sealed class ExportForm : Form
                 {
                     line = line + TextParser2.HelperGroup.GetSeparator(separatorComboBox.Text);
                 }
-                line = line + DottedNameParser.Resources2.GetString(DataSetHelper.oon(sourceDirectory, StringTable.GetText(-399805287), StringTable.GetText(-399814215), column));
+                line = line + DottedNameParser.Resources2.GetString(DataSetHelper.LookupValue(sourceDirectory, StringTable.GetText(-399805287), StringTable.GetText(-399814215), column));
             }
 
             // The header line is added before any data row, so it is always the first line in the
             // file.
             outputFile.fis.Add(line);
 
-            // The loop only runs if pzh is false. Otherwise only the header line is written and
+            // The loop only runs if IsEmpty is false. Otherwise only the header line is written and
             // rowCount stays 0.
             if (session.IsEmpty() != true)
             {
@@ -218,11 +218,11 @@ public sealed class ExportForm : Form
                     rowCount = rowCount + 1;
 
                     // The progress bar throws if Value goes past Maximum, and the row count from
-                    // the loop can exceed the Maximum taken from pzl, so the bar stops at Maximum
+                    // the loop can exceed the Maximum taken from RowCount, so the bar stops at Maximum
                     // while rowCount keeps counting.
-                    if (progress.jfr.Value < progress.jfr.Maximum)
+                    if (progress.totalProgressBar.Value < progress.totalProgressBar.Maximum)
                     {
-                        progress.jfr.Value = progress.jfr.Value + 1;
+                        progress.totalProgressBar.Value = progress.totalProgressBar.Value + 1;
                     }
 
                     // Lets the progress window repaint during a long export, because this loop

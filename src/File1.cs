@@ -39,7 +39,7 @@ public sealed class ImageTileListView: ListView
 
     SuspendLayout();
 
-    ListItemPainter.hcc(e, this);
+    ListItemPainter.DrawTileBackground(e, this);
 
     if (e.Item != null)
     { 
@@ -88,7 +88,7 @@ public sealed class SettingsStore2
       // The new id is taken before the insert and written explicitly into the row. Because of
       // that, the method can return the id without reading it back.
       paramID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399786589));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399786589), StringTable.GetText(-399786644) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + paramID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399786589), StringTable.GetText(-399786644) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + paramID.ToString());
     }
     return paramID;
   }
@@ -104,7 +104,7 @@ public sealed class SettingsStore2
     if (paramID == -1)
     {
       paramID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399786639));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399786639), StringTable.GetText(-399786644) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399786733) + Convert.ToInt32(paramType).ToString(), StringTable.GetText(-399786627) + paramID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399786639), StringTable.GetText(-399786644) + StringHelper.EscapeQuotes(name ?? string.Empty) + StringTable.GetText(-399786733) + Convert.ToInt32(paramType).ToString(), StringTable.GetText(-399786627) + paramID.ToString());
     }
     return paramID;
   }
@@ -125,10 +125,10 @@ public sealed class SettingsStore2
       // When the row is missing, it is created holding the default. The read below then returns
       // that stored value.
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789342));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789342), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + defaultVal.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789342), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + defaultVal.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     int returnValue = defaultVal;
-    object obj = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789342), StringTable.GetText(-399789545), productPropID);
+    object obj = DatabaseHelper.SqlHelpers.ReadField(StringTable.GetText(-399789342), StringTable.GetText(-399789545), productPropID);
     // A database null leaves the default in place, so a row whose value was cleared reads as the
     // default.
     if (obj != System.DBNull.Value)
@@ -150,13 +150,13 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789342));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789342), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + propertyValue.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789342), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + propertyValue.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     else
     {
       // An existing row is only updated. In the branch above, the insert already carries the
       // value.
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789342), StringTable.GetText(-399789545), productPropID, propertyValue);
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789342), StringTable.GetText(-399789545), productPropID, propertyValue);
     }
   }
 
@@ -175,9 +175,9 @@ public sealed class SettingsStore2
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789077));
       // The flag is stored as 0 or 1, and Convert.ToBoolean turns it back into a bool when it is
       // read.
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789077), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + Convert.ToInt32(defaultVal).ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789077), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + Convert.ToInt32(defaultVal).ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
     }
-    object obj = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789077), StringTable.GetText(-399789545), productPropID);
+    object obj = DatabaseHelper.SqlHelpers.ReadField(StringTable.GetText(-399789077), StringTable.GetText(-399789545), productPropID);
     if (obj != System.DBNull.Value)
     {
       returnValue = Convert.ToBoolean(obj);
@@ -197,11 +197,11 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789077));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789077), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + Convert.ToInt32(propertyValue).ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789077), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789564) + Convert.ToInt32(propertyValue).ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     else
     {
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789077), StringTable.GetText(-399789545), productPropID, propertyValue);
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789077), StringTable.GetText(-399789545), productPropID, propertyValue);
     }
   }
 
@@ -220,9 +220,9 @@ public sealed class SettingsStore2
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789234));
       // The default is escaped the same way as key names. A null default throws here, because
       // ToString is called on it.
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.EscapeQuotes(defaultVal.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.EscapeQuotes(defaultVal.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
     }
-    object obj = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789234), StringTable.GetText(-399789545), productPropID);
+    object obj = DatabaseHelper.SqlHelpers.ReadField(StringTable.GetText(-399789234), StringTable.GetText(-399789545), productPropID);
     if (obj != System.DBNull.Value)
     {
       returnValue = Convert.ToString(obj);
@@ -242,11 +242,11 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789234));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.EscapeQuotes(propertyValue.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789234), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString() + StringTable.GetText(-399789871) + StringHelper.EscapeQuotes(propertyValue.ToString()) + StringTable.GetText(-399780250), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     else
     {
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789234), StringTable.GetText(-399789545), productPropID, propertyValue);
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789234), StringTable.GetText(-399789545), productPropID, propertyValue);
     }
   }
 
@@ -264,11 +264,11 @@ public sealed class SettingsStore2
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789917));
       // The date row is inserted with no value, and the value is written in a second call. The
       // same two-step pattern is used for decimals and images.
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789917), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789917), StringTable.GetText(-399789545), productPropID, defaultVal);
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789917), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789917), StringTable.GetText(-399789545), productPropID, defaultVal);
     }
     System.DateTime returnValue = defaultVal;
-    object obj = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789917), StringTable.GetText(-399789545), productPropID);
+    object obj = DatabaseHelper.SqlHelpers.ReadField(StringTable.GetText(-399789917), StringTable.GetText(-399789545), productPropID);
     if (obj != System.DBNull.Value)
     {
       returnValue = Convert.ToDateTime(obj);
@@ -288,10 +288,10 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789917));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789917), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789917), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     // This write runs whether the row was just created or already existed.
-    DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789917), StringTable.GetText(-399789545), productPropID, propertyValue);
+    DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789917), StringTable.GetText(-399789545), productPropID, propertyValue);
   }
 
   /// <summary>
@@ -307,10 +307,10 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399790078));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399790078), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399790078), StringTable.GetText(-399789545), productPropID, defaultVal);
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399790078), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399790078), StringTable.GetText(-399789545), productPropID, defaultVal);
     }
-    object obj = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399790078), StringTable.GetText(-399789545), productPropID);
+    object obj = DatabaseHelper.SqlHelpers.ReadField(StringTable.GetText(-399790078), StringTable.GetText(-399789545), productPropID);
     if (obj != System.DBNull.Value)
     {
       returnValue = Convert.ToDecimal(obj);
@@ -330,9 +330,9 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399790078));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399790078), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399790078), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
     }
-    DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399790078), StringTable.GetText(-399789545), productPropID, propertyValue);
+    DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399790078), StringTable.GetText(-399789545), productPropID, propertyValue);
   }
 
   /// <summary>
@@ -349,12 +349,12 @@ public sealed class SettingsStore2
     if (productPropID == -1 && defaultVal != null)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789719));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789719), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID, ImageToBytes(defaultVal, System.Drawing.Imaging.ImageFormat.Png));
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789719), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID, ImageToBytes(defaultVal, System.Drawing.Imaging.ImageFormat.Png));
     }
     if (productPropID != -1)
     {
-      object obj = DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID);
+      object obj = DatabaseHelper.SqlHelpers.ReadField(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID);
       // A zero-length blob counts as no image, so the default is returned.
       if (obj != System.DBNull.Value && ((byte[])obj).Length > 0)
       {
@@ -378,16 +378,16 @@ public sealed class SettingsStore2
     if (productPropID == -1)
     {
       productPropID = DatabaseHelper.DbQueries.GetLastId(StringTable.GetText(-399789719));
-      DatabaseHelper.QueryRunner.pzc(StringTable.GetText(-399789719), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
+      DatabaseHelper.QueryRunner.UpdateWhere(StringTable.GetText(-399789719), StringTable.GetText(-399789503) + productID.ToString() + StringTable.GetText(-399789488) + propNameID.ToString() + StringTable.GetText(-399789508) + propIndexID.ToString(), StringTable.GetText(-399786627) + productPropID.ToString());
     }
     if (propertyValue != null)
     {
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID, ImageToBytes(propertyValue, System.Drawing.Imaging.ImageFormat.Png));
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID, ImageToBytes(propertyValue, System.Drawing.Imaging.ImageFormat.Png));
     }
     else
     {
       // Saving null clears the stored image. A later read then returns the caller's default.
-      DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID, null);
+      DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399789719), StringTable.GetText(-399789545), productPropID, null);
     }
   }
 

@@ -10,13 +10,13 @@ public sealed class FileFormatter
 	public static string FormatByKind(int id, ContentKind kind)
 	{
 		string result = string.Empty;
-		result = DatabaseHelper.SqlHelpers.ilf((kind == ContentKind.Chart) ? StringTable.GetText(-399819222) : StringTable.GetText(-399819193), StringTable.GetText(-399814215), id).ToString();
+		result = DatabaseHelper.SqlHelpers.ReadField((kind == ContentKind.Chart) ? StringTable.GetText(-399819222) : StringTable.GetText(-399819193), StringTable.GetText(-399814215), id).ToString();
 		return result;
 	}
 
 	public static string ReadFileSetting(string path, string key)
 	{
-		return DataSetHelper.oon(File.ReadAllText(path), StringTable.GetText(-399805287), StringTable.GetText(-399780207), key);
+		return DataSetHelper.LookupValue(File.ReadAllText(path), StringTable.GetText(-399805287), StringTable.GetText(-399780207), key);
 	}
 
 	public static string ResolveFormatPattern(string path, string key)

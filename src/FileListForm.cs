@@ -59,12 +59,12 @@ public sealed class FileListForm : System.Windows.Forms.Form
     private void FileListForm_Load (object sender, EventArgs args)
     {
         UpdateButtons();
-        availableList.Items.AddRange (fileCatalog.fiv());
+        availableList.Items.AddRange (fileCatalog.GetNames());
         if (availableList.Items.Count > 0)
             availableList.SelectedIndex = 0;
 
         // invpersonal field
-        selectedList.Items.AddRange (StringHelper.SplitLines (SettingsStore.ReadValue (AppConfig.Title + StringTable.GetText (-399825968) + settingsKey, StringTable.GetText (-399826015), StringHelper.JoinWithSeparator (fileCatalog.fiw ()))));
+        selectedList.Items.AddRange (StringHelper.SplitLines (SettingsStore.ReadValue (AppConfig.Title + StringTable.GetText (-399825968) + settingsKey, StringTable.GetText (-399826015), StringHelper.JoinWithSeparator (fileCatalog.GetValues ()))));
         if (selectedList.Items.Count > 0)
             selectedList.SelectedIndex = 0;
         // The saved selection is loaded before this call. The call strips those fields out of the
@@ -276,8 +276,8 @@ public sealed class FileListForm : System.Windows.Forms.Form
             text = StringTable.GetText (-399825996) + this.titlePrefix;
             for (int i = 0; i < selectedList.Items.Count; i ++)
                 text = text + StringTable.GetText (-399814656)
-                    + this.fileCatalog.piy (selectedList.Items [i].ToString ());
-            // These statements are queued before ilp, and pzl is read only after it, so the
+                    + this.fileCatalog.GetValueOrEmpty (selectedList.Items [i].ToString ());
+            // These statements are queued before Open, and RowCount is read only after it, so the
             // progress maximum reflects the prepared query.
             session.Statements.fis.Add (text);
             session.Statements.fis.Add (StringTable.GetText (-399814170) + this.sectionPrefix);
@@ -288,17 +288,17 @@ public sealed class FileListForm : System.Windows.Forms.Form
 
             ProgressForm progress = new ProgressForm ();
             progress.Text = StringTable.GetText (-399814183);
-            progress.jfy.Visible = true;
-            progress.jfu.Visible = true;
-            progress.jfv.Visible = false;
-            progress.jfz.Visible = true;
-            progress.jga.Visible = false;
-            progress.jft.Visible = false;
-            progress.jfw.Visible = true;
-            progress.jfx.Visible = false;
-            progress.jfr.Minimum = 0;
-            progress.jfr.Maximum = session.RowCount();
-            progress.jfr.Value = 0;
+            progress.titleLabel.Visible = true;
+            progress.messageLabel.Visible = true;
+            progress.detailLabel.Visible = false;
+            progress.totalPanel.Visible = true;
+            progress.leftButton.Visible = false;
+            progress.filePanel.Visible = false;
+            progress.fileNameLabel.Visible = true;
+            progress.rightButton.Visible = false;
+            progress.totalProgressBar.Minimum = 0;
+            progress.totalProgressBar.Maximum = session.RowCount();
+            progress.totalProgressBar.Value = 0;
             progress.Show ();
             progress.Refresh ();
             Application.DoEvents ();
@@ -314,17 +314,17 @@ public sealed class FileListForm : System.Windows.Forms.Form
             }
             output.fis.Add (text);  // Titol de les columnes
 
-            // The loop runs only when pzh reports false, and it advances with ilv until IsLoaded.
-            // The row count therefore equals the number of rows actually emitted, not pzl.
+            // The loop runs only when IsEmpty reports false, and it advances with MoveNext until IsLoaded.
+            // The row count therefore equals the number of rows actually emitted, not RowCount.
             if (! session.IsEmpty ())
                 do
                 {
                     // Update progressbar
                     rowCount ++;
-                    // The value is clamped so that a row count above pzl cannot push Value past
+                    // The value is clamped so that a row count above RowCount cannot push Value past
                     // Maximum, which would throw.
-                    if (progress.jfr.Value < progress.jfr.Maximum)
-                        progress.jfr.Value += 1;
+                    if (progress.totalProgressBar.Value < progress.totalProgressBar.Maximum)
+                        progress.totalProgressBar.Value += 1;
                     Application.DoEvents ();
                     
                     text = String.Empty;
@@ -378,9 +378,9 @@ public sealed class FileListForm : System.Windows.Forms.Form
         {
             // The loaded layout replaces the selected items. The available list is then rebuilt
             // from the catalog and cleared of the loaded fields.
-            SizeHint.nqd (selectedList.Items, dialog.FileName);
+            SizeHint.LoadItemsFromFile (selectedList.Items, dialog.FileName);
             availableList.Items.Clear ();
-            availableList.Items.AddRange (fileCatalog.fiv());
+            availableList.Items.AddRange (fileCatalog.GetNames());
             // This assumes the catalog returned at least one field. Setting index 0 on an empty
             // list throws.
             availableList.SelectedIndex = 0;
@@ -400,7 +400,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
         dialog.RestoreDirectory = true;
         dialog.FileName = StringTable.GetText (-399812906);
         if (dialog.ShowDialog() == DialogResult.OK)
-            SizeHint.nqc (selectedList.Items, dialog.FileName);
+            SizeHint.SaveItemsToFile (selectedList.Items, dialog.FileName);
         dialog.Dispose ();
     }
 

@@ -285,7 +285,7 @@ public sealed class FolderPickerForm : Form
     }
     private void changeIcons_Click(object sender, EventArgs e)
     {
-        if (ListPrompts.ReservedContainer.mos())
+        if (ListPrompts.ReservedContainer.EditFolderIcons())
         {
             folderTree.BeginUpdate();
             // The images are replaced in place, at the same indexes, so nodes that already refer

@@ -228,8 +228,8 @@ public sealed class GradientListControl : UserControl
     }
     private void PaintItem(PaintEventArgs e, int itemIndex)
     {
-        // Items for which pym() is true are neither drawn nor hit by GetItemAt.
-        if (!GetItems().ikl(itemIndex).pym())
+        // Items for which IsSelected() is true are neither drawn nor hit by GetItemAt.
+        if (!GetItems().GetItem(itemIndex).IsSelected())
         {
             Boolean ItemIsSelected = false;
 
@@ -260,29 +260,29 @@ public sealed class GradientListControl : UserControl
 
             // The vertical position is the sum of the heights and spacing of all earlier items,
             // hidden ones included, plus the item's own offset and the control padding.
-            Rectangle itemRectangle = new Rectangle(Padding.Left + GetItems().ikl(itemIndex).pyf().X, Padding.Top + GetItemTop(itemIndex) + GetItems().ikl(itemIndex).pyf().Y, GetItems().ikl(itemIndex).pye().Width, GetItems().ikl(itemIndex).pye().Height);
+            Rectangle itemRectangle = new Rectangle(Padding.Left + GetItems().GetItem(itemIndex).GetLocation().X, Padding.Top + GetItemTop(itemIndex) + GetItems().GetItem(itemIndex).GetLocation().Y, GetItems().GetItem(itemIndex).GetItemSize().Width, GetItems().GetItem(itemIndex).GetItemSize().Height);
             
             PaintItemBackground(e, itemRectangle, Derrière, border, FondeDehors);
 
-            Image icon = GetItems().ikl(itemIndex).pyl();
+            Image icon = GetItems().GetItem(itemIndex).GetImage();
             Size iconSize = new Size(0, 0);
             if (icon != null)
             {
-                e.Graphics.DrawImage(icon, itemRectangle.Left + GetItems().ikl(itemIndex).pyt().Left, itemRectangle.Top + GetItems().ikl(itemIndex).pyt().Top, GetItems().ikl(itemIndex).pyt().Width, GetItems().ikl(itemIndex).pyt().Height);
+                e.Graphics.DrawImage(icon, itemRectangle.Left + GetItems().GetItem(itemIndex).GetImageBounds().Left, itemRectangle.Top + GetItems().GetItem(itemIndex).GetImageBounds().Top, GetItems().GetItem(itemIndex).GetImageBounds().Width, GetItems().GetItem(itemIndex).GetImageBounds().Height);
                 iconSize = icon.Size;
             }
 
-            if (GetItems().ikl(itemIndex).ikf() != string.Empty)
+            if (GetItems().GetItem(itemIndex).GetCaption() != string.Empty)
             {
                 // The first text uses a different colour when the item is selected.
-                TextPainter.DrawText(e.Graphics, GetItems().ikl(itemIndex).ikf(), GetItems().ikl(itemIndex).pyh(), ItemIsSelected ? GetItems().ikl(itemIndex).pyn() : GetItems().ikl(itemIndex).pyj(), GetItems().ikl(itemIndex).ikg(), GetItems().ikl(itemIndex).pyk(), new Rectangle(itemRectangle.Left + GetItems().ikl(itemIndex).pyg().Left, itemRectangle.Top + GetItems().ikl(itemIndex).pyg().Top, GetItems().ikl(itemIndex).pyg().Width, GetItems().ikl(itemIndex).pyg().Height), GetItems().ikl(itemIndex).pyi(), GetTextRenderingHint(), GetStringTrimming());
+                TextPainter.DrawText(e.Graphics, GetItems().GetItem(itemIndex).GetCaption(), GetItems().GetItem(itemIndex).GetCaptionFont(), ItemIsSelected ? GetItems().GetItem(itemIndex).GetCaptionHighlightColor() : GetItems().GetItem(itemIndex).GetCaptionColor(), GetItems().GetItem(itemIndex).GetCaptionShadowColor(), GetItems().GetItem(itemIndex).GetCaptionShadowDepth(), new Rectangle(itemRectangle.Left + GetItems().GetItem(itemIndex).GetCaptionBounds().Left, itemRectangle.Top + GetItems().GetItem(itemIndex).GetCaptionBounds().Top, GetItems().GetItem(itemIndex).GetCaptionBounds().Width, GetItems().GetItem(itemIndex).GetCaptionBounds().Height), GetItems().GetItem(itemIndex).GetCaptionAlignment(), GetTextRenderingHint(), GetStringTrimming());
 
             }
 
 
-            if (GetItems().ikl(itemIndex).pys() != string.Empty)
+            if (GetItems().GetItem(itemIndex).GetSubCaption() != string.Empty)
             {
-                TextPainter.DrawText(e.Graphics, GetItems().ikl(itemIndex).pys(), GetItems().ikl(itemIndex).pyp(), ItemIsSelected ? GetItems().ikl(itemIndex).iki() : GetItems().ikl(itemIndex).ikh(), GetItems().ikl(itemIndex).ikj(), GetItems().ikl(itemIndex).pyr(), new Rectangle(itemRectangle.Left + GetItems().ikl(itemIndex).pyo().Left, itemRectangle.Top + GetItems().ikl(itemIndex).pyo().Top, GetItems().ikl(itemIndex).pyo().Width, GetItems().ikl(itemIndex).pyo().Height), GetItems().ikl(itemIndex).pyq(), GetTextRenderingHint(), GetStringTrimming());
+                TextPainter.DrawText(e.Graphics, GetItems().GetItem(itemIndex).GetSubCaption(), GetItems().GetItem(itemIndex).GetSubCaptionFont(), ItemIsSelected ? GetItems().GetItem(itemIndex).GetSubCaptionHighlightColor() : GetItems().GetItem(itemIndex).GetSubCaptionColor(), GetItems().GetItem(itemIndex).GetSubCaptionShadowColor(), GetItems().GetItem(itemIndex).GetSubCaptionShadowDepth(), new Rectangle(itemRectangle.Left + GetItems().GetItem(itemIndex).GetSubCaptionBounds().Left, itemRectangle.Top + GetItems().GetItem(itemIndex).GetSubCaptionBounds().Top, GetItems().GetItem(itemIndex).GetSubCaptionBounds().Width, GetItems().GetItem(itemIndex).GetSubCaptionBounds().Height), GetItems().GetItem(itemIndex).GetSubCaptionAlignment(), GetTextRenderingHint(), GetStringTrimming());
             }
 
         }
@@ -387,11 +387,11 @@ public sealed class GradientListControl : UserControl
 
         for (int i = 0; i <= GetItems().Count - 1; i++)
         {
-            height = height + GetItems().ikl(i).pye().Height + GetItemSpacing();
+            height = height + GetItems().GetItem(i).GetItemSize().Height + GetItemSpacing();
 
             if (point.Y <= height)
             {
-                if (GetItems().ikl(i).pym())
+                if (GetItems().GetItem(i).IsSelected())
                 {
                     break;
                 }
@@ -414,7 +414,7 @@ public sealed class GradientListControl : UserControl
         int pos = 0;
         for (int i = 0; i < index; i++)
         {
-            pos = pos + GetItems().ikl(i).pye().Height + GetItemSpacing();
+            pos = pos + GetItems().GetItem(i).GetItemSize().Height + GetItemSpacing();
 
         }
         return pos;
@@ -431,7 +431,7 @@ public sealed class GradientListControl : UserControl
         int index = 0;
         for (int i = 0; i <= GetItems().Count - 1; i++)
         {
-            if (GetItems().ikl(i).ike() == itemKey)
+            if (GetItems().GetItem(i).GetName() == itemKey)
             {
                 index = i;
                 break;

@@ -4,55 +4,52 @@ public sealed partial class IconListControl
     {
         public sealed partial class ItemOptions
         {
-            // The obfuscated names the constructor and OnPaint use: bxr..bxu set the four flags
-            // (bxr also the caption, by its string overload), onn/bxs/bxt/bxu read the flags and
-            // ono the caption.
-            public void bxr(bool value)
+            public void SetFirstFlag(bool value)
             {
                 showFirst = value;
             }
 
-            public void bxr(string value)
+            public void SetCaption(string value)
             {
                 caption = value;
             }
 
-            public void bxs(bool value)
+            public void SetSecondFlag(bool value)
             {
                 showSecond = value;
             }
 
-            public void bxt(bool value)
+            public void SetThirdFlag(bool value)
             {
                 showThird = value;
             }
 
-            public void bxu(bool value)
+            public void SetFourthFlag(bool value)
             {
                 showFourth = value;
             }
 
-            public string ono()
+            public string GetCaption()
             {
                 return caption;
             }
 
-            public bool onn()
+            public bool GetFirstFlag()
             {
                 return showFirst;
             }
 
-            public bool bxs()
+            public bool GetSecondFlag()
             {
                 return showSecond;
             }
 
-            public bool bxt()
+            public bool GetThirdFlag()
             {
                 return showThird;
             }
 
-            public bool bxu()
+            public bool GetFourthFlag()
             {
                 return showFourth;
             }

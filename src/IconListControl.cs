@@ -42,13 +42,11 @@ public sealed partial class IconListControl : UserControl
 
             public ItemOptions(bool first, bool second, bool third, bool fourth, string text)
             {
-                bxr(first);
-                bxs(second);
-                bxt(third);
-                bxu(fourth);
-                // The caption is set through the same name as the first flag, an overload chosen
-                // by the string argument.
-                bxr(text);
+                SetFirstFlag(first);
+                SetSecondFlag(second);
+                SetThirdFlag(third);
+                SetFourthFlag(fourth);
+                SetCaption(text);
             }
         }
     }
@@ -527,29 +525,29 @@ public sealed partial class IconListControl : UserControl
                 // Each row resets x so its cells line up under the header columns; hidden columns
                 // are skipped in both places the same way.
                 x = 0;
-                TextPainter.DrawText(e.Graphics, items[i].ono(), secondaryFont, secondaryForeColor, secondaryShadowColor, secondaryShadowOffset, new System.Drawing.Rectangle(x, y, itemWidth, itemHeight), System.Drawing.ContentAlignment.MiddleLeft, secondaryTextHint, System.Drawing.StringTrimming.None);
+                TextPainter.DrawText(e.Graphics, items[i].GetCaption(), secondaryFont, secondaryForeColor, secondaryShadowColor, secondaryShadowOffset, new System.Drawing.Rectangle(x, y, itemWidth, itemHeight), System.Drawing.ContentAlignment.MiddleLeft, secondaryTextHint, System.Drawing.StringTrimming.None);
                 x += itemWidth;
                 if (showFirstLabel)
                 {
-                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].onn());
+                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].GetFirstFlag());
                     x += iconSize.Width;
                 }
 
                 if (showSecondLabel)
                 {
-                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].bxs());
+                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].GetSecondFlag());
                     x += iconSize.Width;
                 }
 
                 if (showThirdLabel)
                 {
-                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].bxt());
+                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].GetThirdFlag());
                     x += iconSize.Width;
                 }
 
                 if (showFourthLabel)
                 {
-                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].bxu());
+                    DrawIcon(e.Graphics, new System.Drawing.Rectangle(x, y, iconSize.Width, iconSize.Height), items[i].GetFourthFlag());
                     x += iconSize.Width;
                 }
 

@@ -57,7 +57,7 @@ public sealed class ImageFileHelpers
 	{
 		// Archives are extracted to the destination and every other file is copied; File.Copy
 		// throws if the destination already exists.
-		if (ArchiveChecker.myx(source))
+		if (ArchiveChecker.IsZipFile(source))
 		{
 			ZipHelper.ExtractToFile(source, destination, false);
 		}

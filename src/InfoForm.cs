@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// The program's info window: title with version, copyright and edition. par is its OK handler:
+/// The program's info window: title with version, copyright and edition. Confirm is its OK handler:
 /// it closes the window with OK and returns that result, which PrinterConfig.ShowPrinterSetup keeps
 /// as DialogHelper3.DefaultCaption.
 /// </summary>
@@ -32,10 +32,10 @@ public sealed class InfoForm : Form
 
 	private void OkButton_Click(object sender, EventArgs e)
 	{
-		par(sender, e);
+		Confirm(sender, e);
 	}
 
-	public DialogResult par(object sender, EventArgs e)
+	public DialogResult Confirm(object sender, EventArgs e)
 	{
 		DialogResult = DialogResult.OK;
 		return DialogResult;

@@ -15,7 +15,7 @@ public sealed class IniFile : IDisposable
     /// <summary>
     /// Sets whether key names are matched with their case.
     /// </summary>
-    public void oob(bool value)
+    public void SetCaseSensitive(bool value)
     {
         caseSensitive = value;
     }
@@ -23,7 +23,7 @@ public sealed class IniFile : IDisposable
     /// <summary>
     /// Sets whether the spaces around a value read from the file are kept out of it.
     /// </summary>
-    public void cav(bool value)
+    public void SetTrimValues(bool value)
     {
         trimValues = value;
     }
@@ -33,7 +33,7 @@ public sealed class IniFile : IDisposable
     /// otherwise. Blank lines and lines starting with ';' or '#' are skipped. Line breaks and
     /// backslashes in a value are stored as \n, \r and \\.
     /// </summary>
-    public void cau(string path, bool ignoreMissing)
+    public void Load(string path, bool ignoreMissing)
     {
         keys = new KeyList(caseSensitive ? StringComparer.Ordinal : StringComparer.OrdinalIgnoreCase);
         if (!File.Exists(path))
@@ -52,11 +52,11 @@ public sealed class IniFile : IDisposable
                 continue;
             }
             string value = line.Substring(equals + 1);
-            keys.ony(line.Substring(0, equals).Trim()).onx(Unescape(trimValues ? value.Trim() : value));
+            keys.GetOrAdd(line.Substring(0, equals).Trim()).SetValue(Unescape(trimValues ? value.Trim() : value));
         }
     }
 
-    public KeyList ood()
+    public KeyList GetKeys()
     {
         return keys;
     }
@@ -64,7 +64,7 @@ public sealed class IniFile : IDisposable
     /// <summary>
     /// Writes every key to the file, creating its folder when needed.
     /// </summary>
-    public void cax(string path)
+    public void Save(string path)
     {
         string folder = Path.GetDirectoryName(path);
         if (folder != string.Empty && !Directory.Exists(folder))
@@ -74,7 +74,7 @@ public sealed class IniFile : IDisposable
         List<string> lines = new List<string>();
         foreach (Key key in keys.All())
         {
-            lines.Add(key.Name + "=" + key.bzi().Replace("\\", "\\\\").Replace("\n", "\\n").Replace("\r", "\\r"));
+            lines.Add(key.Name + "=" + key.GetValue().Replace("\\", "\\\\").Replace("\n", "\\n").Replace("\r", "\\r"));
         }
         File.WriteAllLines(path, lines.ToArray());
     }
@@ -122,7 +122,7 @@ public sealed class IniFile : IDisposable
         /// <summary>
         /// Returns the named key, adding it with an empty value when the file has none.
         /// </summary>
-        public Key ony(string name)
+        public Key GetOrAdd(string name)
         {
             Key key;
             if (!byName.TryGetValue(name, out key))
@@ -150,7 +150,7 @@ public sealed class IniFile : IDisposable
             Name = name;
         }
 
-        public string bzi()
+        public string GetValue()
         {
             return value;
         }
@@ -158,7 +158,7 @@ public sealed class IniFile : IDisposable
         /// <summary>
         /// A value that is not a whole number reads as 0.
         /// </summary>
-        public int onq()
+        public int GetInt()
         {
             int result;
             int.TryParse(value, out result);
@@ -168,24 +168,24 @@ public sealed class IniFile : IDisposable
         /// <summary>
         /// Only "true" in any case reads as true.
         /// </summary>
-        public bool onr()
+        public bool GetBool()
         {
             bool result;
             bool.TryParse(value, out result);
             return result;
         }
 
-        public void onx(string text)
+        public void SetValue(string text)
         {
             value = text ?? string.Empty;
         }
 
-        public void onv(bool flag)
+        public void SetBool(bool flag)
         {
             value = flag.ToString();
         }
 
-        public void bzh(int number)
+        public void SetInt(int number)
         {
             value = number.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }

@@ -35,23 +35,23 @@ public sealed class IniSettings
     {
         object result = defaultValue;
         IniFile iniFile = new IniFile();
-        iniFile.oob(false);
-        iniFile.cav(false);
-        iniFile.cau(filePath, true);
+        iniFile.SetCaseSensitive(false);
+        iniFile.SetTrimValues(false);
+        iniFile.Load(filePath, true);
         // An empty stored value counts as absent, so it is replaced by the default rather than
         // returned.
-        if (iniFile.ood().ony(IniSettings.BuildIniKey(section, key)).bzi() != string.Empty)
+        if (iniFile.GetKeys().GetOrAdd(IniSettings.BuildIniKey(section, key)).GetValue() != string.Empty)
         {
             switch (kind)
             {
                 case ValueKind.String:
-                    result = iniFile.ood().ony(IniSettings.BuildIniKey(section, key)).bzi();
+                    result = iniFile.GetKeys().GetOrAdd(IniSettings.BuildIniKey(section, key)).GetValue();
                     break;
                 case ValueKind.Int:
-                    result = iniFile.ood().ony(IniSettings.BuildIniKey(section, key)).onq();
+                    result = iniFile.GetKeys().GetOrAdd(IniSettings.BuildIniKey(section, key)).GetInt();
                     break;
                 case ValueKind.Bool:
-                    result = iniFile.ood().ony(IniSettings.BuildIniKey(section, key)).onr();
+                    result = iniFile.GetKeys().GetOrAdd(IniSettings.BuildIniKey(section, key)).GetBool();
                     break;
             }
         }
@@ -76,22 +76,22 @@ public sealed class IniSettings
     public static void WriteSettingToFile(string filePath, ValueKind kind, string section, string key, object value)
     {
         IniFile iniFile = new IniFile();
-        iniFile.oob(false);
-        iniFile.cav(false);
-        iniFile.cau(filePath, true);
+        iniFile.SetCaseSensitive(false);
+        iniFile.SetTrimValues(false);
+        iniFile.Load(filePath, true);
         switch (kind)
         {
             case ValueKind.String:
-                iniFile.ood().ony(IniSettings.BuildIniKey(section, key)).onx(System.Convert.ToString(value));
+                iniFile.GetKeys().GetOrAdd(IniSettings.BuildIniKey(section, key)).SetValue(System.Convert.ToString(value));
                 break;
             case ValueKind.Bool:
-                iniFile.ood().ony(IniSettings.BuildIniKey(section, key)).onv(System.Convert.ToBoolean(value));
+                iniFile.GetKeys().GetOrAdd(IniSettings.BuildIniKey(section, key)).SetBool(System.Convert.ToBoolean(value));
                 break;
             case ValueKind.Int:
-                iniFile.ood().ony(IniSettings.BuildIniKey(section, key)).bzh(System.Convert.ToInt32(value));
+                iniFile.GetKeys().GetOrAdd(IniSettings.BuildIniKey(section, key)).SetInt(System.Convert.ToInt32(value));
                 break;
         }
-        iniFile.cax(filePath);
+        iniFile.Save(filePath);
         iniFile.Dispose();
     }
     public enum ValueKind

@@ -14,30 +14,30 @@ public sealed class InputTextBox : TextBox
 	private string hintText = string.Empty;
 
 	/// <summary>Colour of typed text.</summary>
-	public void fjw(Color value)
+	public void SetTextColor(Color value)
 	{
 		textColor = value;
 	}
 
 	/// <summary>Whether the hint is shown.</summary>
-	public void fjv(bool value)
+	public void SetHintEnabled(bool value)
 	{
 		hintEnabled = value;
 	}
 
 	/// <summary>Colour of the hint.</summary>
-	public void fjv(Color value)
+	public void SetHintColor(Color value)
 	{
 		hintColor = value;
 	}
 
 	/// <summary>Text of the hint.</summary>
-	public void fjv(string value)
+	public void SetHintText(string value)
 	{
 		hintText = value;
 	}
 
-	public Color pjl()
+	public Color GetHintColor()
 	{
 		return hintColor;
 	}

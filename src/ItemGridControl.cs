@@ -642,12 +642,12 @@ public sealed class ItemGridControl : UserControl
 
     public string GetQueryText()
     {
-        return this.session.pzg();
+        return this.session.GetWhereClause();
     }
 
     public string GetSortText()
     {
-        return this.session.pzj();
+        return this.session.GetOrderByClause();
     }
 
     public int GetRowCount()
@@ -729,7 +729,7 @@ public sealed class ItemGridControl : UserControl
     {
         if (MessageBox.Show(StringTable.GetText(-399859748), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
-            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399824388), DataGridHelper.GetSelectedRowIndex(this.grid));
+            DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399824388), DataGridHelper.GetSelectedRowIndex(this.grid));
             this.RefreshData(-1);
         }
     }

@@ -630,7 +630,7 @@ public sealed class ItemGridControl2 : UserControl
             if (gridView.Rows[e.RowIndex].Cells["titre_personnel"].Value != DBNull.Value)
             {
                 string text = gridView.Rows[e.RowIndex].Cells["titre_personnel"].Value.ToString().Trim();
-                string arg = StringHelper.Formatter.eja(string.Empty, string.Empty, gridView.Rows[e.RowIndex].Cells["nom_personnel"].Value.ToString(), gridView.Rows[e.RowIndex].Cells["prenom_personnel"].Value.ToString(), gridView.Rows[e.RowIndex].Cells["postnom_personnel"].Value.ToString());
+                string arg = StringHelper.Formatter.JoinNameParts(string.Empty, string.Empty, gridView.Rows[e.RowIndex].Cells["nom_personnel"].Value.ToString(), gridView.Rows[e.RowIndex].Cells["prenom_personnel"].Value.ToString(), gridView.Rows[e.RowIndex].Cells["postnom_personnel"].Value.ToString());
                 // The title is prefixed with a space and a dot is appended only when the title is
                 // non-empty. For example, title "Dr" with name "X" gives "Dr X.", and an empty
                 // title gives just "X".
@@ -819,7 +819,7 @@ public sealed class ItemGridControl2 : UserControl
             int id = -1;
             // The dialog returns the new id through ref. The grid reloads and the event fires only
             // when the dialog reports success.
-            if (DialogHelper.Rows.ldt(ref id, SelectedIndex(), AccessLevel()))
+            if (DialogHelper.Rows.EditShare(ref id, SelectedIndex(), AccessLevel()))
             {
                 RefreshGrid(id);
                 OnItemAdded(e);
@@ -839,7 +839,7 @@ public sealed class ItemGridControl2 : UserControl
         // The selected row index is passed by ref. The dialog may replace it with the id to select
         // after reloading.
         int id = DataGridHelper.GetSelectedRowIndex(gridView);
-        if (DialogHelper.Rows.ldt(ref id, SelectedIndex(), AccessLevel()))
+        if (DialogHelper.Rows.EditShare(ref id, SelectedIndex(), AccessLevel()))
         {
             RefreshGrid(id);
             OnItemEdited(e);
@@ -853,22 +853,22 @@ public sealed class ItemGridControl2 : UserControl
         {
             // The selected row is handled first. The owner count below is then queried after that
             // call.
-            DialogHelper.Rows.ldt(DataGridHelper.GetSelectedRowIndex(gridView));
+            DialogHelper.Rows.DeleteShare(DataGridHelper.GetSelectedRowIndex(gridView));
             if (AccessLevel() == CodeTables.OwnershipKinds.OwnershipKind.Owner)
             {
-                int count = DialogHelper.Rows.qji(SelectedIndex(), AccessLevel());
+                int count = DialogHelper.Rows.CountShares(SelectedIndex(), AccessLevel());
                 // More than one owner entry asks before the bulk call. Exactly one goes through
                 // the single-table call with 100. Zero does nothing more.
                 if (count > 1)
                 {
                     if (MessageBox.Show("Supprimer tous les albums associés à cet ensemble de Personnels ?", "Familledeces", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        DialogHelper.Rows.ldt(SelectedIndex(), AccessLevel());
+                        DialogHelper.Rows.EditPercentages(SelectedIndex(), AccessLevel());
                     }
                 }
                 else if (count == 1)
                 {
-                    DatabaseHelper.SqlHelpers.ilf("droento", "idper_droento", DialogHelper.Rows.ldu(SelectedIndex(), AccessLevel()), 100);
+                    DatabaseHelper.SqlHelpers.WriteField("droento", "idper_droento", DialogHelper.Rows.GetFirstShareId(SelectedIndex(), AccessLevel()), 100);
                 }
             }
             // -1 is passed as the value to select after the deleted row is gone, then subscribers
@@ -881,7 +881,7 @@ public sealed class ItemGridControl2 : UserControl
     private void RefreshItems_Click(object sender, EventArgs e)
     {
         // The list reloads, keeping the current row index, only when the call reports success.
-        if (DialogHelper.Rows.ldt(SelectedIndex(), AccessLevel()))
+        if (DialogHelper.Rows.EditPercentages(SelectedIndex(), AccessLevel()))
         {
             RefreshGrid(CurrentRowIndex());
         }

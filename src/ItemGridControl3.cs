@@ -547,7 +547,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
                     // This runs a lookup on every paint of this cell. A null result means no
                     // stored image.
-                    image = DatabaseHelper.SqlHelpers.pzf(StringTable.GetText(-399784929), StringTable.GetText(-399823477), imageId);
+                    image = DatabaseHelper.SqlHelpers.GetImage(StringTable.GetText(-399784929), StringTable.GetText(-399823477), imageId);
 
                     if (image == null)
                     {
@@ -1187,12 +1187,12 @@ public sealed partial class ItemGridControl3 : UserControl
 
     public string GetSourceName()
     {
-        return session.pzg();
+        return session.GetWhereClause();
     }
 
     public string GetSourceUrl()
     {
-        return session.pzj();
+        return session.GetOrderByClause();
     }
 
     public int GetRowCount()
@@ -1248,7 +1248,7 @@ public sealed partial class ItemGridControl3 : UserControl
         int rowId = DataGridHelper.GetSelectedRowIndex(grid);
 
         // The confirmation text gets an extra prefix when the row check for this id succeeds.
-        if (DialogHelper3.ConfirmWithSetting(StringTable.GetText(-399810415), (DialogHelper.Rows.qjj(rowId) ? StringTable.GetText(-399886736) : string.Empty) + StringTable.GetText(-399886846), StringTable.GetText(-399886390)))
+        if (DialogHelper3.ConfirmWithSetting(StringTable.GetText(-399810415), (DialogHelper.Rows.IsLocked(rowId) ? StringTable.GetText(-399886736) : string.Empty) + StringTable.GetText(-399886846), StringTable.GetText(-399886390)))
         {
             DialogHelper.LogAndNotify(rowId);
             // -1 is passed because the deleted row can no longer be selected.
@@ -1258,12 +1258,12 @@ public sealed partial class ItemGridControl3 : UserControl
 
     private void OpenClick(object sender, EventArgs e)
     {
-        ViewTypes.NestedHost.moh(DataGridHelper.GetSelectedRowIndex(grid));
+        ViewTypes.NestedHost.ShowReport(DataGridHelper.GetSelectedRowIndex(grid));
     }
 
     private void ViewClick(object sender, EventArgs e)
     {
-        ViewTypes.NestedHost.moh(session.pzg().Replace(StringTable.GetText(-399814150), string.Empty), session.pzj().Replace(StringTable.GetText(-399814199), string.Empty));
+        ViewTypes.NestedHost.ShowReport(session.GetWhereClause().Replace(StringTable.GetText(-399814150), string.Empty), session.GetOrderByClause().Replace(StringTable.GetText(-399814199), string.Empty));
     }
     #endregion
 

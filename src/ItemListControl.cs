@@ -489,7 +489,7 @@ public sealed class ItemListControl : UserControl
                         // edge.
                         if (TitleIcon2() != null) { e.Graphics.DrawImage(TitleIcon2(), e.CellBounds.Left, e.CellBounds.Top, e.CellBounds.Height, e.CellBounds.Height); }
 
-                        Image image = DatabaseHelper.SqlHelpers.pzf(StringTable.GetText(-399784917), StringTable.GetText(-399823477), ownerId);
+                        Image image = DatabaseHelper.SqlHelpers.GetImage(StringTable.GetText(-399784917), StringTable.GetText(-399823477), ownerId);
                         // Falls back to a built-in resource image when the lookup returns no image
                         // for this owner.
                         if (image == null) { image = ResourceLoader.LoadResourceImage(StringTable.GetText(-399872065)); }
@@ -799,11 +799,11 @@ public sealed class ItemListControl : UserControl
     }
     public string GetSourcePath()
     {
-        return tableSession.pzg();
+        return tableSession.GetWhereClause();
     }
     public string GetTargetPath()
     {
-        return tableSession.pzj();
+        return tableSession.GetOrderByClause();
     }
     /// <summary>
     /// Renvoyer le nombre total de lignes
@@ -856,13 +856,13 @@ public sealed class ItemListControl : UserControl
     }
     private void PrintListClick(object sender, EventArgs e)
     {
-        ViewTypes.ItemHolderOne.moc(DataGridHelper.GetSelectedRowIndex(grid), SourceKind());
+        ViewTypes.ItemHolderOne.ShowReport(DataGridHelper.GetSelectedRowIndex(grid), SourceKind());
     }
     private void DetailedListClick(object sender, EventArgs e)
     {
         // The session's source and target strings are passed on with one marker string removed
         // from each.
-        ViewTypes.ItemHolderOne.moc(SourceKind(), tableSession.pzg().Replace(StringTable.GetText(-399814150), string.Empty), tableSession.pzj().Replace(StringTable.GetText(-399814199), string.Empty));
+        ViewTypes.ItemHolderOne.ShowReport(SourceKind(), tableSession.GetWhereClause().Replace(StringTable.GetText(-399814150), string.Empty), tableSession.GetOrderByClause().Replace(StringTable.GetText(-399814199), string.Empty));
     }
     #endregion 
     

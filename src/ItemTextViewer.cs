@@ -58,7 +58,7 @@ public sealed class ItemTextViewer : System.Windows.Forms.UserControl {
   }
   public void LoadItems() {
     // Items are appended, not replaced, so calling this twice lists every element twice.
-    itemsList.Items.AddRange(DataSetHelper.cbw(GetSourceKey(),"ELEMENTS", string.Empty, string.Empty));
+    itemsList.Items.AddRange(DataSetHelper.GetKeys(GetSourceKey(),"ELEMENTS", string.Empty, string.Empty));
     if (itemsList.Items.Count > 0) {
       // Selecting the first item fires SelectedIndexChanged, which loads that element's stored
       // lines into the box.
@@ -69,13 +69,13 @@ public sealed class ItemTextViewer : System.Windows.Forms.UserControl {
     // Save the notes typed for the previously selected element before the selection index moves
     // on; selectedIndex is -1 only before the first selection, so nothing is saved then.
     if (selectedIndex != -1) {
-      SqliteStore.SaveLines(DataSetHelper.oon(GetSourceKey(), "ELEMENTS", "ELEMENTCODE", itemsList.Items[selectedIndex].ToString()), GetPageNumber(), linesBox.Lines);
+      SqliteStore.SaveLines(DataSetHelper.LookupValue(GetSourceKey(), "ELEMENTS", "ELEMENTCODE", itemsList.Items[selectedIndex].ToString()), GetPageNumber(), linesBox.Lines);
     }
     // Remember the new index so the next selection change knows which element's notes to save.
     selectedIndex = itemsList.SelectedIndex;
     // Notes are stored per element code and per page number, so the same element can hold
     // different lines on each page.
-    linesBox.Lines = SqliteStore.ReadLines(DataSetHelper.oon(GetSourceKey(), "ELEMENTS", "ELEMENTCODE", itemsList.Items[selectedIndex].ToString()), GetPageNumber());
+    linesBox.Lines = SqliteStore.ReadLines(DataSetHelper.LookupValue(GetSourceKey(), "ELEMENTS", "ELEMENTCODE", itemsList.Items[selectedIndex].ToString()), GetPageNumber());
     UpdateTextState();
   }
 

@@ -2,18 +2,17 @@ public sealed partial class ItemTransferPanel
 {
 	public sealed partial class ListEntry
 	{
-		// jvd: the key, jve: the caption, jvf: the option (the names the panel calls them by).
-		public string jvd()
+		public string GetKey()
 		{
 			return this.key;
 		}
 
-		public string jve()
+		public string GetText()
 		{
 			return this.text;
 		}
 
-		public string jvf()
+		public string GetOption()
 		{
 			return this.option;
 		}

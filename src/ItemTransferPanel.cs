@@ -30,7 +30,7 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 		{
 			// The bracketed option suffix is added only when the option is not empty. Entries in
 			// the available list have an empty option, so they show the bare caption.
-			return this.jve() + ((this.jvf() != string.Empty) ? (StringTable.GetText(-399812819) + ((this.jvf() == StringTable.GetText(-399866530)) ? StringTable.GetText(-399866589) : StringTable.GetText(-399866541)) + StringTable.GetText(-399804914)) : string.Empty);
+			return this.GetText() + ((this.GetOption() != string.Empty) ? (StringTable.GetText(-399812819) + ((this.GetOption() == StringTable.GetText(-399866530)) ? StringTable.GetText(-399866589) : StringTable.GetText(-399866541)) + StringTable.GetText(-399804914)) : string.Empty);
 		}
 	}
 
@@ -265,8 +265,8 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 		this.SetOutputXml(StringTable.GetText(-399813461));
 		for (int i = 0; i <= this.selectedList.Items.Count - 1; i++)
 		{
-			string text = ((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).jvd();
-			string text2 = ((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).jvf();
+			string text = ((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).GetKey();
+			string text2 = ((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).GetOption();
 			string text3 = this.GetOutputXml();
 			// Positions are numbered from 1, so the third selected entry is written with index 3.
 			// The saved order is the list order as shown.
@@ -289,7 +289,7 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 	{
 		// A newly added field takes the option value from this string-table entry and becomes the
 		// selected item at the end of the list.
-		this.selectedList.Items.Add(new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.availableList.Items[this.availableList.SelectedIndex]).jvd(), ((ItemTransferPanel.ListEntry)this.availableList.Items[this.availableList.SelectedIndex]).jve(), StringTable.GetText(-399873873)));
+		this.selectedList.Items.Add(new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.availableList.Items[this.availableList.SelectedIndex]).GetKey(), ((ItemTransferPanel.ListEntry)this.availableList.Items[this.availableList.SelectedIndex]).GetText(), StringTable.GetText(-399873873)));
 		this.selectedList.SelectedIndex = this.selectedList.Items.Count - 1;
 		int selectedIndex = this.availableList.SelectedIndex;
 		this.availableList.Items.RemoveAt(selectedIndex);
@@ -309,7 +309,7 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 
 	private void RemoveButton_Click(object sender, EventArgs e)
 	{
-		this.availableList.Items.Add(new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).jvd(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).jve(), string.Empty));
+		this.availableList.Items.Add(new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).GetKey(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).GetText(), string.Empty));
 		this.availableList.SelectedIndex = this.availableList.Items.Count - 1;
 		int selectedIndex = this.selectedList.SelectedIndex;
 		this.selectedList.Items.RemoveAt(selectedIndex);
@@ -337,7 +337,7 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 		{
 			for (int i = 0; i <= this.selectedList.Items.Count - 1; i++)
 			{
-				this.availableList.Items.Add(new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).jvd(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).jve(), string.Empty));
+				this.availableList.Items.Add(new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).GetKey(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[i]).GetText(), string.Empty));
 			}
 			if (this.availableList.Items.Count > 0)
 			{
@@ -392,10 +392,10 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 			// replaced rather than edited, so the list redraws its text.
 			if (this.orderToggleButton.GetIsChecked())
 			{
-				this.selectedList.Items[this.selectedList.SelectedIndex] = new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).jvd(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).jve(), StringTable.GetText(-399873873));
+				this.selectedList.Items[this.selectedList.SelectedIndex] = new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).GetKey(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).GetText(), StringTable.GetText(-399873873));
 				return;
 			}
-			this.selectedList.Items[this.selectedList.SelectedIndex] = new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).jvd(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).jve(), StringTable.GetText(-399866530));
+			this.selectedList.Items[this.selectedList.SelectedIndex] = new ItemTransferPanel.ListEntry(((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).GetKey(), ((ItemTransferPanel.ListEntry)this.selectedList.Items[this.selectedList.SelectedIndex]).GetText(), StringTable.GetText(-399866530));
 		}
 	}
 
@@ -411,9 +411,9 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 		// last match wins.
 		for (int i = 0; i <= list.Items.Count - 1; i++)
 		{
-			if (((ItemTransferPanel.ListEntry)list.Items[i]).jvd() == key)
+			if (((ItemTransferPanel.ListEntry)list.Items[i]).GetKey() == key)
 			{
-				result = ((ItemTransferPanel.ListEntry)list.Items[i]).jve();
+				result = ((ItemTransferPanel.ListEntry)list.Items[i]).GetText();
 			}
 		}
 		return result;
@@ -429,7 +429,7 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 			// placeholder takes the query result. Text without the first marker is returned
 			// unchanged.
 			string query = StringHelper.SubstringBetween(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)).Replace(StringTable.GetText(-399817397), AppConfig.PendingId.ToString());
-			string text2 = Convert.ToString(DatabaseHelper.QueryRunner.pza(query));
+			string text2 = Convert.ToString(DatabaseHelper.QueryRunner.ExecuteScalar(query));
 			text = text.Replace(StringHelper.SubstringBetween(text, StringTable.GetText(-399817346), StringTable.GetText(-399817357)), string.Empty).Replace(StringTable.GetText(-399817384), text2);
 		}
 		return text;
@@ -443,7 +443,7 @@ public sealed partial class ItemTransferPanel : System.Windows.Forms.UserControl
 			{
 				for (int j = 0; j < target.Items.Count; j++)
 				{
-					if (((ItemTransferPanel.ListEntry)source.Items[i]).jvd() == ((ItemTransferPanel.ListEntry)target.Items[j]).jvd())
+					if (((ItemTransferPanel.ListEntry)source.Items[i]).GetKey() == ((ItemTransferPanel.ListEntry)target.Items[j]).GetKey())
 					{
 						target.Items.RemoveAt(j);
 					}

@@ -88,9 +88,9 @@ public sealed partial class ItemTreePanel : UserControl
 	public event ItemTreePanel.ItemSelectedHandler CatSelect;
 
 	// The members below carry the names MainForm2 calls them by.
-	public void frp(bool value) { this.Enabled = value; }
-	public void fro(bool value) { this.Syncro = value; }
-	public void fro(ItemTreePanel.ItemSelectedHandler handler) { this.CatSelect += handler; }
+	public void SetEnabled(bool value) { this.Enabled = value; }
+	public void SetSyncro(bool value) { this.Syncro = value; }
+	public void AddCatSelectHandler(ItemTreePanel.ItemSelectedHandler handler) { this.CatSelect += handler; }
 
 	public ItemTreePanel()
 	{
@@ -1520,7 +1520,7 @@ public sealed partial class ItemTreePanel : UserControl
 			this._catid = catid;
 		}
 
-		public int fye()
+		public int GetCategoryId()
 		{
 			return this._catid;
 		}

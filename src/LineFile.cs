@@ -59,7 +59,7 @@ public sealed class LineFile : IDisposable
 	/// <summary>
 	/// Replaces the lines with those of the given text.
 	/// </summary>
-	public void fiu(string text)
+	public void SetText(string text)
 	{
 		fis.Clear();
 		fis.AddRange(text.Replace("\r\n", "\n").Split('\n'));
@@ -98,7 +98,7 @@ public sealed class LineFile : IDisposable
 	/// <summary>
 	/// The value of line number index.
 	/// </summary>
-	public string fiu(int index)
+	public string GetValueAt(int index)
 	{
 		return ValueOf(fis[index]);
 	}
@@ -121,7 +121,7 @@ public sealed class LineFile : IDisposable
 	/// <summary>
 	/// The value stored under name, or an empty string when no line has that name.
 	/// </summary>
-	public string piy(string name)
+	public string GetValueOrEmpty(string name)
 	{
 		return GetValue(name) ?? string.Empty;
 	}
@@ -129,7 +129,7 @@ public sealed class LineFile : IDisposable
 	/// <summary>
 	/// The name whose value is the given one, or an empty string.
 	/// </summary>
-	public string fiv(string value)
+	public string FindName(string value)
 	{
 		foreach (string line in fis)
 		{
@@ -144,7 +144,7 @@ public sealed class LineFile : IDisposable
 	/// <summary>
 	/// The names of all lines.
 	/// </summary>
-	public string[] fiv()
+	public string[] GetNames()
 	{
 		string[] names = new string[fis.Count];
 		for (int i = 0; i < fis.Count; i++)
@@ -157,7 +157,7 @@ public sealed class LineFile : IDisposable
 	/// <summary>
 	/// The values of all lines.
 	/// </summary>
-	public string[] fiw()
+	public string[] GetValues()
 	{
 		string[] values = new string[fis.Count];
 		for (int i = 0; i < fis.Count; i++)
@@ -170,7 +170,7 @@ public sealed class LineFile : IDisposable
 	/// <summary>
 	/// Sorts the lines as text.
 	/// </summary>
-	public void piz()
+	public void Sort()
 	{
 		string[] lines = ToArray();
 		Array.Sort(lines, StringComparer.Ordinal);

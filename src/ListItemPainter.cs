@@ -8,7 +8,7 @@ using System.Windows.Forms;
 /// </summary>
 public static class ListItemPainter
 {
-	public static void hcc(DrawListViewItemEventArgs e, ImageTileListView list)
+	public static void DrawTileBackground(DrawListViewItemEventArgs e, ImageTileListView list)
 	{
 		Rectangle rect = new Rectangle(e.Bounds.Left + 1, e.Bounds.Top + 1, e.Bounds.Width - 3, e.Bounds.Height - 3);
 		using (SolidBrush back = new SolidBrush(list.BackColor))

@@ -159,11 +159,11 @@ public static class MailSender
         string mailBody = body;
         string copyTo = SettingsStore2.GetStringValue(AppConfig.PendingId, StringTable.GetText(-399936559), StringTable.GetText(-399936452), string.Empty);
         string cc = string.Empty;
-        MailPriority priority = AddressValidator.ValidatorScope.ozf();
-        bool requestReceipt = AddressValidator.ValidatorScope.drf();
-        bool encrypt = AddressValidator.ValidatorScope.drg();
-        bool sign = AddressValidator.ValidatorScope.drh();
-        bool certify = AddressValidator.ValidatorScope.dri();
+        MailPriority priority = AddressValidator.ValidatorScope.GetDefaultPriority();
+        bool requestReceipt = AddressValidator.ValidatorScope.GetDefaultReadReceipt();
+        bool encrypt = AddressValidator.ValidatorScope.GetDefaultEncrypted();
+        bool sign = AddressValidator.ValidatorScope.GetDefaultSigned();
+        bool certify = AddressValidator.ValidatorScope.GetDefaultCertified();
 
         if (ShowComposeDialog(owner,
             ref mailFrom,

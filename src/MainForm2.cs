@@ -208,14 +208,14 @@ public sealed class MainForm2 : Form
 		// prefix.
 		if (AppConfig.DefaultLaunchMode != PathService.FolderKind.Application)
 		{
-			AppConfig.DefaultLaunchMode = AppConfig.ConfigGroup.ccs();
-			AppConfig.Prefix = AppConfig.ConfigGroup.oot();
+			AppConfig.DefaultLaunchMode = AppConfig.ConfigGroup.ReadLaunchMode();
+			AppConfig.Prefix = AppConfig.ConfigGroup.ReadFolder();
 		}
 		// The render cache follows the final launch mode: Default unless the mode is Application.
-		RenderCacheHolder.SharedCache = cs.Default;
+		RenderCacheHolder.SharedCache = RenderCacheKind.Default;
 		if (AppConfig.DefaultLaunchMode == PathService.FolderKind.Application)
 		{
-			RenderCacheHolder.SharedCache = cs.Portable;
+			RenderCacheHolder.SharedCache = RenderCacheKind.Portable;
 		}
 		Configurator.Configure();
 		this.Tag = string.Empty;
@@ -269,7 +269,7 @@ public sealed class MainForm2 : Form
 		this.recordEditor.CreateDataFile();
 		this.UpdateMenuStates();
 		this.RefreshView();
-		SplashHost.dsq();
+		SplashHost.CloseSplash();
 		// A white-smoke background marks a session without the admin menu. The startup tick tests
 		// this colour as one of its conditions for running the licence check.
 		if (!this.adminMenuItem.Visible)
@@ -791,13 +791,13 @@ public sealed class MainForm2 : Form
 	{
 		UsageTracker.ValidateSession();
 		this.recordEditor.ConfirmAndSave();
-		TypeContainer.SecondNested.drl(ContentKind.Query, CurrencyDialogs.ReservedOptions.drb(), ReservedContainer.ReservedMarker.GetClause(), StringTable.GetText(-399835691));
+		TypeContainer.SecondNested.ShowStoredItemsEditor(ContentKind.Query, CurrencyDialogs.ReservedOptions.GetQueryTableName(), ReservedContainer.ReservedMarker.GetClause(), StringTable.GetText(-399835691));
 	}
 	private void chart_Click(object sender, EventArgs e)
 	{
 		UsageTracker.ValidateSession();
 		this.recordEditor.ConfirmAndSave();
-		TypeContainer.SecondNested.drl(ContentKind.Chart, CurrencyDialogs.ReservedOptions.drc(), ReservedContainer.ReservedMarker.GetClause(), StringTable.GetText(-399835691));
+		TypeContainer.SecondNested.ShowStoredItemsEditor(ContentKind.Chart, CurrencyDialogs.ReservedOptions.GetChartTableName(), ReservedContainer.ReservedMarker.GetClause(), StringTable.GetText(-399835691));
 	}
 	private void reportsButton_MouseClick(object sender, MouseEventArgs e)
 	{
@@ -814,7 +814,7 @@ public sealed class MainForm2 : Form
 	}
 	private void dateListReportMenuItem_Click(object sender, EventArgs e)
 	{
-		ViewTypes.NestedHost.moh(string.Empty, string.Empty);
+		ViewTypes.NestedHost.ShowReport(string.Empty, string.Empty);
 	}
 	private void serviceReport_Click(object sender, EventArgs e)
 	{
@@ -823,7 +823,7 @@ public sealed class MainForm2 : Form
 		{
 			id = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
 		}
-		ViewTypes.ItemHolderOne.moc((CodeTables.ServiceKinds.ServiceKind)id, string.Empty, string.Empty);
+		ViewTypes.ItemHolderOne.ShowReport((CodeTables.ServiceKinds.ServiceKind)id, string.Empty, string.Empty);
 	}
 	private void warrantyReport_Click(object sender, EventArgs e)
 	{
@@ -875,7 +875,7 @@ public sealed class MainForm2 : Form
 	}
 	private void extraDialogMenuItem_Click(object sender, EventArgs e)
 	{
-		mt dialog = new mt();
+		LogViewerForm dialog = new LogViewerForm();
 		dialog.ShowDialog();
 		dialog.Dispose();
 	}
@@ -915,7 +915,7 @@ public sealed class MainForm2 : Form
 		this.SetMenusEnabled(false);
 		try
 		{
-			if (Dialogs.ReservedDialogD.grx())
+			if (Dialogs.ReservedDialogD.ChooseDataFolder())
 			{
 				this.CloseCurrentRecord();
 				this.LoadCurrentRecord();
@@ -946,7 +946,7 @@ public sealed class MainForm2 : Form
 		// An empty path means the file dialog was cancelled, so the mapping dialog is not shown.
 		if (form.SourcePath != string.Empty && form.ShowDialog() == DialogResult.OK)
 		{
-			DialogHelper.StringTables.ShortKeyTables.lgs(DialogHelper.StringTables.LoadKeyword(), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
+			DialogHelper.StringTables.ShortKeyTables.ImportRows(DialogHelper.StringTables.LoadKeyword(), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
 		}
 		form.Dispose();
 	}
@@ -963,11 +963,11 @@ public sealed class MainForm2 : Form
 		if ((int)kind != 0)
 		{
 			ColumnMappingDialog form = new ColumnMappingDialog();
-			form.SettingsXml = DialogHelper5.LookupTables.ezi(kind);
+			form.SettingsXml = DialogHelper5.LookupTables.GetActiveTable(kind);
 			form.SourcePath = DialogHelper3.ShowOpenPictureDialog(string.Empty);
 			if (form.SourcePath != string.Empty && form.ShowDialog() == DialogResult.OK)
 			{
-				DialogHelper5.LookupTables.ShortKeyList.fba(kind, DialogHelper5.LookupTables.ezi(kind), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
+				DialogHelper5.LookupTables.ShortKeyList.ImportRows(kind, DialogHelper5.LookupTables.GetActiveTable(kind), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
 			}
 			form.Dispose();
 		}
@@ -987,7 +987,7 @@ public sealed class MainForm2 : Form
 			form.SourcePath = DialogHelper3.ShowOpenPictureDialog(string.Empty);
 			if (form.SourcePath != string.Empty && form.ShowDialog() == DialogResult.OK)
 			{
-				DialogService.Labels.ShortLabelSet.hsi(kind, DialogService.Labels.GetTableName(kind), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
+				DialogService.Labels.ShortLabelSet.ImportRows(kind, DialogService.Labels.GetTableName(kind), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
 			}
 			form.Dispose();
 		}
@@ -999,13 +999,13 @@ public sealed class MainForm2 : Form
 		form.SourcePath = DialogHelper3.ShowOpenPictureDialog(string.Empty);
 		if (form.SourcePath != string.Empty && form.ShowDialog() == DialogResult.OK)
 		{
-			ReportMailer.LookupTables.EmptyTables.lfe(ReportMailer.LookupTables.GetDataPath(), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
+			ReportMailer.LookupTables.EmptyTables.ImportRows(ReportMailer.LookupTables.GetDataPath(), form.MappingText, form.Rows, form.Delimiter, form.HasHeaderRow);
 		}
 		form.Dispose();
 	}
 	private void exportMainMenuItem_Click(object sender, EventArgs e)
 	{
-		Dialogs.ReservedDialogC.grw(DialogHelper.StringTables.LoadKeyword(), MarkupBuilder.BuildList(DialogHelper.StringTables.MainKeys.PrimaryKeys), StringTable.GetText(-399895304), DialogHelper.StringTables.GetReportTitle(), StringTable.GetText(-399838489) + AppConfig.PendingId.ToString(), string.Empty);
+		Dialogs.ReservedDialogC.ShowExport(DialogHelper.StringTables.LoadKeyword(), MarkupBuilder.BuildList(DialogHelper.StringTables.MainKeys.PrimaryKeys), StringTable.GetText(-399895304), DialogHelper.StringTables.GetReportTitle(), StringTable.GetText(-399838489) + AppConfig.PendingId.ToString(), string.Empty);
 	}
 	private void exportService_Click(object sender, EventArgs e)
 	{
@@ -1017,7 +1017,7 @@ public sealed class MainForm2 : Form
 		CodeTables.ServiceKinds.ServiceKind kind = (CodeTables.ServiceKinds.ServiceKind)id;
 		if ((int)kind != 0)
 		{
-			Dialogs.ReservedDialogC.grw(DialogHelper5.LookupTables.ezi(kind), MarkupBuilder.BuildList(DialogHelper5.LookupTables.FullKeyList.Keys), StringTable.GetText(-399871394), DialogHelper5.LookupTables.ezi(), StringTable.GetText(-399873514) + AppConfig.PendingId.ToString(), string.Empty);
+			Dialogs.ReservedDialogC.ShowExport(DialogHelper5.LookupTables.GetActiveTable(kind), MarkupBuilder.BuildList(DialogHelper5.LookupTables.FullKeyList.Keys), StringTable.GetText(-399871394), DialogHelper5.LookupTables.GetActiveTable(), StringTable.GetText(-399873514) + AppConfig.PendingId.ToString(), string.Empty);
 		}
 	}
 	private void exportWarranty_Click(object sender, EventArgs e)
@@ -1030,20 +1030,20 @@ public sealed class MainForm2 : Form
 		CodeTables.WarrantyKinds.WarrantyKind kind = (CodeTables.WarrantyKinds.WarrantyKind)id;
 		if ((int)kind != 0)
 		{
-			Dialogs.ReservedDialogC.grw(DialogService.Labels.GetTableName(kind), MarkupBuilder.BuildList(DialogService.Labels.PrimaryLabelSet.PrimaryNames), StringTable.GetText(-399871574), DialogService.Labels.GetTableName(), StringTable.GetText(-399889054) + AppConfig.PendingId.ToString(), string.Empty);
+			Dialogs.ReservedDialogC.ShowExport(DialogService.Labels.GetTableName(kind), MarkupBuilder.BuildList(DialogService.Labels.PrimaryLabelSet.PrimaryNames), StringTable.GetText(-399871574), DialogService.Labels.GetTableName(), StringTable.GetText(-399889054) + AppConfig.PendingId.ToString(), string.Empty);
 		}
 	}
 	private void exportItemMenuItem_Click(object sender, EventArgs e)
 	{
-		Dialogs.ReservedDialogC.grw(ReportMailer.LookupTables.GetDataPath(), MarkupBuilder.BuildList(ReportMailer.LookupTables.ColumnHeaders.ColumnHeaderValues), StringTable.GetText(-399835691), ReportMailer.LookupTables.GetExportName(), StringTable.GetText(-399878071) + AppConfig.PendingId.ToString(), string.Empty);
+		Dialogs.ReservedDialogC.ShowExport(ReportMailer.LookupTables.GetDataPath(), MarkupBuilder.BuildList(ReportMailer.LookupTables.ColumnHeaders.ColumnHeaderValues), StringTable.GetText(-399835691), ReportMailer.LookupTables.GetExportName(), StringTable.GetText(-399878071) + AppConfig.PendingId.ToString(), string.Empty);
 	}
 	private void runCommand_Click(object sender, EventArgs e)
 	{
-		Commands.any.nou(false, true);
+		Commands.AgendaWindow.Open(false, true);
 	}
 	private void resetCommandMenuItem_Click(object sender, EventArgs e)
 	{
-		Commands.ant.nok(false);
+		Commands.HalfYearCalendar.Open(false);
 	}
 	private void optionsMenuItem_Click(object sender, EventArgs e)
 	{
@@ -1095,9 +1095,9 @@ public sealed class MainForm2 : Form
 	private void itemTree_ItemSelected(object sender, ItemTreePanel.ItemEventArgs e)
 	{
 		// A tree event with id -1 carries no record, so the editor keeps what it shows.
-		if (e.fye() != -1)
+		if (e.GetCategoryId() != -1)
 		{
-			this.recordEditor.ShowRecordById(e.fye());
+			this.recordEditor.ShowRecordById(e.GetCategoryId());
 		}
 	}
 	private void recordEditor_Saved(object sender, RecordEditorControl.RecordEventArgs e)
@@ -1107,7 +1107,7 @@ public sealed class MainForm2 : Form
 	}
 	private void recordEditor_Selected(object sender, RecordEditorControl.RecordEventArgs e)
 	{
-		this.itemTree.SYNCROCATEGORY(e.fac());
+		this.itemTree.SYNCROCATEGORY(e.GetRecordId());
 		this.UpdateMenuStates();
 	}
 	private void loaderTimer_Tick(object sender, EventArgs e)
@@ -2209,14 +2209,14 @@ public sealed class MainForm2 : Form
 		this.treePanel.TabIndex = 55;
 		this.itemTree.BackColor = Color.WhiteSmoke;
 		this.itemTree.Dock = DockStyle.Fill;
-		this.itemTree.frp(true);
+		this.itemTree.SetEnabled(true);
 		this.itemTree.Location = new Point(5, 5);
 		this.itemTree.Name = StringTable.GetText(-399887389);
-		this.itemTree.fro(false);
+		this.itemTree.SetSyncro(false);
 		this.itemTree.Size = new Size(303, 599);
 		this.itemTree.TabIndex = 0;
 		this.itemTree.Tag = 1;
-		this.itemTree.fro(new ItemTreePanel.ItemSelectedHandler(this.itemTree_ItemSelected));
+		this.itemTree.AddCatSelectHandler(new ItemTreePanel.ItemSelectedHandler(this.itemTree_ItemSelected));
 		this.navigationStrip.SetButtonStyle(ButtonStyle.MiddleCenter);
 		this.navigationStrip.SetPanelState(FlashPanel.PanelState.Dessin);
 		this.navigationStrip.BackColor = Color.Transparent;

@@ -167,7 +167,7 @@ public sealed class MarkupBuilder
         /// <summary>
         /// The column keys of a picker's saved selection, in their saved order.
         /// </summary>
-        public static string[] bpq(string selectedXml)
+        public static string[] GetSelectedColumnKeys(string selectedXml)
         {
             System.Xml.XmlDocument document;
             string[] items = ListItems(selectedXml, out document);

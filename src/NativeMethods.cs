@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Window messages and theme calls of ClassicTreeView. dst() tells whether they may be made: only
+/// Window messages and theme calls of ClassicTreeView. IsVistaOrLater() tells whether they may be made: only
 /// on Windows Vista or later, where user32 and uxtheme know the explorer tree style.
 /// </summary>
 internal static class NativeMethods
@@ -13,7 +13,7 @@ internal static class NativeMethods
 	[DllImport("uxtheme.dll", CharSet = CharSet.Unicode)]
 	internal static extern int SetWindowTheme(IntPtr hWnd, string subAppName, string subIdList);
 
-	public static bool dst()
+	public static bool IsVistaOrLater()
 	{
 		return Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6;
 	}

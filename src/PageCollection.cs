@@ -43,6 +43,6 @@ public sealed class PageCollection : CollectionBase
     {
         List.Remove(e);
         e.host = null;
-        this.owner.okq();
+        this.owner.RelayoutPages();
     }
 }

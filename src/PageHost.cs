@@ -9,7 +9,7 @@ public sealed class PageHost : ContainerControl
     /// <summary>
     /// Lays the remaining pages out again and repaints, once a page has been removed.
     /// </summary>
-    public void okq()
+    public void RelayoutPages()
     {
         this.PerformLayout();
         this.Invalidate();

@@ -74,7 +74,7 @@ public sealed class PageNavigator : UserControl
     private void PageNavigator_Load(object e, EventArgs @as)
     {
         // Exactly one of the two buttons is shown, chosen once at load from the display mode.
-        if (AppDefaults.DefaultMode == AppDefaults.DisplayMode.bie)
+        if (AppDefaults.DefaultMode == AppDefaults.DisplayMode.Alternate)
         {
             this.primaryButton.Visible = false;
             this.alternateButton.Visible = true;
@@ -99,18 +99,18 @@ public sealed class PageNavigator : UserControl
         if (this.DesignMode || !DatabaseHelper.ConnectionHolder.IsConnected() || this.GetCurrentPage() == -1)
             return;
 
-        DateTime date = ReportMailer.ReservedOne.qjf(this.GetCurrentPage());
+        DateTime date = ReportMailer.ReservedOne.GetLatestEntryDate(this.GetCurrentPage());
         // The date suffix is appended only when the lookup returns a real date; DateTime.MinValue
         // means no date, and the title then shows the prefix alone.
-        this.titleLabel.Text = StringTable.GetText(-399874365) + (date != DateTime.MinValue ? StringTable.GetText(-399812819) + ReportMailer.ReservedOne.qjf(this.GetCurrentPage()).ToShortDateString() + StringTable.GetText(-399804914) : string.Empty);
+        this.titleLabel.Text = StringTable.GetText(-399874365) + (date != DateTime.MinValue ? StringTable.GetText(-399812819) + ReportMailer.ReservedOne.GetLatestEntryDate(this.GetCurrentPage()).ToShortDateString() + StringTable.GetText(-399804914) : string.Empty);
 
 
-        this.PageNumberBox.SetValue(ReportMailer.ReservedOne.qjg(this.GetCurrentPage()));
+        this.PageNumberBox.SetValue(ReportMailer.ReservedOne.GetLatestEntryAmount(this.GetCurrentPage()));
     }
 
     private void PrimaryButton_Click(object e, EventArgs @as)
     {
-        ReportMailer.ReservedOne.ldb(GetCurrentPage());
+        ReportMailer.ReservedOne.AddEntry(GetCurrentPage());
         // Listeners are notified before the display refresh, so they see the new state before the
         // label and box update.
         this.OnPageChanged(@as);
@@ -119,9 +119,9 @@ public sealed class PageNavigator : UserControl
 
     private void AlternateButton_Click(object e, EventArgs @as)
     {
-        int targetPage = ReportMailer.ReservedOne.qjh(this.GetCurrentPage());
-        // Listeners are told only when ldb reports success; the display is refreshed either way.
-        if (ReportMailer.ReservedOne.ldb(ref targetPage, this.GetCurrentPage()))
+        int targetPage = ReportMailer.ReservedOne.GetLatestEntryId(this.GetCurrentPage());
+        // Listeners are told only when EditEntry reports success; the display is refreshed either way.
+        if (ReportMailer.ReservedOne.EditEntry(ref targetPage, this.GetCurrentPage()))
             this.OnPageChanged(@as);
         this.RefreshPageInfo();
     }

@@ -22,7 +22,7 @@ public sealed class PathEntryWriter
 		session.Statements.fis.Add(StringTable.GetText(-399790793) + ownerId.ToString());
 		session.Statements.fis.Add(StringTable.GetText(-399790846));
 		session.Open();
-		session.ilt();
+		session.MoveFirst();
 
 		// Walks forward through the rows to find each ancestor segment at its matching level, so
 		// the new row lands under the right parent.
@@ -67,12 +67,12 @@ public sealed class PathEntryWriter
 				{
 					// When inserting in the middle, every following row's order value is raised by
 					// one to open a gap for the new row.
-					session.ilw();
+					session.MoveLast();
 					while (Convert.ToInt32(session.GetValue(StringTable.GetText(-399808969))) >= order)
 					{
 						session.SetValue(StringTable.GetText(-399808969), Convert.ToInt32(session.GetValue(StringTable.GetText(-399808969))) + 1);
 						session.Save();
-						session.ilu();
+						session.MovePrevious();
 					}
 				}
 				else

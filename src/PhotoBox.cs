@@ -659,7 +659,7 @@ public sealed class PhotoBox : UserControl
     // The designers and editors set these properties under several names each; every name here
     // sets the property its value and its place among the designer lines show.
     public void SetImage(Image value) { MainImage = value; }
-    public void mxl(Image value) { MainImage = value; }
+    public void SetMainImage(Image value) { MainImage = value; }
     public Image GetImage() { return MainImage; }
 
     public void SetSource(string value) { Picture_Tag = value; }
@@ -669,39 +669,39 @@ public sealed class PhotoBox : UserControl
     public object GetImageSource() { return Picture_Tag; }
     public object GetImageFile() { return Picture_Tag; }
 
-    public void mxm(Size value) { MainImageContainerSize = value; }
+    public void SetMainImageContainerSize(Size value) { MainImageContainerSize = value; }
     public void SetFrameSize(Size value) { MainImageContainerSize = value; }
     public void SetThumbnailSize(Size value) { MainImageContainerSize = value; }
     public void SetMaximumImageSize(Size value) { MainImageContainerSize = value; }
 
-    public void mxl(int value) { BottomIconPadding = value; }
+    public void SetBottomIconPadding(int value) { BottomIconPadding = value; }
     public void SetFrameMargin(int value) { BottomIconPadding = value; }
     public void SetBorderPadding(int value) { BottomIconPadding = value; }
     public void SetBorderWidth(int value) { BottomIconPadding = value; }
 
-    public void mxm(Image value) { FailSafeImage = value; }
+    public void SetFailSafeImage(Image value) { FailSafeImage = value; }
     public void SetEmptyImage(Image value) { FailSafeImage = value; }
     public void SetFrameImage(Image value) { FailSafeImage = value; }
 
-    public void mxl(string value) { ShareText = value; }
+    public void SetShareText(string value) { ShareText = value; }
     public void SetCaption(string value) { ShareText = value; }
     public void SetSourceText(string value) { ShareText = value; }
     public void SetFileName(string value) { ShareText = value; }
 
-    public void mxl(Point value) { Picture_Location = value; }
+    public void SetPictureLocation(Point value) { Picture_Location = value; }
     public void SetImageLocation(Point value) { Picture_Location = value; }
 
-    public void mxl(Size value) { Picture_Size = value; }
+    public void SetPictureSize(Size value) { Picture_Size = value; }
     public void SetImageSize(Size value) { Picture_Size = value; }
 
-    public void mxl(PictureBoxSizeMode value) { Picture_SizeMode = value; }
+    public void SetPictureSizeMode(PictureBoxSizeMode value) { Picture_SizeMode = value; }
     public void SetSizeMode(PictureBoxSizeMode value) { Picture_SizeMode = value; }
 
-    public void mxm(string value) { IconFolderText = value; }
+    public void SetIconFolderText(string value) { IconFolderText = value; }
     public void SetTitle(string value) { IconFolderText = value; }
     public void SetDescription(string value) { IconFolderText = value; }
 
-    public void mxl(bool value) { ShowIcons = value; }
+    public void SetShowIcons(bool value) { ShowIcons = value; }
     public void SetEditable(bool value) { ShowIcons = value; }
     public void SetAllowEdit(bool value) { ShowIcons = value; }
 

@@ -3,9 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// The pie of the shares (percentages) that the owners or users of one record hold. fxo reads
+/// The pie of the shares (percentages) that the owners or users of one record hold. LoadShares reads
 /// the shares of the record in the role from the database; the dialogs then change them through
-/// the collection fxm() and redraw the pie with fxp. The members carry the names the callers use.
+/// the collection GetRecords() and redraw the pie with Redraw.
 /// </summary>
 public sealed class PieChart2 : UserControl
 {
@@ -22,34 +22,34 @@ public sealed class PieChart2 : UserControl
     }
 
     /// <summary>The record whose shares are shown.</summary>
-    public void fxm(int value) { targetId = value; }
+    public void SetTargetId(int value) { targetId = value; }
 
     /// <summary>Whether the shares are those of the owners or of the users.</summary>
-    public void fxm(CodeTables.OwnershipKinds.OwnershipKind value) { role = value; }
+    public void SetRole(CodeTables.OwnershipKinds.OwnershipKind value) { role = value; }
 
     /// <summary>Whether the pie is drawn with depth.</summary>
-    public void fxm(bool value) { threeDimensional = value; Invalidate(); }
+    public void SetThreeDimensional(bool value) { threeDimensional = value; Invalidate(); }
 
     /// <summary>Whether each slice shows its caption and percentage.</summary>
-    public void fxn(bool value) { showLabels = value; Invalidate(); }
+    public void SetShowLabels(bool value) { showLabels = value; Invalidate(); }
 
-    public EntryModels.RecordCollection fxm() { return records; }
+    public EntryModels.RecordCollection GetRecords() { return records; }
 
     /// <summary>
     /// Reads the shares of the record in the role.
     /// </summary>
-    public void fxo()
+    public void LoadShares()
     {
         List<DialogHelper.Rows.RowRecord> shares = null;
-        DialogHelper.Rows.ldt(targetId, role, ref shares);
-        records.fyq(shares);
+        DialogHelper.Rows.LoadShares(targetId, role, ref shares);
+        records.SetShares(shares);
         Invalidate();
     }
 
     /// <summary>
     /// Draws the pie again with the shares as they are now.
     /// </summary>
-    public void fxp()
+    public void Redraw()
     {
         Invalidate();
     }

@@ -29,12 +29,12 @@ public sealed class PlannerData {
 	/// Calendar events (people_caldevent), dated by txt_logdate1.
 	/// </summary>
 	public sealed class Journal {
-		public static int qan(System.DateTime date) {return CountOnDate("people_caldevent", "txt_logdate1", date);}
-		public static void jfh(int id) {DeleteWhere("people_caldevent", "col_item=@item", "@item", id);}
+		public static int CountOnDay(System.DateTime date) {return CountOnDate("people_caldevent", "txt_logdate1", date);}
+		public static void DeleteItem(int id) {DeleteWhere("people_caldevent", "col_item=@item", "@item", id);}
 		/// <summary>
 		/// Removes every event of the day.
 		/// </summary>
-		public static void qao(System.DateTime date) {DeleteWhere("people_caldevent", "strftime('%Y-%m-%d', txt_logdate1)=@day", "@day", date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));}
+		public static void DeleteDay(System.DateTime date) {DeleteWhere("people_caldevent", "strftime('%Y-%m-%d', txt_logdate1)=@day", "@day", date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));}
         public sealed class Ledger {
             public sealed class Archive {
                 public Archive() { }
@@ -42,7 +42,7 @@ public sealed class PlannerData {
                 /// Time left from now to the event, as days.hours:minutes, with a minus sign once
                 /// it is past.
                 /// </summary>
-                public static string jfk(System.DateTime due, System.DateTime now) {
+                public static string FormatTimeLeft(System.DateTime due, System.DateTime now) {
                     System.TimeSpan left=due-now;
                     return (left<System.TimeSpan.Zero ? "-" : string.Empty)+left.Duration().ToString(@"d\.hh\:mm");
                 }
@@ -65,24 +65,24 @@ public sealed class PlannerData {
 			Notes=6,
 			Photos=7,
 		}
-		public static string jfi(SectionKind kind) {return kind.ToString();}
+		public static string GetKindName(SectionKind kind) {return kind.ToString();}
 	}
 	/// <summary>
 	/// Address book dates (people_addr), dated by txt_date.
 	/// </summary>
 	public sealed class Reports {
-		public static int qap(System.DateTime date) {return CountOnDate("people_addr", "txt_date", date);}
-		public static void jfj(int id) {DeleteWhere("people_addr", "col_item=@item", "@item", id);}
+		public static int CountOnDay(System.DateTime date) {return CountOnDate("people_addr", "txt_date", date);}
+		public static void DeleteItem(int id) {DeleteWhere("people_addr", "col_item=@item", "@item", id);}
 		/// <summary>
 		/// Removes every address date of the day.
 		/// </summary>
-		public static void qaq(System.DateTime date) {DeleteWhere("people_addr", "strftime('%Y-%m-%d', txt_date)=@day", "@day", date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));}
+		public static void DeleteDay(System.DateTime date) {DeleteWhere("people_addr", "strftime('%Y-%m-%d', txt_date)=@day", "@day", date.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));}
 		public sealed class Summary {
 			public sealed class Export2 {
 				/// <summary>
 				/// Whole days from today to the date, negative once it is past.
 				/// </summary>
-				public static string jfl(System.DateTime date, System.DateTime today) {return (date.Date-today.Date).Days.ToString();}
+				public static string FormatDaysLeft(System.DateTime date, System.DateTime today) {return (date.Date-today.Date).Days.ToString();}
 			}
 		}
 	}

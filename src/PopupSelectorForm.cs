@@ -37,17 +37,17 @@ public sealed class PopupSelectorForm : Form
         choiceList.SelectById(this.SelectedIndex);
         // Window height is the row height times VisibleRowCount plus 2 for the FixedSingle border;
         // with a row height of 20 and 5 rows, it is 102.
-        Height = (choiceList.pta() * VisibleRowCount) + 2;
+        Height = (choiceList.GetItemHeight() * VisibleRowCount) + 2;
         // The step title is set only after isLoading is cleared, once the list holds the starting
         // selection.
         isLoading = false;
         UpdateStepTitle();
-        choiceList.gre(new ChoiceList.SelectionCallback(OnChoiceSelected));
+        choiceList.SetSelectionCallback(new ChoiceList.SelectionCallback(OnChoiceSelected));
     }
 
     private void UpdateStepTitle()
     {
-        int step = choiceList.pti();
+        int step = choiceList.GetItemCount();
         Text = this.baseTitle + StringTable.GetText(-399812819) + step.ToString() + StringTable.GetText(-399804914);
         // Confirming is possible only once the step count is above zero; at zero the validate
         // button stays disabled.

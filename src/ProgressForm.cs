@@ -3,21 +3,21 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Small progress window for long copies, archives and scripts. The caller picks which parts are
-/// visible and moves the bars: jfr counts the steps of the whole job, jfs (in the jft panel) the
-/// blocks of the current file, and jfw names the current file.
+/// visible and moves the bars: totalProgressBar counts the steps of the whole job, fileProgressBar (in
+/// filePanel) the blocks of the current file, and fileNameLabel names the current file.
 /// </summary>
 public sealed class ProgressForm : Form
 {
-    public Label jfy;
-    public Label jfu;
-    public Label jfv;
-    public Panel jfz;
-    public ProgressBar jfr;
-    public Panel jft;
-    public ProgressBar jfs;
-    public Label jfw;
-    public Button jga;
-    public Button jfx;
+    public Label titleLabel;
+    public Label messageLabel;
+    public Label detailLabel;
+    public Panel totalPanel;
+    public ProgressBar totalProgressBar;
+    public Panel filePanel;
+    public ProgressBar fileProgressBar;
+    public Label fileNameLabel;
+    public Button leftButton;
+    public Button rightButton;
 
     public ProgressForm()
     {
@@ -26,56 +26,56 @@ public sealed class ProgressForm : Form
 
     private void InitializeComponent()
     {
-        this.jfy = new Label();
-        this.jfu = new Label();
-        this.jfv = new Label();
-        this.jfz = new Panel();
-        this.jfr = new ProgressBar();
-        this.jft = new Panel();
-        this.jfs = new ProgressBar();
-        this.jfw = new Label();
-        this.jga = new Button();
-        this.jfx = new Button();
-        this.jfz.SuspendLayout();
-        this.jft.SuspendLayout();
+        this.titleLabel = new Label();
+        this.messageLabel = new Label();
+        this.detailLabel = new Label();
+        this.totalPanel = new Panel();
+        this.totalProgressBar = new ProgressBar();
+        this.filePanel = new Panel();
+        this.fileProgressBar = new ProgressBar();
+        this.fileNameLabel = new Label();
+        this.leftButton = new Button();
+        this.rightButton = new Button();
+        this.totalPanel.SuspendLayout();
+        this.filePanel.SuspendLayout();
         this.SuspendLayout();
-        this.jfy.Font = new Font(this.Font, FontStyle.Bold);
-        this.jfy.Location = new Point(12, 9);
-        this.jfy.Size = new Size(376, 18);
-        this.jfu.Location = new Point(12, 30);
-        this.jfu.Size = new Size(376, 18);
-        this.jfv.Location = new Point(12, 51);
-        this.jfv.Size = new Size(376, 18);
-        this.jfr.Dock = DockStyle.Fill;
-        this.jfz.Controls.Add(this.jfr);
-        this.jfz.Location = new Point(12, 72);
-        this.jfz.Size = new Size(376, 20);
-        this.jfs.Dock = DockStyle.Fill;
-        this.jft.Controls.Add(this.jfs);
-        this.jft.Location = new Point(12, 98);
-        this.jft.Size = new Size(376, 14);
-        this.jfw.AutoEllipsis = true;
-        this.jfw.Location = new Point(12, 118);
-        this.jfw.Size = new Size(376, 18);
-        this.jga.Location = new Point(232, 142);
-        this.jga.Size = new Size(75, 23);
-        this.jfx.Location = new Point(313, 142);
-        this.jfx.Size = new Size(75, 23);
+        this.titleLabel.Font = new Font(this.Font, FontStyle.Bold);
+        this.titleLabel.Location = new Point(12, 9);
+        this.titleLabel.Size = new Size(376, 18);
+        this.messageLabel.Location = new Point(12, 30);
+        this.messageLabel.Size = new Size(376, 18);
+        this.detailLabel.Location = new Point(12, 51);
+        this.detailLabel.Size = new Size(376, 18);
+        this.totalProgressBar.Dock = DockStyle.Fill;
+        this.totalPanel.Controls.Add(this.totalProgressBar);
+        this.totalPanel.Location = new Point(12, 72);
+        this.totalPanel.Size = new Size(376, 20);
+        this.fileProgressBar.Dock = DockStyle.Fill;
+        this.filePanel.Controls.Add(this.fileProgressBar);
+        this.filePanel.Location = new Point(12, 98);
+        this.filePanel.Size = new Size(376, 14);
+        this.fileNameLabel.AutoEllipsis = true;
+        this.fileNameLabel.Location = new Point(12, 118);
+        this.fileNameLabel.Size = new Size(376, 18);
+        this.leftButton.Location = new Point(232, 142);
+        this.leftButton.Size = new Size(75, 23);
+        this.rightButton.Location = new Point(313, 142);
+        this.rightButton.Size = new Size(75, 23);
         this.ClientSize = new Size(400, 175);
-        this.Controls.Add(this.jfy);
-        this.Controls.Add(this.jfu);
-        this.Controls.Add(this.jfv);
-        this.Controls.Add(this.jfz);
-        this.Controls.Add(this.jft);
-        this.Controls.Add(this.jfw);
-        this.Controls.Add(this.jga);
-        this.Controls.Add(this.jfx);
+        this.Controls.Add(this.titleLabel);
+        this.Controls.Add(this.messageLabel);
+        this.Controls.Add(this.detailLabel);
+        this.Controls.Add(this.totalPanel);
+        this.Controls.Add(this.filePanel);
+        this.Controls.Add(this.fileNameLabel);
+        this.Controls.Add(this.leftButton);
+        this.Controls.Add(this.rightButton);
         this.ControlBox = false;
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.ShowInTaskbar = false;
         this.StartPosition = FormStartPosition.CenterScreen;
-        this.jfz.ResumeLayout(false);
-        this.jft.ResumeLayout(false);
+        this.totalPanel.ResumeLayout(false);
+        this.filePanel.ResumeLayout(false);
         this.ResumeLayout(false);
     }
 }

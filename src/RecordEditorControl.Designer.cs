@@ -2506,7 +2506,7 @@ public sealed class RecordEditorControl : UserControl
             this.modifie = modifie;
         }
 
-        public int fac()
+        public int GetRecordId()
         {
             return numero;
         }

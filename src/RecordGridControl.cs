@@ -483,7 +483,7 @@ public sealed partial class RecordGridControl : UserControl
                 {
                     // Stays false until the custom drawing below is done.
                     e.Handled = false;
-                    AppOptions.hbv(e, (CustomGrid.ModDataGridView)sender);
+                    AppOptions.PaintNormalCell(e, (CustomGrid.ModDataGridView)sender);
                     //Tipo de Objeto
                     PlannerData.SectionTypes.SectionKind kind = PlannerData.SectionTypes.SectionKind.None;
                     // A null or DBNull type falls back to None, which draws no icon but still
@@ -511,7 +511,7 @@ public sealed partial class RecordGridControl : UserControl
 
                     // The type label takes the bottom 14 px of the cell, 40 px wide. For a 42 px
                     // row it starts at top + 28.
-                    TextPainter.DrawText(e.Graphics, PlannerData.SectionTypes.jfi(kind), new Font("Segoe UI", 6, FontStyle.Regular), Color.Black, Color.FromArgb(60, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + (e.CellBounds.Height - 14), 40, 15), ContentAlignment.MiddleCenter, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisWord);
+                    TextPainter.DrawText(e.Graphics, PlannerData.SectionTypes.GetKindName(kind), new Font("Segoe UI", 6, FontStyle.Regular), Color.Black, Color.FromArgb(60, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + (e.CellBounds.Height - 14), 40, 15), ContentAlignment.MiddleCenter, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisWord);
 
                     string text = string.Empty;
                     if (grid.Rows[e.RowIndex].Cells["txt_nombre"].Value != null && grid.Rows[e.RowIndex].Cells["txt_nombre"].Value != DBNull.Value)
@@ -654,7 +654,7 @@ public sealed partial class RecordGridControl : UserControl
                                 DateTime dateTime = Convert.ToDateTime(db.GetValue("txt_logdate1"));
                                 string text = "Fecha: " + dateTime.ToShortDateString() + " - " + dateTime.ToShortTimeString();
                                 string text2 = db.GetValue("txt_fechalimite").ToString();
-                                string caption = PlannerData.Journal.Ledger.Archive.jfk(dateTime, DateTime.Now);
+                                string caption = PlannerData.Journal.Ledger.Archive.FormatTimeLeft(dateTime, DateTime.Now);
                                 DataRowCollection rows = dataSet.Tables["d"].Rows;
                                 // The array order must match the column order added in
                                 // InitializeGrid: col_item, col_tipo, Nombre (DateTime),
@@ -698,7 +698,7 @@ public sealed partial class RecordGridControl : UserControl
                                 DateTime dateTime2 = Convert.ToDateTime(db2.GetValue("txt_date"));
                                 string text3 = "Fecha: " + dateTime2.ToShortDateString();
                                 string text4 = db2.GetValue("txt_fechalimite").ToString();
-                                string caption2 = PlannerData.Reports.Summary.Export2.jfl(dateTime2, DateUtil.TruncateTime(DateTime.Now));
+                                string caption2 = PlannerData.Reports.Summary.Export2.FormatDaysLeft(dateTime2, DateUtil.TruncateTime(DateTime.Now));
                                 DataRowCollection rows2 = dataSet.Tables["d"].Rows;
                                 object[] array2 = new object[6];
                                 array2[0] = Convert.ToInt32(db2.GetValue("col_item"));
@@ -786,10 +786,10 @@ public sealed partial class RecordGridControl : UserControl
                 switch (deletedKind)
                 {
                     case PlannerData.SectionTypes.SectionKind.Agenda:
-                        PlannerData.Journal.jfh(num);
+                        PlannerData.Journal.DeleteItem(num);
                         break;
                     case PlannerData.SectionTypes.SectionKind.Address:
-                        PlannerData.Reports.jfj(num);
+                        PlannerData.Reports.DeleteItem(num);
                         break;
                 }
                 // Reloads before notifying. The kind passed is the one read before the reload,
@@ -808,10 +808,10 @@ public sealed partial class RecordGridControl : UserControl
             switch (GetSelectedKind())
             {
                 case PlannerData.SectionTypes.SectionKind.Agenda:
-                    PlannerData.Journal.qao(GetReferenceDate());
+                    PlannerData.Journal.DeleteDay(GetReferenceDate());
                     break;
                 case PlannerData.SectionTypes.SectionKind.Address:
-                    PlannerData.Reports.qaq(GetReferenceDate());
+                    PlannerData.Reports.DeleteDay(GetReferenceDate());
                     break;
             }
 
@@ -829,7 +829,7 @@ public sealed partial class RecordGridControl : UserControl
         {
             string arg = text;
             text = arg + "    " + "<tr><td>" + dataSet.Tables[0].Rows[i]["txt_nombre"].ToString() + "</td>"
-                + "<td>" + PlannerData.SectionTypes.jfi((PlannerData.SectionTypes.SectionKind)Convert.ToInt32(dataSet.Tables[0].Rows[i]["col_tipo"])) + "</td></tr>\r\n" +
+                + "<td>" + PlannerData.SectionTypes.GetKindName((PlannerData.SectionTypes.SectionKind)Convert.ToInt32(dataSet.Tables[0].Rows[i]["col_tipo"])) + "</td></tr>\r\n" +
                 "    " + "<tr><td>" + dataSet.Tables[0].Rows[i]["txt_fechalimite"].ToString() + "</td>" +
                 "<td>" + dataSet.Tables[0].Rows[i]["txt_realizada"].ToString() + "</td></tr>" +
                 "    <tr></tr>\r\n    \r\n    \r\n";

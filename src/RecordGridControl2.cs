@@ -479,19 +479,19 @@ public sealed class RecordGridControl2 : UserControl
 
     public string GetSchemaXml()
     {
-        return session.ilp(RecordKey, RecordKey, System.Data.XmlWriteMode.WriteSchema);
+        return session.GetXml(RecordKey, RecordKey, System.Data.XmlWriteMode.WriteSchema);
     }
     #endregion
 
     #region DataGridView.DndItem Properties Read
     public string GetFilterText()
     {
-        return session.pzg();
+        return session.GetWhereClause();
     }
 
     public string GetSortText()
     {
-        return session.pzj();
+        return session.GetOrderByClause();
     }
 
     public int GetRowCount()
@@ -544,9 +544,9 @@ public sealed class RecordGridControl2 : UserControl
         int day = -1;
         int month = -1;
         string name = string.Empty;
-        if (Calendar2.Flags.hqb(ref day, ref month, ref name, RecordKey))
+        if (Calendar2.Flags.ShowEntryDialog(ref day, ref month, ref name, RecordKey))
         {
-            id = Calendar2.Flags.pvw(RecordKey, day, month, name);
+            id = Calendar2.Flags.AddEntry(RecordKey, day, month, name);
             // When a new entry falls in a month other than the open month tab, the tab is switched
             // so the new row can be found and selected. On the "all" tab (FilterId 0) nothing
             // changes.
@@ -569,9 +569,9 @@ public sealed class RecordGridControl2 : UserControl
             int day = Convert.ToInt32(grid.SelectedRows[0].Cells[("jourCent")].Value);
             int month = Convert.ToInt32(grid.SelectedRows[0].Cells[("jourShortName")].Value);
             string name = grid.SelectedRows[0].Cells[("dtName")].Value.ToString();
-            if (Calendar2.Flags.hqb(ref day, ref month, ref name, RecordKey))
+            if (Calendar2.Flags.ShowEntryDialog(ref day, ref month, ref name, RecordKey))
             {
-                Calendar2.Flags.hqb(RecordKey, day, month, name);
+                Calendar2.Flags.SaveEntry(RecordKey, day, month, name);
                 ReloadGrid(id);
                 this.RaiseRowUpdated(new RowEventArgs(id));
             }
@@ -584,7 +584,7 @@ public sealed class RecordGridControl2 : UserControl
         // select.
         if (DialogHelper3.ConfirmYes(("Delete Row Selected ?"), ("Database Engine Warning")))
         {
-            Calendar2.Flags.hqb(DataGridHelper.GetSelectedRowIndex(grid), RecordKey);
+            Calendar2.Flags.DeleteEntry(DataGridHelper.GetSelectedRowIndex(grid), RecordKey);
             ReloadGrid(-1);
             this.RaiseRowDeleted(new RowEventArgs(SelectedRowIndex));
         }
@@ -855,7 +855,7 @@ public sealed class RecordGridControl2 : UserControl
                 // error.
                 if (month >= 1 && month <= 12 && day >= 1 && day <= DateTime.DaysInMonth(2000, month))
                 {
-                    Calendar2.Flags.hqb(RecordKey, day, month, name);
+                    Calendar2.Flags.SaveEntry(RecordKey, day, month, name);
                 }
             }
             // Every parsed line is listed here, rejected ones included, so the list shows what was

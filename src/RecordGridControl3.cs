@@ -158,13 +158,13 @@ public sealed class RecordGridControl3 : UserControl
     public static bool ShowEditDialog(ref DateTime date, ref string text)
     {
         bool accepted = false;
-        wc dialog = new wc();
-        dialog.gzt.Value = date;
-        dialog.gzs.Text = text;
+        NoteDialog dialog = new NoteDialog();
+        dialog.datePicker.Value = date;
+        dialog.noteTextBox.Text = text;
         if (dialog.ShowDialog() == DialogResult.OK)
         {
-            date = dialog.gzt.Value;
-            text = dialog.gzs.Text;
+            date = dialog.datePicker.Value;
+            text = dialog.noteTextBox.Text;
             accepted = true;
         }
         dialog.Dispose();
@@ -297,7 +297,7 @@ public sealed class RecordGridControl3 : UserControl
         // Nothing is deleted unless the user answers Yes.
         if (MessageBox.Show(StringTable.GetText(-399860698), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
-            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399860581), GetSelectedId());
+            DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399860581), GetSelectedId());
             // -1 asks for no particular row, since the deleted row is gone.
             RefreshGrid(-1);
         }

@@ -1214,7 +1214,7 @@ public sealed class RecordGridView : UserControl
 					// The computed column is not part of the query result, so it is refilled for
 					// every row on each reload. The column was added in InitializeGrid, and its
 					// value is built from four fields of the same row.
-					session.Results.Tables[0].Rows[i][StringTable.GetText(-399943715)] = StringHelper.Formatter.eja(string.Empty, session.Results.Tables[0].Rows[i][StringTable.GetText(-399870418)].ToString(), session.Results.Tables[0].Rows[i][StringTable.GetText(-399873622)].ToString(), session.Results.Tables[0].Rows[i][StringTable.GetText(-399805287)].ToString(), session.Results.Tables[0].Rows[i][StringTable.GetText(-399772667)].ToString());
+					session.Results.Tables[0].Rows[i][StringTable.GetText(-399943715)] = StringHelper.Formatter.JoinNameParts(string.Empty, session.Results.Tables[0].Rows[i][StringTable.GetText(-399870418)].ToString(), session.Results.Tables[0].Rows[i][StringTable.GetText(-399873622)].ToString(), session.Results.Tables[0].Rows[i][StringTable.GetText(-399805287)].ToString(), session.Results.Tables[0].Rows[i][StringTable.GetText(-399772667)].ToString());
 				}
 
 				// The row to select is looked up by value after the rows are filled. If no row
@@ -1278,12 +1278,12 @@ public sealed class RecordGridView : UserControl
 
 	public string GetDataSetXml()
 	{
-		return session.pzg();
+		return session.GetWhereClause();
 	}
 
 	public string GetSchemaXml()
 	{
-		return session.pzj();
+		return session.GetOrderByClause();
 	}
 
 	public int GetRowCount()

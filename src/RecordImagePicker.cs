@@ -414,11 +414,11 @@ public sealed class RecordImagePicker : UserControl
                 {
                     if (session.GetValue(StringTable.GetText(-399823477)) != System.DBNull.Value)
                     {
-                        pbxInvPicture.mxl(Image.FromStream(new MemoryStream((byte[])session.GetValue(StringTable.GetText(-399823477)))));
+                        pbxInvPicture.SetMainImage(Image.FromStream(new MemoryStream((byte[])session.GetValue(StringTable.GetText(-399823477)))));
                     }
                     else
                     {
-                        pbxInvPicture.mxl((Image)null);
+                        pbxInvPicture.SetMainImage((Image)null);
                     }
                 }
                 catch (Exception err)
@@ -430,7 +430,7 @@ public sealed class RecordImagePicker : UserControl
             {
                 txtValueDesc.Text = string.Empty;
                 txtCaption.Text = string.Empty;
-                pbxInvPicture.mxl((Image)null);
+                pbxInvPicture.SetMainImage((Image)null);
             }
 
             // The session is closed and disposed only on this path. An exception thrown before
@@ -844,19 +844,19 @@ public sealed class RecordImagePicker : UserControl
         this.pbxInvPicture.BackColor = Color.Transparent;
         this.pbxInvPicture.BackgroundImage = (Image)resources.GetObject(StringTable.GetText(-399826182));
         this.pbxInvPicture.BackgroundImageLayout = ImageLayout.None;
-        this.pbxInvPicture.mxm(new Size(115, 115));
-        this.pbxInvPicture.mxl(10);
-        this.pbxInvPicture.mxm((Image)resources.GetObject(StringTable.GetText(-399826217)));
-        this.pbxInvPicture.mxl(string.Empty);
-        this.pbxInvPicture.mxl((Image)null);
-        this.pbxInvPicture.mxl(new Point(13, 12));
-        this.pbxInvPicture.mxl(new Size(110, 110));
-        this.pbxInvPicture.mxl(PictureBoxSizeMode.Zoom);
-        this.pbxInvPicture.mxm(StringTable.GetText(-399879395));
+        this.pbxInvPicture.SetMainImageContainerSize(new Size(115, 115));
+        this.pbxInvPicture.SetBottomIconPadding(10);
+        this.pbxInvPicture.SetFailSafeImage((Image)resources.GetObject(StringTable.GetText(-399826217)));
+        this.pbxInvPicture.SetShareText(string.Empty);
+        this.pbxInvPicture.SetMainImage((Image)null);
+        this.pbxInvPicture.SetPictureLocation(new Point(13, 12));
+        this.pbxInvPicture.SetPictureSize(new Size(110, 110));
+        this.pbxInvPicture.SetPictureSizeMode(PictureBoxSizeMode.Zoom);
+        this.pbxInvPicture.SetIconFolderText(StringTable.GetText(-399879395));
         this.pbxInvPicture.Location = new Point(340, 11);
         this.pbxInvPicture.Margin = new Padding(0);
         this.pbxInvPicture.Name = StringTable.GetText(-399826249);
-        this.pbxInvPicture.mxl(false);
+        this.pbxInvPicture.SetShowIcons(false);
         this.pbxInvPicture.Size = new Size(135, 135);
         this.pbxInvPicture.TabIndex = 155;
         this.pbxInvPicture.TabStop = false;

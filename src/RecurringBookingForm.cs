@@ -158,24 +158,24 @@ public partial class RecurringBookingForm
 
 				ProgressForm progress = new ProgressForm();
 				progress.Text = StringTable.GetText(-399962328);
-				progress.jfy.Visible = true;
-				progress.jfu.Visible = true;
-				progress.jfv.Visible = false;
-				progress.jfz.Visible = true;
-				progress.jga.Visible = false;
-				progress.jft.Visible = false;
-				progress.jfw.Visible = true;
-				progress.jfx.Visible = false;
-				progress.jfr.Minimum = 0;
-				progress.jfr.Maximum = Calendar2.ReminderStore.CountOccurrences(startDate, endDate, System.Convert.ToInt32(this.recurrenceNumeric.Value), this.recurrenceUnitComboBox.SelectedIndex);
-				progress.jfr.Value = 0;
+				progress.titleLabel.Visible = true;
+				progress.messageLabel.Visible = true;
+				progress.detailLabel.Visible = false;
+				progress.totalPanel.Visible = true;
+				progress.leftButton.Visible = false;
+				progress.filePanel.Visible = false;
+				progress.fileNameLabel.Visible = true;
+				progress.rightButton.Visible = false;
+				progress.totalProgressBar.Minimum = 0;
+				progress.totalProgressBar.Maximum = Calendar2.ReminderStore.CountOccurrences(startDate, endDate, System.Convert.ToInt32(this.recurrenceNumeric.Value), this.recurrenceUnitComboBox.SelectedIndex);
+				progress.totalProgressBar.Value = 0;
 				progress.Show();
 				progress.Refresh(); // permet d'avoir une mise a jour de la barre de progression.
 				System.Windows.Forms.Application.DoEvents(); // pour actualiser le formulaire de progression
 
 				while (currentDate <= endDate) {
-					if (progress.jfr.Value < progress.jfr.Maximum)
-						progress.jfr.Value += 1; // augmente le compteur
+					if (progress.totalProgressBar.Value < progress.totalProgressBar.Maximum)
+						progress.totalProgressBar.Value += 1; // augmente le compteur
 					System.Windows.Forms.Application.DoEvents(); // pour actualiser le formulaire de progression
 
 					// calculer la nouvelle date au fur et à mesure

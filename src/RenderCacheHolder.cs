@@ -3,5 +3,5 @@
 /// </summary>
 public sealed class RenderCacheHolder
 {
-	public static cs SharedCache;
+	public static RenderCacheKind SharedCache;
 }

@@ -14,7 +14,7 @@ public sealed class ReportData
     public static int ReadStoredIndex()
     {
         int index = -1;
-        object value = DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399948243), StringTable.GetText(-399948238),
+        object value = DatabaseHelper.QueryRunner.SelectValue(StringTable.GetText(-399948243), StringTable.GetText(-399948238),
             StringTable.GetText(-399948268) + AppConfig.PendingId.ToString(), string.Empty);
         if ((value != System.DBNull.Value) && (value != null))
             index = System.Convert.ToInt32(value);
@@ -64,7 +64,7 @@ public sealed class ReportData
                 query = query + StringTable.GetText(-399948628);
             if (includeSecond)
                 query = query + StringTable.GetText(-399948661);
-            object value = DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399948698), StringTable.GetText(-399948736), query,
+            object value = DatabaseHelper.QueryRunner.SelectValue(StringTable.GetText(-399948698), StringTable.GetText(-399948736), query,
                 string.Empty);
             if ((value != System.DBNull.Value) && (value != null))
                 count = System.Convert.ToInt32(value);

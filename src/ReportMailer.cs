@@ -301,7 +301,7 @@ public sealed class ReportMailer {
             /// hasHeaderRow the first row is not imported. Lines shorter than a source position
             /// leave that field unset.
             /// </summary>
-            public static void lfe(string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow) {
+            public static void ImportRows(string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow) {
                 System.Data.DataSet mapping = new System.Data.DataSet();
                 mapping.ReadXml(new System.Xml.XmlTextReader(new System.IO.StringReader(mappingText)) { XmlResolver = null });
                 System.Data.DataTable pairs = mapping.Tables[0];
@@ -314,7 +314,7 @@ public sealed class ReportMailer {
                     foreach (System.Data.DataRow pair in pairs.Rows) {
                         int position = System.Array.IndexOf(header, pair[pairs.Columns.Count - 1].ToString());
                         if (position > -1 && position < values.Length) {
-                            string column = DataSetHelper.oon(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
+                            string column = DataSetHelper.LookupValue(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
                             DatabaseHelper.SqlHelpers.dbValue(table, column, itemId, values[position]);
                         }
                     }
@@ -370,36 +370,36 @@ public sealed class ReportMailer {
         /// <summary>
         /// The date of the item's latest entry, or DateTime.MinValue when it has none.
         /// </summary>
-        public static System.DateTime qjf(int itemId) {
+        public static System.DateTime GetLatestEntryDate(int itemId) {
             object value = ReadLatestEntry(itemId, StringTable.GetText(-399884150));
             return value == null ? System.DateTime.MinValue : System.Convert.ToDateTime(value);
         }
         /// <summary>
         /// The amount of the item's latest entry, or 0 when it has none.
         /// </summary>
-        public static decimal qjg(int itemId) {
+        public static decimal GetLatestEntryAmount(int itemId) {
             object value = ReadLatestEntry(itemId, StringTable.GetText(-399875161));
             return value == null ? 0m : System.Convert.ToDecimal(value);
         }
         /// <summary>
         /// The id of the item's latest entry, or -1 when it has none.
         /// </summary>
-        public static int qjh(int itemId) {
+        public static int GetLatestEntryId(int itemId) {
             object value = ReadLatestEntry(itemId, StringTable.GetText(-399807019));
             return value == null ? -1 : System.Convert.ToInt32(value);
         }
         /// <summary>
         /// Opens the entry dialog on a new entry of the item.
         /// </summary>
-        public static void ldb(int itemId) {
+        public static void AddEntry(int itemId) {
             int entryId = -1;
-            ldb(ref entryId, itemId);
+            EditEntry(ref entryId, itemId);
         }
         /// <summary>
         /// Opens the entry dialog on entryId (-1 for a new entry) of the item. Returns true when it
         /// closes with OK; entryId then holds the entry's id.
         /// </summary>
-        public static bool ldb(ref int entryId, int itemId) {
+        public static bool EditEntry(ref int entryId, int itemId) {
             bool accepted = false;
             EntryEditDialog dialog = new EntryEditDialog();
             dialog.entryId = entryId;
@@ -414,7 +414,7 @@ public sealed class ReportMailer {
         /// <summary>
         /// Deletes an entry; the entry dialog calls it for a new entry that was not confirmed.
         /// </summary>
-        public static void ldc(int entryId) {
+        public static void DeleteEntry(int entryId) {
             DatabaseHelper.QueryRunner.ExecuteNonQuery(StringTable.GetText(-399784942), entryId);
         }
     }

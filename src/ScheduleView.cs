@@ -520,13 +520,13 @@ public sealed class ScheduleView : UserControl
 	/// </summary>
 	public void ApplyTheme()
 	{
-		this.grid.BackColor = Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952336));
-		this.grid.SetBackgroundColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952378)));
-		this.grid.SetGridLineColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952361)));
-		this.grid.SetHeaderTextColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399951901)));
-		this.grid.SetSeparatorColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399951921)));
-		this.grid.SetMinuteTextColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399951913)));
-		this.grid.SetCurrentLineColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399951937)));
+		this.grid.BackColor = Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952336));
+		this.grid.SetBackgroundColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952378)));
+		this.grid.SetGridLineColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952361)));
+		this.grid.SetHeaderTextColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399951901)));
+		this.grid.SetSeparatorColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399951921)));
+		this.grid.SetMinuteTextColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399951913)));
+		this.grid.SetCurrentLineColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399951937)));
 		this.sideBar.BackColor = this.grid.BackColor;
 		this.sideBar.ShadeColor(this.grid.GetBackgroundColor());
 		this.sideBar.HourLineColor(this.grid.GetGridLineColor());
@@ -534,14 +534,14 @@ public sealed class ScheduleView : UserControl
 		this.sideBar.SeparatorColor(this.grid.GetSeparatorColor());
 		this.sideBar.HeaderColor(this.grid.GetMinuteTextColor());
 		this.sideBar.NowLineColor(this.grid.GetCurrentLineColor());
-		this.headerBar.SetTimeLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399951989)));
-		this.headerBar.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399951978)));
-		this.headerBar.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952031)));
-		this.dateClock.SetTimeLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952015)));
-		this.dateClock.SetDateLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952033)));
-		this.dateClock.SetWeekdayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952088)));
-		this.dateClock.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399951978)));
-		this.dateClock.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.hqs(StringTable.GetText(-399952031)));
+		this.headerBar.SetTimeLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399951989)));
+		this.headerBar.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399951978)));
+		this.headerBar.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952031)));
+		this.dateClock.SetTimeLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952015)));
+		this.dateClock.SetDateLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952033)));
+		this.dateClock.SetWeekdayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952088)));
+		this.dateClock.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399951978)));
+		this.dateClock.SetPreviousDayLabelForeColor(Calendar2.OptionDefaults.ViewPresets.PresetGroup.GetThemeColor(StringTable.GetText(-399952031)));
 		Calendar2.OptionDefaults.ApplyViewOptions(this.sideBar);
 		this.sideBar.Refresh();
 		Calendar2.OptionDefaults.ApplyPrintOptions(this.grid);
@@ -1293,7 +1293,7 @@ public sealed class ScheduleView : UserControl
 		this.sideBar.AddTimeChanged(new ScheduleGrid2.TimeChangedHandler(this.OnSideBarTimeChanged));
 		this.dateClock.SetNextButtonBounds(new Rectangle(25, 75, 16, 16));
 		this.dateClock.BackColor = Color.White;
-		this.dateClock.SetDisplayStyle((tf.DisplayStyle)1);
+		this.dateClock.SetDisplayStyle((DateClockBackground.DisplayStyle)1);
 		this.dateClock.SetBottomBorderColor(Color.DarkGray);
 		this.dateClock.SetShowBottomBorder(true);
 		this.dateClock.SetBottomBorderWidth(1);
@@ -1407,7 +1407,7 @@ public sealed class ScheduleView : UserControl
 		this.dateClock.AddDateSelectedHandler(new DateClockControl.DateSelectedEventHandler(this.ForwardDateSelected));
 		this.headerBar.SetNextButtonBounds(new Rectangle(300, 3, 16, 16));
 		this.headerBar.BackColor = Color.White;
-		this.headerBar.SetDisplayStyle((tf.DisplayStyle)1);
+		this.headerBar.SetDisplayStyle((DateClockBackground.DisplayStyle)1);
 		this.headerBar.SetBottomBorderColor(Color.DarkGray);
 		this.headerBar.SetShowBottomBorder(true);
 		this.headerBar.SetBottomBorderWidth(1);

@@ -1798,7 +1798,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         eventsPanel.Visible = false;
         SlotPanelBottom.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanelBottom.BackColor = System.Drawing.Color.White;
-        SlotPanelBottom.SetDisplayStyle(tf.DisplayStyle.Plain);
+        SlotPanelBottom.SetDisplayStyle(DateClockBackground.DisplayStyle.Plain);
         SlotPanelBottom.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanelBottom.SetShowBottomBorder(false);
         SlotPanelBottom.SetBottomBorderWidth(1);
@@ -1907,7 +1907,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel7.TabStop = false;
         SlotPanel2.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel2.BackColor = System.Drawing.Color.White;
-        SlotPanel2.SetDisplayStyle(tf.DisplayStyle.Plain);
+        SlotPanel2.SetDisplayStyle(DateClockBackground.DisplayStyle.Plain);
         SlotPanel2.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel2.SetShowBottomBorder(false);
         SlotPanel2.SetBottomBorderWidth(1);
@@ -2016,7 +2016,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel8.TabStop = false;
         SlotPanel3.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel3.BackColor = System.Drawing.Color.White;
-        SlotPanel3.SetDisplayStyle(tf.DisplayStyle.Plain);
+        SlotPanel3.SetDisplayStyle(DateClockBackground.DisplayStyle.Plain);
         SlotPanel3.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel3.SetShowBottomBorder(false);
         SlotPanel3.SetBottomBorderWidth(1);
@@ -2125,7 +2125,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel9.TabStop = false;
         SlotPanel4.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel4.BackColor = System.Drawing.Color.White;
-        SlotPanel4.SetDisplayStyle(tf.DisplayStyle.Plain);
+        SlotPanel4.SetDisplayStyle(DateClockBackground.DisplayStyle.Plain);
         SlotPanel4.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel4.SetShowBottomBorder(false);
         SlotPanel4.SetBottomBorderWidth(1);
@@ -2234,7 +2234,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel10.TabStop = false;
         SlotPanel5.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel5.BackColor = System.Drawing.Color.White;
-        SlotPanel5.SetDisplayStyle(tf.DisplayStyle.Plain);
+        SlotPanel5.SetDisplayStyle(DateClockBackground.DisplayStyle.Plain);
         SlotPanel5.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel5.SetShowBottomBorder(false);
         SlotPanel5.SetBottomBorderWidth(1);
@@ -2343,7 +2343,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel11.TabStop = false;
         SlotPanel6.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanel6.BackColor = System.Drawing.Color.White;
-        SlotPanel6.SetDisplayStyle(tf.DisplayStyle.Plain);
+        SlotPanel6.SetDisplayStyle(DateClockBackground.DisplayStyle.Plain);
         SlotPanel6.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanel6.SetShowBottomBorder(false);
         SlotPanel6.SetBottomBorderWidth(1);
@@ -2452,7 +2452,7 @@ public sealed partial class ScheduleView2 : System.Windows.Forms.UserControl {
         HeaderLabel12.TabStop = false;
         SlotPanelTop.SetNextButtonBounds(new System.Drawing.Rectangle(22, 85, 14, 14));
         SlotPanelTop.BackColor = System.Drawing.Color.Transparent;
-        SlotPanelTop.SetDisplayStyle(tf.DisplayStyle.Plain);
+        SlotPanelTop.SetDisplayStyle(DateClockBackground.DisplayStyle.Plain);
         SlotPanelTop.SetBottomBorderColor(System.Drawing.Color.Gray);
         SlotPanelTop.SetShowBottomBorder(false);
         SlotPanelTop.SetBottomBorderWidth(1);

@@ -161,17 +161,17 @@ public sealed class ScriptRunner
                                 if (_total > 0)
                                 {
                                     _form.Text = StringTable.GetText(-399793025);
-                                    _form.jfy.Visible = true;
-                                    _form.jfu.Visible = true;
-                                    _form.jfv.Visible = false;
-                                    _form.jfz.Visible = true;
-                                    _form.jga.Visible = false;
-                                    _form.jft.Visible = false;
-                                    _form.jfw.Visible = false;
-                                    _form.jfx.Visible = false;
-                                    _form.jfr.Minimum = 0;
-                                    _form.jfr.Maximum = _total;
-                                    _form.jfr.Value = 0;
+                                    _form.titleLabel.Visible = true;
+                                    _form.messageLabel.Visible = true;
+                                    _form.detailLabel.Visible = false;
+                                    _form.totalPanel.Visible = true;
+                                    _form.leftButton.Visible = false;
+                                    _form.filePanel.Visible = false;
+                                    _form.fileNameLabel.Visible = false;
+                                    _form.rightButton.Visible = false;
+                                    _form.totalProgressBar.Minimum = 0;
+                                    _form.totalProgressBar.Maximum = _total;
+                                    _form.totalProgressBar.Value = 0;
                                     _form.Show();
                                     _form.Refresh();
                                 }
@@ -182,7 +182,7 @@ public sealed class ScriptRunner
                                 Application.DoEvents();
                                 // No check against Maximum; more steps than the declared total
                                 // make the assignment throw.
-                                _form.jfr.Value = _form.jfr.Value + 1;
+                                _form.totalProgressBar.Value = _form.totalProgressBar.Value + 1;
                                 _form.Refresh();
                                 Application.DoEvents();
                             }

@@ -51,7 +51,7 @@ public sealed class SearchTextBox : System.Windows.Forms.UserControl
         this.InitializeComponent();
         // This runs after InitializeComponent, so it overrides the black text colour set there.
         this.valueTextBox.Text = "Wert";
-        this.valueTextBox.fjv("Wert");
+        this.valueTextBox.SetHintText("Wert");
         this.valueTextBox.ForeColor = Color.LightGray;
     }
 
@@ -59,9 +59,9 @@ public sealed class SearchTextBox : System.Windows.Forms.UserControl
     {
         get
         {
-            // Text reads as empty whenever the inner box's ForeColor equals pjl(). The setter does
+            // Text reads as empty whenever the inner box's ForeColor equals GetHintColor(). The setter does
             // not change the colour, so what it sets can still read back as empty.
-            if (valueTextBox.ForeColor != valueTextBox.pjl())
+            if (valueTextBox.ForeColor != valueTextBox.GetHintColor())
                 textValue = valueTextBox.Text;
             else
                 textValue = string.Empty;
@@ -413,10 +413,10 @@ public sealed class SearchTextBox : System.Windows.Forms.UserControl
         this.valueTextBox.Name = "txtValue";
         this.valueTextBox.Size = new System.Drawing.Size(171, 13);
         this.valueTextBox.TabIndex = 186;
-        this.valueTextBox.fjw(System.Drawing.Color.Black);
-        this.valueTextBox.fjv(true);
-        this.valueTextBox.fjv(Color.LightGray);
-        this.valueTextBox.fjv("Wert");
+        this.valueTextBox.SetTextColor(System.Drawing.Color.Black);
+        this.valueTextBox.SetHintEnabled(true);
+        this.valueTextBox.SetHintColor(Color.LightGray);
+        this.valueTextBox.SetHintText("Wert");
         this.valueTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnValueKeyDown);
         this.valueTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnValueKeyUp);
         this.valueTextBox.MouseEnter += new System.EventHandler(this.OnPartMouseEnter);

@@ -103,7 +103,7 @@ public sealed class SelectImageDialog : Form
 
 	private void GalleryView_SelectionChanged(object sender, ImageGalleryView.ItemSelectedEventArgs e)
 	{
-		SelectedIndex = e.bxa();
+		SelectedIndex = e.GetSelectedId();
 		UpdateOkButton();
 	}
 

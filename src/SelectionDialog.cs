@@ -34,13 +34,13 @@ public sealed partial class SelectionDialog : Form {
         strFormTitle=this.Text;
         
         //Get keyword string with regard to the mode
-        strPriKy = DialogHelper5.LookupTables.ezi(currentMode);
+        strPriKy = DialogHelper5.LookupTables.GetActiveTable(currentMode);
         
         //Initialize the list for the mode
         oItemList.LoadColumns();
         oItemList.SourceKind(currentMode);
         oItemList.TableName(strPriKy);
-        oItemList.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.fbc(currentMode));
+        oItemList.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.GetKeywordValue(currentMode));
         // Refreshing before blnInitialising is cleared keeps moKeyword_TextChanged from issuing a
         // second refresh while the list is still being set up. SourceKind, TableName and
         // FilterField must all be set first, or the load would run against the designer defaults.
@@ -179,7 +179,7 @@ public sealed partial class SelectionDialog : Form {
         // If allowed
         if (blnAllowed) {
             // Sort and refresh
-            oItemList.SortKey(DialogHelper5.LookupTables.PairTable.fbe(currentMode));
+            oItemList.SortKey(DialogHelper5.LookupTables.PairTable.GetSortValue(currentMode));
             // The current row index is passed so the selection is kept where possible after the
             // list is re-sorted.
             oItemList.RefreshItems(oItemList.SelectedIndex());
@@ -195,7 +195,7 @@ public sealed partial class SelectionDialog : Form {
         // If allowed, set the field; refresh only when there is a keyword
         if (blnAllowed) {
             // Find and refresh display
-            oItemList.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.fbc(currentMode));
+            oItemList.FilterField(DialogHelper5.LookupTables.ExtendedKeyList.GetKeywordValue(currentMode));
             if (moKeyword.Text != string.Empty) {
                 oItemList.RefreshItems(oItemList.SelectedIndex());
             }
@@ -227,7 +227,7 @@ public sealed partial class SelectionDialog : Form {
         // If allowed
         if (blnAllowed) {
             // Filter and refresh
-            oItemList.ExtraFilter(DialogHelper5.LookupTables.EmptyValue.fbg(currentMode));
+            oItemList.ExtraFilter(DialogHelper5.LookupTables.EmptyValue.GetQueryValue(currentMode));
             oItemList.RefreshItems(oItemList.SelectedIndex());
             // The pulse state is set again only after the new filter is in place, so it matches
             // the filter that was just applied.
@@ -240,7 +240,7 @@ public sealed partial class SelectionDialog : Form {
     private void btnExport_Click(object sender, EventArgs e)
     {
         // Export the listed records
-        Dialogs.ReservedDialogC.grw(strPriKy, MarkupBuilder.BuildList(DialogHelper5.LookupTables.FullKeyList.Keys), StringTable.GetText(-399871394), "UNI_COL", oItemList.GetSourcePath().Replace(StringTable.GetText(-399814150), String.Empty), oItemList.GetTargetPath().Replace(StringTable.GetText(-399814199), string.Empty));
+        Dialogs.ReservedDialogC.ShowExport(strPriKy, MarkupBuilder.BuildList(DialogHelper5.LookupTables.FullKeyList.Keys), StringTable.GetText(-399871394), "UNI_COL", oItemList.GetSourcePath().Replace(StringTable.GetText(-399814150), String.Empty), oItemList.GetTargetPath().Replace(StringTable.GetText(-399814199), string.Empty));
     }
 
     #endregion

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Shows the start-up splash window while the main window is built; MainForm2_Load closes it
-/// with dsq once the main window has loaded.
+/// with CloseSplash once the main window has loaded.
 /// </summary>
 public sealed class SplashHost
 {
@@ -16,7 +16,7 @@ public sealed class SplashHost
         Application.DoEvents();
     }
 
-    public static void dsq()
+    public static void CloseSplash()
     {
         if (splash != null)
         {

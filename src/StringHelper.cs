@@ -617,7 +617,7 @@ public sealed class StringHelper
         /// Joins the non-empty parts of a name in the given order, one space apart. For example,
         /// ("", "", "Doe", "John", "") gives "Doe John".
         /// </summary>
-        public static string eja(string part1, string part2, string part3, string part4, string part5)
+        public static string JoinNameParts(string part1, string part2, string part3, string part4, string part5)
         {
             List<string> parts = new List<string>();
             foreach (string part in new string[] { part1, part2, part3, part4, part5 })

@@ -295,11 +295,11 @@ public sealed class SupplierPicker : UserControl
                     bool flag3 = session.GetValue(StringTable.GetText(-399823477)) != DBNull.Value && ((byte[])session.GetValue(StringTable.GetText(-399823477))).Length > 0;
                     if (flag3)
                     {
-                        this.picPhoto.mxl(Image.FromStream(new MemoryStream((byte[])session.GetValue(StringTable.GetText(-399823477)))));
+                        this.picPhoto.SetMainImage(Image.FromStream(new MemoryStream((byte[])session.GetValue(StringTable.GetText(-399823477)))));
                     }
                     else
                     {
-                        this.picPhoto.mxl((Image)null);
+                        this.picPhoto.SetMainImage((Image)null);
                     }
                 }
                 catch (Exception ex)
@@ -311,9 +311,9 @@ public sealed class SupplierPicker : UserControl
             {
                 this.txtName.Text = string.Empty;
                 this.txtAddress.Text = string.Empty;
-                this.picPhoto.mxl((Image)null);
+                this.picPhoto.SetMainImage((Image)null);
             }
-            // The session is closed with ilq before it is disposed.
+            // The session is closed with Close before it is disposed.
             session.Close();
             session.Dispose();
         }
@@ -714,19 +714,19 @@ public sealed class SupplierPicker : UserControl
         this.picPhoto.BackColor = Color.Transparent;
         this.picPhoto.BackgroundImage = (Image)componentResourceManager.GetObject(StringTable.GetText(-399826182));
         this.picPhoto.BackgroundImageLayout = ImageLayout.None;
-        this.picPhoto.mxm(new Size(115, 115));
-        this.picPhoto.mxl(10);
-        this.picPhoto.mxm((Image)componentResourceManager.GetObject(StringTable.GetText(-399826217)));
-        this.picPhoto.mxl(string.Empty);
-        this.picPhoto.mxl((Image)null);
-        this.picPhoto.mxl(new Point(13, 12));
-        this.picPhoto.mxl(new Size(110, 110));
-        this.picPhoto.mxl(PictureBoxSizeMode.Zoom);
-        this.picPhoto.mxm(StringTable.GetText(-399879395));
+        this.picPhoto.SetMainImageContainerSize(new Size(115, 115));
+        this.picPhoto.SetBottomIconPadding(10);
+        this.picPhoto.SetFailSafeImage((Image)componentResourceManager.GetObject(StringTable.GetText(-399826217)));
+        this.picPhoto.SetShareText(string.Empty);
+        this.picPhoto.SetMainImage((Image)null);
+        this.picPhoto.SetPictureLocation(new Point(13, 12));
+        this.picPhoto.SetPictureSize(new Size(110, 110));
+        this.picPhoto.SetPictureSizeMode(PictureBoxSizeMode.Zoom);
+        this.picPhoto.SetIconFolderText(StringTable.GetText(-399879395));
         this.picPhoto.Location = new Point(340, 11);
         this.picPhoto.Margin = new Padding(0);
         this.picPhoto.Name = StringTable.GetText(-399826249);
-        this.picPhoto.mxl(false);
+        this.picPhoto.SetShowIcons(false);
         this.picPhoto.Size = new Size(135, 135);
         this.picPhoto.TabIndex = 154;
         this.picPhoto.TabStop = false;

@@ -35,7 +35,7 @@ public sealed partial class Dialogs
 		/// at first, rows of table with firstColumn leading each line, filtered by where and sorted
 		/// by orderBy (both without their keyword).
 		/// </summary>
-		public static void grw(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy)
+		public static void ShowExport(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy)
 		{
 			ExportForm form = new ExportForm();
 			form.sourceDirectory = settingsXml;
@@ -48,11 +48,10 @@ public sealed partial class Dialogs
 			form.Dispose();
 		}
 
-		public static void ShowExport(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
-		public static void PrintList(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
-		public static void Show(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
-		public static void ShowReport(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
-		public static void ExportExcel(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { grw(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void PrintList(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { ShowExport(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void Show(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { ShowExport(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void ShowReport(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { ShowExport(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
+		public static void ExportExcel(string settingsXml, string selectedXml, string table, string firstColumn, string where, string orderBy) { ShowExport(settingsXml, selectedXml, table, firstColumn, where, orderBy); }
 
 	}
 	public sealed class ReservedDialogD
@@ -66,7 +65,7 @@ public sealed partial class Dialogs
 		/// <summary>
 		/// The data folder settings; true when they were confirmed.
 		/// </summary>
-		public static bool grx()
+		public static bool ChooseDataFolder()
 		{
 			SettingsForm2 form = new SettingsForm2();
 			bool confirmed = form.ShowDialog() == DialogResult.OK;

@@ -53,7 +53,7 @@ public sealed class TextParser2
 		string value = string.Empty;
 		LineFile file = new LineFile();
 		file.fis.AddRange(lines);
-		value = file.piy(key);
+		value = file.GetValueOrEmpty(key);
 		// Skips the marker and 6 characters past where it starts, then drops the last character of
 		// the value. If the marker is missing, IndexOf gives -1 and the start becomes 5.
 		int start = value.IndexOf(StringTable.GetText(-399793224)) + 6;
@@ -67,7 +67,7 @@ public sealed class TextParser2
 		string value = string.Empty;
 		LineFile file = new LineFile();
 		file.fis.AddRange(lines);
-		value = file.piy(key);
+		value = file.GetValueOrEmpty(key);
 		file.Dispose();
 		return value;
 	}
@@ -77,7 +77,7 @@ public sealed class TextParser2
 		string value = string.Empty;
 		LineFile file = new LineFile();
 		file.fis.AddRange(lines);
-		value = file.fiv(key);
+		value = file.FindName(key);
 		file.Dispose();
 		return value;
 	}

@@ -1104,14 +1104,14 @@ public sealed partial class TimeScheduleControl : UserControl
 
 	#region Штатный код дизайнера от к#
 	private IContainer components;
-	private ToolTip tt;
+	private ToolTip toolTip;
 	private System.Windows.Forms.Timer tmrUpdate;
 	private System.Windows.Forms.Timer AutoTimer;
 
 	private void InitializeComponent()
 	{
 		components = new Container();
-		tt = new ToolTip(components);
+		toolTip = new ToolTip(components);
 		tmrUpdate = new System.Windows.Forms.Timer(components);
 		AutoTimer = new System.Windows.Forms.Timer(components);
 		SuspendLayout();

@@ -4,8 +4,7 @@ using System.Windows.Forms;
 /// <summary>
 /// A flat title strip for a toolbar (MainForm's date box). Its caption is the control's Text,
 /// drawn in the text font and colour; the other settings keep the normal, hover and selected
-/// styling the designer gives it. The members carry the names the designer code calls, as no
-/// readable names for them exist.
+/// styling the designer gives it.
 /// </summary>
 public sealed class TitleBox : UserControl
 {
@@ -37,25 +36,25 @@ public sealed class TitleBox : UserControl
         this.SetStyle(ControlStyles.ResizeRedraw, true);
     }
 
-    public void nkn(bool value) { this.flag = value; }
-    public void nkn(int value) { this.value1 = value; }
-    public void nkn(Color value) { this.fillColor = value; Invalidate(); }
-    public void nkn(Font value) { this.textFont = value; Invalidate(); }
-    public void nko(int value) { this.value2 = value; }
-    public void nko(Color value) { this.frameColor = value; }
-    public void nko(Font value) { this.selectedFont = value; }
-    public void nkp(int value) { this.value3 = value; }
-    public void nkp(Font value) { this.overFont = value; }
-    public void nkp(Color value) { this.textColor = value; Invalidate(); }
-    public void nkq(int value) { this.value4 = value; }
-    public void nkq(Color value) { this.selectedLineColor = value; }
-    public void nkr(int value) { this.value5 = value; }
-    public void nkr(Color value) { this.selectedTextColor = value; }
-    public void nks(int value) { this.value6 = value; }
-    public void nks(Color value) { this.overLineColor = value; }
-    public void nkt(Color value) { this.overTextColor = value; }
-    public void nkt(int value) { this.selectedLineWidth = value; }
-    public void nku(int value) { this.overLineWidth = value; }
+    public void SetFlag(bool value) { this.flag = value; }
+    public void SetValue1(int value) { this.value1 = value; }
+    public void SetFillColor(Color value) { this.fillColor = value; Invalidate(); }
+    public void SetTextFont(Font value) { this.textFont = value; Invalidate(); }
+    public void SetValue2(int value) { this.value2 = value; }
+    public void SetFrameColor(Color value) { this.frameColor = value; }
+    public void SetSelectedFont(Font value) { this.selectedFont = value; }
+    public void SetValue3(int value) { this.value3 = value; }
+    public void SetHoverFont(Font value) { this.overFont = value; }
+    public void SetTextColor(Color value) { this.textColor = value; Invalidate(); }
+    public void SetValue4(int value) { this.value4 = value; }
+    public void SetSelectedLineColor(Color value) { this.selectedLineColor = value; }
+    public void SetValue5(int value) { this.value5 = value; }
+    public void SetSelectedTextColor(Color value) { this.selectedTextColor = value; }
+    public void SetValue6(int value) { this.value6 = value; }
+    public void SetHoverLineColor(Color value) { this.overLineColor = value; }
+    public void SetHoverTextColor(Color value) { this.overTextColor = value; }
+    public void SetSelectedLineWidth(int value) { this.selectedLineWidth = value; }
+    public void SetHoverLineWidth(int value) { this.overLineWidth = value; }
 
     protected override void OnTextChanged(System.EventArgs e)
     {

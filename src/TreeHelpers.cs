@@ -182,8 +182,8 @@ public sealed class TreeHelpers
         int lReturn = -1;
         
         LineFile lDatosArbol = new LineFile();        
-        lDatosArbol.fiu(BuildPathFromDatabase(idUsuario, pIdTabla, true));
-        string lDato = lDatosArbol.piy(pNomElemento);
+        lDatosArbol.SetText(BuildPathFromDatabase(idUsuario, pIdTabla, true));
+        string lDato = lDatosArbol.GetValueOrEmpty(pNomElemento);
 
         // -1 is returned whenever the looked-up text is not an integer, including when the name is
         // not found.
@@ -230,7 +230,7 @@ public sealed class TreeHelpers
                 // of ancestors from the root down to the chosen row.
                 while (Convert.ToInt32(qls.GetValue("nivel")) != 0)
                 {
-                    qls.ilu();
+                    qls.MovePrevious();
                     if (Convert.ToInt32(qls.GetValue("nivel")) < lPfundidadActual)
                     {
                         lReturn = qls.GetValue("Descripcion").ToString() + @"\" + lReturn;

@@ -22,7 +22,7 @@ public sealed class TypeContainer
         /// Edits a stored query or chart (-1 for a new one). On OK, id and name are set to the
         /// saved entry and its text, and true is returned.
         /// </summary>
-        public static bool drk(ref int id, ref string name, ContentKind kind, string table)
+        public static bool EditStoredItem(ref int id, ref string name, ContentKind kind, string table)
         {
             bool result = false;
             SettingsDialog dialog = new SettingsDialog();
@@ -49,7 +49,7 @@ public sealed class TypeContainer
         /// Opens the editor of the stored queries or charts kept in the table; fromClause is the
         /// FROM clause their queries run on.
         /// </summary>
-        public static void drl(ContentKind kind, string table, string fromClause, string filterText)
+        public static void ShowStoredItemsEditor(ContentKind kind, string table, string fromClause, string filterText)
         {
             ChartEditorForm form = new ChartEditorForm();
             form.CurrentView = kind;

@@ -106,13 +106,13 @@ public sealed class ValueSelector : UserControl
 	}
 
 	/// <summary>
-	/// A value of -1 outside design mode, with pzd() true, is replaced by the stored count from
+	/// A value of -1 outside design mode, with IsConnected() true, is replaced by the stored count from
 	/// BadgeHelper. The control then reloads and shows the button.
 	/// </summary>
 	public void SetSelectedIndex(int value)
 	{
 		selectedIndex = value;
-		// The DesignMode and pzd() checks keep the designer and an unready connection from
+		// The DesignMode and IsConnected() checks keep the designer and an unready connection from
 		// touching the database.
 		if (selectedIndex == -1 && !base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
 		{
@@ -183,9 +183,9 @@ public sealed class ValueSelector : UserControl
 		{
 			// The name, back colour and text colour are read by the same index from the FullDeper
 			// table. The colours must be set before ApplyColors reads them.
-			nameLabel.Text = StringHelper.ApplyCharMap(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Name", index).ToString()).ToUpper();
-			SetAccentColor(ColorHelper.FromText(DatabaseHelper.SqlHelpers.ilf("FullDeper", "Color", index).ToString()));
-			SetTextColor(ColorHelper.FromText(DatabaseHelper.SqlHelpers.ilf("FullDeper", "TextColor", index).ToString()));
+			nameLabel.Text = StringHelper.ApplyCharMap(DatabaseHelper.SqlHelpers.ReadField("FullDeper", "Name", index).ToString()).ToUpper();
+			SetAccentColor(ColorHelper.FromText(DatabaseHelper.SqlHelpers.ReadField("FullDeper", "Color", index).ToString()));
+			SetTextColor(ColorHelper.FromText(DatabaseHelper.SqlHelpers.ReadField("FullDeper", "TextColor", index).ToString()));
 			ApplyColors();
 		}
 	}

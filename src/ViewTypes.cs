@@ -53,12 +53,12 @@ public sealed class ViewTypes
 	/// </summary>
 	public sealed class ItemHolderOne
 	{
-		public static void moc(int id, CodeTables.ServiceKinds.ServiceKind kind)
+		public static void ShowReport(int id, CodeTables.ServiceKinds.ServiceKind kind)
 		{
 			ViewTypes.ShowReport(StringTable.GetText(-399784917), kind.ToString(), RecordCondition(id), CodeTables.ServiceKinds.GetName(kind));
 		}
 
-		public static void moc(CodeTables.ServiceKinds.ServiceKind kind, string query, string title)
+		public static void ShowReport(CodeTables.ServiceKinds.ServiceKind kind, string query, string title)
 		{
 			ViewTypes.ShowReport(StringTable.GetText(-399784917), kind.ToString() + ItemHolderThree.ReportKind.Listing.ToString(), query, title);
 		}
@@ -127,12 +127,12 @@ public sealed class ViewTypes
 	/// </summary>
 	public sealed class NestedHost
 	{
-		public static void moh(int id)
+		public static void ShowReport(int id)
 		{
 			ViewTypes.ShowReport(StringTable.GetText(-399784929), string.Empty, RecordCondition(id), DialogHelper.StringTables.DefaultTitle);
 		}
 
-		public static void moh(string query, string title)
+		public static void ShowReport(string query, string title)
 		{
 			ViewTypes.ShowReport(StringTable.GetText(-399784929), ItemHolderThree.ReportKind.Listing.ToString(), query, title);
 		}

@@ -24,16 +24,16 @@ public sealed class ZipHelper
             if (showProgress == true)
             {
                 MyProgress.Text = "Compression du / des fichier(s)...";
-                MyProgress.jfy.Visible = true;
-                MyProgress.jfu.Visible = true;
-                MyProgress.jfv.Visible = false;
-                MyProgress.jfz.Visible = true;
-                MyProgress.jga.Visible = false;
-                MyProgress.jft.Visible = false;
-                MyProgress.jfw.Visible = false;
-                MyProgress.jfx.Visible = false;
-                MyProgress.jfr.Minimum = 0;
-                MyProgress.jfr.Value = 0;
+                MyProgress.titleLabel.Visible = true;
+                MyProgress.messageLabel.Visible = true;
+                MyProgress.detailLabel.Visible = false;
+                MyProgress.totalPanel.Visible = true;
+                MyProgress.leftButton.Visible = false;
+                MyProgress.filePanel.Visible = false;
+                MyProgress.fileNameLabel.Visible = false;
+                MyProgress.rightButton.Visible = false;
+                MyProgress.totalProgressBar.Minimum = 0;
+                MyProgress.totalProgressBar.Value = 0;
                 MyProgress.Show();
                 MyProgress.Refresh();
             }
@@ -54,18 +54,18 @@ public sealed class ZipHelper
 
                 using (FileStream fsIn = File.OpenRead(sourceFile))
                 {
-                    MyProgress.jfr.Minimum = 0;
+                    MyProgress.totalProgressBar.Minimum = 0;
                     // One step per 10240-byte block plus one. A 25000-byte file gives 25000 /
                     // 10240 + 1 = 3 steps, and the guard below keeps the value from going past the
                     // maximum.
-                    MyProgress.jfr.Maximum = (int)(fsIn.Length / buffer.Length) + 1;
-                    MyProgress.jfr.Value = 0;
+                    MyProgress.totalProgressBar.Maximum = (int)(fsIn.Length / buffer.Length) + 1;
+                    MyProgress.totalProgressBar.Value = 0;
 
                     do
                     {
-                        if (MyProgress.jfr.Value < MyProgress.jfr.Maximum)
+                        if (MyProgress.totalProgressBar.Value < MyProgress.totalProgressBar.Maximum)
                         {
-                            MyProgress.jfr.Value = MyProgress.jfr.Value + 1;
+                            MyProgress.totalProgressBar.Value = MyProgress.totalProgressBar.Value + 1;
                         }
                         // The last pass reads 0 bytes and writes nothing, which ends the loop.
                         Size = fsIn.Read(buffer, 0, buffer.Length);
@@ -117,19 +117,19 @@ public sealed class ZipHelper
             if (showProgress == true)
             {
                 MyProgress.Text = "Compression de fichier(s)...";
-                MyProgress.jfy.Visible = true;
-                MyProgress.jfu.Visible = true;
-                MyProgress.jfv.Visible = false;
-                MyProgress.jfz.Visible = true;
-                MyProgress.jga.Visible = false;
-                MyProgress.jft.Visible = true;
-                MyProgress.jfw.Visible = true;
-                MyProgress.jfx.Visible = false;
-                MyProgress.jfr.Minimum = 0;
+                MyProgress.titleLabel.Visible = true;
+                MyProgress.messageLabel.Visible = true;
+                MyProgress.detailLabel.Visible = false;
+                MyProgress.totalPanel.Visible = true;
+                MyProgress.leftButton.Visible = false;
+                MyProgress.filePanel.Visible = true;
+                MyProgress.fileNameLabel.Visible = true;
+                MyProgress.rightButton.Visible = false;
+                MyProgress.totalProgressBar.Minimum = 0;
                 // The outer bar counts files. The second bar below counts 10240-byte blocks of the
                 // current file.
-                MyProgress.jfr.Maximum = filenames.Length;
-                MyProgress.jfr.Value = 0;
+                MyProgress.totalProgressBar.Maximum = filenames.Length;
+                MyProgress.totalProgressBar.Value = 0;
                 MyProgress.Show();
                 MyProgress.Refresh();
             }
@@ -146,11 +146,11 @@ public sealed class ZipHelper
                 {
                     if (showProgress == true)
                     {
-                        if (MyProgress.jfr.Value < MyProgress.jfr.Maximum)
+                        if (MyProgress.totalProgressBar.Value < MyProgress.totalProgressBar.Maximum)
                         {
-                            MyProgress.jfr.Value = MyProgress.jfr.Value + 1;
+                            MyProgress.totalProgressBar.Value = MyProgress.totalProgressBar.Value + 1;
                         }
-                        MyProgress.jfw.Text = "Fichier : " + Path.GetFileName(file);
+                        MyProgress.fileNameLabel.Text = "Fichier : " + Path.GetFileName(file);
                         Application.DoEvents();
                         MyProgress.Refresh();
                     }
@@ -169,15 +169,15 @@ public sealed class ZipHelper
 
                     try
                     {
-                        MyProgress.jfs.Minimum = 0;
-                        MyProgress.jfs.Maximum = (int)(fs.Length / buffer.Length) + 1;
-                        MyProgress.jfs.Value = 0;
+                        MyProgress.fileProgressBar.Minimum = 0;
+                        MyProgress.fileProgressBar.Maximum = (int)(fs.Length / buffer.Length) + 1;
+                        MyProgress.fileProgressBar.Value = 0;
 
                         do
                         {
-                            if (MyProgress.jfs.Value < MyProgress.jfs.Maximum)
+                            if (MyProgress.fileProgressBar.Value < MyProgress.fileProgressBar.Maximum)
                             {
-                                MyProgress.jfs.Value = MyProgress.jfs.Value + 1;
+                                MyProgress.fileProgressBar.Value = MyProgress.fileProgressBar.Value + 1;
                             }
                             Size = fs.Read(buffer, 0, buffer.Length);
                             s.Write(buffer, 0, Size);
@@ -252,17 +252,17 @@ public sealed class ZipHelper
             if (showProgress == true)
             {
                 MyProgress.Text = "Décompression fichier(s)...";
-                MyProgress.jfy.Visible = true;
-                MyProgress.jfu.Visible = true;
-                MyProgress.jfv.Visible = false;
-                MyProgress.jfz.Visible = true;
-                MyProgress.jga.Visible = false;
-                MyProgress.jft.Visible = false;
-                MyProgress.jfw.Visible = false;
-                MyProgress.jfx.Visible = false;
-                MyProgress.jfr.Minimum = 0;
-                MyProgress.jfr.Maximum = Conte;
-                MyProgress.jfr.Value = 0;
+                MyProgress.titleLabel.Visible = true;
+                MyProgress.messageLabel.Visible = true;
+                MyProgress.detailLabel.Visible = false;
+                MyProgress.totalPanel.Visible = true;
+                MyProgress.leftButton.Visible = false;
+                MyProgress.filePanel.Visible = false;
+                MyProgress.fileNameLabel.Visible = false;
+                MyProgress.rightButton.Visible = false;
+                MyProgress.totalProgressBar.Minimum = 0;
+                MyProgress.totalProgressBar.Maximum = Conte;
+                MyProgress.totalProgressBar.Value = 0;
                 MyProgress.Show();
                 MyProgress.Refresh();
             }
@@ -286,19 +286,19 @@ public sealed class ZipHelper
                             size = 10240;
                             byte[] data;
                             data = new byte[10240];
-                            MyProgress.jfr.Minimum = 0;
+                            MyProgress.totalProgressBar.Minimum = 0;
                             // The bar is resized for each entry. An entry size that is unknown in
                             // the header makes this maximum small, and the guard simply stops the
                             // bar at its end.
-                            MyProgress.jfr.Maximum = (int)(theEntry.Size / data.Length) + 1;
-                            MyProgress.jfr.Value = 0;
-                            MyProgress.jfr.Refresh();
+                            MyProgress.totalProgressBar.Maximum = (int)(theEntry.Size / data.Length) + 1;
+                            MyProgress.totalProgressBar.Value = 0;
+                            MyProgress.totalProgressBar.Refresh();
                             Application.DoEvents();
                             while (true)
                             {
-                                if (MyProgress.jfr.Value < MyProgress.jfr.Maximum)
+                                if (MyProgress.totalProgressBar.Value < MyProgress.totalProgressBar.Maximum)
                                 {
-                                    MyProgress.jfr.Value = MyProgress.jfr.Value + 1;
+                                    MyProgress.totalProgressBar.Value = MyProgress.totalProgressBar.Value + 1;
                                 }
                                 size = s.Read(data, 0, data.Length);
                                 if (size <= 0)
@@ -370,17 +370,17 @@ public sealed class ZipHelper
             if (showProgress == true)
             {
                 MyProgress.Text = "Décompression de fichier(s)...";
-                MyProgress.jfy.Visible = true;
-                MyProgress.jfu.Visible = true;
-                MyProgress.jfv.Visible = false;
-                MyProgress.jfz.Visible = true;
-                MyProgress.jga.Visible = false;
-                MyProgress.jft.Visible = true;
-                MyProgress.jfw.Visible = true;
-                MyProgress.jfx.Visible = false;
-                MyProgress.jfr.Minimum = 0;
-                MyProgress.jfr.Maximum = Conte;
-                MyProgress.jfr.Value = 0;
+                MyProgress.titleLabel.Visible = true;
+                MyProgress.messageLabel.Visible = true;
+                MyProgress.detailLabel.Visible = false;
+                MyProgress.totalPanel.Visible = true;
+                MyProgress.leftButton.Visible = false;
+                MyProgress.filePanel.Visible = true;
+                MyProgress.fileNameLabel.Visible = true;
+                MyProgress.rightButton.Visible = false;
+                MyProgress.totalProgressBar.Minimum = 0;
+                MyProgress.totalProgressBar.Maximum = Conte;
+                MyProgress.totalProgressBar.Value = 0;
                 MyProgress.Show();
                 MyProgress.Refresh();
             }
@@ -403,12 +403,12 @@ public sealed class ZipHelper
                         continue;
                     }
 
-                    MyProgress.jfs.Value = 0;
-                    if (MyProgress.jfr.Value < MyProgress.jfr.Maximum)
+                    MyProgress.fileProgressBar.Value = 0;
+                    if (MyProgress.totalProgressBar.Value < MyProgress.totalProgressBar.Maximum)
                     {
-                        MyProgress.jfr.Value = MyProgress.jfr.Value + 1;
+                        MyProgress.totalProgressBar.Value = MyProgress.totalProgressBar.Value + 1;
                     }
-                    MyProgress.jfw.Text = "Fichier : " + Path.GetFileName(theEntry.Name);
+                    MyProgress.fileNameLabel.Text = "Fichier : " + Path.GetFileName(theEntry.Name);
                     Application.DoEvents();
                     MyProgress.Refresh();
 
@@ -436,16 +436,16 @@ public sealed class ZipHelper
                             size = 10240;
                             byte[] data;
                             data = new byte[10240];
-                            MyProgress.jfs.Minimum = 0;
-                            MyProgress.jfs.Maximum = (int)(theEntry.Size / data.Length) + 1;
-                            MyProgress.jfs.Value = 0;
-                            MyProgress.jfs.Refresh();
+                            MyProgress.fileProgressBar.Minimum = 0;
+                            MyProgress.fileProgressBar.Maximum = (int)(theEntry.Size / data.Length) + 1;
+                            MyProgress.fileProgressBar.Value = 0;
+                            MyProgress.fileProgressBar.Refresh();
                             Application.DoEvents();
                             while (true)
                             {
-                                if (MyProgress.jfs.Value < MyProgress.jfs.Maximum)
+                                if (MyProgress.fileProgressBar.Value < MyProgress.fileProgressBar.Maximum)
                                 {
-                                    MyProgress.jfs.Value = MyProgress.jfs.Value + 1;
+                                    MyProgress.fileProgressBar.Value = MyProgress.fileProgressBar.Value + 1;
                                 }
                                 size = s.Read(data, 0, data.Length);
                                 if (size <= 0)

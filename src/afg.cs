@@ -77,7 +77,7 @@ public sealed partial class DialogHelper
         // Delete order: one database call keyed by the id, then the stored file, then gallery
         // images and attachments, then a second database call keyed by the id. Moving the second
         // call earlier would run it before the files are removed.
-        DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399784929), lb_Id);
+        DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399784929), lb_Id);
 
         // Builds the stored file path as data path + app tag + record id + a fixed suffix, so the
         // name must stay in step with whatever code writes that file.
@@ -88,12 +88,12 @@ public sealed partial class DialogHelper
         PhotoGallery.ProcessItems(lb_Id, GetMaxAttempts());
         AttachmentPanel.PurgeAttachment(lb_Id, GetMaxAttempts());
 
-        DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399853912), StringTable.GetText(-399853979) + lb_Id.ToString());
+        DatabaseHelper.QueryRunner.DeleteWhere(StringTable.GetText(-399853912), StringTable.GetText(-399853979) + lb_Id.ToString());
     }
 
     public static string FormatText(string curpath, string sourcepath, string childrenpath, string backuppath, string pathsplit)
     {
-        return StringHelper.Formatter.eja(curpath, sourcepath, childrenpath, backuppath, pathsplit);
+        return StringHelper.Formatter.JoinNameParts(curpath, sourcepath, childrenpath, backuppath, pathsplit);
     }
 
     public static string QueryRecordSummary(int lb_Id)
@@ -108,11 +108,11 @@ public sealed partial class DialogHelper
 
         sqlhelper.Open();
 
-        // Fields are read only when pzh() returns false; otherwise the empty string set above is
+        // Fields are read only when IsEmpty() returns false; otherwise the empty string set above is
         // returned unchanged.
         if (!sqlhelper.IsEmpty())
         {
-            sqlstr = StringHelper.Formatter.eja(
+            sqlstr = StringHelper.Formatter.JoinNameParts(
                 sqlhelper.GetValue(StringTable.GetText(-399806817)).ToString(),
                 sqlhelper.GetValue(StringTable.GetText(-399870418)).ToString(),
                 sqlhelper.GetValue(StringTable.GetText(-399873622)).ToString(),
@@ -121,7 +121,7 @@ public sealed partial class DialogHelper
                 );
         }
 
-        // ilq() and Dispose() run on both branches, but not if an earlier call throws, since there
+        // Close() and Dispose() run on both branches, but not if an earlier call throws, since there
         // is no try/finally.
         sqlhelper.Close();
         sqlhelper.Dispose();
@@ -161,7 +161,7 @@ public sealed partial class DialogHelper
     {
         string result = string.Empty;
 
-        object objGroupName = DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399853818), StringTable.GetText(-399894570), StringTable.GetText(-399854354) + nGroupId.ToString(), string.Empty);
+        object objGroupName = DatabaseHelper.QueryRunner.SelectValue(StringTable.GetText(-399853818), StringTable.GetText(-399894570), StringTable.GetText(-399854354) + nGroupId.ToString(), string.Empty);
 
         // Both DBNull.Value and null fall back to the empty string, so callers cannot tell a
         // missing row from an empty stored value.
@@ -269,7 +269,7 @@ public sealed partial class DialogHelper
             /// column's position, and the settings XML each key's database column. With
             /// hasHeaderRow the first row is not imported.
             /// </summary>
-            public static void lgs(string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
+            public static void ImportRows(string settingsXml, string mappingText, string[] rows, string delimiter, bool hasHeaderRow)
             {
                 DataSet mapping = new DataSet();
                 mapping.ReadXml(new XmlTextReader(new StringReader(mappingText)) { XmlResolver = null });
@@ -280,14 +280,14 @@ public sealed partial class DialogHelper
                 {
                     string[] values = rows[rowIndex].Split(delimiter.ToCharArray());
                     int recordId = DatabaseHelper.DbQueries.GetLastId(table);
-                    DatabaseHelper.SqlHelpers.ilf(table, StringTable.GetText(-399808943), recordId, AppConfig.PendingId);
+                    DatabaseHelper.SqlHelpers.WriteField(table, StringTable.GetText(-399808943), recordId, AppConfig.PendingId);
                     foreach (DataRow pair in pairs.Rows)
                     {
                         int position = Array.IndexOf(header, pair[pairs.Columns.Count - 1].ToString());
                         if (position > -1 && position < values.Length)
                         {
-                            string column = DataSetHelper.oon(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
-                            DatabaseHelper.SqlHelpers.ilf(table, column, recordId, values[position]);
+                            string column = DataSetHelper.LookupValue(settingsXml, StringTable.GetText(-399805287), StringTable.GetText(-399814629), pair[pairs.Columns.Count - 2].ToString());
+                            DatabaseHelper.SqlHelpers.WriteField(table, column, recordId, values[position]);
                         }
                     }
                 }
@@ -375,37 +375,37 @@ public sealed partial class DialogHelper
 
             public RowRecord(int id, string name, int count)
             {
-                lhc(id);
-                lhc(name);
-                lhd(count);
+                SetId(id);
+                SetName(name);
+                SetPercentage(count);
             }
 
-            public int lhc()
+            public int GetId()
             {
                 return id;
             }
 
-            public void lhc(int value)
+            public void SetId(int value)
             {
                 id = value;
             }
 
-            public string qjo()
+            public string GetName()
             {
                 return name;
             }
 
-            public void lhc(string value)
+            public void SetName(string value)
             {
                 name = value;
             }
 
-            public int lhd()
+            public int GetPercentage()
             {
                 return count;
             }
 
-            public void lhd(int value)
+            public void SetPercentage(int value)
             {
                 count = value;
             }
@@ -425,7 +425,7 @@ public sealed partial class DialogHelper
         /// <summary>
         /// The number of shares of the target in the role.
         /// </summary>
-        public static int qji(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        public static int CountShares(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
         {
             DatabaseHelper.TableSession session = OpenShares(targetId, role);
             int count = session.RowCount();
@@ -436,7 +436,7 @@ public sealed partial class DialogHelper
         /// <summary>
         /// The id of the first share of the target in the role, or -1.
         /// </summary>
-        public static int ldu(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        public static int GetFirstShareId(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
         {
             DatabaseHelper.TableSession session = OpenShares(targetId, role);
             int id = session.IsEmpty() ? -1 : Convert.ToInt32(session.GetValue(StringTable.GetText(-399807019)));
@@ -447,7 +447,7 @@ public sealed partial class DialogHelper
         /// <summary>
         /// Whether the owner already holds a share of the target in the role.
         /// </summary>
-        public static bool ldt(int ownerId, int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        public static bool HasShare(int ownerId, int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
         {
             bool found = false;
             DatabaseHelper.TableSession session = OpenShares(targetId, role);
@@ -464,7 +464,7 @@ public sealed partial class DialogHelper
         /// Loads the shares of the target in the role, each with its owner's summary and its
         /// percentage; false when there are none.
         /// </summary>
-        public static bool ldt(int targetId, CodeTables.OwnershipKinds.OwnershipKind role, ref List<RowRecord> shares)
+        public static bool LoadShares(int targetId, CodeTables.OwnershipKinds.OwnershipKind role, ref List<RowRecord> shares)
         {
             shares = new List<RowRecord>();
             DatabaseHelper.TableSession session = OpenShares(targetId, role);
@@ -480,26 +480,26 @@ public sealed partial class DialogHelper
         /// <summary>
         /// Stores the percentage of every share.
         /// </summary>
-        public static void ldt(List<RowRecord> shares)
+        public static void SavePercentages(List<RowRecord> shares)
         {
             foreach (RowRecord share in shares)
             {
-                DatabaseHelper.SqlHelpers.ilf(StringTable.GetText(-399784946), StringTable.GetText(-399883858), share.lhc(), share.lhd());
+                DatabaseHelper.SqlHelpers.WriteField(StringTable.GetText(-399784946), StringTable.GetText(-399883858), share.GetId(), share.GetPercentage());
             }
         }
 
         /// <summary>
         /// Deletes one share.
         /// </summary>
-        public static void ldt(int id)
+        public static void DeleteShare(int id)
         {
-            DatabaseHelper.QueryRunner.ikr(StringTable.GetText(-399784946), id);
+            DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399784946), id);
         }
 
         /// <summary>
         /// Adds (id -1) or edits a share of the target in the role; on OK id holds the share.
         /// </summary>
-        public static bool ldt(ref int id, int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        public static bool EditShare(ref int id, int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
         {
             bool result = false;
             AllocationDialog dialog = new AllocationDialog();
@@ -518,7 +518,7 @@ public sealed partial class DialogHelper
         /// <summary>
         /// Shows the percentages of all shares of the target in the role for editing.
         /// </summary>
-        public static bool ldt(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
+        public static bool EditPercentages(int targetId, CodeTables.OwnershipKinds.OwnershipKind role)
         {
             AllocationDialog2 dialog = new AllocationDialog2();
             dialog.selectedId = targetId;
@@ -531,12 +531,11 @@ public sealed partial class DialogHelper
         /// <summary>
         /// Whether rows that LogAndNotify deletes with the record still refer to it.
         /// </summary>
-        public static bool qjj(int id)
+        public static bool IsLocked(int id)
         {
             return DatabaseHelper.QueryRunner.Count(StringTable.GetText(-399853912), StringTable.GetText(-399853979) + id.ToString()) > 0;
         }
 
-        public static bool IsLocked(int id) { return qjj(id); }
     }
 
     public sealed class Values
@@ -636,7 +635,7 @@ internal sealed class ListPrompts
         /// chosen by a click on it. OK stores them where the folder trees read them; false on
         /// cancel.
         /// </summary>
-        public static bool mos()
+        public static bool EditFolderIcons()
         {
             bool changed = false;
             int[] keys = new int[] { -399831392, -399831414, -399831447, -399831437, -399831467 };

@@ -1111,12 +1111,12 @@ public sealed class AppConfig
         private const string FolderKey = "Folder";
         private const string CheckedKey = "CodeChecked";
 
-        public static PathService.FolderKind ccs()
+        public static PathService.FolderKind ReadLaunchMode()
         {
             return (PathService.FolderKind)SettingsStore.ReadValue(Title, LaunchModeKey, (int)PathService.FolderKind.Root);
         }
 
-        public static string oot()
+        public static string ReadFolder()
         {
             return SettingsStore.ReadValue(Title, FolderKey, string.Empty);
         }

@@ -435,8 +435,8 @@ public sealed class PrinterConfig
     public static void ShowPrinterSetup()
     {
         InfoForm printerSelectPopup = new InfoForm();
-        // The result of par is stored as text before the form is disposed.
-        DialogHelper3.DefaultCaption = printerSelectPopup.par(null, null).ToString();
+        // The result of Confirm is stored as text before the form is disposed.
+        DialogHelper3.DefaultCaption = printerSelectPopup.Confirm(null, null).ToString();
         printerSelectPopup.Dispose();
     }
 
@@ -835,7 +835,7 @@ public sealed class ImageGalleryView : UserControl
 
         private int selectedValue;
 
-        public int bxa()
+        public int GetSelectedId()
         {
             return selectedValue;
         }

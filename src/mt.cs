@@ -7,11 +7,11 @@ using System.Windows.Forms;
 /// Shows the log of the records opened, which EnvironmentChecker.BuildDiagnosticsReport writes in
 /// the logs folder (the Data menu of MainForm2).
 /// </summary>
-public sealed class mt : Form
+public sealed class LogViewerForm : Form
 {
 	private TextBox logTextBox = new TextBox();
 
-	public mt()
+	public LogViewerForm()
 	{
 		ShowInTaskbar = false;
 		MinimizeBox = false;
@@ -30,10 +30,10 @@ public sealed class mt : Form
 		Controls.AddRange(new Control[] { logTextBox, closeButton });
 		AcceptButton = closeButton;
 		CancelButton = closeButton;
-		Load += new EventHandler(mt_Load);
+		Load += new EventHandler(LogViewerForm_Load);
 	}
 
-	private void mt_Load(object sender, EventArgs e)
+	private void LogViewerForm_Load(object sender, EventArgs e)
 	{
 		string path = PathService.GetLogsFolder() + AppInfo.ProductName + ".log";
 		if (File.Exists(path))

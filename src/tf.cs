@@ -1,7 +1,7 @@
 /// <summary>
 /// Holds the background style of DateClockControl.
 /// </summary>
-public sealed class tf
+public sealed class DateClockBackground
 {
 	/// <summary>
 	/// Plain leaves the back colour, Gradient fills a gradient, Framed draws the framed panel.

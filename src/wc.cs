@@ -3,31 +3,31 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// The note dialog of RecordGridControl3: a date (gzt) and the note's text (gzs), kept when the
+/// The note dialog of RecordGridControl3: a date (datePicker) and the note's text (noteTextBox), kept when the
 /// dialog closes with OK.
 /// </summary>
-public sealed class wc : Form
+public sealed class NoteDialog : Form
 {
-    public DateTimePicker gzt;
-    public TextBox gzs;
+    public DateTimePicker datePicker;
+    public TextBox noteTextBox;
     private Button okButton;
     private Button cancelButton;
 
-    public wc()
+    public NoteDialog()
     {
-        gzt = new DateTimePicker();
-        gzs = new TextBox();
+        datePicker = new DateTimePicker();
+        noteTextBox = new TextBox();
         okButton = new Button();
         cancelButton = new Button();
         SuspendLayout();
-        gzt.Format = DateTimePickerFormat.Short;
-        gzt.Location = new Point(12, 12);
-        gzt.Size = new Size(120, 20);
-        gzs.Multiline = true;
-        gzs.ScrollBars = ScrollBars.Vertical;
-        gzs.Location = new Point(12, 40);
-        gzs.Size = new Size(360, 150);
-        gzs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+        datePicker.Format = DateTimePickerFormat.Short;
+        datePicker.Location = new Point(12, 12);
+        datePicker.Size = new Size(120, 20);
+        noteTextBox.Multiline = true;
+        noteTextBox.ScrollBars = ScrollBars.Vertical;
+        noteTextBox.Location = new Point(12, 40);
+        noteTextBox.Size = new Size(360, 150);
+        noteTextBox.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         okButton.Text = "OK";
         okButton.DialogResult = DialogResult.OK;
         okButton.Location = new Point(216, 200);
@@ -39,8 +39,8 @@ public sealed class wc : Form
         AcceptButton = okButton;
         CancelButton = cancelButton;
         ClientSize = new Size(384, 235);
-        Controls.Add(gzt);
-        Controls.Add(gzs);
+        Controls.Add(datePicker);
+        Controls.Add(noteTextBox);
         Controls.Add(okButton);
         Controls.Add(cancelButton);
         FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -276,7 +276,7 @@ namespace CommonLib
             /// <summary>
             /// Replaces the items with the lines of the file, one item a line.
             /// </summary>
-            public static void nqd(ListBox.ObjectCollection items, string fileName)
+            public static void LoadItemsFromFile(ListBox.ObjectCollection items, string fileName)
             {
                 items.Clear();
                 items.AddRange(System.IO.File.ReadAllLines(fileName, System.Text.Encoding.Default));
@@ -285,7 +285,7 @@ namespace CommonLib
             /// <summary>
             /// Writes the items to the file, one item a line.
             /// </summary>
-            public static void nqc(ListBox.ObjectCollection items, string fileName)
+            public static void SaveItemsToFile(ListBox.ObjectCollection items, string fileName)
             {
                 string[] lines = new string[items.Count];
                 for (int i = 0; i < items.Count; i++)

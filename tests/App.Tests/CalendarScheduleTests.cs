@@ -233,8 +233,8 @@ public class CalendarScheduleBookingTests
 	{
 		string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "calendar-" + Guid.NewGuid().ToString("N"));
 		System.IO.Directory.CreateDirectory(folder);
-		DatabaseHelper.ConnectionHolder.iky("Data Source=" + System.IO.Path.Combine(folder, "agenda.db"));
-		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=" + System.IO.Path.Combine(folder, "agenda.db"));
+		DatabaseHelper.ConnectionHolder.Open();
 		try
 		{
 			using (ScheduleGrid grid = new ScheduleGrid())

@@ -104,12 +104,12 @@ public class ChartsStatisticsTests
 	public void LoadingAnItemPlotsItsStockInDateOrderAndReplacesTheOldLine()
 	{
 		int category = AppConfig.PendingId;
-		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
-		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.Open();
 		try
 		{
-			DatabaseHelper.QueryRunner.ikr("CREATE TABLE ETAT (ID_CHARGE INTEGER, DATE_CONS DATETIME, STOCK_APRES NUMERIC)");
-			DatabaseHelper.QueryRunner.ikr("INSERT INTO ETAT VALUES (7, '2024-03-01', 8), (7, '2024-01-01', 5), (7, '2024-02-01', NULL), (8, '2024-01-05', 99)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE ETAT (ID_CHARGE INTEGER, DATE_CONS DATETIME, STOCK_APRES NUMERIC)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO ETAT VALUES (7, '2024-03-01', 8), (7, '2024-01-01', 5), (7, '2024-02-01', NULL), (8, '2024-01-05', 99)");
 			AppConfig.PendingId = 1;
 			using (StatisticsChart chart = new StatisticsChart())
 			{
@@ -162,7 +162,7 @@ public class ChartsEditorTests
 				form.Close();
 			});
 			// What MainForm2's chart button and chart menu item call (chart_Click).
-			TypeContainer.SecondNested.drl(ContentKind.Chart, CurrencyDialogs.ReservedOptions.drc(), ReservedContainer.ReservedMarker.GetClause(), MainWindowModal.Key(-399835691));
+			TypeContainer.SecondNested.ShowStoredItemsEditor(ContentKind.Chart, CurrencyDialogs.ReservedOptions.GetChartTableName(), ReservedContainer.ReservedMarker.GetClause(), MainWindowModal.Key(-399835691));
 		}
 		finally
 		{
@@ -170,7 +170,7 @@ public class ChartsEditorTests
 		}
 		Assert.NotNull(opened);
 		Assert.Equal(ContentKind.Chart, kind);
-		Assert.Equal(CurrencyDialogs.ReservedOptions.drc(), table);
+		Assert.Equal(CurrencyDialogs.ReservedOptions.GetChartTableName(), table);
 		Assert.True(opened.IsDisposed);
 	}
 }

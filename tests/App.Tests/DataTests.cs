@@ -17,10 +17,10 @@ public sealed class DataTestDatabase : IDisposable
 	{
 		Folder = Path.Combine(Path.GetTempPath(), "datatests-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(Folder);
-		DatabaseHelper.ConnectionHolder.iky("Data Source=" + Path.Combine(Folder, "test.db"));
-		DatabaseHelper.ConnectionHolder.iky();
-		DatabaseHelper.QueryRunner.ikr("CREATE TABLE people (id INTEGER PRIMARY KEY AUTOINCREMENT, owner INTEGER, name TEXT, born DATETIME, photo BLOB)");
-		DatabaseHelper.QueryRunner.ikr("INSERT INTO people (owner, name) VALUES (1, 'Ann'), (1, 'Bob'), (2, 'Cid'), (1, 'Dee')");
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=" + Path.Combine(Folder, "test.db"));
+		DatabaseHelper.ConnectionHolder.Open();
+		DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE people (id INTEGER PRIMARY KEY AUTOINCREMENT, owner INTEGER, name TEXT, born DATETIME, photo BLOB)");
+		DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO people (owner, name) VALUES (1, 'Ann'), (1, 'Bob'), (2, 'Cid'), (1, 'Dee')");
 	}
 
 	public void Dispose()
@@ -93,11 +93,11 @@ public class DataTableSessionTests : IDisposable
 		session.Save();
 		session.Dispose();
 
-		Assert.Equal("Bo'b", DatabaseHelper.SqlHelpers.ilf("people", "name", 2));
-		Assert.Equal(DBNull.Value, DatabaseHelper.SqlHelpers.ilf("people", "name", 4));
+		Assert.Equal("Bo'b", DatabaseHelper.SqlHelpers.ReadField("people", "name", 2));
+		Assert.Equal(DBNull.Value, DatabaseHelper.SqlHelpers.ReadField("people", "name", 4));
 		int eve = DatabaseHelper.QueryRunner.FindId("people", "name = 'Eve'");
 		Assert.Equal(5, eve);
-		Assert.Equal(new DateTime(2001, 2, 3), Convert.ToDateTime(DatabaseHelper.SqlHelpers.ilf("people", "born", eve)));
+		Assert.Equal(new DateTime(2001, 2, 3), Convert.ToDateTime(DatabaseHelper.SqlHelpers.ReadField("people", "born", eve)));
 	}
 
 	[Fact]
@@ -115,7 +115,7 @@ public class DataTableSessionTests : IDisposable
 		Assert.Equal(3, bound.Rows.Count);
 		Assert.Equal("Dee", session.GetValue("name"));
 		Assert.Equal("owner = 1", session.GetSql(true));
-		Assert.Equal("WHERE owner = 1", session.pzg());
+		Assert.Equal("WHERE owner = 1", session.GetWhereClause());
 		Assert.Equal("name DESC", session.GetOrderBy(true));
 		session.Dispose();
 	}
@@ -129,12 +129,12 @@ public class DataTableSessionTests : IDisposable
 		empty.Dispose();
 
 		DatabaseHelper.TableSession session = OpenPeople("WHERE owner = 1");
-		session.ilw();
+		session.MoveLast();
 		Assert.Equal("Dee", session.GetValue("name"));
 		session.MoveNext();
 		Assert.True(session.IsLoaded);
 		Assert.Equal("Dee", session.GetValue("name"));
-		session.ilu();
+		session.MovePrevious();
 		Assert.Equal("Bob", session.GetValue("name"));
 		session.Dispose();
 	}
@@ -144,7 +144,7 @@ public class DataTableSessionTests : IDisposable
 	{
 		DatabaseHelper.TableSession session = new DatabaseHelper.TableSession("SELECT name FROM people WHERE id = 1");
 		session.Open();
-		string xml = session.ilp("Main", "Set1", XmlWriteMode.WriteSchema);
+		string xml = session.GetXml("Main", "Set1", XmlWriteMode.WriteSchema);
 		session.Close();
 
 		DataSet read = new DataSet();
@@ -180,7 +180,7 @@ public class DataQueryTests : IDisposable
 	[Fact]
 	public void RowsAreDeletedByKeyAndByConditionAndValuesSelected()
 	{
-		DatabaseHelper.QueryRunner.ikr("people", 2);
+		DatabaseHelper.QueryRunner.DeleteById("people", 2);
 		DatabaseHelper.QueryRunner.DeleteWhere("people", "owner = 2");
 		Assert.Equal(2, DatabaseHelper.DbQueries.CountRows("SELECT * FROM people"));
 		Assert.Equal("Dee", DatabaseHelper.QueryRunner.SelectValue("name", "people", "owner = 1", "id DESC"));
@@ -190,15 +190,15 @@ public class DataQueryTests : IDisposable
 	[Fact]
 	public void ValuesAreWrittenAsParametersAndImagesReadBack()
 	{
-		DatabaseHelper.SqlHelpers.ilf("people", "name", 3, "x'); DROP TABLE people; --");
-		Assert.Equal("x'); DROP TABLE people; --", DatabaseHelper.SqlHelpers.ilf("people", "name", 3));
-		Assert.Null(DatabaseHelper.SqlHelpers.pzf("people", "photo", 3));
+		DatabaseHelper.SqlHelpers.WriteField("people", "name", 3, "x'); DROP TABLE people; --");
+		Assert.Equal("x'); DROP TABLE people; --", DatabaseHelper.SqlHelpers.ReadField("people", "name", 3));
+		Assert.Null(DatabaseHelper.SqlHelpers.GetImage("people", "photo", 3));
 
 		System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(3, 2);
 		MemoryStream stream = new MemoryStream();
 		bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
-		DatabaseHelper.SqlHelpers.ilf("people", "photo", 3, stream.ToArray());
-		Assert.Equal(3, DatabaseHelper.SqlHelpers.pzf("people", "photo", 3).Width);
+		DatabaseHelper.SqlHelpers.WriteField("people", "photo", 3, stream.ToArray());
+		Assert.Equal(3, DatabaseHelper.SqlHelpers.GetImage("people", "photo", 3).Width);
 	}
 
 	[Fact]
@@ -229,12 +229,12 @@ public class DataLineFileTests
 		LineFile loaded = new LineFile(path);
 		File.Delete(path);
 		Assert.Equal(new[] { "b=2", "A\\B<-3", "1|7" }, loaded.ToArray());
-		Assert.Equal("2", loaded.piy("b"));
-		Assert.Equal("3", loaded.piy("A\\B"));
-		Assert.Equal(string.Empty, loaded.piy("missing"));
+		Assert.Equal("2", loaded.GetValueOrEmpty("b"));
+		Assert.Equal("3", loaded.GetValueOrEmpty("A\\B"));
+		Assert.Equal(string.Empty, loaded.GetValueOrEmpty("missing"));
 		Assert.Null(loaded.GetValue("missing"));
-		loaded.piz();
-		Assert.Equal("7", loaded.fiu(0));
+		loaded.Sort();
+		Assert.Equal("7", loaded.GetValueAt(0));
 
 		LineFile absent = new LineFile();
 		absent.pja(path);
@@ -255,9 +255,9 @@ public class DataSetHelperTests
 		table.Rows.Add("k2", "c2");
 		string xml = set.GetXml();
 
-		Assert.Equal("c2", DataSetHelper.oon(xml, "key", "column", "k2"));
-		Assert.Equal(string.Empty, DataSetHelper.oon(xml, "key", "column", "k3"));
-		Assert.Equal(new[] { "k1", "k2" }, DataSetHelper.cbw(xml, "key", string.Empty, string.Empty));
+		Assert.Equal("c2", DataSetHelper.LookupValue(xml, "key", "column", "k2"));
+		Assert.Equal(string.Empty, DataSetHelper.LookupValue(xml, "key", "column", "k3"));
+		Assert.Equal(new[] { "k1", "k2" }, DataSetHelper.GetKeys(xml, "key", string.Empty, string.Empty));
 		Assert.True(DataSetHelper.ContainsKey(xml, "c1"));
 	}
 }
@@ -345,8 +345,8 @@ public class DataImportServiceTests : IDisposable
 	[Fact]
 	public void ATableWithoutPasswordBecomesTheCurrentOne()
 	{
-		DatabaseHelper.QueryRunner.ikr("CREATE TABLE app_sqlite_tables (table_id INTEGER PRIMARY KEY, table_password TEXT, table_opend BOOLEAN)");
-		DatabaseHelper.QueryRunner.ikr("INSERT INTO app_sqlite_tables (table_id, table_opend) VALUES (7, 1)");
+		DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE app_sqlite_tables (table_id INTEGER PRIMARY KEY, table_password TEXT, table_opend BOOLEAN)");
+		DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO app_sqlite_tables (table_id, table_opend) VALUES (7, 1)");
 		AppConfig.PendingId = -1;
 		Assert.True(ImportService.TrySetCurrent(7));
 		Assert.Equal(7, AppConfig.PendingId);
@@ -362,12 +362,12 @@ public class DataTextEntryFormTests
 	{
 		// The column settings table and its name and label columns are hidden: they stand under
 		// the stand-in's keys.
-		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
-		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.Open();
 		try
 		{
-			DatabaseHelper.QueryRunner.ikr("CREATE TABLE \"-399817165\" (id INTEGER PRIMARY KEY, \"-399817209\" TEXT, \"-399814215\" TEXT, \"campeDivis√£o\" TEXT)");
-			DatabaseHelper.QueryRunner.ikr("INSERT INTO \"-399817165\" VALUES (1, 'field', 'First', 'False'), (2, 'field', 'Second', 'True'), (3, 'other', 'Third', 'True')");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE \"-399817165\" (id INTEGER PRIMARY KEY, \"-399817209\" TEXT, \"-399814215\" TEXT, \"campeDivis√£o\" TEXT)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO \"-399817165\" VALUES (1, 'field', 'First', 'False'), (2, 'field', 'Second', 'True'), (3, 'other', 'Third', 'True')");
 			System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
 			string listed = null;
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -400,9 +400,9 @@ public class DataTextEntryFormTests
 			Assert.True(accepted);
 			Assert.Equal(5, width);
 			Assert.False(multiline);
-			Assert.Equal("True", DatabaseHelper.SqlHelpers.ilf("-399817165", "campeDivis√£o", 1));
-			Assert.Equal("False", DatabaseHelper.SqlHelpers.ilf("-399817165", "campeDivis√£o", 2));
-			Assert.Equal("True", DatabaseHelper.SqlHelpers.ilf("-399817165", "campeDivis√£o", 3));
+			Assert.Equal("True", DatabaseHelper.SqlHelpers.ReadField("-399817165", "campeDivis√£o", 1));
+			Assert.Equal("False", DatabaseHelper.SqlHelpers.ReadField("-399817165", "campeDivis√£o", 2));
+			Assert.Equal("True", DatabaseHelper.SqlHelpers.ReadField("-399817165", "campeDivis√£o", 3));
 		}
 		finally
 		{
@@ -510,7 +510,7 @@ public class DataHiddenStatementTests : IDisposable
 		using (MainForm2 main = new MainForm2())
 		{
 			System.Windows.Forms.ToolStripMenuItem currency = MainWindowModal.Field<System.Windows.Forms.ToolStripMenuItem>(main, "currencyMenuItem");
-			DatabaseHelper.ConnectionHolder.iky();
+			DatabaseHelper.ConnectionHolder.Open();
 			Exception error = Failure(() => currency.PerformClick());
 			Assert.IsType<System.Data.SQLite.SQLiteException>(error);
 			Assert.True(error.Message.Contains("no such table: " + DataText.Get(-399786589)));

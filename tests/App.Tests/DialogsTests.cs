@@ -468,7 +468,7 @@ public class DialogsOpenedWindowTests
 		string title = null;
 		int id = 5;
 		string name = "kept";
-		Exception error = DialogsModal.Opened<SettingsDialog>(() => TypeContainer.FirstNested.drk(ref id, ref name, ContentKind.Chart, "table"), form => title = form.Text);
+		Exception error = DialogsModal.Opened<SettingsDialog>(() => TypeContainer.FirstNested.EditStoredItem(ref id, ref name, ContentKind.Chart, "table"), form => title = form.Text);
 		Assert.Equal("Chart edit", title);
 		Assert.Contains("SettingsDialog.SettingsDialog_Load", error.StackTrace);
 		Assert.Equal("kept", name);

@@ -213,8 +213,8 @@ public class HelpersScriptTests
 	[Fact]
 	public void AScriptRunsItsCommandsPastAFailingOneLogsThemAndIsDeleted()
 	{
-		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
-		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.Open();
 		// The script the program runs and deletes at start, and its log, under the stand-in's names.
 		string script = PathService.GetDefaultFolder() + "-399792790";
 		string log = PathService.GetDefaultFolder() + "-399804216" + "-399792192";
@@ -232,8 +232,8 @@ public class HelpersScriptTests
 			});
 			ScriptRunner.RunAndDeleteScript();
 
-			Assert.Equal(2L, DatabaseHelper.QueryRunner.pza("SELECT COUNT(*) FROM stock WHERE name IN ('drill', 'saw')"));
-			Assert.Equal(2L, DatabaseHelper.QueryRunner.pza("SELECT COUNT(*) FROM stock"));
+			Assert.Equal(2L, DatabaseHelper.QueryRunner.ExecuteScalar("SELECT COUNT(*) FROM stock WHERE name IN ('drill', 'saw')"));
+			Assert.Equal(2L, DatabaseHelper.QueryRunner.ExecuteScalar("SELECT COUNT(*) FROM stock"));
 			Assert.False(File.Exists(script));
 			string entries = File.ReadAllText(log);
 			Assert.True(entries.Contains("no such table: missing"));

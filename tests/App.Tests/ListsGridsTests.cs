@@ -243,7 +243,7 @@ public class ListsGridsPickerTests
 		string keys = string.Empty;
 		foreach (object item in list.Items)
 		{
-			keys += (item is DualListPicker.PickerItem ? ((DualListPicker.PickerItem)item).GetKey() : ((ItemTransferPanel.ListEntry)item).jvd()) + ";";
+			keys += (item is DualListPicker.PickerItem ? ((DualListPicker.PickerItem)item).GetKey() : ((ItemTransferPanel.ListEntry)item).GetKey()) + ";";
 		}
 		return keys;
 	}
@@ -302,26 +302,26 @@ public class ListsGridsPickerTests
 			ListBox available = (ListBox)Field(panel, "availableList");
 			ListBox chosen = (ListBox)Field(panel, "selectedList");
 			Assert.Equal("a;c;", Keys(available));
-			Assert.Equal(string.Empty, ((ItemTransferPanel.ListEntry)available.Items[0]).jvf());
+			Assert.Equal(string.Empty, ((ItemTransferPanel.ListEntry)available.Items[0]).GetOption());
 
 			Click(panel, "addButton");
 			Assert.Equal("c;", Keys(available));
 			ItemTransferPanel.ListEntry added = (ItemTransferPanel.ListEntry)chosen.Items[0];
-			Assert.Equal("A", added.jve());
-			Assert.Equal(Text(-399873873), added.jvf());
+			Assert.Equal("A", added.GetText());
+			Assert.Equal(Text(-399873873), added.GetOption());
 
 			// The toggle flips the order of the selected entry and back.
 			Click(panel, "orderToggleButton");
-			Assert.Equal(Text(-399866530), ((ItemTransferPanel.ListEntry)chosen.Items[0]).jvf());
+			Assert.Equal(Text(-399866530), ((ItemTransferPanel.ListEntry)chosen.Items[0]).GetOption());
 			Click(panel, "orderToggleButton");
-			Assert.Equal(Text(-399873873), ((ItemTransferPanel.ListEntry)chosen.Items[0]).jvf());
+			Assert.Equal(Text(-399873873), ((ItemTransferPanel.ListEntry)chosen.Items[0]).GetOption());
 
 			// A removed entry goes back without its order.
 			chosen.SelectedIndex = 0;
 			Click(panel, "removeButton");
 			Assert.Equal(0, chosen.Items.Count);
 			Assert.Equal("c;a;", Keys(available));
-			Assert.Equal(string.Empty, ((ItemTransferPanel.ListEntry)available.Items[1]).jvf());
+			Assert.Equal(string.Empty, ((ItemTransferPanel.ListEntry)available.Items[1]).GetOption());
 		}
 	}
 }
@@ -409,8 +409,8 @@ public class ListsGridsDatabaseTests
 	{
 		// Each grid sends its own statement lines to SQLite. The SELECTs are hidden behind
 		// StringTable (or given as column lists), so SQLite refuses them there (README).
-		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
-		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.Open();
 		try
 		{
 			// The day planner first looks its tables up by a hidden statement as well.
@@ -468,13 +468,13 @@ public class ListsGridsNotesTests
 		{
 			foreach (Form open in Application.OpenForms)
 			{
-				wc dialog = open as wc;
+				NoteDialog dialog = open as NoteDialog;
 				if (dialog != null && dialog.Visible)
 				{
 					timer.Stop();
-					shownDate = dialog.gzt.Value;
-					shownText = dialog.gzs.Text;
-					dialog.gzs.Text = "note";
+					shownDate = dialog.datePicker.Value;
+					shownText = dialog.noteTextBox.Text;
+					dialog.noteTextBox.Text = "note";
 					dialog.DialogResult = answer;
 					return;
 				}

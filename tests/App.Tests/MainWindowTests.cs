@@ -319,7 +319,7 @@ public class MainWindowMenuJobTests
 		EnvironmentChecker.BuildDiagnosticsReport();
 		AppConfig.PendingId = pending;
 		string log = null;
-		MainWindowModal.WhenOpen<mt>(delegate (mt form)
+		MainWindowModal.WhenOpen<LogViewerForm>(delegate (LogViewerForm form)
 		{
 			log = MainWindowModal.Field<TextBox>(form, "logTextBox").Text;
 			form.DialogResult = DialogResult.OK;

@@ -180,14 +180,14 @@ public class PickersInputsValueSelectorTests
 	[Fact]
 	public void AnEntryPickedInTheListIsShownWithItsColoursAndAnEmptyListPicksNothing()
 	{
-		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
-		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.Open();
 		try
 		{
 			// The list shows the stored entries; the selector reads the picked one from FullDeper.
-			DatabaseHelper.QueryRunner.ikr("CREATE TABLE \"-399784452\" (\"-399807019\" INTEGER PRIMARY KEY, \"-399814215\" TEXT)");
-			DatabaseHelper.QueryRunner.ikr("CREATE TABLE FullDeper (ID INTEGER PRIMARY KEY, Name TEXT, Color TEXT, TextColor TEXT)");
-			DatabaseHelper.QueryRunner.ikr("INSERT INTO FullDeper VALUES (1, 'Büro', 'Red', 'White'), (2, 'Lager', 'Blue', 'Yellow')");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE \"-399784452\" (\"-399807019\" INTEGER PRIMARY KEY, \"-399814215\" TEXT)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE FullDeper (ID INTEGER PRIMARY KEY, Name TEXT, Color TEXT, TextColor TEXT)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO FullDeper VALUES (1, 'Büro', 'Red', 'White'), (2, 'Lager', 'Blue', 'Yellow')");
 			using (Form form = new Form())
 			{
 				ValueSelector selector = new ValueSelector();
@@ -202,9 +202,9 @@ public class PickersInputsValueSelectorTests
 				Assert.False(confirmable);
 				Assert.Equal(-1, selector.GetSelectedIndex());
 
-				DatabaseHelper.QueryRunner.ikr("INSERT INTO \"-399784452\" VALUES (1, 'Büro'), (2, 'Lager')");
+				DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO \"-399784452\" VALUES (1, 'Büro'), (2, 'Lager')");
 				int rows = 0;
-				ClickPick(selector, (list, popup) => { rows = list.pti(); list.MoveToItem(2); PressReturn(list); });
+				ClickPick(selector, (list, popup) => { rows = list.GetItemCount(); list.MoveToItem(2); PressReturn(list); });
 				Assert.Equal(2, rows);
 				Assert.Equal(2, selector.GetSelectedIndex());
 				Assert.Equal("LAGER", PickersInputsForms.Field<Control>(selector, "nameLabel").Text);
@@ -225,14 +225,14 @@ public class PickersInputsPopupSelectorTests
 	[Fact]
 	public void TheListOpensOnTheEntryPickedBeforeAndLeavingItConfirmsTheEntryMovedTo()
 	{
-		DatabaseHelper.ConnectionHolder.iky("Data Source=:memory:");
-		DatabaseHelper.ConnectionHolder.iky();
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.Open();
 		try
 		{
-			DatabaseHelper.QueryRunner.ikr("CREATE TABLE \"-399784452\" (\"-399807019\" INTEGER PRIMARY KEY, \"-399814215\" TEXT)");
-			DatabaseHelper.QueryRunner.ikr("CREATE TABLE FullDeper (ID INTEGER PRIMARY KEY, Name TEXT, Color TEXT, TextColor TEXT)");
-			DatabaseHelper.QueryRunner.ikr("INSERT INTO FullDeper VALUES (1, 'Office', 'Red', 'White'), (2, 'Lager', 'Blue', 'Yellow')");
-			DatabaseHelper.QueryRunner.ikr("INSERT INTO \"-399784452\" VALUES (1, 'Office'), (2, 'Lager')");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE \"-399784452\" (\"-399807019\" INTEGER PRIMARY KEY, \"-399814215\" TEXT)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE FullDeper (ID INTEGER PRIMARY KEY, Name TEXT, Color TEXT, TextColor TEXT)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO FullDeper VALUES (1, 'Office', 'Red', 'White'), (2, 'Lager', 'Blue', 'Yellow')");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO \"-399784452\" VALUES (1, 'Office'), (2, 'Lager')");
 			using (Form form = new Form())
 			{
 				ValueSelector selector = new ValueSelector();

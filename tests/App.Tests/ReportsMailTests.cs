@@ -55,10 +55,10 @@ public sealed class ReportsMailReportFolder : IDisposable
 		AppConfig.DefaultLaunchMode = PathService.FolderKind.Directory;
 		AppConfig.Prefix = Folder;
 		File.WriteAllText(PathService.GetUserFolder() + "stock.frx", "<Report Name=\"stock\"/>");
-		DatabaseHelper.ConnectionHolder.iky("Data Source=" + Folder + "test.db");
-		DatabaseHelper.ConnectionHolder.iky();
-		DatabaseHelper.QueryRunner.ikr("CREATE TABLE stock (id INTEGER PRIMARY KEY, name TEXT, kind INTEGER)");
-		DatabaseHelper.QueryRunner.ikr("INSERT INTO stock (name, kind) VALUES ('Drill', 1), ('Saw', 2), ('Lathe', 1)");
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=" + Folder + "test.db");
+		DatabaseHelper.ConnectionHolder.Open();
+		DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE stock (id INTEGER PRIMARY KEY, name TEXT, kind INTEGER)");
+		DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO stock (name, kind) VALUES ('Drill', 1), ('Saw', 2), ('Lathe', 1)");
 	}
 
 	/// <summary>
@@ -185,8 +185,8 @@ public class ReportsMailImportTests
 				dialog.Show();
 				ListBox[] lists = Descendants(dialog).OfType<ListBox>().ToArray();
 				ColumnMappingDialog.MappedColumn pair = lists.SelectMany(list => list.Items.OfType<ColumnMappingDialog.MappedColumn>()).Single();
-				Assert.Equal("-399849402", pair.fyy());
-				Assert.Equal("-399849402", pair.fza());
+				Assert.Equal("-399849402", pair.GetKey());
+				Assert.Equal("-399849402", pair.GetSourceName());
 				Assert.True(lists.Any(list => list.Items.Contains("Colour")));
 			}
 		}
@@ -209,7 +209,7 @@ public class ReportsMailImportTests
 				dialog.SourcePath = file;
 				dialog.Show();
 				Assert.Equal(0, Descendants(dialog).OfType<DataGridView>().Single().ColumnCount);
-				Assert.True(Descendants(dialog).OfType<ListBox>().Any(list => list.Items.OfType<ColumnMappingDialog.FieldEntry>().Any(field => field.fyu() == "-399849402")));
+				Assert.True(Descendants(dialog).OfType<ListBox>().Any(list => list.Items.OfType<ColumnMappingDialog.FieldEntry>().Any(field => field.GetText() == "-399849402")));
 			}
 		}
 		finally

@@ -65,7 +65,7 @@ public class StartDialogTests
 		splash.Refresh();
 		Application.DoEvents();
 		// As MainForm2_Load does once the main window is loaded.
-		SplashHost.dsq();
+		SplashHost.CloseSplash();
 		Application.ThreadException -= caught;
 		Assert.Null(error);
 		Assert.True(splash.IsDisposed);

@@ -226,7 +226,7 @@ public class TabsMainformPageNavigatorTests
 		AppDefaults.DisplayMode mode = AppDefaults.DefaultMode;
 		try
 		{
-			foreach (AppDefaults.DisplayMode shown in new[] { AppDefaults.DisplayMode.Normal, AppDefaults.DisplayMode.bie })
+			foreach (AppDefaults.DisplayMode shown in new[] { AppDefaults.DisplayMode.Normal, AppDefaults.DisplayMode.Alternate })
 			{
 				AppDefaults.DefaultMode = shown;
 				using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
@@ -235,8 +235,8 @@ public class TabsMainformPageNavigatorTests
 					form.Controls.Add(navigator);
 					form.Show();
 					System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-					Assert.Equal(shown == AppDefaults.DisplayMode.bie, ((GlowButton)typeof(PageNavigator).GetField("alternateButton", flags).GetValue(navigator)).Visible);
-					Assert.Equal(shown != AppDefaults.DisplayMode.bie, ((GlowButton)typeof(PageNavigator).GetField("primaryButton", flags).GetValue(navigator)).Visible);
+					Assert.Equal(shown == AppDefaults.DisplayMode.Alternate, ((GlowButton)typeof(PageNavigator).GetField("alternateButton", flags).GetValue(navigator)).Visible);
+					Assert.Equal(shown != AppDefaults.DisplayMode.Alternate, ((GlowButton)typeof(PageNavigator).GetField("primaryButton", flags).GetValue(navigator)).Visible);
 				}
 			}
 		}
