@@ -291,8 +291,8 @@ public sealed class GradientListControl : UserControl
     private void PaintItemBackground(PaintEventArgs e, Rectangle rec, Color couleurdessus, Color couleurdessous, Color couleurcontout)
     {
 
-        TextPainter.FillRoundedRect(e.Graphics, rec, 5, new LinearGradientBrush(rec, couleurdessus, couleurdessous, LinearGradientMode.Vertical), (BorderFlags)5);
-        TextPainter.DrawRoundedRect(e.Graphics, rec, 5, new Pen(couleurcontout), (BorderFlags)5);
+        TextPainter.FillRoundedRect(e.Graphics, rec, 5, new LinearGradientBrush(rec, couleurdessus, couleurdessous, LinearGradientMode.Vertical), BorderFlags.Left);
+        TextPainter.DrawRoundedRect(e.Graphics, rec, 5, new Pen(couleurcontout), BorderFlags.Left);
 
     }
     #endregion
@@ -329,13 +329,13 @@ public sealed class GradientListControl : UserControl
     protected override void OnMouseEnter(EventArgs e)
     {
         base.OnMouseEnter(e);
-        _State = (StartupMarker.HoverState)1;
+        _State = StartupMarker.HoverState.Hover;
         SetHoverIndex(-1);
     }
     protected override void OnMouseLeave(EventArgs e)
     {
         base.OnMouseLeave(e);
-        _State = (StartupMarker.HoverState)0;
+        _State = StartupMarker.HoverState.Normal;
         SetHoverIndex(-1);
     }
 

@@ -1273,7 +1273,7 @@ public sealed class ScheduleView : UserControl
 		this.sideBar.EndHour(20);
 		this.sideBar.Location = new Point(404, 150);
 		this.sideBar.Name = StringTable.GetText(-399952856);
-		this.sideBar.ViewMode((Widgets.ColorStyle)1);
+		this.sideBar.ViewMode(Widgets.ColorStyle.Vertical);
 		this.sideBar.BottomTile(null);
 		this.sideBar.BottomLeftCap(null);
 		this.sideBar.BottomRightCap(null);
@@ -1293,7 +1293,7 @@ public sealed class ScheduleView : UserControl
 		this.sideBar.AddTimeChanged(new ScheduleGrid2.TimeChangedHandler(this.OnSideBarTimeChanged));
 		this.dateClock.SetNextButtonBounds(new Rectangle(25, 75, 16, 16));
 		this.dateClock.BackColor = Color.White;
-		this.dateClock.SetDisplayStyle((DateClockBackground.DisplayStyle)1);
+		this.dateClock.SetDisplayStyle(DateClockBackground.DisplayStyle.Gradient);
 		this.dateClock.SetBottomBorderColor(Color.DarkGray);
 		this.dateClock.SetShowBottomBorder(true);
 		this.dateClock.SetBottomBorderWidth(1);
@@ -1359,7 +1359,7 @@ public sealed class ScheduleView : UserControl
 		this.dateClock.SetDayOfYearLabelShadowColor(Color.FromArgb(40, 0, 0, 0));
 		this.dateClock.SetDayOfYearLabelShadowOffset(0);
 		this.dateClock.Dock = DockStyle.Top;
-		this.dateClock.SetRefreshButtonStyle((Widgets.ColorStyle)1);
+		this.dateClock.SetRefreshButtonStyle(Widgets.ColorStyle.Vertical);
 		this.dateClock.SetRefreshButtonBounds(new Rectangle(65, 75, 16, 16));
 		this.dateClock.SetFrameColor(Color.FromArgb(255, 255, 255));
 		this.dateClock.Location = new Point(0, 32);
@@ -1407,7 +1407,7 @@ public sealed class ScheduleView : UserControl
 		this.dateClock.AddDateSelectedHandler(new DateClockControl.DateSelectedEventHandler(this.ForwardDateSelected));
 		this.headerBar.SetNextButtonBounds(new Rectangle(300, 3, 16, 16));
 		this.headerBar.BackColor = Color.White;
-		this.headerBar.SetDisplayStyle((DateClockBackground.DisplayStyle)1);
+		this.headerBar.SetDisplayStyle(DateClockBackground.DisplayStyle.Gradient);
 		this.headerBar.SetBottomBorderColor(Color.DarkGray);
 		this.headerBar.SetShowBottomBorder(true);
 		this.headerBar.SetBottomBorderWidth(1);
@@ -1473,7 +1473,7 @@ public sealed class ScheduleView : UserControl
 		this.headerBar.SetDayOfYearLabelShadowColor(Color.FromArgb(40, 0, 0, 0));
 		this.headerBar.SetDayOfYearLabelShadowOffset(0);
 		this.headerBar.Dock = DockStyle.Top;
-		this.headerBar.SetRefreshButtonStyle((Widgets.ColorStyle)1);
+		this.headerBar.SetRefreshButtonStyle(Widgets.ColorStyle.Vertical);
 		this.headerBar.SetRefreshButtonBounds(new Rectangle(340, 3, 16, 16));
 		this.headerBar.SetFrameColor(Color.FromArgb(255, 255, 255));
 		this.headerBar.Location = new Point(0, 0);
