@@ -609,7 +609,7 @@ public sealed class AttachmentPanel : UserControl
 
     public int SelectedRecordId()
     {
-        return DataGridHelper.GetSelectedRowIndex(dgv_DocumentUploads);
+        return DataGridHelper.GetSelectedRowId(dgv_DocumentUploads);
     }
 
     public string SelectedFileName()

@@ -19,13 +19,13 @@ public sealed class DataGridHelper
         return (cRow.Row[Nom_Champs]);
     }
 
-    public static int GetSelectedRowIndex(DataGridView e)
+    public static int GetSelectedRowId(DataGridView e)
     {
-        return (DataGridHelper.GetSelectedRowIndexByColumn(e, System.Convert.ToString("ID")));
+        return (DataGridHelper.GetSelectedRowIdByColumn(e, System.Convert.ToString("ID")));
     }
 
 
-    public static int GetSelectedRowIndexByColumn(DataGridView e, string Cle_Primaire)
+    public static int GetSelectedRowIdByColumn(DataGridView e, string Cle_Primaire)
     {
         int RK = -1;
 

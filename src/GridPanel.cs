@@ -843,7 +843,7 @@ public sealed class GridPanel : UserControl
 
     public int GetSelectedRowIndex()
     {
-        return DataGridHelper.GetSelectedRowIndex(mGrid);
+        return DataGridHelper.GetSelectedRowId(mGrid);
     }
 
     private void mGridMenu_Opening(object sender, CancelEventArgs e)
@@ -875,7 +875,7 @@ public sealed class GridPanel : UserControl
         // Rechecked here because the double-click path can call this with no rows present.
         if (editState.GetEnabled())
         {
-            int currentSel = DataGridHelper.GetSelectedRowIndex(mGrid);
+            int currentSel = DataGridHelper.GetSelectedRowId(mGrid);
 
             if (DialogService.EditValue(ref currentSel, CacheGuarantee()))
             {
@@ -890,14 +890,14 @@ public sealed class GridPanel : UserControl
         {
             // Nothing happens unless the user confirms. Afterwards the list reloads with no row
             // requested.
-            DialogService.ActivateItem(DataGridHelper.GetSelectedRowIndex(mGrid));
+            DialogService.ActivateItem(DataGridHelper.GetSelectedRowId(mGrid));
             RefreshRows(-1);
         }
     }
 
     private void myAddRelatedMenuItem(object sender, EventArgs e)
     {
-        ViewTypes.ItemHolderTwo.Show(DataGridHelper.GetSelectedRowIndex(mGrid), CacheGuarantee());
+        ViewTypes.ItemHolderTwo.Show(DataGridHelper.GetSelectedRowId(mGrid), CacheGuarantee());
     }
 
     private void myRemoveRelatedMenuItem(object sender, EventArgs e)

@@ -660,7 +660,7 @@ public sealed class ItemGridControl : UserControl
     /// </summary>
     public int GetSelectedRowKey()
     {
-        return DataGridHelper.GetSelectedRowIndex(this.grid);
+        return DataGridHelper.GetSelectedRowId(this.grid);
     }
 
     /// <summary>
@@ -713,7 +713,7 @@ public sealed class ItemGridControl : UserControl
         // Needed because a double-click calls this directly, even when the grid has no rows.
         if (this.editState.GetEnabled())
         {
-            int recordId = DataGridHelper.GetSelectedRowIndex(this.grid);
+            int recordId = DataGridHelper.GetSelectedRowId(this.grid);
             if (this.ShowEditDialog(ref recordId, this.SelectedIndex()))
             {
                 this.RefreshData(recordId);
@@ -729,7 +729,7 @@ public sealed class ItemGridControl : UserControl
     {
         if (MessageBox.Show(StringTable.GetText(-399859748), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
-            DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399824388), DataGridHelper.GetSelectedRowIndex(this.grid));
+            DatabaseHelper.QueryRunner.DeleteById(StringTable.GetText(-399824388), DataGridHelper.GetSelectedRowId(this.grid));
             this.RefreshData(-1);
         }
     }

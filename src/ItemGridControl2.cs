@@ -772,7 +772,7 @@ public sealed class ItemGridControl2 : UserControl
 
     public int CurrentRowIndex()
     {
-        return DataGridHelper.GetSelectedRowIndex(gridView);
+        return DataGridHelper.GetSelectedRowId(gridView);
     }
 
     private void GridView_SelectionChanged(object sender, EventArgs e)
@@ -838,7 +838,7 @@ public sealed class ItemGridControl2 : UserControl
         Enabled = false;
         // The selected row index is passed by ref. The dialog may replace it with the id to select
         // after reloading.
-        int id = DataGridHelper.GetSelectedRowIndex(gridView);
+        int id = DataGridHelper.GetSelectedRowId(gridView);
         if (DialogHelper.Rows.EditShare(ref id, SelectedIndex(), AccessLevel()))
         {
             RefreshGrid(id);
@@ -853,7 +853,7 @@ public sealed class ItemGridControl2 : UserControl
         {
             // The selected row is handled first. The owner count below is then queried after that
             // call.
-            DialogHelper.Rows.DeleteShare(DataGridHelper.GetSelectedRowIndex(gridView));
+            DialogHelper.Rows.DeleteShare(DataGridHelper.GetSelectedRowId(gridView));
             if (AccessLevel() == CodeTables.OwnershipKinds.OwnershipKind.Owner)
             {
                 int count = DialogHelper.Rows.CountShares(SelectedIndex(), AccessLevel());

@@ -1202,7 +1202,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
     public int SelectedRowIndex()
     {
-        return DataGridHelper.GetSelectedRowIndex(grid);
+        return DataGridHelper.GetSelectedRowId(grid);
     }
     #endregion
 
@@ -1234,7 +1234,7 @@ public sealed partial class ItemGridControl3 : UserControl
         // This check means a double-click on an empty grid opens no dialog.
         if (editState.GetEnabled())
         {
-            int rowId = DataGridHelper.GetSelectedRowIndex(grid);
+            int rowId = DataGridHelper.GetSelectedRowId(grid);
 
             if (DialogHelper.PickValue(ref rowId))
             {
@@ -1245,7 +1245,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
     private void DeleteClick(object sender, EventArgs e)
     {
-        int rowId = DataGridHelper.GetSelectedRowIndex(grid);
+        int rowId = DataGridHelper.GetSelectedRowId(grid);
 
         // The confirmation text gets an extra prefix when the row check for this id succeeds.
         if (DialogHelper3.ConfirmWithSetting(StringTable.GetText(-399810415), (DialogHelper.Rows.IsLocked(rowId) ? StringTable.GetText(-399886736) : string.Empty) + StringTable.GetText(-399886846), StringTable.GetText(-399886390)))
@@ -1258,7 +1258,7 @@ public sealed partial class ItemGridControl3 : UserControl
 
     private void OpenClick(object sender, EventArgs e)
     {
-        ViewTypes.NestedHost.ShowReport(DataGridHelper.GetSelectedRowIndex(grid));
+        ViewTypes.NestedHost.ShowReport(DataGridHelper.GetSelectedRowId(grid));
     }
 
     private void ViewClick(object sender, EventArgs e)

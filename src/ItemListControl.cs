@@ -817,7 +817,7 @@ public sealed class ItemListControl : UserControl
     /// </summary>
     public int SelectedRowIndex()
     {
-        return DataGridHelper.GetSelectedRowIndex(grid);
+        return DataGridHelper.GetSelectedRowId(grid);
     }
     #endregion
     
@@ -844,7 +844,7 @@ public sealed class ItemListControl : UserControl
         // The enabled-state check stops a double-click on an empty grid from opening the editor.
         if (editState.GetEnabled())
         {
-            int id = DataGridHelper.GetSelectedRowIndex(grid);
+            int id = DataGridHelper.GetSelectedRowId(grid);
             if (DialogHelper5.TryEditValue(ref id, SourceKind())) { RefreshItems(id); }
         }
     }
@@ -852,11 +852,11 @@ public sealed class ItemListControl : UserControl
     {
         // The record is processed only after confirmation. The list then reloads with no row to
         // reselect.
-        if (DialogHelper3.ConfirmWithSetting(StringTable.GetText(-399810415), StringTable.GetText(-399875388), StringTable.GetText(-399875443))) { DialogHelper5.ProcessItem(DataGridHelper.GetSelectedRowIndex(grid)); RefreshItems(-1); }
+        if (DialogHelper3.ConfirmWithSetting(StringTable.GetText(-399810415), StringTable.GetText(-399875388), StringTable.GetText(-399875443))) { DialogHelper5.ProcessItem(DataGridHelper.GetSelectedRowId(grid)); RefreshItems(-1); }
     }
     private void PrintListClick(object sender, EventArgs e)
     {
-        ViewTypes.ItemHolderOne.ShowReport(DataGridHelper.GetSelectedRowIndex(grid), SourceKind());
+        ViewTypes.ItemHolderOne.ShowReport(DataGridHelper.GetSelectedRowId(grid), SourceKind());
     }
     private void DetailedListClick(object sender, EventArgs e)
     {

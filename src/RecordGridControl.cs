@@ -736,7 +736,7 @@ public sealed partial class RecordGridControl : UserControl
     /*Devuelve la posición del puntero*/
     public int FindSelectedIndex()
     {
-        return DataGridHelper.GetSelectedRowIndexByColumn(grid, "col_item");
+        return DataGridHelper.GetSelectedRowIdByColumn(grid, "col_item");
     }
     public PlannerData.SectionTypes.SectionKind GetSelectedKind()
     {

@@ -501,7 +501,7 @@ public sealed class RecordGridControl2 : UserControl
 
     public int GetSelectedIndex()
     {
-        return DataGridHelper.GetSelectedRowIndex(grid);
+        return DataGridHelper.GetSelectedRowId(grid);
     }
     #endregion
 
@@ -565,7 +565,7 @@ public sealed class RecordGridControl2 : UserControl
         // being read on an empty grid.
         if (updateState.GetEnabled())
         {
-            int id = DataGridHelper.GetSelectedRowIndex(grid);
+            int id = DataGridHelper.GetSelectedRowId(grid);
             int day = Convert.ToInt32(grid.SelectedRows[0].Cells[("jourCent")].Value);
             int month = Convert.ToInt32(grid.SelectedRows[0].Cells[("jourShortName")].Value);
             string name = grid.SelectedRows[0].Cells[("dtName")].Value.ToString();
@@ -584,7 +584,7 @@ public sealed class RecordGridControl2 : UserControl
         // select.
         if (DialogHelper3.ConfirmYes(("Delete Row Selected ?"), ("Database Engine Warning")))
         {
-            Calendar2.Flags.DeleteEntry(DataGridHelper.GetSelectedRowIndex(grid), RecordKey);
+            Calendar2.Flags.DeleteEntry(DataGridHelper.GetSelectedRowId(grid), RecordKey);
             ReloadGrid(-1);
             this.RaiseRowDeleted(new RowEventArgs(SelectedRowIndex));
         }

@@ -975,7 +975,7 @@ public sealed partial class RecordGridPanel : UserControl
 
 	public int GetSelectedRowCount()
 	{
-		return DataGridHelper.GetSelectedRowIndex(Datos_Detalle);
+		return DataGridHelper.GetSelectedRowId(Datos_Detalle);
 	}
 
 	/// <summary>
@@ -1083,7 +1083,7 @@ public sealed partial class RecordGridPanel : UserControl
 	{
 		if (editState.GetEnabled())
 		{
-			int rowId = DataGridHelper.GetSelectedRowIndex(Datos_Detalle);
+			int rowId = DataGridHelper.GetSelectedRowId(Datos_Detalle);
 			if (ReportMailer.EditItemNumber(ref rowId))
 				RefreshRows(rowId);
 		}
@@ -1097,14 +1097,14 @@ public sealed partial class RecordGridPanel : UserControl
 	{
 		if (DialogHelper3.ConfirmWithSetting(StringTable.GetText(-399810415), StringTable.GetText(-399878063), StringTable.GetText(-399878144)))
 		{
-			ReportMailer.SendItemLog(DataGridHelper.GetSelectedRowIndex(Datos_Detalle));
+			ReportMailer.SendItemLog(DataGridHelper.GetSelectedRowId(Datos_Detalle));
 			RefreshRows(-1);
 		}
 	}
 
 	private void MailRecord_Click(object sender, EventArgs e)
 	{
-		ReportMailer.MailReport(DataGridHelper.GetSelectedRowIndex(Datos_Detalle), FindForm());
+		ReportMailer.MailReport(DataGridHelper.GetSelectedRowId(Datos_Detalle), FindForm());
 	}
 
 	private void ReportListing_Click(object sender, EventArgs e)

@@ -1293,12 +1293,12 @@ public sealed class RecordGridView : UserControl
 
 	public int GetSelectedCount()
 	{
-		return DataGridHelper.GetSelectedRowIndex(grid);
+		return DataGridHelper.GetSelectedRowId(grid);
 	}
 
 	public int GetColumnIndex()
 	{
-		return DataGridHelper.GetSelectedRowIndexByColumn(grid, StringTable.GetText(-399944074));
+		return DataGridHelper.GetSelectedRowIdByColumn(grid, StringTable.GetText(-399944074));
 	}
 
 	public void AddLoaded(LoadedHandler handler)

@@ -183,10 +183,10 @@ public class ListsGridsHelperTests
 			form.Show();
 
 			Assert.True(DataGridHelper.SelectRowByValue(grid, 9));
-			Assert.Equal(9, DataGridHelper.GetSelectedRowIndex(grid));
+			Assert.Equal(9, DataGridHelper.GetSelectedRowId(grid));
 			// A key that is gone (a deleted row) falls back to the first row.
 			Assert.False(DataGridHelper.SelectRowByValue(grid, 8));
-			Assert.Equal(5, DataGridHelper.GetSelectedRowIndex(grid));
+			Assert.Equal(5, DataGridHelper.GetSelectedRowId(grid));
 
 			// A title follows the name in quotes; a width after the name stands behind a hidden
 			// separator.
