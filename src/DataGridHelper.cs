@@ -21,7 +21,7 @@ public sealed class DataGridHelper
 
     public static int GetSelectedRowId(DataGridView e)
     {
-        return (DataGridHelper.GetSelectedRowIdByColumn(e, System.Convert.ToString("ID")));
+        return (DataGridHelper.GetSelectedRowIdByColumn(e, "ID"));
     }
 
 
@@ -40,7 +40,7 @@ public sealed class DataGridHelper
 
     public static bool SelectRowByValue(DataGridView e, int RK)
     {
-        return (DataGridHelper.SelectRowByColumnValue(e, System.Convert.ToString("ID"), RK));
+        return (DataGridHelper.SelectRowByColumnValue(e, "ID", RK));
     }
 
     public static bool SelectRowByColumnValue(DataGridView e, string Cle_Primaire, int RK)
@@ -78,11 +78,11 @@ public sealed class DataGridHelper
 
         if (e.SortOrder == SortOrder.Ascending)
         {
-            return System.Convert.ToString("ASC");
+            return "ASC";
         }
         else if (e.SortOrder == SortOrder.Descending)
         {
-            return System.Convert.ToString("DESC");
+            return "DESC";
         }
         else { return string.Empty; }
 
@@ -177,7 +177,7 @@ public sealed class DataGridHelper
         {
             e.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             e.ColumnHeadersHeight = 24;
-            e.ColumnHeadersDefaultCellStyle.Font = new Font(System.Convert.ToString("Tahoma"), 9, FontStyle.Bold);
+            e.ColumnHeadersDefaultCellStyle.Font = new Font("Tahoma", 9, FontStyle.Bold);
 
         }
     }
@@ -201,7 +201,7 @@ public sealed class DataGridHelper
         {
             if (e.Columns[n].Visible)
             {
-                sort.fis.Add(e.Columns[n].DisplayIndex + System.Convert.ToString("|") + n);
+                sort.fis.Add(e.Columns[n].DisplayIndex + "|" + n);
             }
         }
         if (sort.fis.Count > 0)
@@ -226,7 +226,7 @@ public sealed class DataGridHelper
         {
             if (e.Columns[n].Visible)
             {
-                sort.fis.Add(e.Columns[n].DisplayIndex + System.Convert.ToString("|") + n);
+                sort.fis.Add(e.Columns[n].DisplayIndex + "|" + n);
             }
         }
         if (sort.fis.Count > 0)
@@ -294,7 +294,7 @@ public sealed class DataGridHelper
         {
             // Any failure, such as a width that is not a number, is shown in a message box;
             // columns already processed keep their new state.
-            MessageBox.Show(Ex.Message, System.Convert.ToString("ERREUR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(Ex.Message, "ERREUR", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
         }
     }

@@ -45,7 +45,7 @@ public sealed class GradientListControl : UserControl
             ControlStyles.Selectable | ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint, true);
 
         SuspendLayout();
-        Name = System.Convert.ToString("SolidView");
+        Name = "SolidView";
         Size = new Size(90, 90);
         ResumeLayout(false);
         _Items = new ChartItems.ChartItemCollection(this);
