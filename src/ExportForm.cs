@@ -255,7 +255,7 @@ public sealed class ExportForm : Form
 
             // The file is written before the count message is shown, so it is complete by the time
             // the user sees the count.
-            outputFile.fiv(fileName, System.Text.Encoding.UTF8);
+            outputFile.Save(fileName, System.Text.Encoding.UTF8);
 
             MessageBox.Show(StringTable.GetText(-399814259) + rowCount.ToString() + StringTable.GetText(-399814253), StringTable.GetText(-399814285), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 

@@ -346,7 +346,7 @@ public sealed class FileListForm : System.Windows.Forms.Form
             // The progress window is disposed before the file is written, so the row-count message
             // is shown without it.
             progress.Dispose ();
-            output.fiv(path, Encoding.Default); // Save to txt
+            output.Save(path, Encoding.Default); // Save to txt
             MessageBox.Show (StringTable.GetText (-399814259) + rowCount.ToString() + StringTable.GetText (-399814253), StringTable.GetText (-399814285), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             
             output.Dispose ();

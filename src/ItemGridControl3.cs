@@ -958,7 +958,7 @@ public sealed partial class ItemGridControl3 : UserControl
             {
                 // When the search field passes the check, the first statement is rewritten in
                 // place before the query runs.
-                if (DatabaseHelper.SqlHelpers.ilf(SearchField()))
+                if (DatabaseHelper.SqlHelpers.IsNotEmpty(SearchField()))
                 {
                     session.Statements.fis[0] = session.Statements.fis[0].Replace(StringTable.GetText(-399888099), StringTable.GetText(-399888112));
                 }

@@ -508,7 +508,7 @@ public sealed class StringHelper
 
         LineFile file = new LineFile();
         file.fis.Add(text);
-        file.fiv(path, encoding);
+        file.Save(path, encoding);
         file.Dispose();
 
         return result;
