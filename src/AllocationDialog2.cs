@@ -32,7 +32,7 @@ public sealed class AllocationDialog2 : Form
     {
         InitializeComponent();
     }
-    private void OnFormLoad(object e,EventArgs e1)
+    private void OnFormLoad(object sender,EventArgs e)
     {
         // The choice of source is fixed here at load time. A non-empty list means the data is read
         // from and saved to the list; otherwise the database is used.
@@ -48,19 +48,19 @@ public sealed class AllocationDialog2 : Form
         LoadAmounts();
         UpdateStatus();
     }
-    private void OnFormActivated(object e,EventArgs e1)
+    private void OnFormActivated(object sender,EventArgs e)
     {
     }
-    private void OnFormClosing(object e,FormClosingEventArgs e1)
+    private void OnFormClosing(object sender,FormClosingEventArgs e)
     {
     }
-    private void OnCancelClick(object e,EventArgs e1)
+    private void OnCancelClick(object sender,EventArgs e)
     {
         DialogResult=DialogResult.Cancel;
     }
-    private void OnOkClick(object e,EventArgs e1)
+    private void OnOkClick(object sender,EventArgs e)
     {
-        ((Control)e).Focus();
+        ((Control)sender).Focus();
         SaveAmounts();
         DialogResult=DialogResult.OK;
     }
@@ -68,7 +68,7 @@ public sealed class AllocationDialog2 : Form
     private void UpdateStatus() {
     }
     //======================================================
-    private void OnRefresh(object e,EventArgs e1)
+    private void OnRefresh(object sender,EventArgs e)
     {
         UpdateStatus();
     }
@@ -216,13 +216,13 @@ public sealed class AllocationDialog2 : Form
         return total;
     }
     //======================================================
-    private void OnAmountChanged(object e,EventArgs e1)
+    private void OnAmountChanged(object sender,EventArgs e)
     {
         // Runs after a panel's Step changes. It rebalances the other rows against the snapshot
         // taken in OnAmountEnter, not against their current Steps. So the snapshot must be taken
         // before any change can fire.
-        int mGramaSzam=((ProgressPanel)e).Step;
-        int mNev=Convert.ToInt32(((ProgressPanel)e).Name.Replace(StringTable.GetText(-399886482),string.Empty));
+        int mGramaSzam=((ProgressPanel)sender).Step;
+        int mNev=Convert.ToInt32(((ProgressPanel)sender).Name.Replace(StringTable.GetText(-399886482),string.Empty));
         int mMenetSor=mGramaSzam;
         int nMasIndex, i;
         
@@ -295,7 +295,7 @@ public sealed class AllocationDialog2 : Form
         UpdateTotalMessage();
     }
     //======================================================
-    private void OnAmountEnter(object e,EventArgs e1)
+    private void OnAmountEnter(object sender,EventArgs e)
     {
         // Snapshots the Steps of the enabled panels each time a panel gains focus. OnAmountChanged
         // rebalances from these values.

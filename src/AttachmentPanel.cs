@@ -100,9 +100,9 @@ public sealed class AttachmentPanel : UserControl
         return _addState;
     }
 
-    public void AddState(Ctrls.Properties.ControlState e)
+    public void AddState(Ctrls.Properties.ControlState value)
     {
-        _addState = e;
+        _addState = value;
     }
 
     public Ctrls.Properties.ControlState PreviewState()
@@ -110,9 +110,9 @@ public sealed class AttachmentPanel : UserControl
         return _previewState;
     }
 
-    public void PreviewState(Ctrls.Properties.ControlState e)
+    public void PreviewState(Ctrls.Properties.ControlState value)
     {
-        _previewState = e;
+        _previewState = value;
     }
 
     public Ctrls.Properties.ControlState DeleteState()
@@ -120,9 +120,9 @@ public sealed class AttachmentPanel : UserControl
         return _deleteState;
     }
 
-    public void DeleteState(Ctrls.Properties.ControlState e)
+    public void DeleteState(Ctrls.Properties.ControlState value)
     {
-        _deleteState = e;
+        _deleteState = value;
     }
 
     public Ctrls.Properties.ControlState OpenState()
@@ -130,9 +130,9 @@ public sealed class AttachmentPanel : UserControl
         return _openState;
     }
 
-    public void OpenState(Ctrls.Properties.ControlState e)
+    public void OpenState(Ctrls.Properties.ControlState value)
     {
-        _openState = e;
+        _openState = value;
     }
 
     public Ctrls.Properties.ControlState ExportState()
@@ -140,9 +140,9 @@ public sealed class AttachmentPanel : UserControl
         return _exportState;
     }
 
-    public void ExportState(Ctrls.Properties.ControlState e)
+    public void ExportState(Ctrls.Properties.ControlState value)
     {
-        _exportState = e;
+        _exportState = value;
     }
 
     public Ctrls.Properties.ControlState ClearState()
@@ -150,9 +150,9 @@ public sealed class AttachmentPanel : UserControl
         return _clearState;
     }
 
-    public void ClearState(Ctrls.Properties.ControlState e)
+    public void ClearState(Ctrls.Properties.ControlState value)
     {
-        _clearState = e;
+        _clearState = value;
     }
 
     public Control AddButton()
@@ -164,10 +164,10 @@ public sealed class AttachmentPanel : UserControl
     /// Each call with a non-null control adds another Click handler. Setting the same control twice
     /// makes one click open the add dialog twice.
     /// </summary>
-    public void AddButton(Control e)
+    public void AddButton(Control value)
     {
-        m_ctrlAdd = e;
-        if (e != null)
+        m_ctrlAdd = value;
+        if (value != null)
         {
             AddButton().Click += new EventHandler(btn_Insert_Click);
         }
@@ -178,9 +178,9 @@ public sealed class AttachmentPanel : UserControl
         return m_ctrlPreview;
     }
 
-    public void PreviewButton(Control e)
+    public void PreviewButton(Control value)
     {
-        m_ctrlPreview = e;
+        m_ctrlPreview = value;
     }
 
     public Control DeleteButton()
@@ -188,10 +188,10 @@ public sealed class AttachmentPanel : UserControl
         return m_ctrlDelete;
     }
 
-    public void DeleteButton(Control e)
+    public void DeleteButton(Control value)
     {
-        m_ctrlDelete = e;
-        if (e != null)
+        m_ctrlDelete = value;
+        if (value != null)
         {
             DeleteButton().Click += new EventHandler(btn_Remove_Click);
         }
@@ -202,10 +202,10 @@ public sealed class AttachmentPanel : UserControl
         return m_ctrlOpen;
     }
 
-    public void OpenButton(Control e)
+    public void OpenButton(Control value)
     {
-        m_ctrlOpen = e;
-        if (e != null)
+        m_ctrlOpen = value;
+        if (value != null)
         {
             OpenButton().Click += new EventHandler(btn_Download_Click);
         }
@@ -216,10 +216,10 @@ public sealed class AttachmentPanel : UserControl
         return m_ctrlExport;
     }
 
-    public void ExportButton(Control e)
+    public void ExportButton(Control value)
     {
-        m_ctrlExport = e;
-        if (e != null)
+        m_ctrlExport = value;
+        if (value != null)
         {
             ExportButton().Click += new EventHandler(btn_DownloadWith_Click);
         }
@@ -230,9 +230,9 @@ public sealed class AttachmentPanel : UserControl
         return m_ctrlClear;
     }
 
-    public void ClearButton(Control e)
+    public void ClearButton(Control value)
     {
-        m_ctrlClear = e;
+        m_ctrlClear = value;
     }
 
     public string TitleText()
@@ -240,9 +240,9 @@ public sealed class AttachmentPanel : UserControl
         return lbl_Title.Text;
     }
 
-    public void TitleText(string e)
+    public void TitleText(string value)
     {
-        lbl_Title.Text = e;
+        lbl_Title.Text = value;
     }
 
     public bool IsReadOnly()
@@ -254,14 +254,14 @@ public sealed class AttachmentPanel : UserControl
     /// Read-only hides the add and delete entries in the header and the menu. The click handlers
     /// check m_isReadOnly again, because the side buttons and host buttons are not hidden here.
     /// </summary>
-    public void IsReadOnly(bool e)
+    public void IsReadOnly(bool value)
     {
-        m_isReadOnly = e;
-        btn_Insert.Visible = !e;
-        btn_Remove.Visible = !e;
-        tsm_Insert.Visible = !e;
-        tsm_Delete.Visible = !e;
-        toolStripSeparator1.Visible = !e;
+        m_isReadOnly = value;
+        btn_Insert.Visible = !value;
+        btn_Remove.Visible = !value;
+        tsm_Insert.Visible = !value;
+        tsm_Delete.Visible = !value;
+        toolStripSeparator1.Visible = !value;
     }
 
     public bool IsNewRecord()
@@ -269,9 +269,9 @@ public sealed class AttachmentPanel : UserControl
         return m_isNewRecord;
     }
 
-    public void IsNewRecord(bool e)
+    public void IsNewRecord(bool value)
     {
-        m_isNewRecord = e;
+        m_isNewRecord = value;
     }
 
     public bool IsAllRecords()
@@ -279,9 +279,9 @@ public sealed class AttachmentPanel : UserControl
         return m_isAllRecords;
     }
 
-    public void IsAllRecords(bool e)
+    public void IsAllRecords(bool value)
     {
-        m_isAllRecords = e;
+        m_isAllRecords = value;
     }
 
     public bool HeaderVisible()
@@ -289,10 +289,10 @@ public sealed class AttachmentPanel : UserControl
         return m_headerVisible;
     }
 
-    public void HeaderVisible(bool e)
+    public void HeaderVisible(bool value)
     {
-        m_headerVisible = e;
-        pan_Header.Visible = e;
+        m_headerVisible = value;
+        pan_Header.Visible = value;
     }
 
     public string CaptionText()
@@ -300,9 +300,9 @@ public sealed class AttachmentPanel : UserControl
         return m_captionText;
     }
 
-    public void CaptionText(string e)
+    public void CaptionText(string value)
     {
-        m_captionText = e;
+        m_captionText = value;
     }
 
     public string[] ColumnNames()
@@ -310,9 +310,9 @@ public sealed class AttachmentPanel : UserControl
         return m_columnNames;
     }
 
-    public void ColumnNames(string[] e)
+    public void ColumnNames(string[] value)
     {
-        m_columnNames = e;
+        m_columnNames = value;
     }
 
     public int RecordCount()
@@ -323,7 +323,7 @@ public sealed class AttachmentPanel : UserControl
     /// <summary>
     /// The setter does nothing; the count always comes from the grid rows.
     /// </summary>
-    public void RecordCount(int e)
+    public void RecordCount(int value)
     {
     }
 
@@ -891,16 +891,16 @@ public sealed class AttachmentPanel : UserControl
         }
     }
 
-    public void AddItemAdded(ItemAddedHandler e)
+    public void AddItemAdded(ItemAddedHandler handler)
     {
         // The Add and Remove pairs stand in for event accessors. Delegate.Remove with a handler
         // that was never added leaves the list unchanged.
-        m_itemAdded = (ItemAddedHandler)Delegate.Combine(m_itemAdded, e);
+        m_itemAdded = (ItemAddedHandler)Delegate.Combine(m_itemAdded, handler);
     }
 
-    public void RemoveItemAdded(ItemAddedHandler e)
+    public void RemoveItemAdded(ItemAddedHandler handler)
     {
-        m_itemAdded = (ItemAddedHandler)Delegate.Remove(m_itemAdded, e);
+        m_itemAdded = (ItemAddedHandler)Delegate.Remove(m_itemAdded, handler);
     }
 
     protected void RaiseItemAdded(EventArgs e)
@@ -911,14 +911,14 @@ public sealed class AttachmentPanel : UserControl
         }
     }
 
-    public void AddItemRemoved(ItemRemovedHandler e)
+    public void AddItemRemoved(ItemRemovedHandler handler)
     {
-        m_itemRemoved = (ItemRemovedHandler)Delegate.Combine(m_itemRemoved, e);
+        m_itemRemoved = (ItemRemovedHandler)Delegate.Combine(m_itemRemoved, handler);
     }
 
-    public void RemoveItemRemoved(ItemRemovedHandler e)
+    public void RemoveItemRemoved(ItemRemovedHandler handler)
     {
-        m_itemRemoved = (ItemRemovedHandler)Delegate.Remove(m_itemRemoved, e);
+        m_itemRemoved = (ItemRemovedHandler)Delegate.Remove(m_itemRemoved, handler);
     }
 
     protected void RaiseItemRemoved(EventArgs e)
@@ -929,14 +929,14 @@ public sealed class AttachmentPanel : UserControl
         }
     }
 
-    public void AddUpdated(EventHandler e)
+    public void AddUpdated(EventHandler handler)
     {
-        m_updated = (EventHandler)Delegate.Combine(m_updated, e);
+        m_updated = (EventHandler)Delegate.Combine(m_updated, handler);
     }
 
-    public void RemoveUpdated(EventHandler e)
+    public void RemoveUpdated(EventHandler handler)
     {
-        m_updated = (EventHandler)Delegate.Remove(m_updated, e);
+        m_updated = (EventHandler)Delegate.Remove(m_updated, handler);
     }
 
     protected void RaiseUpdated(EventArgs e)
@@ -947,14 +947,14 @@ public sealed class AttachmentPanel : UserControl
         }
     }
 
-    public void AddDeleted(EventHandler e)
+    public void AddDeleted(EventHandler handler)
     {
-        m_deleted = (EventHandler)Delegate.Combine(m_deleted, e);
+        m_deleted = (EventHandler)Delegate.Combine(m_deleted, handler);
     }
 
-    public void RemoveDeleted(EventHandler e)
+    public void RemoveDeleted(EventHandler handler)
     {
-        m_deleted = (EventHandler)Delegate.Remove(m_deleted, e);
+        m_deleted = (EventHandler)Delegate.Remove(m_deleted, handler);
     }
 
     protected void RaiseDeleted(EventArgs e)
@@ -965,14 +965,14 @@ public sealed class AttachmentPanel : UserControl
         }
     }
 
-    public void AddRefreshed(EventHandler e)
+    public void AddRefreshed(EventHandler handler)
     {
-        m_refreshed = (EventHandler)Delegate.Combine(m_refreshed, e);
+        m_refreshed = (EventHandler)Delegate.Combine(m_refreshed, handler);
     }
 
-    public void RemoveRefreshed(EventHandler e)
+    public void RemoveRefreshed(EventHandler handler)
     {
-        m_refreshed = (EventHandler)Delegate.Remove(m_refreshed, e);
+        m_refreshed = (EventHandler)Delegate.Remove(m_refreshed, handler);
     }
 
     protected void RaiseRefreshed(EventArgs e)

@@ -116,10 +116,10 @@ public sealed class CalendarBar : UserControl
     /// Stores the external menu item and routes its clicks to the first flags dialog. A null value
     /// clears the item without subscribing anything.
     /// </summary>
-    public void FirstMenuItem2(ToolStripMenuItem e)
+    public void FirstMenuItem2(ToolStripMenuItem value)
     {
-        this.firstMenuItem = e;
-        if (e != null)
+        this.firstMenuItem = value;
+        if (value != null)
         {
             this.FirstMenuItem2().Click += new EventHandler(this.OnFirstFlags);
         }
@@ -130,10 +130,10 @@ public sealed class CalendarBar : UserControl
         return this.secondMenuItem;
     }
 
-    public void SecondMenuItem2(ToolStripMenuItem e)
+    public void SecondMenuItem2(ToolStripMenuItem value)
     {
-        this.secondMenuItem = e;
-        if (e != null)
+        this.secondMenuItem = value;
+        if (value != null)
         {
             this.SecondMenuItem2().Click += new EventHandler(this.OnSecondFlags);
         }
@@ -144,10 +144,10 @@ public sealed class CalendarBar : UserControl
         return this.thirdMenuItem;
     }
 
-    public void ThirdMenuItem2(ToolStripMenuItem e)
+    public void ThirdMenuItem2(ToolStripMenuItem value)
     {
-        this.thirdMenuItem = e;
-        if (e != null)
+        this.thirdMenuItem = value;
+        if (value != null)
         {
             this.ThirdMenuItem2().Click += new EventHandler(this.OnThirdFlags);
         }
@@ -158,10 +158,10 @@ public sealed class CalendarBar : UserControl
         return this.fourthMenuItem;
     }
 
-    public void FourthMenuItem2(ToolStripMenuItem e)
+    public void FourthMenuItem2(ToolStripMenuItem value)
     {
-        this.fourthMenuItem = e;
-        if (e != null)
+        this.fourthMenuItem = value;
+        if (value != null)
         {
             this.FourthMenuItem2().Click += new EventHandler(this.OnSettings);
         }
@@ -172,10 +172,10 @@ public sealed class CalendarBar : UserControl
         return this.fifthMenuItem;
     }
 
-    public void FifthMenuItem2(ToolStripMenuItem e)
+    public void FifthMenuItem2(ToolStripMenuItem value)
     {
-        this.fifthMenuItem = e;
-        if (e != null)
+        this.fifthMenuItem = value;
+        if (value != null)
         {
             this.FifthMenuItem2().Click += new EventHandler(this.OnNewRecord);
         }
@@ -186,10 +186,10 @@ public sealed class CalendarBar : UserControl
         return this.sixthMenuItem;
     }
 
-    public void SixthMenuItem2(ToolStripMenuItem e)
+    public void SixthMenuItem2(ToolStripMenuItem value)
     {
-        this.sixthMenuItem = e;
-        if (e != null)
+        this.sixthMenuItem = value;
+        if (value != null)
         {
             this.SixthMenuItem2().Click += new EventHandler(this.OnWorkspace);
         }
@@ -203,16 +203,16 @@ public sealed class CalendarBar : UserControl
     /// <summary>
     /// Also hides or shows the workspace button together with the row icons in every calendar.
     /// </summary>
-    public void PanelsVisible(bool e)
+    public void PanelsVisible(bool value)
     {
-        this.panelsVisible = e;
-        this.workspaceButton.Visible = e;
-        this.calendar1.ShowRowIcons = e;
-        this.calendar2.ShowRowIcons = e;
-        this.calendar3.ShowRowIcons = e;
-        this.calendar4.ShowRowIcons = e;
-        this.calendar5.ShowRowIcons = e;
-        this.calendar6.ShowRowIcons = e;
+        this.panelsVisible = value;
+        this.workspaceButton.Visible = value;
+        this.calendar1.ShowRowIcons = value;
+        this.calendar2.ShowRowIcons = value;
+        this.calendar3.ShowRowIcons = value;
+        this.calendar4.ShowRowIcons = value;
+        this.calendar5.ShowRowIcons = value;
+        this.calendar6.ShowRowIcons = value;
     }
 
     public int BarHeight()
@@ -224,15 +224,15 @@ public sealed class CalendarBar : UserControl
     /// One value sets both the height of the gap under the header and the width of the five
     /// spacers, so the slots are laid out again afterwards.
     /// </summary>
-    public void BarHeight(int e)
+    public void BarHeight(int value)
     {
-        this.barHeight = e;
-        this.gapPanel.Height = e;
-        this.spacer1.Width = e;
-        this.spacer2.Width = e;
-        this.spacer3.Width = e;
-        this.spacer4.Width = e;
-        this.spacer5.Width = e;
+        this.barHeight = value;
+        this.gapPanel.Height = value;
+        this.spacer1.Width = value;
+        this.spacer2.Width = value;
+        this.spacer3.Width = value;
+        this.spacer4.Width = value;
+        this.spacer5.Width = value;
         this.LayoutSlots();
     }
 
@@ -244,19 +244,19 @@ public sealed class CalendarBar : UserControl
     /// <summary>
     /// Clamps the page to 1 or 2. Any value below 1 becomes 1 and any value above 2 becomes 2.
     /// </summary>
-    public void PageIndex(int e)
+    public void PageIndex(int value)
     {
-        if (e < 1)
+        if (value < 1)
         {
             this.pageIndex = 1;
         }
-        else if (e > 2)
+        else if (value > 2)
         {
             this.pageIndex = 2;
         }
         else
         {
-            this.pageIndex = e;
+            this.pageIndex = value;
         }
         this.UpdatePageLabel();
         this.RefreshView();
@@ -271,9 +271,9 @@ public sealed class CalendarBar : UserControl
     /// Setting the year refreshes the calendars but not the year label; callers update the label
     /// themselves.
     /// </summary>
-    public void CurrentYear(int e)
+    public void CurrentYear(int value)
     {
-        this.currentYear = e;
+        this.currentYear = value;
         this.UpdateYearLabel();
         this.RefreshView();
     }
@@ -286,15 +286,15 @@ public sealed class CalendarBar : UserControl
     /// <summary>
     /// Turns hover highlighting on or off in all six calendars.
     /// </summary>
-    public void ShowLabels(bool e)
+    public void ShowLabels(bool value)
     {
-        this.showLabels = e;
-        this.calendar1.HighlightHoveredDay = e;
-        this.calendar2.HighlightHoveredDay = e;
-        this.calendar3.HighlightHoveredDay = e;
-        this.calendar4.HighlightHoveredDay = e;
-        this.calendar5.HighlightHoveredDay = e;
-        this.calendar6.HighlightHoveredDay = e;
+        this.showLabels = value;
+        this.calendar1.HighlightHoveredDay = value;
+        this.calendar2.HighlightHoveredDay = value;
+        this.calendar3.HighlightHoveredDay = value;
+        this.calendar4.HighlightHoveredDay = value;
+        this.calendar5.HighlightHoveredDay = value;
+        this.calendar6.HighlightHoveredDay = value;
     }
 
     /// <summary>
@@ -381,7 +381,7 @@ public sealed class CalendarBar : UserControl
         this.UpdateNavigation();
     }
 
-    public void HandleDateChange(DateTime e)
+    public void HandleDateChange(DateTime value)
     {
         this.RefreshView();
     }
@@ -526,13 +526,13 @@ public sealed class CalendarBar : UserControl
     /// loop retries if another thread changed the field in between, so no concurrent add or remove
     /// is lost.
     /// </summary>
-    public void AddPageChanged(CalendarBar.PageChangedHandler e)
+    public void AddPageChanged(CalendarBar.PageChangedHandler handler)
     {
         CalendarBar.PageChangedHandler current = this.pageChanged;
         while (true)
         {
             CalendarBar.PageChangedHandler expected = current;
-            CalendarBar.PageChangedHandler combined = (CalendarBar.PageChangedHandler)Delegate.Combine(expected, e);
+            CalendarBar.PageChangedHandler combined = (CalendarBar.PageChangedHandler)Delegate.Combine(expected, handler);
             current = System.Threading.Interlocked.CompareExchange<CalendarBar.PageChangedHandler>(ref this.pageChanged, combined, expected);
             if (current == expected)
             {
@@ -545,13 +545,13 @@ public sealed class CalendarBar : UserControl
     /// Lock-free unsubscribe using the same retry loop. Removing a handler that was never added
     /// leaves the list unchanged.
     /// </summary>
-    public void RemovePageChanged(CalendarBar.PageChangedHandler e)
+    public void RemovePageChanged(CalendarBar.PageChangedHandler handler)
     {
         CalendarBar.PageChangedHandler current = this.pageChanged;
         while (true)
         {
             CalendarBar.PageChangedHandler expected = current;
-            CalendarBar.PageChangedHandler removed = (CalendarBar.PageChangedHandler)Delegate.Remove(expected, e);
+            CalendarBar.PageChangedHandler removed = (CalendarBar.PageChangedHandler)Delegate.Remove(expected, handler);
             current = System.Threading.Interlocked.CompareExchange<CalendarBar.PageChangedHandler>(ref this.pageChanged, removed, expected);
             if (current == expected)
             {
@@ -575,13 +575,13 @@ public sealed class CalendarBar : UserControl
     /// The components container owns the context menu, the tooltip and the timer, so disposing it
     /// releases them.
     /// </summary>
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && this.components != null)
+        if (disposing && this.components != null)
         {
             this.components.Dispose();
         }
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()

@@ -191,9 +191,9 @@ public sealed class ChartItems
 	{
 		private GradientListControl owner;
 
-		public ChartItemCollection(GradientListControl e)
+		public ChartItemCollection(GradientListControl owner)
 		{
-			owner = e;
+			this.owner = owner;
 		}
 
 		public ChartItemStyle GetItem(int index)

@@ -63,10 +63,10 @@ public sealed class ChartTypeSelector : UserControl
 		return chartType;
 	}
 
-	public void SetChartType(ChartModels.ChartKind e)
+	public void SetChartType(ChartModels.ChartKind value)
 	{
-		chartType = e;
-		switch (e)
+		chartType = value;
+		switch (value)
 		{
 		case ChartModels.ChartKind.Bar:
 			barButton.SetChecked(true);
@@ -100,10 +100,10 @@ public sealed class ChartTypeSelector : UserControl
 		return barVisible;
 	}
 
-	public void SetBarVisible(bool e)
+	public void SetBarVisible(bool value)
 	{
-		barVisible = e;
-		barButton.Visible = e;
+		barVisible = value;
+		barButton.Visible = value;
 	}
 
 	public bool GetLineVisible()
@@ -111,10 +111,10 @@ public sealed class ChartTypeSelector : UserControl
 		return lineVisible;
 	}
 
-	public void SetLineVisible(bool e)
+	public void SetLineVisible(bool value)
 	{
-		lineVisible = e;
-		lineButton.Visible = e;
+		lineVisible = value;
+		lineButton.Visible = value;
 	}
 
 	public bool GetPieVisible()
@@ -122,10 +122,10 @@ public sealed class ChartTypeSelector : UserControl
 		return pieVisible;
 	}
 
-	public void SetPieVisible(bool e)
+	public void SetPieVisible(bool value)
 	{
-		pieVisible = e;
-		pieButton.Visible = e;
+		pieVisible = value;
+		pieButton.Visible = value;
 	}
 
 	protected override void OnLoad(EventArgs e)
@@ -164,27 +164,27 @@ public sealed class ChartTypeSelector : UserControl
 		OnChartTypeChanged(new EventArgs());
 	}
 
-	public void AddChartTypeChangedHandler(ChartTypeChangedHandler e)
+	public void AddChartTypeChangedHandler(ChartTypeChangedHandler handler)
 	{
 		ChartTypeChangedHandler current = chartTypeChanged;
 		ChartTypeChangedHandler previous;
 		do
 		{
 			previous = current;
-			ChartTypeChangedHandler combined = (ChartTypeChangedHandler)Delegate.Combine(previous, e);
+			ChartTypeChangedHandler combined = (ChartTypeChangedHandler)Delegate.Combine(previous, handler);
 			current = System.Threading.Interlocked.CompareExchange(ref chartTypeChanged, combined, previous);
 		}
 		while ((object)current != previous);
 	}
 
-	public void RemoveChartTypeChangedHandler(ChartTypeChangedHandler e)
+	public void RemoveChartTypeChangedHandler(ChartTypeChangedHandler handler)
 	{
 		ChartTypeChangedHandler current = chartTypeChanged;
 		ChartTypeChangedHandler previous;
 		do
 		{
 			previous = current;
-			ChartTypeChangedHandler removed = (ChartTypeChangedHandler)Delegate.Remove(previous, e);
+			ChartTypeChangedHandler removed = (ChartTypeChangedHandler)Delegate.Remove(previous, handler);
 			current = System.Threading.Interlocked.CompareExchange(ref chartTypeChanged, removed, previous);
 		}
 		while ((object)current != previous);
@@ -198,13 +198,13 @@ public sealed class ChartTypeSelector : UserControl
 		}
 	}
 
-	protected override void Dispose(bool e)
+	protected override void Dispose(bool disposing)
 	{
-		if (e && components != null)
+		if (disposing && components != null)
 		{
 			components.Dispose();
 		}
-		base.Dispose(e);
+		base.Dispose(disposing);
 	}
 
 	private void InitializeComponent()

@@ -19,31 +19,31 @@ public sealed class DataGridHelper
         return (cRow.Row[Nom_Champs]);
     }
 
-    public static int GetSelectedRowId(DataGridView e)
+    public static int GetSelectedRowId(DataGridView grid)
     {
-        return (DataGridHelper.GetSelectedRowIdByColumn(e, "ID"));
+        return (DataGridHelper.GetSelectedRowIdByColumn(grid, "ID"));
     }
 
 
-    public static int GetSelectedRowIdByColumn(DataGridView e, string Cle_Primaire)
+    public static int GetSelectedRowIdByColumn(DataGridView grid, string Cle_Primaire)
     {
         int RK = -1;
 
         // A DBNull key counts as no selection, so the result is -1, the same as when no row is
         // selected.
-        if ((e.SelectedRows.Count > 0) && (e.SelectedRows[0].Cells[Cle_Primaire].Value != System.DBNull.Value))
+        if ((grid.SelectedRows.Count > 0) && (grid.SelectedRows[0].Cells[Cle_Primaire].Value != System.DBNull.Value))
         {
-            RK = System.Convert.ToInt32(e.SelectedRows[0].Cells[Cle_Primaire].Value);
+            RK = System.Convert.ToInt32(grid.SelectedRows[0].Cells[Cle_Primaire].Value);
         }
         return RK;
     }
 
-    public static bool SelectRowByValue(DataGridView e, int RK)
+    public static bool SelectRowByValue(DataGridView grid, int RK)
     {
-        return (DataGridHelper.SelectRowByColumnValue(e, "ID", RK));
+        return (DataGridHelper.SelectRowByColumnValue(grid, "ID", RK));
     }
 
-    public static bool SelectRowByColumnValue(DataGridView e, string Cle_Primaire, int RK)
+    public static bool SelectRowByColumnValue(DataGridView grid, string Cle_Primaire, int RK)
     {
         bool Trouve = false;
         int RIndex = -1;
@@ -51,36 +51,36 @@ public sealed class DataGridHelper
         {
             RIndex = RIndex + 1;
         }
-        while (RIndex < e.Rows.Count - 1 && (System.Convert.ToInt32(e.Rows[RIndex].Cells[Cle_Primaire].Value) != RK));
-        if (RIndex <= e.Rows.Count - 1)
+        while (RIndex < grid.Rows.Count - 1 && (System.Convert.ToInt32(grid.Rows[RIndex].Cells[Cle_Primaire].Value) != RK));
+        if (RIndex <= grid.Rows.Count - 1)
         {
             // Checked again because the loop also exits on the last row when that row is not a
             // match.
-            if (System.Convert.ToInt32(e.Rows[RIndex].Cells[Cle_Primaire].Value) == RK)
+            if (System.Convert.ToInt32(grid.Rows[RIndex].Cells[Cle_Primaire].Value) == RK)
             {
                 // The cell is taken from the first displayed scrolling column so that making it
                 // current does not scroll the grid sideways.
-                e.CurrentCell = e.Rows[RIndex].Cells[e.FirstDisplayedScrollingColumnIndex];
+                grid.CurrentCell = grid.Rows[RIndex].Cells[grid.FirstDisplayedScrollingColumnIndex];
                 Trouve = true;
             }
 
         }
         // When no row matches, the selection falls back to the first row rather than keeping the
         // previous one.
-        if ((e.Rows.Count > 0) && (!Trouve))
+        if ((grid.Rows.Count > 0) && (!Trouve))
         {
-            e.CurrentCell = e.Rows[0].Cells[e.FirstDisplayedScrollingColumnIndex];
+            grid.CurrentCell = grid.Rows[0].Cells[grid.FirstDisplayedScrollingColumnIndex];
         }
         return Trouve;
     }
-    public static string GetSortDirection(DataGridView e)
+    public static string GetSortDirection(DataGridView grid)
     {
 
-        if (e.SortOrder == SortOrder.Ascending)
+        if (grid.SortOrder == SortOrder.Ascending)
         {
             return "ASC";
         }
-        else if (e.SortOrder == SortOrder.Descending)
+        else if (grid.SortOrder == SortOrder.Descending)
         {
             return "DESC";
         }
@@ -106,25 +106,25 @@ public sealed class DataGridHelper
             }
         }
     }
-    public static void SetHeaderAlignment(DataGridView e, DataGridViewContentAlignment rt)
+    public static void SetHeaderAlignment(DataGridView grid, DataGridViewContentAlignment rt)
     {
-        foreach (DataGridViewColumn col in e.Columns)
+        foreach (DataGridViewColumn col in grid.Columns)
         {
             col.HeaderCell.Style.Alignment = rt;
         }
     }
 
-    public static void SetHeaderFont(DataGridView e, Font fn)
+    public static void SetHeaderFont(DataGridView grid, Font fn)
     {
-        foreach (DataGridViewColumn col in e.Columns)
+        foreach (DataGridViewColumn col in grid.Columns)
         {
             col.HeaderCell.Style.Font = fn;
         }
     }
 
-    public static void ShowAllColumns(DataGridView e)
+    public static void ShowAllColumns(DataGridView grid)
     {
-        foreach (DataGridViewColumn col in e.Columns)
+        foreach (DataGridViewColumn col in grid.Columns)
         {
             if (!col.Visible)
             {
@@ -133,12 +133,12 @@ public sealed class DataGridHelper
         }
     }
 
-    public static void HideAllColumns(DataGridView e)
+    public static void HideAllColumns(DataGridView grid)
     {
-        if ((!(e == null)) && (e.Columns.Count > 0))
+        if ((!(grid == null)) && (grid.Columns.Count > 0))
         {
             int ncol = 0;
-            foreach (DataGridViewColumn col in e.Columns)
+            foreach (DataGridViewColumn col in grid.Columns)
             {
                 if (col.DisplayIndex == 0)
                 {
@@ -148,12 +148,12 @@ public sealed class DataGridHelper
             }
             // Before hiding, the grid is scrolled to the column shown first, unless that column is
             // frozen or hidden.
-            if (!e.Columns[ncol].Frozen && e.Columns[ncol].Visible)
+            if (!grid.Columns[ncol].Frozen && grid.Columns[ncol].Visible)
             {
-                e.FirstDisplayedScrollingColumnIndex = ncol;
+                grid.FirstDisplayedScrollingColumnIndex = ncol;
             }
 
-            foreach (DataGridViewColumn col in e.Columns)
+            foreach (DataGridViewColumn col in grid.Columns)
             {
                 col.Visible = false;
             }
@@ -161,13 +161,13 @@ public sealed class DataGridHelper
 
     }
 
-    public static void SetColumnFont(DataGridView e, Font fn)
+    public static void SetColumnFont(DataGridView grid, Font fn)
     {
-        ApplyColumnFontAndHeaderStyle(e, fn, false);
+        ApplyColumnFontAndHeaderStyle(grid, fn, false);
     }
-    public static void ApplyColumnFontAndHeaderStyle(DataGridView e, Font fn, bool BoldHeader)
+    public static void ApplyColumnFontAndHeaderStyle(DataGridView grid, Font fn, bool BoldHeader)
     {
-        foreach (DataGridViewColumn col in e.Columns)
+        foreach (DataGridViewColumn col in grid.Columns)
         {
             col.DefaultCellStyle.Font = fn;
         }
@@ -175,21 +175,21 @@ public sealed class DataGridHelper
         // false.
         if (!BoldHeader)
         {
-            e.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            e.ColumnHeadersHeight = 24;
-            e.ColumnHeadersDefaultCellStyle.Font = new Font("Tahoma", 9, FontStyle.Bold);
+            grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            grid.ColumnHeadersHeight = 24;
+            grid.ColumnHeadersDefaultCellStyle.Font = new Font("Tahoma", 9, FontStyle.Bold);
 
         }
     }
 
-    public static void SetHeaderFontAndHeight(DataGridView e, Font fn, int Hauteur)
+    public static void SetHeaderFontAndHeight(DataGridView grid, Font fn, int Hauteur)
     {
-        e.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-        e.ColumnHeadersHeight = Hauteur;
-        e.ColumnHeadersDefaultCellStyle.Font = fn;
+        grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+        grid.ColumnHeadersHeight = Hauteur;
+        grid.ColumnHeadersDefaultCellStyle.Font = fn;
     }
 
-    public static int GetFirstVisibleColumnIndex(DataGridView e)
+    public static int GetFirstVisibleColumnIndex(DataGridView grid)
     {
         int ret = -1;
         // Each entry is "DisplayIndex|column index" and the sorted list is read back by position;
@@ -197,11 +197,11 @@ public sealed class DataGridHelper
         // not an integer.
         LineFile sort = new LineFile();
         int n;
-        for (n = 0; n <= e.Columns.Count - 1; n++)
+        for (n = 0; n <= grid.Columns.Count - 1; n++)
         {
-            if (e.Columns[n].Visible)
+            if (grid.Columns[n].Visible)
             {
-                sort.fis.Add(e.Columns[n].DisplayIndex + "|" + n);
+                sort.fis.Add(grid.Columns[n].DisplayIndex + "|" + n);
             }
         }
         if (sort.fis.Count > 0)
@@ -217,16 +217,16 @@ public sealed class DataGridHelper
         return ret;
     }
 
-    public static int GetLastVisibleColumnIndex(DataGridView e)
+    public static int GetLastVisibleColumnIndex(DataGridView grid)
     {
         int ret = -1;
         LineFile sort = new LineFile();
         int n;
-        for (n = 0; n <= e.Columns.Count - 1; n++)
+        for (n = 0; n <= grid.Columns.Count - 1; n++)
         {
-            if (e.Columns[n].Visible)
+            if (grid.Columns[n].Visible)
             {
-                sort.fis.Add(e.Columns[n].DisplayIndex + "|" + n);
+                sort.fis.Add(grid.Columns[n].DisplayIndex + "|" + n);
             }
         }
         if (sort.fis.Count > 0)
@@ -243,15 +243,15 @@ public sealed class DataGridHelper
         sort.Dispose();
         return ret;
     }
-    public static void ShowColumnsInOrder(DataGridView e, string[] AFichesCol)
+    public static void ShowColumnsInOrder(DataGridView grid, string[] AFichesCol)
     {
         try
         {
             // Every column is hidden first, so only the listed columns that exist end up visible,
             // numbered 0, 1, 2 in list order.
-            HideAllColumns(e);
+            HideAllColumns(grid);
             int IndexCol = 0;
-            if (e.Columns.Count > 0)
+            if (grid.Columns.Count > 0)
             {
                 foreach (string f in AFichesCol)
                 {
@@ -277,13 +277,13 @@ public sealed class DataGridHelper
 
                     }
                     // Names that match no column are skipped without using up a display position.
-                    if (e.Columns.Contains(Col))
+                    if (grid.Columns.Contains(Col))
                     {
-                        e.Columns[Col].Visible = true;
-                        e.Columns[Col].DisplayIndex = IndexCol;
+                        grid.Columns[Col].Visible = true;
+                        grid.Columns[Col].DisplayIndex = IndexCol;
                         if (NewLargeur != -1)
-                        { e.Columns[Col].Width = NewLargeur; }
-                        if (newTitre != String.Empty) { e.Columns[Col].HeaderText = newTitre; }
+                        { grid.Columns[Col].Width = NewLargeur; }
+                        if (newTitre != String.Empty) { grid.Columns[Col].HeaderText = newTitre; }
                         IndexCol = IndexCol + 1;
                     }
                 }
@@ -302,25 +302,25 @@ public sealed class DataGridHelper
     /// <summary>
     /// Redimensionne automatiquement une colonne en fonction de la taille restante d'un dg
     /// </summary>
-    public static void FitColumnToWidth(DataGridView e, string nomchamps)
+    public static void FitColumnToWidth(DataGridView grid, string nomchamps)
     {
-        if (e.Visible)
+        if (grid.Visible)
         {
             // Starts at 1 and adds 1 back at the end, so the two cancel; the column gets the
             // display width minus the widths of the other visible columns, and 2 less with a
             // FixedSingle border.
             int newlargeur = 1;
-            if (e.Columns.Count > 0)
+            if (grid.Columns.Count > 0)
             {
-                foreach (DataGridViewColumn col in e.Columns)
+                foreach (DataGridViewColumn col in grid.Columns)
                 {
                     if (col.Name != nomchamps && col.Visible)
                     {
                         newlargeur = newlargeur + col.Width;
                     }
                 }
-                e.Columns[nomchamps].Width = (e.DisplayRectangle.Width - newlargeur) + 1;
-                if (e.BorderStyle == BorderStyle.FixedSingle) { e.Columns[nomchamps].Width = e.Columns[nomchamps].Width - 2; }
+                grid.Columns[nomchamps].Width = (grid.DisplayRectangle.Width - newlargeur) + 1;
+                if (grid.BorderStyle == BorderStyle.FixedSingle) { grid.Columns[nomchamps].Width = grid.Columns[nomchamps].Width - 2; }
             }
         }
     }
@@ -351,113 +351,113 @@ public sealed class DataGridHelper
 
 
 
-    public static void PaintSelectedCellBackground(DataGridView e, DataGridViewCellPaintingEventArgs i, bool Selection, bool aqua)
+    public static void PaintSelectedCellBackground(DataGridView grid, DataGridViewCellPaintingEventArgs e, bool Selection, bool aqua)
     {
         // A cell is shown with the selection colour only when Selection is true and its row is the
         // first selected row.
-        Color bcol = i.CellStyle.BackColor;
+        Color bcol = e.CellStyle.BackColor;
         bool Select = false;
-        if (e.SelectedRows.Count > 0)
+        if (grid.SelectedRows.Count > 0)
         {
             if (Selection)
             {
-                if (i.RowIndex == e.SelectedRows[0].Index)
+                if (e.RowIndex == grid.SelectedRows[0].Index)
                 {
-                    bcol = i.CellStyle.SelectionBackColor;
+                    bcol = e.CellStyle.SelectionBackColor;
                     Select = true;
                 }
 
             }
         }
 
-        Rectangle Top = new Rectangle(i.CellBounds.Left, i.CellBounds.Top, i.CellBounds.Width - ((e.CellBorderStyle != DataGridViewCellBorderStyle.None) ? 1 : -1), i.CellBounds.Height - ((e.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1));
+        Rectangle Top = new Rectangle(e.CellBounds.Left, e.CellBounds.Top, e.CellBounds.Width - ((grid.CellBorderStyle != DataGridViewCellBorderStyle.None) ? 1 : -1), e.CellBounds.Height - ((grid.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1));
 
         // The gradient brush is 1 pixel taller above and below the filled area, so the fill never
         // reaches the ends of the colour range.
-        Rectangle rectTop = new Rectangle(i.CellBounds.Left, i.CellBounds.Top - 1, i.CellBounds.Width - ((e.CellBorderStyle != DataGridViewCellBorderStyle.None) ? 1 : -1), i.CellBounds.Height + 2);
+        Rectangle rectTop = new Rectangle(e.CellBounds.Left, e.CellBounds.Top - 1, e.CellBounds.Width - ((grid.CellBorderStyle != DataGridViewCellBorderStyle.None) ? 1 : -1), e.CellBounds.Height + 2);
 
         // With aqua set, only the selected row gets the gradient and other rows are filled flat;
         // without aqua every row gets it.
         if ((aqua && Select) || (!aqua))
         {
-            i.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(rectTop, DrawingHelper.AdjustColorChannels(bcol, 30), DrawingHelper.AdjustColorChannels(bcol, -50), System.Drawing.Drawing2D.LinearGradientMode.Vertical), Top);
+            e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(rectTop, DrawingHelper.AdjustColorChannels(bcol, 30), DrawingHelper.AdjustColorChannels(bcol, -50), System.Drawing.Drawing2D.LinearGradientMode.Vertical), Top);
         }
         else
         {
-            i.Graphics.FillRectangle(new SolidBrush(bcol), Top);
+            e.Graphics.FillRectangle(new SolidBrush(bcol), Top);
         }
 
-        if (e.CellBorderStyle != DataGridViewCellBorderStyle.None)
+        if (grid.CellBorderStyle != DataGridViewCellBorderStyle.None)
         {
-            i.Graphics.DrawLine(new Pen(e.GridColor),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top + i.CellBounds.Height));
-            i.Graphics.DrawLine(new Pen(e.GridColor),
-                    new Point(i.CellBounds.Left, i.CellBounds.Top + i.CellBounds.Height - 1),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top + i.CellBounds.Height - 1));
+            e.Graphics.DrawLine(new Pen(grid.GridColor),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top + e.CellBounds.Height));
+            e.Graphics.DrawLine(new Pen(grid.GridColor),
+                    new Point(e.CellBounds.Left, e.CellBounds.Top + e.CellBounds.Height - 1),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top + e.CellBounds.Height - 1));
         }
     }
 
-    public static void PaintCellBackground(DataGridView e, DataGridViewCellPaintingEventArgs i, bool Selection)
+    public static void PaintCellBackground(DataGridView grid, DataGridViewCellPaintingEventArgs e, bool Selection)
     {
-        Color bcol = i.CellStyle.BackColor;
+        Color bcol = e.CellStyle.BackColor;
 
-        if (e.SelectedRows.Count > 0)
+        if (grid.SelectedRows.Count > 0)
         {
             if (Selection)
             {
-                if (i.RowIndex == e.SelectedRows[0].Index)
+                if (e.RowIndex == grid.SelectedRows[0].Index)
                 {
-                    bcol = i.CellStyle.SelectionBackColor;
+                    bcol = e.CellStyle.SelectionBackColor;
                 }
 
             }
         }
-        i.Graphics.FillRectangle(new SolidBrush(bcol), i.CellBounds.Left, i.CellBounds.Top, i.CellBounds.Width - ((e.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1), i.CellBounds.Height - ((e.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1));
-        if (e.CellBorderStyle != DataGridViewCellBorderStyle.None)
+        e.Graphics.FillRectangle(new SolidBrush(bcol), e.CellBounds.Left, e.CellBounds.Top, e.CellBounds.Width - ((grid.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1), e.CellBounds.Height - ((grid.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1));
+        if (grid.CellBorderStyle != DataGridViewCellBorderStyle.None)
         {
-            i.Graphics.DrawLine(new Pen(e.GridColor),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top + i.CellBounds.Height));
-            i.Graphics.DrawLine(new Pen(e.GridColor),
-                    new Point(i.CellBounds.Left, i.CellBounds.Top + i.CellBounds.Height - 1),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top + i.CellBounds.Height - 1));
+            e.Graphics.DrawLine(new Pen(grid.GridColor),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top + e.CellBounds.Height));
+            e.Graphics.DrawLine(new Pen(grid.GridColor),
+                    new Point(e.CellBounds.Left, e.CellBounds.Top + e.CellBounds.Height - 1),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top + e.CellBounds.Height - 1));
         }
     }
 
-    public static void PaintCellWithSelectionColor(DataGridView e, DataGridViewCellPaintingEventArgs i, Color Selectblanc, Color autre)
+    public static void PaintCellWithSelectionColor(DataGridView grid, DataGridViewCellPaintingEventArgs e, Color Selectblanc, Color autre)
     {
         Color bcol = Selectblanc;
         // Selectblanc is used for normal rows and autre for the first selected row.
-        if (e.SelectedRows.Count > 0 && i.RowIndex == e.SelectedRows[0].Index) { bcol = autre; }
+        if (grid.SelectedRows.Count > 0 && e.RowIndex == grid.SelectedRows[0].Index) { bcol = autre; }
 
-        i.Graphics.FillRectangle(new SolidBrush(bcol), i.CellBounds.Left, i.CellBounds.Top, i.CellBounds.Width - ((e.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1), i.CellBounds.Height - ((e.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1));
-        if (e.CellBorderStyle != DataGridViewCellBorderStyle.None)
+        e.Graphics.FillRectangle(new SolidBrush(bcol), e.CellBounds.Left, e.CellBounds.Top, e.CellBounds.Width - ((grid.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1), e.CellBounds.Height - ((grid.CellBorderStyle == DataGridViewCellBorderStyle.None) ? 0 : 1));
+        if (grid.CellBorderStyle != DataGridViewCellBorderStyle.None)
         {
-            i.Graphics.DrawLine(new Pen(e.GridColor),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top + i.CellBounds.Height));
-            i.Graphics.DrawLine(new Pen(e.GridColor),
-                    new Point(i.CellBounds.Left, i.CellBounds.Top + i.CellBounds.Height - 1),
-                    new Point(i.CellBounds.Left + i.CellBounds.Width - 1, i.CellBounds.Top + i.CellBounds.Height - 1));
+            e.Graphics.DrawLine(new Pen(grid.GridColor),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top + e.CellBounds.Height));
+            e.Graphics.DrawLine(new Pen(grid.GridColor),
+                    new Point(e.CellBounds.Left, e.CellBounds.Top + e.CellBounds.Height - 1),
+                    new Point(e.CellBounds.Left + e.CellBounds.Width - 1, e.CellBounds.Top + e.CellBounds.Height - 1));
         }
     }
 
-    public static void SelectCellOnRightClick(DataGridView e, MouseEventArgs i)
+    public static void SelectCellOnRightClick(DataGridView grid, MouseEventArgs e)
     {
-        if (i.Button == MouseButtons.Right)
+        if (e.Button == MouseButtons.Right)
         {
 
-            DataGridView.HitTestInfo info = e.HitTest(i.X, i.Y);
+            DataGridView.HitTestInfo info = grid.HitTest(e.X, e.Y);
             if (info.RowIndex > -1)
             {
                 // A click on the row header (column index -1) selects the first cell of the row.
                 if (info.ColumnIndex < 0)
                 {
-                    e.CurrentCell = e.Rows[info.RowIndex].Cells[0];
+                    grid.CurrentCell = grid.Rows[info.RowIndex].Cells[0];
                 }
                 else
-                    e.CurrentCell = e.Rows[info.RowIndex].Cells[info.ColumnIndex];
+                    grid.CurrentCell = grid.Rows[info.RowIndex].Cells[info.ColumnIndex];
             }
         }
     }

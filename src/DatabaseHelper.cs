@@ -38,11 +38,11 @@ public sealed partial class DatabaseHelper
 
 		private SQLiteCommandBuilder commandBuilder;
 
-		public TableAdapter(string e)
+		public TableAdapter(string sql)
 		{
 			adapter = new SQLiteDataAdapter(string.Empty, ConnectionHolder.Connection);
 			commandBuilder = new SQLiteCommandBuilder();
-			SetCommandText(e);
+			SetCommandText(sql);
 		}
 
 		~TableAdapter()
@@ -55,17 +55,17 @@ public sealed partial class DatabaseHelper
 			DisposeCore(true);
 		}
 
-		private void SetCommandText(string e)
+		private void SetCommandText(string sql)
 		{
-			adapter.SelectCommand.CommandText = e;
+			adapter.SelectCommand.CommandText = sql;
 			commandBuilder.DataAdapter = adapter;
 		}
 
-		private void DisposeCore(bool e)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
-				if (e)
+				if (disposing)
 				{
 					commandBuilder.Dispose();
 					adapter.Dispose();
@@ -85,27 +85,27 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// Runs a statement that returns no rows.
 		/// </summary>
-		public static void ExecuteNonQuery(string e)
+		public static void ExecuteNonQuery(string sql)
 		{
-			ExecuteNonQuery(ConnectionHolder.Connection, e);
+			ExecuteNonQuery(ConnectionHolder.Connection, sql);
 		}
 
-		public static void ExecuteNonQuery(SQLiteConnection e, string s)
+		public static void ExecuteNonQuery(SQLiteConnection connection, string sql)
 		{
-			SQLiteCommand command = new SQLiteCommand(s, e);
+			SQLiteCommand command = new SQLiteCommand(sql, connection);
 			command.ExecuteNonQuery();
 			command.Dispose();
 		}
 
-		public static void Execute(string e) { ExecuteNonQuery(e); }
-		public static void dbExecute(string e) { ExecuteNonQuery(e); }
+		public static void Execute(string sql) { ExecuteNonQuery(sql); }
+		public static void dbExecute(string sql) { ExecuteNonQuery(sql); }
 
 		/// <summary>
 		/// The first value the statement returns, or null when it returns no row.
 		/// </summary>
-		public static object ExecuteScalar(string e)
+		public static object ExecuteScalar(string sql)
 		{
-			SQLiteCommand command = new SQLiteCommand(e, ConnectionHolder.Connection);
+			SQLiteCommand command = new SQLiteCommand(sql, ConnectionHolder.Connection);
 			object value = command.ExecuteScalar();
 			command.Dispose();
 			return value;
@@ -116,10 +116,10 @@ public sealed partial class DatabaseHelper
 		/// The key column of a table, or of the rows a select returns (SQLite's rowid when the table
 		/// declares none).
 		/// </summary>
-		public static string KeyColumn(SQLiteCommand e)
+		public static string KeyColumn(SQLiteCommand command)
 		{
 			string key = null;
-			SQLiteDataReader reader = e.ExecuteReader(CommandBehavior.KeyInfo | CommandBehavior.SchemaOnly);
+			SQLiteDataReader reader = command.ExecuteReader(CommandBehavior.KeyInfo | CommandBehavior.SchemaOnly);
 			DataTable schema = reader.GetSchemaTable();
 			reader.Close();
 			foreach (DataRow row in schema.Rows)
@@ -142,21 +142,21 @@ public sealed partial class DatabaseHelper
 		}
 
 		/// <summary>
-		/// Deletes the row of the table whose key is e.
+		/// Deletes the row of the table whose key is id.
 		/// </summary>
-		public static void DeleteById(string table, int e)
+		public static void DeleteById(string table, int id)
 		{
 			SQLiteCommand command = new SQLiteCommand("DELETE FROM [" + table + "] WHERE [" + KeyColumn(table) + "] = @id", ConnectionHolder.Connection);
-			command.Parameters.AddWithValue("@id", e);
+			command.Parameters.AddWithValue("@id", id);
 			command.ExecuteNonQuery();
 			command.Dispose();
 		}
 
-		public static void DeleteRecord(string table, int e) { DeleteById(table, e); }
-		public static void DeleteEntry(string table, int e) { DeleteById(table, e); }
-		public static void Delete(string table, int e) { DeleteById(table, e); }
-		public static void dbExecute(string table, int e) { DeleteById(table, e); }
-		public static void ExecuteNonQuery(string table, int e) { DeleteById(table, e); }
+		public static void DeleteRecord(string table, int id) { DeleteById(table, id); }
+		public static void DeleteEntry(string table, int id) { DeleteById(table, id); }
+		public static void Delete(string table, int id) { DeleteById(table, id); }
+		public static void dbExecute(string table, int id) { DeleteById(table, id); }
+		public static void ExecuteNonQuery(string table, int id) { DeleteById(table, id); }
 
 		/// <summary>
 		/// Deletes the rows of the table that match the condition.
@@ -284,11 +284,11 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// Points the connection at another database; it is closed first.
 		/// </summary>
-		public static void SetConnectionString(string e)
+		public static void SetConnectionString(string value)
 		{
 			Connection.Close();
-			ConnectionString = e;
-			Connection.ConnectionString = e;
+			ConnectionString = value;
+			Connection.ConnectionString = value;
 		}
 
 		public static void Open()
@@ -321,10 +321,10 @@ public sealed partial class DatabaseHelper
 
 		private bool disposed;
 
-		public ReaderHolder(string e)
+		public ReaderHolder(string sql)
 		{
 			Commands = new StringCollection();
-			Commands.Add(e);
+			Commands.Add(sql);
 		}
 
 		~ReaderHolder()
@@ -354,11 +354,11 @@ public sealed partial class DatabaseHelper
 		}
 
 
-		private void DisposeCore(bool e)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
-				if (e)
+				if (disposing)
 				{
 					if (Reader != null)
 					{
@@ -421,13 +421,13 @@ public sealed partial class DatabaseHelper
 		}
 
 
-		public static bool ilf(string e)
+		public static bool ilf(string text)
 		{
-			return e != null && e.Trim() != string.Empty;
+			return text != null && text.Trim() != string.Empty;
 		}
 
-		public static bool IsNotEmpty(string e) { return ilf(e); }
-		public static bool IsValidValue(string e) { return ilf(e); }
+		public static bool IsNotEmpty(string text) { return ilf(text); }
+		public static bool IsValidValue(string text) { return ilf(text); }
 	}
 
 	public sealed partial class TableSession : IDisposable
@@ -459,14 +459,14 @@ public sealed partial class DatabaseHelper
 			commandBuilder = new SQLiteCommandBuilder();
 		}
 
-		public TableSession(string e)
+		public TableSession(string sql)
 		{
 			AutoUpdate = true;
 			Statements = new LineFile();
 			Results = new DataSet();
 			Adapter = new SQLiteDataAdapter(string.Empty, ConnectionHolder.Connection);
 			commandBuilder = new SQLiteCommandBuilder();
-			Statements.fis.Add(e);
+			Statements.fis.Add(sql);
 		}
 
 		~TableSession()
@@ -527,21 +527,21 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// Replaces the statement line that starts with WHERE by the given clause.
 		/// </summary>
-		public void SetWhere(string e)
+		public void SetWhere(string clause)
 		{
-			DbQueries.ReplaceStatementPrefix(Statements, "WHERE", e);
+			DbQueries.ReplaceStatementPrefix(Statements, "WHERE", clause);
 		}
 
-		public void Open(string e) { SetWhere(e); }
-		public void SetFilter(string e) { SetWhere(e); }
-		public void Execute(string e) { SetWhere(e); }
+		public void Open(string clause) { SetWhere(clause); }
+		public void SetFilter(string clause) { SetWhere(clause); }
+		public void Execute(string clause) { SetWhere(clause); }
 
 		/// <summary>
 		/// Replaces the statement line that starts with ORDER BY by the given clause.
 		/// </summary>
-		public void SetOrderBy(string e)
+		public void SetOrderBy(string clause)
 		{
-			DbQueries.ReplaceStatementPrefix(Statements, "ORDER BY", e);
+			DbQueries.ReplaceStatementPrefix(Statements, "ORDER BY", clause);
 		}
 
 
@@ -558,11 +558,11 @@ public sealed partial class DatabaseHelper
 		}
 
 		/// <summary>
-		/// The WHERE line of the statement, without the keyword when e is set.
+		/// The WHERE line of the statement, without the keyword when withoutKeyword is set.
 		/// </summary>
-		public string GetSql(bool e)
+		public string GetSql(bool withoutKeyword)
 		{
-			return GetClause("WHERE", e);
+			return GetClause("WHERE", withoutKeyword);
 		}
 
 		public string GetWhereClause() { return GetSql(false); }
@@ -570,11 +570,11 @@ public sealed partial class DatabaseHelper
 		public string GetPrimaryKeyText() { return GetSql(false); }
 
 		/// <summary>
-		/// The ORDER BY line of the statement, without the keyword when e is set.
+		/// The ORDER BY line of the statement, without the keyword when withoutKeyword is set.
 		/// </summary>
-		public string GetOrderBy(bool e)
+		public string GetOrderBy(bool withoutKeyword)
 		{
-			return GetClause("ORDER BY", e);
+			return GetClause("ORDER BY", withoutKeyword);
 		}
 
 		public string GetOrderByClause() { return GetOrderBy(false); }
@@ -605,26 +605,26 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// A column of the current row.
 		/// </summary>
-		public object GetValue(string e)
+		public object GetValue(string column)
 		{
-			return Results.Tables[0].Rows[CurrentRow][e];
+			return Results.Tables[0].Rows[CurrentRow][column];
 		}
 
-		public object GetField(string e) { return GetValue(e); }
-		public object GETDATABASEVALUE(string e) { return GetValue(e); }
-		public object GetFieldValue(string e) { return GetValue(e); }
-		public object getFieldValue(string e) { return GetValue(e); }
+		public object GetField(string column) { return GetValue(column); }
+		public object GETDATABASEVALUE(string column) { return GetValue(column); }
+		public object GetFieldValue(string column) { return GetValue(column); }
+		public object getFieldValue(string column) { return GetValue(column); }
 
 		/// <summary>
 		/// Sets a column of the current row; Save writes the change. Null is stored as DBNull.
 		/// </summary>
-		public void SetValue(string e, object s)
+		public void SetValue(string column, object value)
 		{
-			Results.Tables[0].Rows[CurrentRow][e] = s ?? DBNull.Value;
+			Results.Tables[0].Rows[CurrentRow][column] = value ?? DBNull.Value;
 			IsDirty = true;
 		}
 
-		public void SetField(string e, object s) { SetValue(e, s); }
+		public void SetField(string column, object value) { SetValue(column, value); }
 
 		/// <summary>
 		/// Moves to the next row; past the last one IsLoaded (the end flag) is set and the last row
@@ -687,9 +687,9 @@ public sealed partial class DatabaseHelper
 
 
 		/// <summary>
-		/// Makes the row whose key is e current; false when there is none.
+		/// Makes the row whose key is id current; false when there is none.
 		/// </summary>
-		public bool Locate(int e)
+		public bool Locate(int id)
 		{
 			if (keyColumn == null)
 			{
@@ -699,7 +699,7 @@ public sealed partial class DatabaseHelper
 			for (int i = 0; i < table.Rows.Count; i++)
 			{
 				DataRow row = table.Rows[i];
-				if (row.RowState != DataRowState.Deleted && row[keyColumn] != DBNull.Value && Convert.ToInt32(row[keyColumn]) == e)
+				if (row.RowState != DataRowState.Deleted && row[keyColumn] != DBNull.Value && Convert.ToInt32(row[keyColumn]) == id)
 				{
 					CurrentRow = i;
 					IsLoaded = false;
@@ -709,7 +709,7 @@ public sealed partial class DatabaseHelper
 			return false;
 		}
 
-		public bool Find(int e) { return Locate(e); }
+		public bool Find(int id) { return Locate(id); }
 
 		/// <summary>
 		/// Writes the added, changed and deleted rows to the database.
@@ -725,10 +725,10 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// The loaded rows as XML, the table and data set named as given.
 		/// </summary>
-		public string GetXml(string e, string s, XmlWriteMode mode)
+		public string GetXml(string tableName, string dataSetName, XmlWriteMode mode)
 		{
-			Results.Tables[0].TableName = e;
-			Results.DataSetName = s;
+			Results.Tables[0].TableName = tableName;
+			Results.DataSetName = dataSetName;
 			StringWriter writer = new StringWriter();
 			Results.WriteXml(writer, mode);
 			return writer.ToString();
@@ -737,22 +737,22 @@ public sealed partial class DatabaseHelper
 		/// <summary>
 		/// The loaded rows as XML without schema, in the given namespace.
 		/// </summary>
-		public string GetXml(string e, string s, string nameSpace)
+		public string GetXml(string tableName, string dataSetName, string nameSpace)
 		{
 			Results.Namespace = nameSpace;
-			return GetXml(e, s, XmlWriteMode.IgnoreSchema);
+			return GetXml(tableName, dataSetName, XmlWriteMode.IgnoreSchema);
 		}
 
-		public bool Execute(string e, string s, XmlWriteMode mode)
+		public bool Execute(string tableName, string dataSetName, XmlWriteMode mode)
 		{
-			return GetXml(e, s, mode).Length > 0;
+			return GetXml(tableName, dataSetName, mode).Length > 0;
 		}
 
-		private void DisposeCore(bool e)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
-				if (e)
+				if (disposing)
 				{
 					commandBuilder.Dispose();
 					Adapter.Dispose();
@@ -793,14 +793,14 @@ public sealed partial class DatabaseHelper
 			commandBuilder = new SQLiteCommandBuilder();
 		}
 
-		public CachedTableSession(string e)
+		public CachedTableSession(string sql)
 		{
 			AutoUpdate = true;
 			Statements = new LineFile();
 			Results = new DataSet();
 			Adapter = new SQLiteDataAdapter(string.Empty, ConnectionHolder.Connection);
 			commandBuilder = new SQLiteCommandBuilder();
-			Statements.fis.Add(e);
+			Statements.fis.Add(sql);
 		}
 
 		~CachedTableSession()
@@ -813,11 +813,11 @@ public sealed partial class DatabaseHelper
 			DisposeCore(true);
 		}
 
-		private void DisposeCore(bool e)
+		private void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
-				if (e)
+				if (disposing)
 				{
 					commandBuilder.Dispose();
 					Adapter.Dispose();
@@ -837,9 +837,9 @@ public sealed partial class DatabaseHelper
 
 		private bool disposed;
 
-		public ReaderCommand(string e)
+		public ReaderCommand(string tableName)
 		{
-			TableName = e;
+			TableName = tableName;
 		}
 
 		public void Open()
@@ -866,11 +866,11 @@ public sealed partial class DatabaseHelper
 			DisposeCore(true);
 		}
 
-		protected void DisposeCore(bool e)
+		protected void DisposeCore(bool disposing)
 		{
 			if (!disposed)
 			{
-				if (e)
+				if (disposing)
 				{
 					GC.SuppressFinalize(this);
 				}
@@ -885,24 +885,24 @@ public sealed partial class DatabaseHelper
 		{
 		}
 
-		public static bool TestConnection(bool e)
+		public static bool TestConnection(bool showSuccess)
 		{
-			return TestConnectionWithMessage(ConnectionHolder.Connection, e);
+			return TestConnectionWithMessage(ConnectionHolder.Connection, showSuccess);
 		}
 
-		public static bool TestConnectionWithMessage(SQLiteConnection e, bool s)
+		public static bool TestConnectionWithMessage(SQLiteConnection connection, bool showSuccess)
 		{
 			bool result = true;
 			try
 			{
-				QueryRunner.ExecuteNonQuery(e, StringTable.GetText(-399791817));
+				QueryRunner.ExecuteNonQuery(connection, StringTable.GetText(-399791817));
 			}
 			catch (Exception ex)
 			{
 				result = false;
 				MessageBox.Show(ex.Message, StringTable.GetText(-399779340), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
-			if (result && s)
+			if (result && showSuccess)
 			{
 				MessageBox.Show(StringTable.GetText(-399791867), StringTable.GetText(-399814285), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}

@@ -175,9 +175,9 @@ public sealed class DateClockControl : UserControl
         return this.Enabled;
     }
 
-    public void SetControlEnabled(bool e)
+    public void SetControlEnabled(bool value)
     {
-        this.Enabled = e;
+        this.Enabled = value;
         this.Refresh();
     }
 
@@ -194,9 +194,9 @@ public sealed class DateClockControl : UserControl
     /// Only the text labels and the calendar are refreshed here. Call SetDateAndRefresh to move the
     /// buttons and day labels as well.
     /// </summary>
-    public void SetCurrentTime(DateTime e)
+    public void SetCurrentTime(DateTime value)
     {
-        currentTime = e;
+        currentTime = value;
         UpdateLabels();
     }
     //-------------------------------
@@ -208,9 +208,9 @@ public sealed class DateClockControl : UserControl
     /// <summary>
     /// This does not repaint. The new image appears on the next paint.
     /// </summary>
-    public void SetBackgroundImage(Bitmap e)
+    public void SetBackgroundImage(Bitmap value)
     {
-        backgroundImage = e;
+        backgroundImage = value;
     }
     //-------------------------------
     public Point GetBackgroundImageLocation()
@@ -218,9 +218,9 @@ public sealed class DateClockControl : UserControl
         return backgroundImageLocation;
     }
 
-    public void SetBackgroundImageLocation(Point e)
+    public void SetBackgroundImageLocation(Point value)
     {
-        backgroundImageLocation = e;
+        backgroundImageLocation = value;
     }
     //-------------------------------
     public bool GetShowImage()
@@ -228,9 +228,9 @@ public sealed class DateClockControl : UserControl
         return showImage;
     }
 
-    public void SetShowImage(bool e)
+    public void SetShowImage(bool value)
     {
-        showImage = e;
+        showImage = value;
     }
     //-------------------------------
     public bool GetShowDateButton()
@@ -241,10 +241,10 @@ public sealed class DateClockControl : UserControl
     /// <summary>
     /// This flag shows or hides the calendar itself; there is no separate date button.
     /// </summary>
-    public void SetShowDateButton(bool e)
+    public void SetShowDateButton(bool value)
     {
-        showDateButton = e;
-        calendar.Visible = e;
+        showDateButton = value;
+        calendar.Visible = value;
     }
     //-------------------------------
     public DateClockBackground.DisplayStyle GetDisplayStyle()
@@ -252,9 +252,9 @@ public sealed class DateClockControl : UserControl
         return displayStyle;
     }
 
-    public void SetDisplayStyle(DateClockBackground.DisplayStyle e)
+    public void SetDisplayStyle(DateClockBackground.DisplayStyle value)
     {
-        displayStyle = e;
+        displayStyle = value;
         if (!this.DesignMode)
         {
             UpdateSubControls();
@@ -266,10 +266,10 @@ public sealed class DateClockControl : UserControl
         return showTimeLabel;
     }
 
-    public void SetShowTimeLabel(bool e)
+    public void SetShowTimeLabel(bool value)
     {
-        showTimeLabel = e;
-        timeLabel.Visible = e;
+        showTimeLabel = value;
+        timeLabel.Visible = value;
     }
     //-------------------------------
     public Rectangle GetTimeLabelBounds()
@@ -281,11 +281,11 @@ public sealed class DateClockControl : UserControl
     /// The stored bounds and the label's actual position are kept in step only through this setter.
     /// Moving the label directly leaves the field stale.
     /// </summary>
-    public void SetTimeLabelBounds(Rectangle e)
+    public void SetTimeLabelBounds(Rectangle value)
     {
-        timeLabelBounds = e;
-        timeLabel.Location = new Point(e.X, e.Y);
-        timeLabel.Size = new Size(e.Width, e.Height);
+        timeLabelBounds = value;
+        timeLabel.Location = new Point(value.X, value.Y);
+        timeLabel.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public TextRenderingHint GetTimeLabelTextRendering()
@@ -293,10 +293,10 @@ public sealed class DateClockControl : UserControl
         return timeLabelTextRendering;
     }
 
-    public void SetTimeLabelTextRendering(TextRenderingHint e)
+    public void SetTimeLabelTextRendering(TextRenderingHint value)
     {
-        timeLabelTextRendering = e;
-        timeLabel.SetTextRenderingHint(e);
+        timeLabelTextRendering = value;
+        timeLabel.SetTextRenderingHint(value);
     }
     //-------------------------------
     public ContentAlignment GetTimeLabelAlignment()
@@ -304,10 +304,10 @@ public sealed class DateClockControl : UserControl
         return timeLabelAlignment;
     }
 
-    public void SetTimeLabelAlignment(ContentAlignment e)
+    public void SetTimeLabelAlignment(ContentAlignment value)
     {
-        timeLabelAlignment = e;
-        timeLabel.SetTextAlign(e);
+        timeLabelAlignment = value;
+        timeLabel.SetTextAlign(value);
     }
     //-------------------------------
     public Font GetTimeLabelFont()
@@ -315,10 +315,10 @@ public sealed class DateClockControl : UserControl
         return timeLabelFont;
     }
 
-    public void SetTimeLabelFont(Font e)
+    public void SetTimeLabelFont(Font value)
     {
-        timeLabelFont = e;
-        timeLabel.Font = e;
+        timeLabelFont = value;
+        timeLabel.Font = value;
     }
     //-------------------------------
     public Color GetTimeLabelForeColor()
@@ -326,10 +326,10 @@ public sealed class DateClockControl : UserControl
         return timeLabelForeColor;
     }
 
-    public void SetTimeLabelForeColor(Color e)
+    public void SetTimeLabelForeColor(Color value)
     {
-        timeLabelForeColor = e;
-        timeLabel.ForeColor = e;
+        timeLabelForeColor = value;
+        timeLabel.ForeColor = value;
     }
     //-------------------------------
     public Color GetTimeLabelShadowColor()
@@ -337,10 +337,10 @@ public sealed class DateClockControl : UserControl
         return timeLabelShadowColor;
     }
 
-    public void SetTimeLabelShadowColor(Color e)
+    public void SetTimeLabelShadowColor(Color value)
     {
-        timeLabelShadowColor = e;
-        timeLabel.SetShadowColor(e);
+        timeLabelShadowColor = value;
+        timeLabel.SetShadowColor(value);
     }
     //-------------------------------
     public int GetTimeLabelShadowOffset()
@@ -348,10 +348,10 @@ public sealed class DateClockControl : UserControl
         return timeLabelShadowOffset;
     }
 
-    public void SetTimeLabelShadowOffset(int e)
+    public void SetTimeLabelShadowOffset(int value)
     {
-        timeLabelShadowOffset = e;
-        timeLabel.SetShadowDepth(e);
+        timeLabelShadowOffset = value;
+        timeLabel.SetShadowDepth(value);
     }
     //-------------------------------
     public string GetTimeFormat()
@@ -359,9 +359,9 @@ public sealed class DateClockControl : UserControl
         return timeFormat;
     }
 
-    public void SetTimeFormat(string e)
+    public void SetTimeFormat(string value)
     {
-        timeFormat = e;
+        timeFormat = value;
         UpdateLabels();
     }
     //-------------------------------
@@ -370,10 +370,10 @@ public sealed class DateClockControl : UserControl
         return showDateLabel;
     }
 
-    public void SetShowDateLabel(bool e)
+    public void SetShowDateLabel(bool value)
     {
-        showDateLabel = e;
-        dateLabel.Visible = e;
+        showDateLabel = value;
+        dateLabel.Visible = value;
     }
     //-------------------------------
     public Rectangle GetDateLabelBounds()
@@ -381,11 +381,11 @@ public sealed class DateClockControl : UserControl
         return dateLabelBounds;
     }
 
-    public void SetDateLabelBounds(Rectangle e)
+    public void SetDateLabelBounds(Rectangle value)
     {
-        dateLabelBounds = e;
-        dateLabel.Location = new Point(e.X, e.Y);
-        dateLabel.Size = new Size(e.Width, e.Height);
+        dateLabelBounds = value;
+        dateLabel.Location = new Point(value.X, value.Y);
+        dateLabel.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public TextRenderingHint GetDateLabelTextRendering()
@@ -393,10 +393,10 @@ public sealed class DateClockControl : UserControl
         return dateLabelTextRendering;
     }
 
-    public void SetDateLabelTextRendering(TextRenderingHint e)
+    public void SetDateLabelTextRendering(TextRenderingHint value)
     {
-        dateLabelTextRendering = e;
-        dateLabel.SetTextRenderingHint(e);
+        dateLabelTextRendering = value;
+        dateLabel.SetTextRenderingHint(value);
     }
     //-------------------------------
     public ContentAlignment GetDateLabelAlignment()
@@ -404,10 +404,10 @@ public sealed class DateClockControl : UserControl
         return dateLabelAlignment;
     }
 
-    public void SetDateLabelAlignment(ContentAlignment e)
+    public void SetDateLabelAlignment(ContentAlignment value)
     {
-        dateLabelAlignment = e;
-        dateLabel.SetTextAlign(e);
+        dateLabelAlignment = value;
+        dateLabel.SetTextAlign(value);
     }
     //-------------------------------
     public Font GetDateLabelFont()
@@ -415,10 +415,10 @@ public sealed class DateClockControl : UserControl
         return dateLabelFont;
     }
 
-    public void SetDateLabelFont(Font e)
+    public void SetDateLabelFont(Font value)
     {
-        dateLabelFont = e;
-        dateLabel.Font = e;
+        dateLabelFont = value;
+        dateLabel.Font = value;
     }
     //-------------------------------
     public Color GetDateLabelForeColor()
@@ -426,10 +426,10 @@ public sealed class DateClockControl : UserControl
         return dateLabelForeColor;
     }
 
-    public void SetDateLabelForeColor(Color e)
+    public void SetDateLabelForeColor(Color value)
     {
-        dateLabelForeColor = e;
-        dateLabel.ForeColor = e;
+        dateLabelForeColor = value;
+        dateLabel.ForeColor = value;
     }
     //-------------------------------
     public Color GetDateLabelShadowColor()
@@ -437,10 +437,10 @@ public sealed class DateClockControl : UserControl
         return dateLabelShadowColor;
     }
 
-    public void SetDateLabelShadowColor(Color e)
+    public void SetDateLabelShadowColor(Color value)
     {
-        dateLabelShadowColor = e;
-        dateLabel.SetShadowColor(e);
+        dateLabelShadowColor = value;
+        dateLabel.SetShadowColor(value);
     }
     //-------------------------------
     public int GetDateLabelShadowOffset()
@@ -448,10 +448,10 @@ public sealed class DateClockControl : UserControl
         return dateLabelShadowOffset;
     }
 
-    public void SetDateLabelShadowOffset(int e)
+    public void SetDateLabelShadowOffset(int value)
     {
-        dateLabelShadowOffset = e;
-        dateLabel.SetShadowDepth(e);
+        dateLabelShadowOffset = value;
+        dateLabel.SetShadowDepth(value);
     }
     //-------------------------------
     public string GetDateFormat()
@@ -459,9 +459,9 @@ public sealed class DateClockControl : UserControl
         return dateFormat;
     }
 
-    public void SetDateFormat(string e)
+    public void SetDateFormat(string value)
     {
-        dateFormat = e;
+        dateFormat = value;
         UpdateLabels();
     }
     //-------------------------------
@@ -470,10 +470,10 @@ public sealed class DateClockControl : UserControl
         return showWeekdayLabel;
     }
 
-    public void SetShowWeekdayLabel(bool e)
+    public void SetShowWeekdayLabel(bool value)
     {
-        showWeekdayLabel = e;
-        weekdayLabel.Visible = e;
+        showWeekdayLabel = value;
+        weekdayLabel.Visible = value;
     }
     //-------------------------------
     public Rectangle GetWeekdayLabelBounds()
@@ -481,11 +481,11 @@ public sealed class DateClockControl : UserControl
         return weekdayLabelBounds;
     }
 
-    public void SetWeekdayLabelBounds(Rectangle e)
+    public void SetWeekdayLabelBounds(Rectangle value)
     {
-        weekdayLabelBounds = e;
-        weekdayLabel.Location = new Point(e.X, e.Y);
-        weekdayLabel.Size = new Size(e.Width, e.Height);
+        weekdayLabelBounds = value;
+        weekdayLabel.Location = new Point(value.X, value.Y);
+        weekdayLabel.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public TextRenderingHint GetWeekdayLabelTextRendering()
@@ -493,10 +493,10 @@ public sealed class DateClockControl : UserControl
         return weekdayLabelTextRendering;
     }
 
-    public void SetWeekdayLabelTextRendering(TextRenderingHint e)
+    public void SetWeekdayLabelTextRendering(TextRenderingHint value)
     {
-        weekdayLabelTextRendering = e;
-        weekdayLabel.SetTextRenderingHint(e);
+        weekdayLabelTextRendering = value;
+        weekdayLabel.SetTextRenderingHint(value);
     }
     //-------------------------------
     public ContentAlignment GetWeekdayLabelAlignment()
@@ -504,10 +504,10 @@ public sealed class DateClockControl : UserControl
         return weekdayLabelAlignment;
     }
 
-    public void SetWeekdayLabelAlignment(ContentAlignment e)
+    public void SetWeekdayLabelAlignment(ContentAlignment value)
     {
-        weekdayLabelAlignment = e;
-        weekdayLabel.SetTextAlign(e);
+        weekdayLabelAlignment = value;
+        weekdayLabel.SetTextAlign(value);
     }
     //-------------------------------
     public Font GetWeekdayLabelFont()
@@ -515,10 +515,10 @@ public sealed class DateClockControl : UserControl
         return weekdayLabelFont;
     }
 
-    public void SetWeekdayLabelFont(Font e)
+    public void SetWeekdayLabelFont(Font value)
     {
-        weekdayLabelFont = e;
-        weekdayLabel.Font = e;
+        weekdayLabelFont = value;
+        weekdayLabel.Font = value;
     }
     //-------------------------------
     public Color GetWeekdayLabelForeColor()
@@ -526,10 +526,10 @@ public sealed class DateClockControl : UserControl
         return weekdayLabelForeColor;
     }
 
-    public void SetWeekdayLabelForeColor(Color e)
+    public void SetWeekdayLabelForeColor(Color value)
     {
-        weekdayLabelForeColor = e;
-        weekdayLabel.ForeColor = e;
+        weekdayLabelForeColor = value;
+        weekdayLabel.ForeColor = value;
     }
     //-------------------------------
     public Color GetWeekdayLabelShadowColor()
@@ -537,10 +537,10 @@ public sealed class DateClockControl : UserControl
         return weekdayLabelShadowColor;
     }
 
-    public void SetWeekdayLabelShadowColor(Color e)
+    public void SetWeekdayLabelShadowColor(Color value)
     {
-        weekdayLabelShadowColor = e;
-        weekdayLabel.SetShadowColor(e);
+        weekdayLabelShadowColor = value;
+        weekdayLabel.SetShadowColor(value);
     }
     //-------------------------------
     public int GetWeekdayLabelShadowOffset()
@@ -548,10 +548,10 @@ public sealed class DateClockControl : UserControl
         return weekdayLabelShadowOffset;
     }
 
-    public void SetWeekdayLabelShadowOffset(int e)
+    public void SetWeekdayLabelShadowOffset(int value)
     {
-        weekdayLabelShadowOffset = e;
-        weekdayLabel.SetShadowDepth(e);
+        weekdayLabelShadowOffset = value;
+        weekdayLabel.SetShadowDepth(value);
     }
     //-------------------------------
     public string GetWeekdayFormat()
@@ -559,9 +559,9 @@ public sealed class DateClockControl : UserControl
         return weekdayFormat;
     }
 
-    public void SetWeekdayFormat(string e)
+    public void SetWeekdayFormat(string value)
     {
-        weekdayFormat = e;
+        weekdayFormat = value;
         UpdateLabels();
     }
     //-------------------------------
@@ -570,10 +570,10 @@ public sealed class DateClockControl : UserControl
         return showMonthLabel;
     }
 
-    public void SetShowMonthLabel(bool e)
+    public void SetShowMonthLabel(bool value)
     {
-        showMonthLabel = e;
-        monthLabel.Visible = e;
+        showMonthLabel = value;
+        monthLabel.Visible = value;
     }
     //-------------------------------
     public Rectangle GetMonthLabelBounds()
@@ -581,11 +581,11 @@ public sealed class DateClockControl : UserControl
         return monthLabelBounds;
     }
 
-    public void SetMonthLabelBounds(Rectangle e)
+    public void SetMonthLabelBounds(Rectangle value)
     {
-        monthLabelBounds = e;
-        monthLabel.Location = new Point(e.X, e.Y);
-        monthLabel.Size = new Size(e.Width, e.Height);
+        monthLabelBounds = value;
+        monthLabel.Location = new Point(value.X, value.Y);
+        monthLabel.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public TextRenderingHint GetMonthLabelTextRendering()
@@ -593,10 +593,10 @@ public sealed class DateClockControl : UserControl
         return monthLabelTextRendering;
     }
 
-    public void SetMonthLabelTextRendering(TextRenderingHint e)
+    public void SetMonthLabelTextRendering(TextRenderingHint value)
     {
-        monthLabelTextRendering = e;
-        monthLabel.SetTextRenderingHint(e);
+        monthLabelTextRendering = value;
+        monthLabel.SetTextRenderingHint(value);
     }
     //-------------------------------
     public ContentAlignment GetMonthLabelAlignment()
@@ -604,10 +604,10 @@ public sealed class DateClockControl : UserControl
         return monthLabelAlignment;
     }
 
-    public void SetMonthLabelAlignment(ContentAlignment e)
+    public void SetMonthLabelAlignment(ContentAlignment value)
     {
-        monthLabelAlignment = e;
-        monthLabel.SetTextAlign(e);
+        monthLabelAlignment = value;
+        monthLabel.SetTextAlign(value);
     }
     //-------------------------------
     public Font GetMonthLabelFont()
@@ -615,10 +615,10 @@ public sealed class DateClockControl : UserControl
         return monthLabelFont;
     }
 
-    public void SetMonthLabelFont(Font e)
+    public void SetMonthLabelFont(Font value)
     {
-        monthLabelFont = e;
-        monthLabel.Font = e;
+        monthLabelFont = value;
+        monthLabel.Font = value;
     }
     //-------------------------------
     public Color GetMonthLabelForeColor()
@@ -626,10 +626,10 @@ public sealed class DateClockControl : UserControl
         return monthLabelForeColor;
     }
 
-    public void SetMonthLabelForeColor(Color e)
+    public void SetMonthLabelForeColor(Color value)
     {
-        monthLabelForeColor = e;
-        monthLabel.ForeColor = e;
+        monthLabelForeColor = value;
+        monthLabel.ForeColor = value;
     }
     //-------------------------------
     public Color GetMonthLabelShadowColor()
@@ -637,10 +637,10 @@ public sealed class DateClockControl : UserControl
         return monthLabelShadowColor;
     }
 
-    public void SetMonthLabelShadowColor(Color e)
+    public void SetMonthLabelShadowColor(Color value)
     {
-        monthLabelShadowColor = e;
-        monthLabel.SetShadowColor(e);
+        monthLabelShadowColor = value;
+        monthLabel.SetShadowColor(value);
     }
     //-------------------------------
     public int GetMonthLabelShadowOffset()
@@ -648,10 +648,10 @@ public sealed class DateClockControl : UserControl
         return monthLabelShadowOffset;
     }
 
-    public void SetMonthLabelShadowOffset(int e)
+    public void SetMonthLabelShadowOffset(int value)
     {
-        monthLabelShadowOffset = e;
-        monthLabel.SetShadowDepth(e);
+        monthLabelShadowOffset = value;
+        monthLabel.SetShadowDepth(value);
     }
     //-------------------------------
     public string GetMonthFormat()
@@ -659,9 +659,9 @@ public sealed class DateClockControl : UserControl
         return monthFormat;
     }
 
-    public void SetMonthFormat(string e)
+    public void SetMonthFormat(string value)
     {
-        monthFormat = e;
+        monthFormat = value;
         UpdateLabels();
     }
     //-------------------------------
@@ -670,10 +670,10 @@ public sealed class DateClockControl : UserControl
         return showDayOfYearLabel;
     }
 
-    public void SetShowDayOfYearLabel(bool e)
+    public void SetShowDayOfYearLabel(bool value)
     {
-        showDayOfYearLabel = e;
-        dayOfYearLabel.Visible = e;
+        showDayOfYearLabel = value;
+        dayOfYearLabel.Visible = value;
     }
     //-------------------------------
     public Rectangle GetDayOfYearLabelBounds()
@@ -681,11 +681,11 @@ public sealed class DateClockControl : UserControl
         return dayOfYearLabelBounds;
     }
 
-    public void SetDayOfYearLabelBounds(Rectangle e)
+    public void SetDayOfYearLabelBounds(Rectangle value)
     {
-        dayOfYearLabelBounds = e;
-        dayOfYearLabel.Location = new Point(e.X, e.Y);
-        dayOfYearLabel.Size = new Size(e.Width, e.Height);
+        dayOfYearLabelBounds = value;
+        dayOfYearLabel.Location = new Point(value.X, value.Y);
+        dayOfYearLabel.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public TextRenderingHint GetDayOfYearLabelTextRendering()
@@ -693,10 +693,10 @@ public sealed class DateClockControl : UserControl
         return dayOfYearLabelTextRendering;
     }
 
-    public void SetDayOfYearLabelTextRendering(TextRenderingHint e)
+    public void SetDayOfYearLabelTextRendering(TextRenderingHint value)
     {
-        dayOfYearLabelTextRendering = e;
-        dayOfYearLabel.SetTextRenderingHint(e);
+        dayOfYearLabelTextRendering = value;
+        dayOfYearLabel.SetTextRenderingHint(value);
     }
     //-------------------------------
     public ContentAlignment GetDayOfYearLabelAlignment()
@@ -704,10 +704,10 @@ public sealed class DateClockControl : UserControl
         return dayOfYearLabelAlignment;
     }
 
-    public void SetDayOfYearLabelAlignment(ContentAlignment e)
+    public void SetDayOfYearLabelAlignment(ContentAlignment value)
     {
-        dayOfYearLabelAlignment = e;
-        dayOfYearLabel.SetTextAlign(e);
+        dayOfYearLabelAlignment = value;
+        dayOfYearLabel.SetTextAlign(value);
     }
     //-------------------------------
     public Font GetDayOfYearLabelFont()
@@ -715,10 +715,10 @@ public sealed class DateClockControl : UserControl
         return dayOfYearLabelFont;
     }
 
-    public void SetDayOfYearLabelFont(Font e)
+    public void SetDayOfYearLabelFont(Font value)
     {
-        dayOfYearLabelFont = e;
-        dayOfYearLabel.Font = e;
+        dayOfYearLabelFont = value;
+        dayOfYearLabel.Font = value;
     }
     //-------------------------------
     public Color GetDayOfYearLabelForeColor()
@@ -726,10 +726,10 @@ public sealed class DateClockControl : UserControl
         return dayOfYearLabelForeColor;
     }
 
-    public void SetDayOfYearLabelForeColor(Color e)
+    public void SetDayOfYearLabelForeColor(Color value)
     {
-        dayOfYearLabelForeColor = e;
-        dayOfYearLabel.ForeColor = e;
+        dayOfYearLabelForeColor = value;
+        dayOfYearLabel.ForeColor = value;
     }
     //-------------------------------
     public Color GetDayOfYearLabelShadowColor()
@@ -737,10 +737,10 @@ public sealed class DateClockControl : UserControl
         return dayOfYearLabelShadowColor;
     }
 
-    public void SetDayOfYearLabelShadowColor(Color e)
+    public void SetDayOfYearLabelShadowColor(Color value)
     {
-        dayOfYearLabelShadowColor = e;
-        dayOfYearLabel.SetShadowColor(e);
+        dayOfYearLabelShadowColor = value;
+        dayOfYearLabel.SetShadowColor(value);
     }
     //-------------------------------
     public int GetDayOfYearLabelShadowOffset()
@@ -748,10 +748,10 @@ public sealed class DateClockControl : UserControl
         return dayOfYearLabelShadowOffset;
     }
 
-    public void SetDayOfYearLabelShadowOffset(int e)
+    public void SetDayOfYearLabelShadowOffset(int value)
     {
-        dayOfYearLabelShadowOffset = e;
-        dayOfYearLabel.SetShadowDepth(e);
+        dayOfYearLabelShadowOffset = value;
+        dayOfYearLabel.SetShadowDepth(value);
     }
     //-------------------------------
     public bool GetShowPreviousDayLabel()
@@ -759,10 +759,10 @@ public sealed class DateClockControl : UserControl
         return showPreviousDayLabel;
     }
 
-    public void SetShowPreviousDayLabel(bool e)
+    public void SetShowPreviousDayLabel(bool value)
     {
-        showPreviousDayLabel = e;
-        previousDayLabel.Visible = e;
+        showPreviousDayLabel = value;
+        previousDayLabel.Visible = value;
     }
     //-------------------------------
     public Rectangle GetPreviousDayLabelBounds()
@@ -770,11 +770,11 @@ public sealed class DateClockControl : UserControl
         return previousDayLabelBounds;
     }
 
-    public void SetPreviousDayLabelBounds(Rectangle e)
+    public void SetPreviousDayLabelBounds(Rectangle value)
     {
-        previousDayLabelBounds = e;
-        previousDayLabel.Location = new Point(e.X, e.Y);
-        previousDayLabel.Size = new Size(e.Width, e.Height);
+        previousDayLabelBounds = value;
+        previousDayLabel.Location = new Point(value.X, value.Y);
+        previousDayLabel.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public TextRenderingHint GetPreviousDayLabelTextRendering()
@@ -782,10 +782,10 @@ public sealed class DateClockControl : UserControl
         return previousDayLabelTextRendering;
     }
 
-    public void SetPreviousDayLabelTextRendering(TextRenderingHint e)
+    public void SetPreviousDayLabelTextRendering(TextRenderingHint value)
     {
-        previousDayLabelTextRendering = e;
-        previousDayLabel.SetTextRenderingHint(e);
+        previousDayLabelTextRendering = value;
+        previousDayLabel.SetTextRenderingHint(value);
     }
     //-------------------------------
     public ContentAlignment GetPreviousDayLabelAlignment()
@@ -793,10 +793,10 @@ public sealed class DateClockControl : UserControl
         return previousDayLabelAlignment;
     }
 
-    public void SetPreviousDayLabelAlignment(ContentAlignment e)
+    public void SetPreviousDayLabelAlignment(ContentAlignment value)
     {
-        previousDayLabelAlignment = e;
-        previousDayLabel.SetTextAlign(e);
+        previousDayLabelAlignment = value;
+        previousDayLabel.SetTextAlign(value);
     }
     //-------------------------------
     public Font GetPreviousDayLabelFont()
@@ -804,10 +804,10 @@ public sealed class DateClockControl : UserControl
         return previousDayLabelFont;
     }
 
-    public void SetPreviousDayLabelFont(Font e)
+    public void SetPreviousDayLabelFont(Font value)
     {
-        previousDayLabelFont = e;
-        previousDayLabel.Font = e;
+        previousDayLabelFont = value;
+        previousDayLabel.Font = value;
     }
     //-------------------------------
     public Color GetPreviousDayLabelForeColor()
@@ -815,10 +815,10 @@ public sealed class DateClockControl : UserControl
         return previousDayLabelForeColor;
     }
 
-    public void SetPreviousDayLabelForeColor(Color e)
+    public void SetPreviousDayLabelForeColor(Color value)
     {
-        previousDayLabelForeColor = e;
-        previousDayLabel.ForeColor = e;
+        previousDayLabelForeColor = value;
+        previousDayLabel.ForeColor = value;
     }
     //-------------------------------
     public Color GetPreviousDayLabelShadowColor()
@@ -826,10 +826,10 @@ public sealed class DateClockControl : UserControl
         return previousDayLabelShadowColor;
     }
 
-    public void SetPreviousDayLabelShadowColor(Color e)
+    public void SetPreviousDayLabelShadowColor(Color value)
     {
-        previousDayLabelShadowColor = e;
-        previousDayLabel.SetShadowColor(e);
+        previousDayLabelShadowColor = value;
+        previousDayLabel.SetShadowColor(value);
     }
     //-------------------------------
     public int GetPreviousDayLabelShadowOffset()
@@ -837,10 +837,10 @@ public sealed class DateClockControl : UserControl
         return previousDayLabelShadowOffset;
     }
 
-    public void SetPreviousDayLabelShadowOffset(int e)
+    public void SetPreviousDayLabelShadowOffset(int value)
     {
-        previousDayLabelShadowOffset = e;
-        previousDayLabel.SetShadowDepth(e);
+        previousDayLabelShadowOffset = value;
+        previousDayLabel.SetShadowDepth(value);
     }
     //-------------------------------
     public bool GetShowNextDayLabel()
@@ -848,10 +848,10 @@ public sealed class DateClockControl : UserControl
         return showNextDayLabel;
     }
 
-    public void SetShowNextDayLabel(bool e)
+    public void SetShowNextDayLabel(bool value)
     {
-        showNextDayLabel = e;
-        nextDayLabel.Visible = e;
+        showNextDayLabel = value;
+        nextDayLabel.Visible = value;
     }
     //-------------------------------
     public Rectangle GetNextDayLabelBounds()
@@ -859,11 +859,11 @@ public sealed class DateClockControl : UserControl
         return nextDayLabelBounds;
     }
 
-    public void SetNextDayLabelBounds(Rectangle e)
+    public void SetNextDayLabelBounds(Rectangle value)
     {
-        nextDayLabelBounds = e;
-        nextDayLabel.Location = new Point(e.X, e.Y);
-        nextDayLabel.Size = new Size(e.Width, e.Height);
+        nextDayLabelBounds = value;
+        nextDayLabel.Location = new Point(value.X, value.Y);
+        nextDayLabel.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public TextRenderingHint GetNextDayLabelTextRendering()
@@ -871,10 +871,10 @@ public sealed class DateClockControl : UserControl
         return nextDayLabelTextRendering;
     }
 
-    public void SetNextDayLabelTextRendering(TextRenderingHint e)
+    public void SetNextDayLabelTextRendering(TextRenderingHint value)
     {
-        nextDayLabelTextRendering = e;
-        nextDayLabel.SetTextRenderingHint(e);
+        nextDayLabelTextRendering = value;
+        nextDayLabel.SetTextRenderingHint(value);
     }
     //-------------------------------
     public ContentAlignment GetNextDayLabelAlignment()
@@ -882,10 +882,10 @@ public sealed class DateClockControl : UserControl
         return nextDayLabelAlignment;
     }
 
-    public void SetNextDayLabelAlignment(ContentAlignment e)
+    public void SetNextDayLabelAlignment(ContentAlignment value)
     {
-        nextDayLabelAlignment = e;
-        nextDayLabel.SetTextAlign(e);
+        nextDayLabelAlignment = value;
+        nextDayLabel.SetTextAlign(value);
     }
     //-------------------------------
     public Font GetNextDayLabelFont()
@@ -893,10 +893,10 @@ public sealed class DateClockControl : UserControl
         return nextDayLabelFont;
     }
 
-    public void SetNextDayLabelFont(Font e)
+    public void SetNextDayLabelFont(Font value)
     {
-        nextDayLabelFont = e;
-        nextDayLabel.Font = e;
+        nextDayLabelFont = value;
+        nextDayLabel.Font = value;
     }
     //-------------------------------
     public Color GetNextDayLabelForeColor()
@@ -904,10 +904,10 @@ public sealed class DateClockControl : UserControl
         return nextDayLabelForeColor;
     }
 
-    public void SetNextDayLabelForeColor(Color e)
+    public void SetNextDayLabelForeColor(Color value)
     {
-        nextDayLabelForeColor = e;
-        nextDayLabel.ForeColor = e;
+        nextDayLabelForeColor = value;
+        nextDayLabel.ForeColor = value;
     }
     //-------------------------------
     public Color GetNextDayLabelShadowColor()
@@ -915,10 +915,10 @@ public sealed class DateClockControl : UserControl
         return nextDayLabelShadowColor;
     }
 
-    public void SetNextDayLabelShadowColor(Color e)
+    public void SetNextDayLabelShadowColor(Color value)
     {
-        nextDayLabelShadowColor = e;
-        nextDayLabel.SetShadowColor(e);
+        nextDayLabelShadowColor = value;
+        nextDayLabel.SetShadowColor(value);
     }
     //-------------------------------
     public int GetNextDayLabelShadowOffset()
@@ -926,10 +926,10 @@ public sealed class DateClockControl : UserControl
         return nextDayLabelShadowOffset;
     }
 
-    public void SetNextDayLabelShadowOffset(int e)
+    public void SetNextDayLabelShadowOffset(int value)
     {
-        nextDayLabelShadowOffset = e;
-        nextDayLabel.SetShadowDepth(e);
+        nextDayLabelShadowOffset = value;
+        nextDayLabel.SetShadowDepth(value);
     }
     //-------------------------------
     public bool GetShowMarkerButton()
@@ -937,10 +937,10 @@ public sealed class DateClockControl : UserControl
         return showMarkerButton;
     }
 
-    public void SetShowMarkerButton(bool e)
+    public void SetShowMarkerButton(bool value)
     {
-        showMarkerButton = e;
-        markerButton.Visible = e;
+        showMarkerButton = value;
+        markerButton.Visible = value;
     }
     //-------------------------------
     public Rectangle GetMarkerButtonBounds()
@@ -948,11 +948,11 @@ public sealed class DateClockControl : UserControl
         return markerButtonBounds;
     }
 
-    public void SetMarkerButtonBounds(Rectangle e)
+    public void SetMarkerButtonBounds(Rectangle value)
     {
-        markerButtonBounds = e;
-        markerButton.Location = new Point(e.X, e.Y);
-        markerButton.Size = new Size(e.Width, e.Height);
+        markerButtonBounds = value;
+        markerButton.Location = new Point(value.X, value.Y);
+        markerButton.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public Color GetMarkerButtonColor()
@@ -960,10 +960,10 @@ public sealed class DateClockControl : UserControl
         return markerButtonColor;
     }
 
-    public void SetMarkerButtonColor(Color e)
+    public void SetMarkerButtonColor(Color value)
     {
-        markerButtonColor = e;
-        markerButton.MonthBackColor = e;
+        markerButtonColor = value;
+        markerButton.MonthBackColor = value;
     }
     //-------------------------------
     public Color GetMarkerButtonSymbolColor()
@@ -971,10 +971,10 @@ public sealed class DateClockControl : UserControl
         return markerButtonSymbolColor;
     }
 
-    public void SetMarkerButtonSymbolColor(Color e)
+    public void SetMarkerButtonSymbolColor(Color value)
     {
-        markerButtonSymbolColor = e;
-        markerButton.RowColor = e;
+        markerButtonSymbolColor = value;
+        markerButton.RowColor = value;
     }
     //-------------------------------
     public bool GetShowNextButton()
@@ -982,10 +982,10 @@ public sealed class DateClockControl : UserControl
         return showNextButton;
     }
 
-    public void SetShowNextButton(bool e)
+    public void SetShowNextButton(bool value)
     {
-        showNextButton = e;
-        nextButton.Visible = e;
+        showNextButton = value;
+        nextButton.Visible = value;
     }
     //-------------------------------
     public Rectangle GetNextButtonBounds()
@@ -993,11 +993,11 @@ public sealed class DateClockControl : UserControl
         return nextButtonBounds;
     }
 
-    public void SetNextButtonBounds(Rectangle e)
+    public void SetNextButtonBounds(Rectangle value)
     {
-        nextButtonBounds = e;
-        nextButton.Location = new Point(e.X, e.Y);
-        nextButton.Size = new Size(e.Width, e.Height);
+        nextButtonBounds = value;
+        nextButton.Location = new Point(value.X, value.Y);
+        nextButton.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public bool GetShowPreviousButton()
@@ -1005,10 +1005,10 @@ public sealed class DateClockControl : UserControl
         return showPreviousButton;
     }
 
-    public void SetShowPreviousButton(bool e)
+    public void SetShowPreviousButton(bool value)
     {
-        showPreviousButton = e;
-        previousButton.Visible = e;
+        showPreviousButton = value;
+        previousButton.Visible = value;
     }
     //-------------------------------
     public Rectangle GetPreviousButtonBounds()
@@ -1016,11 +1016,11 @@ public sealed class DateClockControl : UserControl
         return previousButtonBounds;
     }
 
-    public void SetPreviousButtonBounds(Rectangle e)
+    public void SetPreviousButtonBounds(Rectangle value)
     {
-        previousButtonBounds = e;
-        previousButton.Location = new Point(e.X, e.Y);
-        previousButton.Size = new Size(e.Width, e.Height);
+        previousButtonBounds = value;
+        previousButton.Location = new Point(value.X, value.Y);
+        previousButton.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public bool GetShowRefreshButton()
@@ -1028,10 +1028,10 @@ public sealed class DateClockControl : UserControl
         return showRefreshButton;
     }
 
-    public void SetShowRefreshButton(bool e)
+    public void SetShowRefreshButton(bool value)
     {
-        showRefreshButton = e;
-        refreshButton.Visible = e;
+        showRefreshButton = value;
+        refreshButton.Visible = value;
     }
     //-------------------------------
     public Rectangle GetRefreshButtonBounds()
@@ -1039,11 +1039,11 @@ public sealed class DateClockControl : UserControl
         return refreshButtonBounds;
     }
 
-    public void SetRefreshButtonBounds(Rectangle e)
+    public void SetRefreshButtonBounds(Rectangle value)
     {
-        refreshButtonBounds = e;
-        refreshButton.Location = new Point(e.X, e.Y);
-        refreshButton.Size = new Size(e.Width, e.Height);
+        refreshButtonBounds = value;
+        refreshButton.Location = new Point(value.X, value.Y);
+        refreshButton.Size = new Size(value.Width, value.Height);
     }
     //-------------------------------
     public Widgets.ColorStyle GetRefreshButtonStyle()
@@ -1051,10 +1051,10 @@ public sealed class DateClockControl : UserControl
         return refreshButtonStyle;
     }
 
-    public void SetRefreshButtonStyle(Widgets.ColorStyle e)
+    public void SetRefreshButtonStyle(Widgets.ColorStyle value)
     {
-        refreshButtonStyle = e;
-        refreshButton.SetOrientation(e);
+        refreshButtonStyle = value;
+        refreshButton.SetOrientation(value);
     }
     //-------------------------------
     public bool GetShowLeftBorder()
@@ -1062,9 +1062,9 @@ public sealed class DateClockControl : UserControl
         return showLeftBorder;
     }
 
-    public void SetShowLeftBorder(bool e)
+    public void SetShowLeftBorder(bool value)
     {
-        showLeftBorder = e;
+        showLeftBorder = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1073,9 +1073,9 @@ public sealed class DateClockControl : UserControl
         return leftBorderColor;
     }
 
-    public void SetLeftBorderColor(Color e)
+    public void SetLeftBorderColor(Color value)
     {
-        leftBorderColor = e;
+        leftBorderColor = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1084,9 +1084,9 @@ public sealed class DateClockControl : UserControl
         return leftBorderWidth;
     }
 
-    public void SetLeftBorderWidth(int e)
+    public void SetLeftBorderWidth(int value)
     {
-        leftBorderWidth = e;
+        leftBorderWidth = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1095,9 +1095,9 @@ public sealed class DateClockControl : UserControl
         return showRightBorder;
     }
 
-    public void SetShowRightBorder(bool e)
+    public void SetShowRightBorder(bool value)
     {
-        showRightBorder = e;
+        showRightBorder = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1106,9 +1106,9 @@ public sealed class DateClockControl : UserControl
         return rightBorderColor;
     }
 
-    public void SetRightBorderColor(Color e)
+    public void SetRightBorderColor(Color value)
     {
-        rightBorderColor = e;
+        rightBorderColor = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1117,9 +1117,9 @@ public sealed class DateClockControl : UserControl
         return rightBorderWidth;
     }
 
-    public void SetRightBorderWidth(int e)
+    public void SetRightBorderWidth(int value)
     {
-        rightBorderWidth = e;
+        rightBorderWidth = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1128,9 +1128,9 @@ public sealed class DateClockControl : UserControl
         return showTopBorder;
     }
 
-    public void SetShowTopBorder(bool e)
+    public void SetShowTopBorder(bool value)
     {
-        showTopBorder = e;
+        showTopBorder = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1139,9 +1139,9 @@ public sealed class DateClockControl : UserControl
         return topBorderColor;
     }
 
-    public void SetTopBorderColor(Color e)
+    public void SetTopBorderColor(Color value)
     {
-        topBorderColor = e;
+        topBorderColor = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1150,9 +1150,9 @@ public sealed class DateClockControl : UserControl
         return topBorderWidth;
     }
 
-    public void SetTopBorderWidth(int e)
+    public void SetTopBorderWidth(int value)
     {
-        topBorderWidth = e;
+        topBorderWidth = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1161,9 +1161,9 @@ public sealed class DateClockControl : UserControl
         return showBottomBorder;
     }
 
-    public void SetShowBottomBorder(bool e)
+    public void SetShowBottomBorder(bool value)
     {
-        showBottomBorder = e;
+        showBottomBorder = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1172,9 +1172,9 @@ public sealed class DateClockControl : UserControl
         return bottomBorderColor;
     }
 
-    public void SetBottomBorderColor(Color e)
+    public void SetBottomBorderColor(Color value)
     {
-        bottomBorderColor = e;
+        bottomBorderColor = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1183,9 +1183,9 @@ public sealed class DateClockControl : UserControl
         return bottomBorderWidth;
     }
 
-    public void SetBottomBorderWidth(int e)
+    public void SetBottomBorderWidth(int value)
     {
-        bottomBorderWidth = e;
+        bottomBorderWidth = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1194,9 +1194,9 @@ public sealed class DateClockControl : UserControl
         return gradientColorOne;
     }
 
-    public void SetGradientColorOne(Color e)
+    public void SetGradientColorOne(Color value)
     {
-        gradientColorOne = e;
+        gradientColorOne = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1205,9 +1205,9 @@ public sealed class DateClockControl : UserControl
         return gradientColorTwo;
     }
 
-    public void SetGradientColorTwo(Color e)
+    public void SetGradientColorTwo(Color value)
     {
-        gradientColorTwo = e;
+        gradientColorTwo = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1216,9 +1216,9 @@ public sealed class DateClockControl : UserControl
         return gradientColorThree;
     }
 
-    public void SetGradientColorThree(Color e)
+    public void SetGradientColorThree(Color value)
     {
-        gradientColorThree = e;
+        gradientColorThree = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1227,9 +1227,9 @@ public sealed class DateClockControl : UserControl
         return gradientColorFour;
     }
 
-    public void SetGradientColorFour(Color e)
+    public void SetGradientColorFour(Color value)
     {
-        gradientColorFour = e;
+        gradientColorFour = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1238,9 +1238,9 @@ public sealed class DateClockControl : UserControl
         return highlightColorOne;
     }
 
-    public void SetHighlightColorOne(Color e)
+    public void SetHighlightColorOne(Color value)
     {
-        highlightColorOne = e;
+        highlightColorOne = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1249,9 +1249,9 @@ public sealed class DateClockControl : UserControl
         return highlightColorTwo;
     }
 
-    public void SetHighlightColorTwo(Color e)
+    public void SetHighlightColorTwo(Color value)
     {
-        highlightColorTwo = e;
+        highlightColorTwo = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1260,9 +1260,9 @@ public sealed class DateClockControl : UserControl
         return outlineColorOne;
     }
 
-    public void SetOutlineColorOne(Color e)
+    public void SetOutlineColorOne(Color value)
     {
-        outlineColorOne = e;
+        outlineColorOne = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1271,9 +1271,9 @@ public sealed class DateClockControl : UserControl
         return outlineColorTwo;
     }
 
-    public void SetOutlineColorTwo(Color e)
+    public void SetOutlineColorTwo(Color value)
     {
-        outlineColorTwo = e;
+        outlineColorTwo = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1282,9 +1282,9 @@ public sealed class DateClockControl : UserControl
         return frameColor;
     }
 
-    public void SetFrameColor(Color e)
+    public void SetFrameColor(Color value)
     {
-        frameColor = e;
+        frameColor = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1293,9 +1293,9 @@ public sealed class DateClockControl : UserControl
         return gradientInsetX;
     }
 
-    public void SetGradientInsetX(int e)
+    public void SetGradientInsetX(int value)
     {
-        gradientInsetX = e;
+        gradientInsetX = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1304,9 +1304,9 @@ public sealed class DateClockControl : UserControl
         return gradientInsetY;
     }
 
-    public void SetGradientInsetY(int e)
+    public void SetGradientInsetY(int value)
     {
-        gradientInsetY = e;
+        gradientInsetY = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1315,9 +1315,9 @@ public sealed class DateClockControl : UserControl
         return compositingQuality;
     }
 
-    public void SetCompositingQuality(CompositingQuality e)
+    public void SetCompositingQuality(CompositingQuality value)
     {
-        compositingQuality = e;
+        compositingQuality = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1326,9 +1326,9 @@ public sealed class DateClockControl : UserControl
         return smoothingMode;
     }
 
-    public void SetSmoothingMode(SmoothingMode e)
+    public void SetSmoothingMode(SmoothingMode value)
     {
-        smoothingMode = e;
+        smoothingMode = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1337,9 +1337,9 @@ public sealed class DateClockControl : UserControl
         return showGradientTopEdge;
     }
 
-    public void SetShowGradientTopEdge(bool e)
+    public void SetShowGradientTopEdge(bool value)
     {
-        showGradientTopEdge = e;
+        showGradientTopEdge = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1348,9 +1348,9 @@ public sealed class DateClockControl : UserControl
         return showGradientBottomEdge;
     }
 
-    public void SetShowGradientBottomEdge(bool e)
+    public void SetShowGradientBottomEdge(bool value)
     {
-        showGradientBottomEdge = e;
+        showGradientBottomEdge = value;
         this.Refresh();
     }
     //-------------------------------
@@ -1359,9 +1359,9 @@ public sealed class DateClockControl : UserControl
         return cornerRadius;
     }
 
-    public void SetCornerRadius(int e)
+    public void SetCornerRadius(int value)
     {
-        cornerRadius = e;
+        cornerRadius = value;
         this.Refresh();
     }
 
@@ -1430,9 +1430,9 @@ public sealed class DateClockControl : UserControl
     /// <summary>
     /// Labels are updated first and sub-controls second, so both show the same new date.
     /// </summary>
-    public void SetDateAndRefresh(DateTime e)
+    public void SetDateAndRefresh(DateTime value)
     {
-        SetCurrentTime(e);
+        SetCurrentTime(value);
         UpdateSubControls();
     }
 
@@ -1454,13 +1454,13 @@ public sealed class DateClockControl : UserControl
     /// then an outer and an inner gradient outline. The outer outline width is outerBorder and the
     /// inner one is innerBorder; OnPaint passes the X and Y gradient insets for these.
     /// </summary>
-    public void DrawFramedBackground(Graphics e, Rectangle r, bool topEdge, bool bottomEdge, int radius, int outerBorder, int innerBorder, Color colorBack, Color leftInitColor, Color leftEndColor, Color rightInitColor, Color rightEndColor, Color outerInitColor, Color outerEndColor, Color innerInitColor, Color innerEndColor, CompositingQuality cq, SmoothingMode sm)
+    public void DrawFramedBackground(Graphics g, Rectangle r, bool topEdge, bool bottomEdge, int radius, int outerBorder, int innerBorder, Color colorBack, Color leftInitColor, Color leftEndColor, Color rightInitColor, Color rightEndColor, Color outerInitColor, Color outerEndColor, Color innerInitColor, Color innerEndColor, CompositingQuality cq, SmoothingMode sm)
     {
         LinearGradientMode e2 = LinearGradientMode.Vertical;
-        e.CompositingQuality = cq;
-        e.SmoothingMode = sm;
-        e.InterpolationMode = InterpolationMode.HighQualityBicubic;
-        e.FillRectangle(new SolidBrush(colorBack), new Rectangle(r.Left, r.Top, r.Width, r.Height));
+        g.CompositingQuality = cq;
+        g.SmoothingMode = sm;
+        g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+        g.FillRectangle(new SolidBrush(colorBack), new Rectangle(r.Left, r.Top, r.Width, r.Height));
         {
             Color initColor = leftInitColor;
             Color endColor = leftEndColor;
@@ -1483,8 +1483,8 @@ public sealed class DateClockControl : UserControl
             rA2 = new Rectangle(midHeight - 1, 0, r.Width - midHeight + 1, r.Height);
             // The left half rounds only its top corners and only when topEdge is set. The right
             // half rounds only its bottom corners and only when bottomEdge is set.
-            TextPainter.FillRoundedRect(e, rA1, radius, new LinearGradientBrush(rA1, initColor, endColor, e2), (topEdge ? BorderFlags.Top : BorderFlags.None));
-            TextPainter.FillRoundedRect(e, rA2, radius, new LinearGradientBrush(rA2, initColor2, endColor2, e2), (bottomEdge ? BorderFlags.Bottom : BorderFlags.None));
+            TextPainter.FillRoundedRect(g, rA1, radius, new LinearGradientBrush(rA1, initColor, endColor, e2), (topEdge ? BorderFlags.Top : BorderFlags.None));
+            TextPainter.FillRoundedRect(g, rA2, radius, new LinearGradientBrush(rA2, initColor2, endColor2, e2), (bottomEdge ? BorderFlags.Bottom : BorderFlags.None));
             //*************************
             BorderFlags border = BorderFlags.All;
             if (topEdge && !bottomEdge)
@@ -1516,7 +1516,7 @@ public sealed class DateClockControl : UserControl
                 if (radius > 0)
                 {
                     Rectangle rInner = new Rectangle(0, 0, r.Width, r.Height);
-                    TextPainter.DrawRoundedRect(e, rInner, radius, new Pen(new LinearGradientBrush(rInner, initColor, endColor, e2), outerBorder), border);
+                    TextPainter.DrawRoundedRect(g, rInner, radius, new Pen(new LinearGradientBrush(rInner, initColor, endColor, e2), outerBorder), border);
                 }
                 else
                 {
@@ -1528,11 +1528,11 @@ public sealed class DateClockControl : UserControl
                     points.SetValue(new Point(0, r.Height), 0);
                     points.SetValue(new Point(0, 0), 1);
                     points.SetValue(new Point(r.Width, 0), 2);
-                    e.DrawLines(new Pen(initColor), points);
+                    g.DrawLines(new Pen(initColor), points);
                     points.SetValue(new Point(r.Width - 1, 0), 0);
                     points.SetValue(new Point(r.Width - 1, r.Height - 1), 1);
                     points.SetValue(new Point(0, r.Height - 1), 2);
-                    e.DrawLines(new Pen(endColor), points);
+                    g.DrawLines(new Pen(endColor), points);
                 }
             }
             if (innerBorder2 > 0)
@@ -1540,7 +1540,7 @@ public sealed class DateClockControl : UserControl
                 // The inner outline sits outerBorder pixels inside on every side. If outerBorder*2
                 // is at least the width or height, the rectangle's size becomes zero or negative.
                 Rectangle rInner2 = new Rectangle(outerBorder, outerBorder, r.Width - (outerBorder * 2), r.Height - (outerBorder * 2));
-                TextPainter.DrawRoundedRect(e, rInner2, radius, new Pen(new LinearGradientBrush(rInner2, initColor2, endColor2, e2), innerBorder2), border);
+                TextPainter.DrawRoundedRect(g, rInner2, radius, new Pen(new LinearGradientBrush(rInner2, initColor2, endColor2, e2), innerBorder2), border);
             }
         }
     }
@@ -1548,13 +1548,13 @@ public sealed class DateClockControl : UserControl
     /// <summary>
     /// Fills the rectangle with a top-to-bottom gradient after applying the given quality settings.
     /// </summary>
-    public void FillGradientRectangle(Graphics e, Rectangle r, Color gradientInitColor, Color gradientEndColor, CompositingQuality cq, SmoothingMode sm)
+    public void FillGradientRectangle(Graphics g, Rectangle r, Color gradientInitColor, Color gradientEndColor, CompositingQuality cq, SmoothingMode sm)
     {
         LinearGradientMode e2 = LinearGradientMode.Vertical;
-        e.CompositingQuality = cq;
-        e.SmoothingMode = sm;
-        e.InterpolationMode = InterpolationMode.HighQualityBicubic;
-        e.FillRectangle(new LinearGradientBrush(r, gradientInitColor, gradientEndColor, e2), r);
+        g.CompositingQuality = cq;
+        g.SmoothingMode = sm;
+        g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+        g.FillRectangle(new LinearGradientBrush(r, gradientInitColor, gradientEndColor, e2), r);
     }
 
 
@@ -1733,9 +1733,9 @@ public sealed class DateClockControl : UserControl
 
         public DateTime Date;
 
-        public DateSelectedEventArgs(DateTime e)
+        public DateSelectedEventArgs(DateTime date)
         {
-            Date = e;
+            Date = date;
         }
     }
 

@@ -75,14 +75,14 @@ public sealed class DateRangePicker : UserControl
     /// The control's state and both pickers are updated on every call, but CheckedChanged fires
     /// only when the value actually changes, so setting the same value again raises nothing.
     /// </summary>
-    public void Checked(bool e)
+    public void Checked(bool value)
     {
         bool flag = false;
-        if (this.isChecked != e)
+        if (this.isChecked != value)
         {
             flag = true;
         }
-        this.isChecked = e;
+        this.isChecked = value;
         // Both pickers get the same value so the pair is always enabled or checked together.
         this.dtpStart.SetReadOnly(this.isChecked);
         this.dtpEnd.SetReadOnly(this.isChecked);
@@ -97,10 +97,10 @@ public sealed class DateRangePicker : UserControl
         return this.headerText;
     }
 
-    public void HeaderText(string e)
+    public void HeaderText(string value)
     {
-        this.headerText = e;
-        this.lblHeader.Text = e;
+        this.headerText = value;
+        this.lblHeader.Text = value;
     }
 
     public bool HeaderHidden()
@@ -108,10 +108,10 @@ public sealed class DateRangePicker : UserControl
         return this.headerHidden;
     }
 
-    public void HeaderHidden(bool e)
+    public void HeaderHidden(bool value)
     {
-        this.headerHidden = e;
-        this.lblHeader.Visible = !e;
+        this.headerHidden = value;
+        this.lblHeader.Visible = !value;
     }
 
     public string CustomFormat()
@@ -119,9 +119,9 @@ public sealed class DateRangePicker : UserControl
         return this.customFormat;
     }
 
-    public void CustomFormat(string e)
+    public void CustomFormat(string value)
     {
-        this.customFormat = e;
+        this.customFormat = value;
         this.dtpStart.SetCustomFormat(this.customFormat);
         this.dtpEnd.SetCustomFormat(this.customFormat);
     }
@@ -131,9 +131,9 @@ public sealed class DateRangePicker : UserControl
         return this.format;
     }
 
-    public void Format(DateTimePickerFormat e)
+    public void Format(DateTimePickerFormat value)
     {
-        this.format = e;
+        this.format = value;
         this.dtpStart.SetFormat(this.format);
         this.dtpEnd.SetFormat(this.format);
     }
@@ -143,9 +143,9 @@ public sealed class DateRangePicker : UserControl
         return this.font;
     }
 
-    public new void Font(Font e)
+    public new void Font(Font value)
     {
-        this.font = e;
+        this.font = value;
         this.dtpStart.SetPickerFont(this.font);
         this.dtpEnd.SetPickerFont(this.font);
     }
@@ -164,9 +164,9 @@ public sealed class DateRangePicker : UserControl
     /// This assigns the picker directly and does not clamp here. The range rule is applied by
     /// dtpStart_DateChanged only if the picker raises its change event.
     /// </summary>
-    public void StartDate(object e)
+    public void StartDate(object value)
     {
-        this.dtpStart.SetValue(e);
+        this.dtpStart.SetValue(value);
     }
 
     public object EndDate()
@@ -175,9 +175,9 @@ public sealed class DateRangePicker : UserControl
         return DateUtil.BuildDate(time.Day, this.dtpEnd.GetDate().Month, this.dtpEnd.GetDate().Year);
     }
 
-    public void EndDate(object e)
+    public void EndDate(object value)
     {
-        this.dtpEnd.SetValue(e);
+        this.dtpEnd.SetValue(value);
     }
 
     public int StartWidth()
@@ -189,10 +189,10 @@ public sealed class DateRangePicker : UserControl
     /// The footer label follows the picker's width and left edge so each caption stays under its
     /// date.
     /// </summary>
-    public void StartWidth(int e)
+    public void StartWidth(int value)
     {
-        this.dtpStart.Width = e;
-        this.lblFooterStart.Width = e;
+        this.dtpStart.Width = value;
+        this.lblFooterStart.Width = value;
     }
 
     public int StartLeft()
@@ -200,10 +200,10 @@ public sealed class DateRangePicker : UserControl
         return this.dtpStart.Left;
     }
 
-    public void StartLeft(int e)
+    public void StartLeft(int value)
     {
-        this.dtpStart.Left = e;
-        this.lblFooterStart.Left = e;
+        this.dtpStart.Left = value;
+        this.lblFooterStart.Left = value;
     }
 
     public int EndWidth()
@@ -211,10 +211,10 @@ public sealed class DateRangePicker : UserControl
         return this.dtpEnd.Width;
     }
 
-    public void EndWidth(int e)
+    public void EndWidth(int value)
     {
-        this.dtpEnd.Width = e;
-        this.lblFooterEnd.Width = e;
+        this.dtpEnd.Width = value;
+        this.lblFooterEnd.Width = value;
     }
 
     public int EndLeft()
@@ -222,10 +222,10 @@ public sealed class DateRangePicker : UserControl
         return this.dtpEnd.Left;
     }
 
-    public void EndLeft(int e)
+    public void EndLeft(int value)
     {
-        this.dtpEnd.Left = e;
-        this.lblFooterEnd.Left = e;
+        this.dtpEnd.Left = value;
+        this.lblFooterEnd.Left = value;
     }
 
     public bool StartPrefixHidden()
@@ -233,10 +233,10 @@ public sealed class DateRangePicker : UserControl
         return this.startPrefixHidden;
     }
 
-    public void StartPrefixHidden(bool e)
+    public void StartPrefixHidden(bool value)
     {
-        this.startPrefixHidden = e;
-        this.lblStartPrefix.Visible = !e;
+        this.startPrefixHidden = value;
+        this.lblStartPrefix.Visible = !value;
     }
 
     public int StartPrefixLeft()
@@ -244,9 +244,9 @@ public sealed class DateRangePicker : UserControl
         return this.lblStartPrefix.Left;
     }
 
-    public void StartPrefixLeft(int e)
+    public void StartPrefixLeft(int value)
     {
-        this.lblStartPrefix.Left = e;
+        this.lblStartPrefix.Left = value;
     }
 
     public bool SeparatorHidden()
@@ -254,10 +254,10 @@ public sealed class DateRangePicker : UserControl
         return this.separatorHidden;
     }
 
-    public void SeparatorHidden(bool e)
+    public void SeparatorHidden(bool value)
     {
-        this.separatorHidden = e;
-        this.lblSeparator.Visible = !e;
+        this.separatorHidden = value;
+        this.lblSeparator.Visible = !value;
     }
 
     public int SeparatorLeft()
@@ -265,9 +265,9 @@ public sealed class DateRangePicker : UserControl
         return this.lblSeparator.Left;
     }
 
-    public void SeparatorLeft(int e)
+    public void SeparatorLeft(int value)
     {
-        this.lblSeparator.Left = e;
+        this.lblSeparator.Left = value;
     }
 
     public bool FooterHidden()
@@ -275,10 +275,10 @@ public sealed class DateRangePicker : UserControl
         return this.footerHidden;
     }
 
-    public void FooterHidden(bool e)
+    public void FooterHidden(bool value)
     {
-        this.footerHidden = e;
-        this.panFooter.Visible = !e;
+        this.footerHidden = value;
+        this.panFooter.Visible = !value;
     }
 
     public string FooterStartText()
@@ -286,10 +286,10 @@ public sealed class DateRangePicker : UserControl
         return this.footerStartText;
     }
 
-    public void FooterStartText(string e)
+    public void FooterStartText(string value)
     {
-        this.footerStartText = e;
-        this.lblFooterStart.Text = e;
+        this.footerStartText = value;
+        this.lblFooterStart.Text = value;
     }
 
     public string FooterEndText()
@@ -297,10 +297,10 @@ public sealed class DateRangePicker : UserControl
         return this.footerEndText;
     }
 
-    public void FooterEndText(string e)
+    public void FooterEndText(string value)
     {
-        this.footerEndText = e;
-        this.lblFooterEnd.Text = e;
+        this.footerEndText = value;
+        this.lblFooterEnd.Text = value;
     }
 
     /// <summary>
@@ -308,7 +308,7 @@ public sealed class DateRangePicker : UserControl
     /// the end may raise dtpEnd_DateChanged as well, and that second pass finds the range already
     /// valid. A single edit can therefore raise RangeChanged more than once.
     /// </summary>
-    private void dtpStart_DateChanged(object f, EventArgs ea)
+    private void dtpStart_DateChanged(object sender, EventArgs e)
     {
         if (Convert.ToDateTime(this.dtpStart.GetValue()) > Convert.ToDateTime(this.dtpEnd.GetValue()))
         {
@@ -322,7 +322,7 @@ public sealed class DateRangePicker : UserControl
     /// Mirror of dtpStart_DateChanged. An end date earlier than the start drags the start back down
     /// to match it.
     /// </summary>
-    private void dtpEnd_DateChanged(object f, EventArgs ea)
+    private void dtpEnd_DateChanged(object sender, EventArgs e)
     {
         if (Convert.ToDateTime(this.dtpEnd.GetValue()) < Convert.ToDateTime(this.dtpStart.GetValue()))
         {
@@ -337,27 +337,27 @@ public sealed class DateRangePicker : UserControl
     /// CompareExchange installs it unchanged, so concurrent adds or removes are never lost. The
     /// other Add and Remove methods follow the same pattern.
     /// </summary>
-    public void AddRangeChangedHandler(RangeChangedHandler e)
+    public void AddRangeChangedHandler(RangeChangedHandler value)
     {
         RangeChangedHandler handler2;
         RangeChangedHandler handler = this.rangeChanged;
         do
         {
             handler2 = handler;
-            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Combine(handler2, e);
+            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<RangeChangedHandler>(ref this.rangeChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveRangeChangedHandler(RangeChangedHandler e)
+    public void RemoveRangeChangedHandler(RangeChangedHandler value)
     {
         RangeChangedHandler handler2;
         RangeChangedHandler handler = this.rangeChanged;
         do
         {
             handler2 = handler;
-            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Remove(handler2, e);
+            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<RangeChangedHandler>(ref this.rangeChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -374,27 +374,27 @@ public sealed class DateRangePicker : UserControl
         }
     }
 
-    public void AddStartDateChangedHandler(StartDateChangedHandler e)
+    public void AddStartDateChangedHandler(StartDateChangedHandler value)
     {
         StartDateChangedHandler handler2;
         StartDateChangedHandler handler = this.startDateChanged;
         do
         {
             handler2 = handler;
-            StartDateChangedHandler handler3 = (StartDateChangedHandler)Delegate.Combine(handler2, e);
+            StartDateChangedHandler handler3 = (StartDateChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<StartDateChangedHandler>(ref this.startDateChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveStartDateChangedHandler(StartDateChangedHandler e)
+    public void RemoveStartDateChangedHandler(StartDateChangedHandler value)
     {
         StartDateChangedHandler handler2;
         StartDateChangedHandler handler = this.startDateChanged;
         do
         {
             handler2 = handler;
-            StartDateChangedHandler handler3 = (StartDateChangedHandler)Delegate.Remove(handler2, e);
+            StartDateChangedHandler handler3 = (StartDateChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<StartDateChangedHandler>(ref this.startDateChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -408,27 +408,27 @@ public sealed class DateRangePicker : UserControl
         }
     }
 
-    public void AddEndDateChangedHandler(EndDateChangedHandler e)
+    public void AddEndDateChangedHandler(EndDateChangedHandler value)
     {
         EndDateChangedHandler handler2;
         EndDateChangedHandler handler = this.endDateChanged;
         do
         {
             handler2 = handler;
-            EndDateChangedHandler handler3 = (EndDateChangedHandler)Delegate.Combine(handler2, e);
+            EndDateChangedHandler handler3 = (EndDateChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<EndDateChangedHandler>(ref this.endDateChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveEndDateChangedHandler(EndDateChangedHandler e)
+    public void RemoveEndDateChangedHandler(EndDateChangedHandler value)
     {
         EndDateChangedHandler handler2;
         EndDateChangedHandler handler = this.endDateChanged;
         do
         {
             handler2 = handler;
-            EndDateChangedHandler handler3 = (EndDateChangedHandler)Delegate.Remove(handler2, e);
+            EndDateChangedHandler handler3 = (EndDateChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<EndDateChangedHandler>(ref this.endDateChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -442,27 +442,27 @@ public sealed class DateRangePicker : UserControl
         }
     }
 
-    public void AddCheckedChangedHandler(CheckedChangedHandler e)
+    public void AddCheckedChangedHandler(CheckedChangedHandler value)
     {
         CheckedChangedHandler handler2;
         CheckedChangedHandler handler = this.checkedChanged;
         do
         {
             handler2 = handler;
-            CheckedChangedHandler handler3 = (CheckedChangedHandler)Delegate.Combine(handler2, e);
+            CheckedChangedHandler handler3 = (CheckedChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<CheckedChangedHandler>(ref this.checkedChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveCheckedChangedHandler(CheckedChangedHandler e)
+    public void RemoveCheckedChangedHandler(CheckedChangedHandler value)
     {
         CheckedChangedHandler handler2;
         CheckedChangedHandler handler = this.checkedChanged;
         do
         {
             handler2 = handler;
-            CheckedChangedHandler handler3 = (CheckedChangedHandler)Delegate.Remove(handler2, e);
+            CheckedChangedHandler handler3 = (CheckedChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<CheckedChangedHandler>(ref this.checkedChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -480,13 +480,13 @@ public sealed class DateRangePicker : UserControl
     /// Disposing components releases the tooltip. The child controls are disposed by the base class
     /// through the Controls collection.
     /// </summary>
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && (this.components != null))
+        if (disposing && (this.components != null))
         {
             this.components.Dispose();
         }
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()

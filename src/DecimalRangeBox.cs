@@ -52,14 +52,14 @@ public sealed class DecimalRangeBox : UserControl
     /// <summary>
     /// Both boxes are set every time, but ReadOnlyChanged fires only when the value flips.
     /// </summary>
-    public void ReadOnly(bool e)
+    public void ReadOnly(bool value)
     {
         bool flag = false;
-        if (this.readOnly != e)
+        if (this.readOnly != value)
         {
             flag = true;
         }
-        this.readOnly = e;
+        this.readOnly = value;
         this.txtStart.ReadOnly = this.readOnly;
         this.txtEnd.ReadOnly = this.readOnly;
         if (flag)
@@ -73,10 +73,10 @@ public sealed class DecimalRangeBox : UserControl
         return this.headerText;
     }
 
-    public void HeaderText(string e)
+    public void HeaderText(string value)
     {
-        this.headerText = e;
-        this.lblHeader.Text = e;
+        this.headerText = value;
+        this.lblHeader.Text = value;
     }
 
     public bool HeaderHidden()
@@ -84,10 +84,10 @@ public sealed class DecimalRangeBox : UserControl
         return this.headerHidden;
     }
 
-    public void HeaderHidden(bool e)
+    public void HeaderHidden(bool value)
     {
-        this.headerHidden = e;
-        this.lblHeader.Visible = !e;
+        this.headerHidden = value;
+        this.lblHeader.Visible = !value;
     }
 
     public string NumberFormat()
@@ -95,9 +95,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.numberFormat;
     }
 
-    public void NumberFormat(string e)
+    public void NumberFormat(string value)
     {
-        this.numberFormat = e;
+        this.numberFormat = value;
         this.txtStart.SetSuffix(this.numberFormat);
         this.txtEnd.SetSuffix(this.numberFormat);
     }
@@ -107,9 +107,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.font;
     }
 
-    public new void Font(Font e)
+    public new void Font(Font value)
     {
-        this.font = e;
+        this.font = value;
         this.txtStart.Font = this.font;
         this.txtEnd.Font = this.font;
     }
@@ -123,9 +123,9 @@ public sealed class DecimalRangeBox : UserControl
     /// This assigns the box without clamping here. If it raises TextChanged, txtStart_TextChanged
     /// then enforces start &lt;= end against the current end.
     /// </summary>
-    public void StartValue(decimal e)
+    public void StartValue(decimal value)
     {
-        this.txtStart.SetValue(e);
+        this.txtStart.SetValue(value);
     }
 
     public decimal EndValue()
@@ -133,9 +133,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.txtEnd.GetValue();
     }
 
-    public void EndValue(decimal e)
+    public void EndValue(decimal value)
     {
-        this.txtEnd.SetValue(e);
+        this.txtEnd.SetValue(value);
     }
 
     public int StartWidth()
@@ -143,9 +143,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.txtStart.Width;
     }
 
-    public void StartWidth(int e)
+    public void StartWidth(int value)
     {
-        this.txtStart.Width = e;
+        this.txtStart.Width = value;
     }
 
     public int StartLeft()
@@ -153,9 +153,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.txtStart.Left;
     }
 
-    public void StartLeft(int e)
+    public void StartLeft(int value)
     {
-        this.txtStart.Left = e;
+        this.txtStart.Left = value;
     }
 
     public int EndWidth()
@@ -163,9 +163,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.txtEnd.Width;
     }
 
-    public void EndWidth(int e)
+    public void EndWidth(int value)
     {
-        this.txtEnd.Width = e;
+        this.txtEnd.Width = value;
     }
 
     public int EndLeft()
@@ -173,9 +173,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.txtEnd.Left;
     }
 
-    public void EndLeft(int e)
+    public void EndLeft(int value)
     {
-        this.txtEnd.Left = e;
+        this.txtEnd.Left = value;
     }
 
     public int SeparatorLeft()
@@ -183,9 +183,9 @@ public sealed class DecimalRangeBox : UserControl
         return this.lblSeparator.Left;
     }
 
-    public void SeparatorLeft(int e)
+    public void SeparatorLeft(int value)
     {
-        this.lblSeparator.Left = e;
+        this.lblSeparator.Left = value;
     }
 
     /// <summary>
@@ -193,7 +193,7 @@ public sealed class DecimalRangeBox : UserControl
     /// the end is raised to match it. Writing into txtEnd can re-enter txtEnd_TextChanged, so
     /// RangeChanged may fire twice for one edit.
     /// </summary>
-    private void txtStart_TextChanged(object f, EventArgs ea)
+    private void txtStart_TextChanged(object sender, EventArgs e)
     {
         if (this.txtStart.GetValue() > this.txtEnd.GetValue())
         {
@@ -206,7 +206,7 @@ public sealed class DecimalRangeBox : UserControl
     /// <summary>
     /// An end below the start pulls the start down to the same value before any handler runs.
     /// </summary>
-    private void txtEnd_TextChanged(object f, EventArgs ea)
+    private void txtEnd_TextChanged(object sender, EventArgs e)
     {
         if (this.txtEnd.GetValue() < this.txtStart.GetValue())
         {
@@ -220,27 +220,27 @@ public sealed class DecimalRangeBox : UserControl
     /// The same compare-and-swap subscription as DateRangePicker: it retries until no other thread
     /// has replaced the delegate in between.
     /// </summary>
-    public void AddRangeChangedHandler(RangeChangedHandler e)
+    public void AddRangeChangedHandler(RangeChangedHandler value)
     {
         RangeChangedHandler handler2;
         RangeChangedHandler handler = this.rangeChanged;
         do
         {
             handler2 = handler;
-            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Combine(handler2, e);
+            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<RangeChangedHandler>(ref this.rangeChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveRangeChangedHandler(RangeChangedHandler e)
+    public void RemoveRangeChangedHandler(RangeChangedHandler value)
     {
         RangeChangedHandler handler2;
         RangeChangedHandler handler = this.rangeChanged;
         do
         {
             handler2 = handler;
-            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Remove(handler2, e);
+            RangeChangedHandler handler3 = (RangeChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<RangeChangedHandler>(ref this.rangeChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -257,27 +257,27 @@ public sealed class DecimalRangeBox : UserControl
         }
     }
 
-    public void AddStartValueChangedHandler(StartValueChangedHandler e)
+    public void AddStartValueChangedHandler(StartValueChangedHandler value)
     {
         StartValueChangedHandler handler2;
         StartValueChangedHandler handler = this.startValueChanged;
         do
         {
             handler2 = handler;
-            StartValueChangedHandler handler3 = (StartValueChangedHandler)Delegate.Combine(handler2, e);
+            StartValueChangedHandler handler3 = (StartValueChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<StartValueChangedHandler>(ref this.startValueChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveStartValueChangedHandler(StartValueChangedHandler e)
+    public void RemoveStartValueChangedHandler(StartValueChangedHandler value)
     {
         StartValueChangedHandler handler2;
         StartValueChangedHandler handler = this.startValueChanged;
         do
         {
             handler2 = handler;
-            StartValueChangedHandler handler3 = (StartValueChangedHandler)Delegate.Remove(handler2, e);
+            StartValueChangedHandler handler3 = (StartValueChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<StartValueChangedHandler>(ref this.startValueChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -291,27 +291,27 @@ public sealed class DecimalRangeBox : UserControl
         }
     }
 
-    public void AddEndValueChangedHandler(EndValueChangedHandler e)
+    public void AddEndValueChangedHandler(EndValueChangedHandler value)
     {
         EndValueChangedHandler handler2;
         EndValueChangedHandler handler = this.endValueChanged;
         do
         {
             handler2 = handler;
-            EndValueChangedHandler handler3 = (EndValueChangedHandler)Delegate.Combine(handler2, e);
+            EndValueChangedHandler handler3 = (EndValueChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<EndValueChangedHandler>(ref this.endValueChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveEndValueChangedHandler(EndValueChangedHandler e)
+    public void RemoveEndValueChangedHandler(EndValueChangedHandler value)
     {
         EndValueChangedHandler handler2;
         EndValueChangedHandler handler = this.endValueChanged;
         do
         {
             handler2 = handler;
-            EndValueChangedHandler handler3 = (EndValueChangedHandler)Delegate.Remove(handler2, e);
+            EndValueChangedHandler handler3 = (EndValueChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<EndValueChangedHandler>(ref this.endValueChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -325,27 +325,27 @@ public sealed class DecimalRangeBox : UserControl
         }
     }
 
-    public void AddReadOnlyChangedHandler(ReadOnlyChangedHandler e)
+    public void AddReadOnlyChangedHandler(ReadOnlyChangedHandler value)
     {
         ReadOnlyChangedHandler handler2;
         ReadOnlyChangedHandler handler = this.readOnlyChanged;
         do
         {
             handler2 = handler;
-            ReadOnlyChangedHandler handler3 = (ReadOnlyChangedHandler)Delegate.Combine(handler2, e);
+            ReadOnlyChangedHandler handler3 = (ReadOnlyChangedHandler)Delegate.Combine(handler2, value);
             handler = Interlocked.CompareExchange<ReadOnlyChangedHandler>(ref this.readOnlyChanged, handler3, handler2);
         }
         while (handler != handler2);
     }
 
-    public void RemoveReadOnlyChangedHandler(ReadOnlyChangedHandler e)
+    public void RemoveReadOnlyChangedHandler(ReadOnlyChangedHandler value)
     {
         ReadOnlyChangedHandler handler2;
         ReadOnlyChangedHandler handler = this.readOnlyChanged;
         do
         {
             handler2 = handler;
-            ReadOnlyChangedHandler handler3 = (ReadOnlyChangedHandler)Delegate.Remove(handler2, e);
+            ReadOnlyChangedHandler handler3 = (ReadOnlyChangedHandler)Delegate.Remove(handler2, value);
             handler = Interlocked.CompareExchange<ReadOnlyChangedHandler>(ref this.readOnlyChanged, handler3, handler2);
         }
         while (handler != handler2);
@@ -359,13 +359,13 @@ public sealed class DecimalRangeBox : UserControl
         }
     }
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && (this.components != null))
+        if (disposing && (this.components != null))
         {
             this.components.Dispose();
         }
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()

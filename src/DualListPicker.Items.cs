@@ -25,23 +25,23 @@ public sealed partial class DualListPicker
 public sealed partial class DualListPicker
 {
 		// The forms that hold the picker set these four values under the getters' names.
-		public void EnabledColumn(string e)
+		public void EnabledColumn(string value)
 		{
-				SetEnabledColumn(e);
+				SetEnabledColumn(value);
 		}
 
-		public void SelectedColumn(string e)
+		public void SelectedColumn(string value)
 		{
-				SetSelectedColumn(e);
+				SetSelectedColumn(value);
 		}
 
-		public void SelectedXml(string e)
+		public void SelectedXml(string value)
 		{
-				SetSelectedXml(e);
+				SetSelectedXml(value);
 		}
 
-		public void SourceXml(string e)
+		public void SourceXml(string value)
 		{
-				SetSourceXml(e);
+				SetSourceXml(value);
 		}
 }

@@ -53,9 +53,9 @@ public sealed partial class DualListPicker : UserControl
 				return enabledColumn;
 		}
 
-		public void SetEnabledColumn(string e)
+		public void SetEnabledColumn(string value)
 		{
-				enabledColumn = e;
+				enabledColumn = value;
 		}
 
 		public string SelectedColumn()
@@ -63,9 +63,9 @@ public sealed partial class DualListPicker : UserControl
 				return selectedColumn;
 		}
 
-		public void SetSelectedColumn(string e)
+		public void SetSelectedColumn(string value)
 		{
-				selectedColumn = e;
+				selectedColumn = value;
 		}
 
 		public string SelectedXml()
@@ -73,9 +73,9 @@ public sealed partial class DualListPicker : UserControl
 				return selectedXml;
 		}
 
-		public void SetSelectedXml(string e)
+		public void SetSelectedXml(string value)
 		{
-				selectedXml = e;
+				selectedXml = value;
 		}
 
 		public string SourceXml()
@@ -83,18 +83,18 @@ public sealed partial class DualListPicker : UserControl
 				return sourceXml;
 		}
 
-		public void SetSourceXml(string e)
+		public void SetSourceXml(string value)
 		{
-				sourceXml = e;
+				sourceXml = value;
 		}
 
-		private void DualListPicker_Load(object e, EventArgs @as)
+		private void DualListPicker_Load(object sender, EventArgs e)
 		{
 				this.LayoutControls();
 				this.UpdateButtonStates();
 		}
 
-		private void DualListPicker_Resize(object e, EventArgs @as)
+		private void DualListPicker_Resize(object sender, EventArgs e)
 		{
 				this.LayoutControls();
 		}
@@ -287,7 +287,7 @@ public sealed partial class DualListPicker : UserControl
 		/// Relies on UpdateButtonStates, which only enables the add button while an available entry
 		/// is selected; with no selection the index here would be -1.
 		/// </summary>
-		private void AddButton_Click(object e, EventArgs @as)
+		private void AddButton_Click(object sender, EventArgs e)
 		{
 				this.selectedList.Items.Add(this.availableList.Items[this.availableList.SelectedIndex]);
 				// The moved entry becomes the chosen list's selection so it can be reordered or
@@ -311,7 +311,7 @@ public sealed partial class DualListPicker : UserControl
 		/// Like add, this needs a selected chosen entry, which UpdateButtonStates guarantees by
 		/// enabling the remove button only then.
 		/// </summary>
-		private void RemoveButton_Click(object e, EventArgs @as)
+		private void RemoveButton_Click(object sender, EventArgs e)
 		{
 				this.availableList.Items.Add(this.selectedList.Items[this.selectedList.SelectedIndex]);
 				this.availableList.SelectedIndex = this.availableList.Items.Count - 1;
@@ -335,7 +335,7 @@ public sealed partial class DualListPicker : UserControl
 				this.UpdateButtonStates();
 				this.OnSelectionChanged(new EventArgs());
 		}
-		private void RemoveAllButton_Click(object e, EventArgs @as)
+		private void RemoveAllButton_Click(object sender, EventArgs e)
 		{
 				// Clearing asks for confirmation first; on No nothing changes and no event is
 				// raised.
@@ -362,7 +362,7 @@ public sealed partial class DualListPicker : UserControl
 		/// <summary>
 		/// Moving the first entry up wraps it to the end; with 4 entries, index 0 goes to index 3.
 		/// </summary>
-		private void MoveUpButton_Click(object e, EventArgs @as)
+		private void MoveUpButton_Click(object sender, EventArgs e)
 		{
 				object selectedItem = this.selectedList.SelectedItem;
 				int num = this.selectedList.Items.IndexOf(selectedItem);
@@ -384,7 +384,7 @@ public sealed partial class DualListPicker : UserControl
 		/// <summary>
 		/// Moving the last entry down wraps it to the top; with 4 entries, index 3 goes to index 0.
 		/// </summary>
-		private void MoveDownButton_Click(object e, EventArgs @as)
+		private void MoveDownButton_Click(object sender, EventArgs e)
 		{
 				object selectedItem = this.selectedList.SelectedItem;
 				int num = this.selectedList.Items.IndexOf(selectedItem);
@@ -407,65 +407,65 @@ public sealed partial class DualListPicker : UserControl
 		{
 				return this.availableList.Items.Count;
 		}
-		private void AvailableList_SelectedIndexChanged(object e, EventArgs @as)
+		private void AvailableList_SelectedIndexChanged(object sender, EventArgs e)
 		{
 				this.UpdateButtonStates();
 		}
 		/// <summary>
 		/// Returns the text of the last entry whose key matches, or an empty string when none does.
 		/// </summary>
-		private string FindDisplayText(ListBox e, string @as)
+		private string FindDisplayText(ListBox list, string key)
 		{
 				string result = string.Empty;
 				int i = 0;
-				while (i <= e.Items.Count - 1)
+				while (i <= list.Items.Count - 1)
 				{
-						bool flag = ((DualListPicker.PickerItem)e.Items[i]).GetKey() == @as;
+						bool flag = ((DualListPicker.PickerItem)list.Items[i]).GetKey() == key;
 						if (flag)
 						{
-								result = ((DualListPicker.PickerItem)e.Items[i]).GetText();
+								result = ((DualListPicker.PickerItem)list.Items[i]).GetText();
 						}
 						i++;
 				}
 				return result;
 		}
-		private void RemoveDuplicates(ListBox e, ListBox @as)
+		private void RemoveDuplicates(ListBox source, ListBox target)
 		{
-				bool flag = e.Items.Count > 0;
+				bool flag = source.Items.Count > 0;
 				if (flag)
 				{
 						int i = 0;
-						while (i < e.Items.Count)
+						while (i < source.Items.Count)
 						{
 								int j = 0;
-								while (j < @as.Items.Count)
+								while (j < target.Items.Count)
 								{
-										bool flag2 = ((DualListPicker.PickerItem)e.Items[i]).GetKey() == ((DualListPicker.PickerItem)@as.Items[j]).GetKey();
+										bool flag2 = ((DualListPicker.PickerItem)source.Items[i]).GetKey() == ((DualListPicker.PickerItem)target.Items[j]).GetKey();
 										if (flag2)
 										{
-												@as.Items.RemoveAt(j);
+												target.Items.RemoveAt(j);
 										}
 										j++;
 								}
 								i++;
 						}
 				}
-				bool flag3 = e.Items.Count > 0;
+				bool flag3 = source.Items.Count > 0;
 				if (flag3)
 				{
-						e.SelectedIndex = 0;
+						source.SelectedIndex = 0;
 				}
-				bool flag4 = @as.Items.Count > 0;
+				bool flag4 = target.Items.Count > 0;
 				if (flag4)
 				{
-						@as.SelectedIndex = 0;
+						target.SelectedIndex = 0;
 				}
 		}
 		public int GetSelectedCount()
 		{
 				return this.selectedList.Items.Count;
 		}
-		private void SelectedList_SelectedIndexChanged(object e, EventArgs @as)
+		private void SelectedList_SelectedIndexChanged(object sender, EventArgs e)
 		{
 				this.UpdateButtonStates();
 		}
@@ -473,14 +473,14 @@ public sealed partial class DualListPicker : UserControl
 		/// Adds the handler with a compare-and-swap loop, retrying whenever another thread changed
 		/// the delegate between the read and the swap.
 		/// </summary>
-		public void AddSelectionChanged(SelectionChangedHandler e)
+		public void AddSelectionChanged(SelectionChangedHandler handler)
 		{
 				SelectionChangedHandler obj = this.selectionChanged;
 				SelectionChangedHandler obj2;
 				do
 				{
 						obj2 = obj;
-						SelectionChangedHandler value2 = (SelectionChangedHandler)Delegate.Combine(obj2, e);
+						SelectionChangedHandler value2 = (SelectionChangedHandler)Delegate.Combine(obj2, handler);
 						obj = Interlocked.CompareExchange<SelectionChangedHandler>(ref this.selectionChanged, value2, obj2);
 				}
 				while (obj != obj2);
@@ -488,14 +488,14 @@ public sealed partial class DualListPicker : UserControl
 		/// <summary>
 		/// Removes the handler with the same compare-and-swap retry as AddSelectionChanged.
 		/// </summary>
-		public void RemoveSelectionChanged(SelectionChangedHandler e)
+		public void RemoveSelectionChanged(SelectionChangedHandler handler)
 		{
 				SelectionChangedHandler obj = this.selectionChanged;
 				SelectionChangedHandler obj2;
 				do
 				{
 						obj2 = obj;
-						SelectionChangedHandler value2 = (SelectionChangedHandler)Delegate.Remove(obj2, e);
+						SelectionChangedHandler value2 = (SelectionChangedHandler)Delegate.Remove(obj2, handler);
 						obj = Interlocked.CompareExchange<SelectionChangedHandler>(ref this.selectionChanged, value2, obj2);
 				}
 				while (obj != obj2);
@@ -514,13 +514,13 @@ public sealed partial class DualListPicker : UserControl
 		/// <summary> 
 		/// Clean up any resources being used.
 		/// </summary>
-		protected override void Dispose(bool e)
+		protected override void Dispose(bool disposing)
 		{
-				if (e && this.components != null)
+				if (disposing && this.components != null)
 				{
 						this.components.Dispose();
 				}
-				base.Dispose(e);
+				base.Dispose(disposing);
 		}
 
 		#region Component Designer generated code

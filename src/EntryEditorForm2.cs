@@ -109,7 +109,7 @@ public sealed class EntryEditorForm2 : Form
 	/// designer defaults. isLoading stays true until the end, so change events raised during setup
 	/// do not start the preview blinking.
 	/// </summary>
-	private void OnFormLoad(object e,EventArgs @as)
+	private void OnFormLoad(object sender,EventArgs e)
 	{
 		limitRangeBox.NumberFormat(AppConstants.CurrencySymbol);
 		amountRangeBox.NumberFormat(AppConstants.CurrencySymbol);
@@ -156,14 +156,14 @@ public sealed class EntryEditorForm2 : Form
 		
 		RefreshPreviewButtons();
 	}
-	private void OnFormActivated(object e,EventArgs @as)
+	private void OnFormActivated(object sender,EventArgs e)
 	{
 	}
-	private void OnFormClosing(object e,FormClosingEventArgs @as)
+	private void OnFormClosing(object sender,FormClosingEventArgs e)
 	{
 		
 	}
-	private void OnCancelClick(object e,EventArgs @as)
+	private void OnCancelClick(object sender,EventArgs e)
 	{
 		DialogResult=DialogResult.Cancel;
 	}
@@ -172,9 +172,9 @@ public sealed class EntryEditorForm2 : Form
 	/// Focusing the sender first moves focus away from the control being edited, so its pending
 	/// value is committed before the settings are saved.
 	/// </summary>
-	private void OnAcceptClick(object e,EventArgs @as)
+	private void OnAcceptClick(object sender,EventArgs e)
 	{
-			((Control)e).Focus();
+			((Control)sender).Focus();
 			SaveSettings();
 			
 			// Stores the grid's selected-row result, which is -1 when RefreshButtons treats the
@@ -188,7 +188,7 @@ public sealed class EntryEditorForm2 : Form
 	/// An edit only marks the list as stale by enabling a blinking preview button; the grid is not
 	/// requeried until preview or a tab change.
 	/// </summary>
-	private void OnFilterChanged(object e,EventArgs @as)
+	private void OnFilterChanged(object sender,EventArgs e)
 	{
 		if(!isLoading)
 		{
@@ -226,9 +226,9 @@ public sealed class EntryEditorForm2 : Form
 	{
 	}
 	
-	private void OnReportTypeChanged(object e,ImageListControl.IndexChangedEventArgs @as)
+	private void OnReportTypeChanged(object sender,ImageListControl.IndexChangedEventArgs e)
 	{
-		filterTabs.SetSelectedIndex(@as.GetIndex());
+		filterTabs.SetSelectedIndex(e.GetIndex());
 		
 		ApplyFilter();
 	}
@@ -237,7 +237,7 @@ public sealed class EntryEditorForm2 : Form
 	/// Refreshes count and total after every grid reload, and refreshes the buttons because the
 	/// selection may have changed.
 	/// </summary>
-	private void OnGridDataRefreshed(object s,RecordGridPanel.RowCountEventArgs @as)
+	private void OnGridDataRefreshed(object sender,RecordGridPanel.RowCountEventArgs e)
 	{
 		countLabel.Text=recordGrid.GetRowCount().ToString();
 		totalLabel.Text=recordGrid.GetTotalAmount().ToString(AppConstants.ConstantsHolder.GetNumberFormat());
@@ -247,12 +247,12 @@ public sealed class EntryEditorForm2 : Form
 	/// <summary>
 	/// Activating a row accepts the dialog in the same way as the accept button.
 	/// </summary>
-	private void OnGridRowActivated(object s,RecordGridPanel.RowCountEventArgs @as)
+	private void OnGridRowActivated(object sender,RecordGridPanel.RowCountEventArgs e)
 	{
-		OnAcceptClick(s,(EventArgs)@as);
+		OnAcceptClick(sender,(EventArgs)e);
 	}
 	
-	private void OnSearchClick(object e,EventArgs @as)
+	private void OnSearchClick(object sender,EventArgs e)
 	{
 		// The grid is requeried only when the search dialog returns true.
 		bool accepted=Dialogs.SearchOptionsHost.ShowSearch(Dialogs.SearchOptionsHost.SearchMode.Keyword,StringTable.GetText(-399817209),dataPath);
@@ -263,7 +263,7 @@ public sealed class EntryEditorForm2 : Form
 		}	
 	}
 	
-	private void OnClearCustomFilterClick(object e,EventArgs @as)
+	private void OnClearCustomFilterClick(object sender,EventArgs e)
 	{
 		if (MessageBox.Show(StringTable.GetText(-399853016),StringTable.GetText(-399807172),MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.Yes)  
 		{
@@ -409,7 +409,7 @@ public sealed class EntryEditorForm2 : Form
 	/// After a confirmed reset the defaults are cleared, reloaded into the controls and then
 	/// applied, so the controls, the store and the grid agree again.
 	/// </summary>
-	private void OnResetClick(object e,EventArgs @as)
+	private void OnResetClick(object sender,EventArgs e)
 	{
 		if (MessageBox.Show(StringTable.GetText(-399853248),StringTable.GetText(-399807172),MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.Yes)  
 		{
@@ -462,19 +462,19 @@ public sealed class EntryEditorForm2 : Form
 		previewButton.SetBlinking(false);			
 	}
 	
-	private void OnPreviewClick(object e,EventArgs @as)
+	private void OnPreviewClick(object sender,EventArgs e)
 	{
 		ApplyFilter();
 	}
 
-	private void OnMenuButtonMouseClick(object e,MouseEventArgs @as)
+	private void OnMenuButtonMouseClick(object sender,MouseEventArgs e)
 	{
 		// Opens the grid menu at the cursor with a vertical offset of -2*60, that is -120.
-		CommonLib.WinForm.ShowMenuAtCursor(0,-2*60,this,gridMenu,@as,this.PointToClient(Control.MousePosition).X,this.PointToClient(Control.MousePosition).Y);
-		CommonLib.WinForm.PositionMenuAbove(this,gridMenu,@as,this.PointToClient(Control.MousePosition).Y);		
+		CommonLib.WinForm.ShowMenuAtCursor(0,-2*60,this,gridMenu,e,this.PointToClient(Control.MousePosition).X,this.PointToClient(Control.MousePosition).Y);
+		CommonLib.WinForm.PositionMenuAbove(this,gridMenu,e,this.PointToClient(Control.MousePosition).Y);		
 	}	
 	
-	private void OnExportClick(object e,EventArgs @as)
+	private void OnExportClick(object sender,EventArgs e)
 	{
 		// The two grid texts have a string table marker removed before they are passed to the
 		// export dialog.

@@ -49,7 +49,7 @@ public sealed class ExportForm : Form
 
     }
 
-    private void OnFormLoad(Object e, EventArgs s)
+    private void OnFormLoad(Object sender, EventArgs e)
     {
         // This call runs before the picker is loaded. The second call below updates the buttons
         // from the loaded selection.
@@ -63,11 +63,11 @@ public sealed class ExportForm : Form
         UpdateButtons();
     }
 
-    private void OnFormActivated(Object e, EventArgs s)
+    private void OnFormActivated(Object sender, EventArgs e)
     {
     }
 
-    private void OnFormClosing(Object e, FormClosingEventArgs s)
+    private void OnFormClosing(Object sender, FormClosingEventArgs e)
     {
         // exportDocument is disposed on every close, whether the dialog ends with OK or Cancel.
         this.exportDocument.Dispose();
@@ -76,9 +76,9 @@ public sealed class ExportForm : Form
     /// <summary>
     /// sortie sans sauvegarde
     /// </summary>
-    private void OnCancelClick(object e, EventArgs s)
+    private void OnCancelClick(object sender, EventArgs e)
     {
-        ((Control)e).Focus();
+        ((Control)sender).Focus();
 
         DialogResult = DialogResult.Cancel;
     }
@@ -86,9 +86,9 @@ public sealed class ExportForm : Form
     /// <summary>
     /// sortie avec sauvegarde
     /// </summary>
-    private void OnExportClick(object e, EventArgs s)
+    private void OnExportClick(object sender, EventArgs e)
     {
-        ((Control)e).Focus();
+        ((Control)sender).Focus();
 
         // The dialog returns OK even when autoExport is false or no file was chosen.
         if (autoExport)
@@ -99,7 +99,7 @@ public sealed class ExportForm : Form
         DialogResult = DialogResult.OK;
     }
 
-    private void OnSelectionChanged(object e, EventArgs s)
+    private void OnSelectionChanged(object sender, EventArgs e)
     {
         this.UpdateButtons();
     }
@@ -271,7 +271,7 @@ public sealed class ExportForm : Form
         session.Dispose();
     }
 
-	private void OnLoadSelectionClick(Object e, EventArgs s)
+	private void OnLoadSelectionClick(Object sender, EventArgs e)
     {
         System.Windows.Forms.OpenFileDialog dialog = new System.Windows.Forms.OpenFileDialog();
 
@@ -301,7 +301,7 @@ public sealed class ExportForm : Form
         this.UpdateButtons();
     }
 
-    private void OnSaveSelectionClick(Object e, EventArgs s)
+    private void OnSaveSelectionClick(Object sender, EventArgs e)
     {
         System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
 

@@ -125,9 +125,9 @@ public sealed partial class GradientPanel : Panel
     /// Refresh repaints synchronously, unlike the setters that call Invalidate and wait for the
     /// next paint cycle.
     /// </summary>
-    public void SetPrimaryColor(Color e)
+    public void SetPrimaryColor(Color value)
     {
-        primaryColor = e;
+        primaryColor = value;
         Refresh();
     }
 
@@ -136,9 +136,9 @@ public sealed partial class GradientPanel : Panel
         return secondaryColor;
     }
 
-    public void SetSecondaryColor(Color e)
+    public void SetSecondaryColor(Color value)
     {
-        secondaryColor = e;
+        secondaryColor = value;
         Refresh();
     }
 
@@ -147,9 +147,9 @@ public sealed partial class GradientPanel : Panel
         return hoverEnabled;
     }
 
-    public void SetHoverEnabled(bool e)
+    public void SetHoverEnabled(bool value)
     {
-        hoverEnabled = e;
+        hoverEnabled = value;
     }
 
     public int GetImageAlpha()
@@ -157,9 +157,9 @@ public sealed partial class GradientPanel : Panel
         return imageAlpha;
     }
 
-    public void SetImageAlpha(int e)
+    public void SetImageAlpha(int value)
     {
-        imageAlpha = e;
+        imageAlpha = value;
         Refresh();
     }
 
@@ -171,9 +171,9 @@ public sealed partial class GradientPanel : Panel
     /// <summary>
     /// The image setters do not repaint, so a new image appears only on the next paint.
     /// </summary>
-    public void SetTopFillImage(Bitmap e)
+    public void SetTopFillImage(Bitmap value)
     {
-        topFillImage = e;
+        topFillImage = value;
     }
 
     public Bitmap GetTopLeftImage()
@@ -181,9 +181,9 @@ public sealed partial class GradientPanel : Panel
         return topLeftImage;
     }
 
-    public void SetTopLeftImage(Bitmap e)
+    public void SetTopLeftImage(Bitmap value)
     {
-        topLeftImage = e;
+        topLeftImage = value;
     }
 
     public Bitmap GetTopRightImage()
@@ -191,9 +191,9 @@ public sealed partial class GradientPanel : Panel
         return topRightImage;
     }
 
-    public void SetTopRightImage(Bitmap e)
+    public void SetTopRightImage(Bitmap value)
     {
-        topRightImage = e;
+        topRightImage = value;
     }
 
     public int GetTopImageAlpha()
@@ -201,9 +201,9 @@ public sealed partial class GradientPanel : Panel
         return topImageAlpha;
     }
 
-    public void SetTopImageAlpha(int e)
+    public void SetTopImageAlpha(int value)
     {
-        topImageAlpha = e;
+        topImageAlpha = value;
         Refresh();
     }
 
@@ -212,9 +212,9 @@ public sealed partial class GradientPanel : Panel
         return bottomFillImage;
     }
 
-    public void SetBottomFillImage(Bitmap e)
+    public void SetBottomFillImage(Bitmap value)
     {
-        bottomFillImage = e;
+        bottomFillImage = value;
     }
 
     public Bitmap GetBottomLeftImage()
@@ -222,9 +222,9 @@ public sealed partial class GradientPanel : Panel
         return bottomLeftImage;
     }
 
-    public void SetBottomLeftImage(Bitmap e)
+    public void SetBottomLeftImage(Bitmap value)
     {
-        bottomLeftImage = e;
+        bottomLeftImage = value;
     }
 
     public Bitmap GetBottomRightImage()
@@ -232,9 +232,9 @@ public sealed partial class GradientPanel : Panel
         return bottomRightImage;
     }
 
-    public void SetBottomRightImage(Bitmap e)
+    public void SetBottomRightImage(Bitmap value)
     {
-        bottomRightImage = e;
+        bottomRightImage = value;
     }
 
     public int GetBottomImageAlpha()
@@ -242,9 +242,9 @@ public sealed partial class GradientPanel : Panel
         return bottomImageAlpha;
     }
 
-    public void SetBottomImageAlpha(int e)
+    public void SetBottomImageAlpha(int value)
     {
-        bottomImageAlpha = e;
+        bottomImageAlpha = value;
         Refresh();
     }
 
@@ -253,9 +253,9 @@ public sealed partial class GradientPanel : Panel
         return leftFillImage;
     }
 
-    public void SetLeftFillImage(Bitmap e)
+    public void SetLeftFillImage(Bitmap value)
     {
-        leftFillImage = e;
+        leftFillImage = value;
     }
 
     public Bitmap GetLeftTopImage()
@@ -263,9 +263,9 @@ public sealed partial class GradientPanel : Panel
         return leftTopImage;
     }
 
-    public void SetLeftTopImage(Bitmap e)
+    public void SetLeftTopImage(Bitmap value)
     {
-        leftTopImage = e;
+        leftTopImage = value;
     }
 
     public Bitmap GetLeftBottomImage()
@@ -273,9 +273,9 @@ public sealed partial class GradientPanel : Panel
         return leftBottomImage;
     }
 
-    public void SetLeftBottomImage(Bitmap e)
+    public void SetLeftBottomImage(Bitmap value)
     {
-        leftBottomImage = e;
+        leftBottomImage = value;
     }
 
     public int GetRightImageAlpha()
@@ -283,9 +283,9 @@ public sealed partial class GradientPanel : Panel
         return rightImageAlpha;
     }
 
-    public void SetRightImageAlpha(int e)
+    public void SetRightImageAlpha(int value)
     {
-        rightImageAlpha = e;
+        rightImageAlpha = value;
         Refresh();
     }
 
@@ -294,9 +294,9 @@ public sealed partial class GradientPanel : Panel
         return rightFillImage;
     }
 
-    public void SetRightFillImage(Bitmap e)
+    public void SetRightFillImage(Bitmap value)
     {
-        rightFillImage = e;
+        rightFillImage = value;
     }
 
     public Bitmap GetRightTopImage()
@@ -304,9 +304,9 @@ public sealed partial class GradientPanel : Panel
         return rightTopImage;
     }
 
-    public void SetRightTopImage(Bitmap e)
+    public void SetRightTopImage(Bitmap value)
     {
-        rightTopImage = e;
+        rightTopImage = value;
     }
 
     public Bitmap GetRightBottomImage()
@@ -314,9 +314,9 @@ public sealed partial class GradientPanel : Panel
         return rightBottomImage;
     }
 
-    public void SetRightBottomImage(Bitmap e)
+    public void SetRightBottomImage(Bitmap value)
     {
-        rightBottomImage = e;
+        rightBottomImage = value;
     }
 
     public GradientBackground GetGradientBackground()
@@ -327,9 +327,9 @@ public sealed partial class GradientPanel : Panel
     /// <summary>
     /// Repaints only in the designer; at run time the new settings show on the next paint.
     /// </summary>
-    public void SetGradientBackground(GradientBackground e)
+    public void SetGradientBackground(GradientBackground value)
     {
-        gradientBackground = e;
+        gradientBackground = value;
         if (DesignMode)
         {
             Invalidate();
@@ -341,9 +341,9 @@ public sealed partial class GradientPanel : Panel
         return panelBorder;
     }
 
-    public void SetPanelBorder(Border e)
+    public void SetPanelBorder(Border value)
     {
-        panelBorder = e;
+        panelBorder = value;
         if (DesignMode)
         {
             Invalidate();
@@ -355,9 +355,9 @@ public sealed partial class GradientPanel : Panel
         return compositingQuality;
     }
 
-    public void SetCompositingQuality(CompositingQuality e)
+    public void SetCompositingQuality(CompositingQuality value)
     {
-        compositingQuality = e;
+        compositingQuality = value;
         Refresh();
     }
 
@@ -366,9 +366,9 @@ public sealed partial class GradientPanel : Panel
         return smoothingMode;
     }
 
-    public void SetSmoothingMode(SmoothingMode e)
+    public void SetSmoothingMode(SmoothingMode value)
     {
-        smoothingMode = e;
+        smoothingMode = value;
         Refresh();
     }
 
@@ -388,9 +388,9 @@ public sealed partial class GradientPanel : Panel
         return panelMode;
     }
 
-    public void SetPanelMode(PanelMode e)
+    public void SetPanelMode(PanelMode value)
     {
-        panelMode = e;
+        panelMode = value;
     }
 
     public FillMode GetFillMode()
@@ -398,9 +398,9 @@ public sealed partial class GradientPanel : Panel
         return fillMode;
     }
 
-    public void SetFillMode(FillMode e)
+    public void SetFillMode(FillMode value)
     {
-        fillMode = e;
+        fillMode = value;
         Invalidate();
     }
 
@@ -409,9 +409,9 @@ public sealed partial class GradientPanel : Panel
         return showOutline;
     }
 
-    public void SetShowOutline(bool e)
+    public void SetShowOutline(bool value)
     {
-        showOutline = e;
+        showOutline = value;
         Invalidate();
     }
 
@@ -420,9 +420,9 @@ public sealed partial class GradientPanel : Panel
         return outlineColor;
     }
 
-    public void SetOutlineColor(Color e)
+    public void SetOutlineColor(Color value)
     {
-        outlineColor = e;
+        outlineColor = value;
         Invalidate();
     }
 
@@ -431,9 +431,9 @@ public sealed partial class GradientPanel : Panel
         return cornerRadius;
     }
 
-    public void SetCornerRadius(int e)
+    public void SetCornerRadius(int value)
     {
-        cornerRadius = e;
+        cornerRadius = value;
         Invalidate();
     }
 
@@ -442,9 +442,9 @@ public sealed partial class GradientPanel : Panel
         return fillColor;
     }
 
-    public void SetFillColor(Color e)
+    public void SetFillColor(Color value)
     {
-        fillColor = e;
+        fillColor = value;
         Invalidate();
     }
 
@@ -464,12 +464,12 @@ public sealed partial class GradientPanel : Panel
         ResumeLayout(true);
     }
 
-    private void PaintGradient(Graphics e)
+    private void PaintGradient(Graphics g)
     {
         // Turning off antialiasing keeps the gradient edges sharp, so no half-transparent seam
         // appears at the control's border.
-        e.SmoothingMode = SmoothingMode.None;
-        e.CompositingQuality = CompositingQuality.Default;
+        g.SmoothingMode = SmoothingMode.None;
+        g.CompositingQuality = CompositingQuality.Default;
         if (GetGradientBackground().GetEnabled())
         {
             int num;
@@ -484,11 +484,11 @@ public sealed partial class GradientPanel : Panel
                 // The one-pixel overdraw on each side hides the brush's edge artefacts at the
                 // control's border.
                 rectangle = new Rectangle(-1, -1, num + 1, Height + 2);
-                e.FillRectangle(new LinearGradientBrush(rectangle, GetGradientBackground().GetColor1(), GetGradientBackground().GetColor2(), LinearGradientMode.Horizontal), rectangle);
+                g.FillRectangle(new LinearGradientBrush(rectangle, GetGradientBackground().GetColor1(), GetGradientBackground().GetColor2(), LinearGradientMode.Horizontal), rectangle);
                 rectangle2 = new Rectangle(num, -1, num + 1, Height + 2);
-                e.FillRectangle(new LinearGradientBrush(rectangle2, GetGradientBackground().GetColor2(), GetGradientBackground().GetColor1(), LinearGradientMode.Horizontal), rectangle2);
+                g.FillRectangle(new LinearGradientBrush(rectangle2, GetGradientBackground().GetColor2(), GetGradientBackground().GetColor1(), LinearGradientMode.Horizontal), rectangle2);
                 // Covers the seam where the two halves meet.
-                e.DrawLine(new Pen(GetGradientBackground().GetColor2()), num, 0, num, Height);
+                g.DrawLine(new Pen(GetGradientBackground().GetColor2()), num, 0, num, Height);
             }
             else if (GetGradientBackground().GetGradientMode() != GradientBackground.Mode.CenterVertical)
             {
@@ -510,7 +510,7 @@ public sealed partial class GradientPanel : Panel
                 // Growing the rectangle by one pixel on every side lets the gradient cover the
                 // whole client area without a pale edge.
                 Rectangle rectangle3 = new Rectangle(-1, -1, Width + 2, Height + 2);
-                e.FillRectangle(new LinearGradientBrush(rectangle3, GetGradientBackground().GetColor1(), GetGradientBackground().GetColor2(), linearGradientMode), rectangle3);
+                g.FillRectangle(new LinearGradientBrush(rectangle3, GetGradientBackground().GetColor1(), GetGradientBackground().GetColor2(), linearGradientMode), rectangle3);
             }
         }
     }
@@ -519,7 +519,7 @@ public sealed partial class GradientPanel : Panel
     /// Draws the corner images for each edge, then tiles the fill image between them one pixel at a
     /// time.
     /// </summary>
-    private void PaintImages(Graphics e)
+    private void PaintImages(Graphics g)
     {
         // num and width mark the span left for the fill after the corner images; for example,
         // Width 90 with corners 8 and 6 pixels wide tiles from x 8 to x 83.
@@ -529,11 +529,11 @@ public sealed partial class GradientPanel : Panel
         {
             if (GetImageAlpha() != 0)
             {
-                e.DrawImage(ImageHelper.AdjustBrightness(GetTopLeftImage(), GetImageAlpha()), new Rectangle(0, 0, GetTopLeftImage().Width, GetTopLeftImage().Height));
+                g.DrawImage(ImageHelper.AdjustBrightness(GetTopLeftImage(), GetImageAlpha()), new Rectangle(0, 0, GetTopLeftImage().Width, GetTopLeftImage().Height));
             }
             else
             {
-                e.DrawImage(GetTopLeftImage(), new Rectangle(0, 0, GetTopLeftImage().Width, GetTopLeftImage().Height));
+                g.DrawImage(GetTopLeftImage(), new Rectangle(0, 0, GetTopLeftImage().Width, GetTopLeftImage().Height));
             }
             num += GetTopLeftImage().Width;
         }
@@ -541,11 +541,11 @@ public sealed partial class GradientPanel : Panel
         {
             if (GetImageAlpha() != 0)
             {
-                e.DrawImage(ImageHelper.AdjustBrightness(GetTopRightImage(), GetImageAlpha()), new Rectangle(width - GetTopRightImage().Width, 0, GetTopRightImage().Width, GetTopRightImage().Height));
+                g.DrawImage(ImageHelper.AdjustBrightness(GetTopRightImage(), GetImageAlpha()), new Rectangle(width - GetTopRightImage().Width, 0, GetTopRightImage().Width, GetTopRightImage().Height));
             }
             else
             {
-                e.DrawImage(GetTopRightImage(), new Rectangle(width - GetTopRightImage().Width, 0, GetTopRightImage().Width, GetTopRightImage().Height));
+                g.DrawImage(GetTopRightImage(), new Rectangle(width - GetTopRightImage().Width, 0, GetTopRightImage().Width, GetTopRightImage().Height));
             }
             // The extra 1 keeps the last fill tile from overlapping the right corner image's first
             // column.
@@ -561,11 +561,11 @@ public sealed partial class GradientPanel : Panel
             {
                 if (adjustedFill != null)
                 {
-                    e.DrawImage(adjustedFill, new Rectangle(num2, 0, GetTopFillImage().Width, GetTopFillImage().Height));
+                    g.DrawImage(adjustedFill, new Rectangle(num2, 0, GetTopFillImage().Width, GetTopFillImage().Height));
                 }
                 else
                 {
-                    e.DrawImage(GetTopFillImage(), new Rectangle(num2, 0, GetTopFillImage().Width, GetTopFillImage().Height));
+                    g.DrawImage(GetTopFillImage(), new Rectangle(num2, 0, GetTopFillImage().Width, GetTopFillImage().Height));
                 }
             }
             if (adjustedFill != null)
@@ -577,19 +577,19 @@ public sealed partial class GradientPanel : Panel
         width = Width;
         if (GetBottomLeftImage() != null)
         {
-            e.DrawImage(GetBottomLeftImage(), new Rectangle(0, Height - GetBottomLeftImage().Height, GetBottomLeftImage().Width, GetBottomLeftImage().Height));
+            g.DrawImage(GetBottomLeftImage(), new Rectangle(0, Height - GetBottomLeftImage().Height, GetBottomLeftImage().Width, GetBottomLeftImage().Height));
             num += GetBottomLeftImage().Width;
         }
         if (GetBottomRightImage() != null)
         {
-            e.DrawImage(GetBottomRightImage(), new Rectangle(width - GetBottomRightImage().Width, Height - GetBottomRightImage().Height, GetBottomRightImage().Width, GetBottomRightImage().Height));
+            g.DrawImage(GetBottomRightImage(), new Rectangle(width - GetBottomRightImage().Width, Height - GetBottomRightImage().Height, GetBottomRightImage().Width, GetBottomRightImage().Height));
             width -= GetBottomRightImage().Width + 1;
         }
         if (GetBottomFillImage() != null)
         {
             for (int i = num; i <= width; i++)
             {
-                e.DrawImage(GetBottomFillImage(), new Rectangle(i, Height - GetBottomFillImage().Height, GetBottomFillImage().Width, GetBottomFillImage().Height));
+                g.DrawImage(GetBottomFillImage(), new Rectangle(i, Height - GetBottomFillImage().Height, GetBottomFillImage().Width, GetBottomFillImage().Height));
             }
         }
         // The left and right edges are laid out inside Padding, while the top and bottom edges
@@ -599,19 +599,19 @@ public sealed partial class GradientPanel : Panel
         int num3 = Height - Padding.Top - Padding.Bottom;
         if (GetLeftTopImage() != null)
         {
-            e.DrawImage(GetLeftTopImage(), new Rectangle(Padding.Left, Padding.Top, GetLeftTopImage().Width, GetLeftTopImage().Height));
+            g.DrawImage(GetLeftTopImage(), new Rectangle(Padding.Left, Padding.Top, GetLeftTopImage().Width, GetLeftTopImage().Height));
             y += GetLeftTopImage().Height;
         }
         if (GetLeftBottomImage() != null)
         {
-            e.DrawImage(GetLeftBottomImage(), new Rectangle(Padding.Left, Height - GetLeftBottomImage().Height - Padding.Top - Padding.Bottom, GetLeftBottomImage().Width, GetLeftBottomImage().Height));
+            g.DrawImage(GetLeftBottomImage(), new Rectangle(Padding.Left, Height - GetLeftBottomImage().Height - Padding.Top - Padding.Bottom, GetLeftBottomImage().Width, GetLeftBottomImage().Height));
             num3 -= GetLeftBottomImage().Height + 1;
         }
         if (GetLeftFillImage() != null)
         {
             for (int j = y; j <= num3; j++)
             {
-                e.DrawImage(GetLeftFillImage(), new Rectangle(Padding.Left, j, GetLeftFillImage().Width, GetLeftFillImage().Height));
+                g.DrawImage(GetLeftFillImage(), new Rectangle(Padding.Left, j, GetLeftFillImage().Width, GetLeftFillImage().Height));
             }
         }
         // This resets y to 0 rather than Padding.Top, so the right edge's fill starts at the top
@@ -620,48 +620,48 @@ public sealed partial class GradientPanel : Panel
         num3 = Height - Padding.Top - Padding.Bottom;
         if (GetRightTopImage() != null)
         {
-            e.DrawImage(GetRightTopImage(), new Rectangle(Width - GetRightTopImage().Width - Padding.Right, Padding.Top, GetRightTopImage().Width, GetRightTopImage().Height));
+            g.DrawImage(GetRightTopImage(), new Rectangle(Width - GetRightTopImage().Width - Padding.Right, Padding.Top, GetRightTopImage().Width, GetRightTopImage().Height));
             y += GetRightTopImage().Height;
         }
         if (GetRightBottomImage() != null)
         {
-            e.DrawImage(GetRightBottomImage(), new Rectangle(Width - GetRightBottomImage().Width - Padding.Right, Height - GetRightBottomImage().Height - Padding.Top - Padding.Bottom, GetRightBottomImage().Width, GetRightBottomImage().Height));
+            g.DrawImage(GetRightBottomImage(), new Rectangle(Width - GetRightBottomImage().Width - Padding.Right, Height - GetRightBottomImage().Height - Padding.Top - Padding.Bottom, GetRightBottomImage().Width, GetRightBottomImage().Height));
             num3 -= GetRightBottomImage().Height + 1;
         }
         if (GetRightFillImage() != null)
         {
             for (int k = y; k <= num3; k++)
             {
-                e.DrawImage(GetRightFillImage(), new Rectangle(Width - GetRightFillImage().Width - Padding.Right, k, GetRightFillImage().Width, GetRightFillImage().Height));
+                g.DrawImage(GetRightFillImage(), new Rectangle(Width - GetRightFillImage().Width - Padding.Right, k, GetRightFillImage().Width, GetRightFillImage().Height));
             }
         }
     }
 
-    private void PaintBorders(Graphics e)
+    private void PaintBorders(Graphics g)
     {
-        e.SmoothingMode = SmoothingMode.None;
+        g.SmoothingMode = SmoothingMode.None;
         if (GetPanelBorder().GetLeftVisible())
         {
             // Lines sit on the outermost pixel row or column, hence Width - 1 and Height - 1.
-            e.DrawLine(new Pen(GetPanelBorder().GetLeftColor(), (float)GetPanelBorder().GetLeftWidth()), 0, 0, 0, Height - 1);
+            g.DrawLine(new Pen(GetPanelBorder().GetLeftColor(), (float)GetPanelBorder().GetLeftWidth()), 0, 0, 0, Height - 1);
         }
         if (GetPanelBorder().GetRightVisible())
         {
-            e.DrawLine(new Pen(GetPanelBorder().GetRightColor(), (float)GetPanelBorder().GetRightWidth()), Width - 1, 0, Width - 1, Height - 1);
+            g.DrawLine(new Pen(GetPanelBorder().GetRightColor(), (float)GetPanelBorder().GetRightWidth()), Width - 1, 0, Width - 1, Height - 1);
         }
         if (GetPanelBorder().GetTopVisible())
         {
-            e.DrawLine(new Pen(GetPanelBorder().GetTopColor(), (float)GetPanelBorder().GetTopWidth()), 0, 0, Width - 1, 0);
+            g.DrawLine(new Pen(GetPanelBorder().GetTopColor(), (float)GetPanelBorder().GetTopWidth()), 0, 0, Width - 1, 0);
         }
         if (GetPanelBorder().GetBottomVisible())
         {
-            e.DrawLine(new Pen(GetPanelBorder().GetBottomColor(), (float)GetPanelBorder().GetBottomWidth()), 0, Height - 1, Width - 1, Height - 1);
+            g.DrawLine(new Pen(GetPanelBorder().GetBottomColor(), (float)GetPanelBorder().GetBottomWidth()), 0, Height - 1, Width - 1, Height - 1);
         }
     }
 
-    private void PaintFill(Graphics e)
+    private void PaintFill(Graphics g)
     {
-        e.SmoothingMode = SmoothingMode.HighQuality;
+        g.SmoothingMode = SmoothingMode.HighQuality;
         // One pixel is subtracted so the outline stays fully inside the client area.
         Rectangle rectangle = new Rectangle(0, 0, Width - 1, Height - 1);
         switch (GetFillMode())
@@ -671,19 +671,19 @@ public sealed partial class GradientPanel : Panel
                 return;
 
             case FillMode.Square:
-                e.FillRectangle(new SolidBrush(GetFillColor()), rectangle);
+                g.FillRectangle(new SolidBrush(GetFillColor()), rectangle);
                 if (GetShowOutline())
                 {
-                    e.DrawRectangle(new Pen(GetOutlineColor()), rectangle);
+                    g.DrawRectangle(new Pen(GetOutlineColor()), rectangle);
                 }
                 break;
 
             case FillMode.Rounded:
                 // The corner radius is fixed at 10 here; the cornerRadius value is not used.
-                TextPainter.FillRoundedRect(e, rectangle, 10, new SolidBrush(GetFillColor()), BorderFlags.All);
+                TextPainter.FillRoundedRect(g, rectangle, 10, new SolidBrush(GetFillColor()), BorderFlags.All);
                 if (GetShowOutline())
                 {
-                    TextPainter.DrawRoundedRect(e, rectangle, 10, new Pen(GetOutlineColor()), BorderFlags.All);
+                    TextPainter.DrawRoundedRect(g, rectangle, 10, new Pen(GetOutlineColor()), BorderFlags.All);
                 }
                 break;
         }
@@ -710,7 +710,7 @@ public sealed partial class GradientPanel : Panel
     /// Every 10 ms, once the cursor is outside the panel's bounds, this stops polling and hides the
     /// panel.
     /// </summary>
-    private void HoverTimer_Tick(object e, EventArgs args)
+    private void HoverTimer_Tick(object sender, EventArgs args)
     {
         Point point = this.PointToClient(Cursor.Position);
         if (!DrawingHelper.IsPointInRect(new Point(point.X, this.PointToClient(Cursor.Position).Y), new Rectangle(0, 0, Width, Height)))

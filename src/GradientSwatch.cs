@@ -57,9 +57,9 @@ public sealed partial class GradientSwatch : System.Windows.Forms.UserControl
     /// <summary>
     /// Each colour, size, flag and style setter repaints at once through Refresh.
     /// </summary>
-    public void SetForeColor(System.Drawing.Color e)
+    public void SetForeColor(System.Drawing.Color value)
     {
-        this.foreColor = e;
+        this.foreColor = value;
         this.Refresh();
     }
 
@@ -68,9 +68,9 @@ public sealed partial class GradientSwatch : System.Windows.Forms.UserControl
         return this.backColor;
     }
 
-    public void SetBackColor(System.Drawing.Color e)
+    public void SetBackColor(System.Drawing.Color value)
     {
-        this.backColor = e;
+        this.backColor = value;
         this.Refresh();
     }
 
@@ -79,9 +79,9 @@ public sealed partial class GradientSwatch : System.Windows.Forms.UserControl
         return this.gradientSize;
     }
 
-    public void SetGradientSize(System.Drawing.Size e)
+    public void SetGradientSize(System.Drawing.Size value)
     {
-        this.gradientSize = e;
+        this.gradientSize = value;
         this.Refresh();
     }
 
@@ -90,9 +90,9 @@ public sealed partial class GradientSwatch : System.Windows.Forms.UserControl
         return this.fillWidth;
     }
 
-    public void SetFillWidth(bool e)
+    public void SetFillWidth(bool value)
     {
-        this.fillWidth = e;
+        this.fillWidth = value;
         this.Refresh();
     }
 
@@ -101,9 +101,9 @@ public sealed partial class GradientSwatch : System.Windows.Forms.UserControl
         return this.fillHeight;
     }
 
-    public void SetFillHeight(bool e)
+    public void SetFillHeight(bool value)
     {
-        this.fillHeight = e;
+        this.fillHeight = value;
         this.Refresh();
     }
 
@@ -112,9 +112,9 @@ public sealed partial class GradientSwatch : System.Windows.Forms.UserControl
         return this.fillStyle;
     }
 
-    public void SetFillStyle(GradientSwatch.FillStyle e)
+    public void SetFillStyle(GradientSwatch.FillStyle value)
     {
-        this.fillStyle = e;
+        this.fillStyle = value;
         this.Refresh();
     }
 

@@ -60,9 +60,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
     /// Only Opacity is read when painting, and only for the top edge. Left, right and bottom
     /// opacity are stored and trigger a repaint but are not applied.
     /// </summary>
-    public void SetOpacity(int e)
+    public void SetOpacity(int value)
     {
-        this.opacity = e;
+        this.opacity = value;
         this.Refresh();
     }
 
@@ -75,9 +75,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
     /// Bitmap setters do not repaint, unlike the opacity and quality setters, so new images show
     /// only at the next paint.
     /// </summary>
-    public void SetTopMiddle(System.Drawing.Bitmap e)
+    public void SetTopMiddle(System.Drawing.Bitmap value)
     {
-        this.topMiddle = e;
+        this.topMiddle = value;
     }
 
     public System.Drawing.Bitmap GetTopLeftEnd()
@@ -85,9 +85,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.topLeftEnd;
     }
 
-    public void SetTopLeftEnd(System.Drawing.Bitmap e)
+    public void SetTopLeftEnd(System.Drawing.Bitmap value)
     {
-        this.topLeftEnd = e;
+        this.topLeftEnd = value;
     }
 
     public System.Drawing.Bitmap GetTopRightEnd()
@@ -95,9 +95,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.topRightEnd;
     }
 
-    public void SetTopRightEnd(System.Drawing.Bitmap e)
+    public void SetTopRightEnd(System.Drawing.Bitmap value)
     {
-        this.topRightEnd = e;
+        this.topRightEnd = value;
     }
 
     public int GetLeftOpacity()
@@ -105,9 +105,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.leftOpacity;
     }
 
-    public void SetLeftOpacity(int e)
+    public void SetLeftOpacity(int value)
     {
-        this.leftOpacity = e;
+        this.leftOpacity = value;
         this.Refresh();
     }
 
@@ -116,9 +116,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.bottomMiddle;
     }
 
-    public void SetBottomMiddle(System.Drawing.Bitmap e)
+    public void SetBottomMiddle(System.Drawing.Bitmap value)
     {
-        this.bottomMiddle = e;
+        this.bottomMiddle = value;
     }
 
     public System.Drawing.Bitmap GetBottomLeftEnd()
@@ -126,9 +126,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.bottomLeftEnd;
     }
 
-    public void SetBottomLeftEnd(System.Drawing.Bitmap e)
+    public void SetBottomLeftEnd(System.Drawing.Bitmap value)
     {
-        this.bottomLeftEnd = e;
+        this.bottomLeftEnd = value;
     }
 
     public System.Drawing.Bitmap GetBottomRightEnd()
@@ -136,9 +136,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.bottomRightEnd;
     }
 
-    public void SetBottomRightEnd(System.Drawing.Bitmap e)
+    public void SetBottomRightEnd(System.Drawing.Bitmap value)
     {
-        this.bottomRightEnd = e;
+        this.bottomRightEnd = value;
     }
 
     public int GetRightOpacity()
@@ -146,9 +146,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.rightOpacity;
     }
 
-    public void SetRightOpacity(int e)
+    public void SetRightOpacity(int value)
     {
-        this.rightOpacity = e;
+        this.rightOpacity = value;
         this.Refresh();
     }
 
@@ -157,9 +157,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.leftMiddle;
     }
 
-    public void SetLeftMiddle(System.Drawing.Bitmap e)
+    public void SetLeftMiddle(System.Drawing.Bitmap value)
     {
-        this.leftMiddle = e;
+        this.leftMiddle = value;
     }
 
     public System.Drawing.Bitmap GetTopLeftCorner()
@@ -167,9 +167,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.topLeftCorner;
     }
 
-    public void SetTopLeftCorner(System.Drawing.Bitmap e)
+    public void SetTopLeftCorner(System.Drawing.Bitmap value)
     {
-        this.topLeftCorner = e;
+        this.topLeftCorner = value;
     }
 
     public System.Drawing.Bitmap GetBottomLeftCorner()
@@ -177,9 +177,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.bottomLeftCorner;
     }
 
-    public void SetBottomLeftCorner(System.Drawing.Bitmap e)
+    public void SetBottomLeftCorner(System.Drawing.Bitmap value)
     {
-        this.bottomLeftCorner = e;
+        this.bottomLeftCorner = value;
     }
 
     public int GetBottomOpacity()
@@ -187,9 +187,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.bottomOpacity;
     }
 
-    public void SetBottomOpacity(int e)
+    public void SetBottomOpacity(int value)
     {
-        this.bottomOpacity = e;
+        this.bottomOpacity = value;
         this.Refresh();
     }
 
@@ -198,9 +198,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.rightMiddle;
     }
 
-    public void SetRightMiddle(System.Drawing.Bitmap e)
+    public void SetRightMiddle(System.Drawing.Bitmap value)
     {
-        this.rightMiddle = e;
+        this.rightMiddle = value;
     }
 
     public System.Drawing.Bitmap GetTopRightCorner()
@@ -208,9 +208,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.topRightCorner;
     }
 
-    public void SetTopRightCorner(System.Drawing.Bitmap e)
+    public void SetTopRightCorner(System.Drawing.Bitmap value)
     {
-        this.topRightCorner = e;
+        this.topRightCorner = value;
     }
 
     public System.Drawing.Bitmap GetBottomRightCorner()
@@ -218,9 +218,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.bottomRightCorner;
     }
 
-    public void SetBottomRightCorner(System.Drawing.Bitmap e)
+    public void SetBottomRightCorner(System.Drawing.Bitmap value)
     {
-        this.bottomRightCorner = e;
+        this.bottomRightCorner = value;
     }
 
     public System.Drawing.Drawing2D.CompositingQuality GetCompositingQuality()
@@ -228,9 +228,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.compositingQuality;
     }
 
-    public void SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality e)
+    public void SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality value)
     {
-        this.compositingQuality = e;
+        this.compositingQuality = value;
         this.Refresh();
     }
 
@@ -239,9 +239,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         return this.smoothingMode;
     }
 
-    public void SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode e)
+    public void SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode value)
     {
-        this.smoothingMode = e;
+        this.smoothingMode = value;
         this.Refresh();
     }
 

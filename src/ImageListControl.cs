@@ -596,11 +596,11 @@ public sealed class ImageListControl : UserControl
 		return;
 	}
 
-	protected override bool ProcessDialogKey(Keys e)
+	protected override bool ProcessDialogKey(Keys keyData)
 	{
 		// Keys taken by dialog key processing never reach OnKeyDown, so they are passed to it here.
-		bool handled = base.ProcessDialogKey(e);
-		if (handled) OnKeyDown(new KeyEventArgs(e));
+		bool handled = base.ProcessDialogKey(keyData);
+		if (handled) OnKeyDown(new KeyEventArgs(keyData));
 		return handled;
 	}
 

@@ -23,11 +23,11 @@ partial class ItemEditorPanel {
     private ImageButton2 addButton;
     private ImageButton2 deleteButton;
     private ImageButton2 updateButton;
-    protected override void Dispose(bool e) {
-        if (e && (components != null)) {
+    protected override void Dispose(bool disposing) {
+        if (disposing && (components != null)) {
             components.Dispose();
         }
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
     private void InitializeComponent() {
         this.components = new System.ComponentModel.Container();

@@ -49,57 +49,57 @@ public sealed class ItemListControl : UserControl
     {
         return titleIcon;
     }
-    public void TitleIcon2(Bitmap e)
+    public void TitleIcon2(Bitmap value)
     {
-        titleIcon = e;
+        titleIcon = value;
     }
     public Bitmap PlayIcon2()
     {
         return playIcon;
     }
-    public void PlayIcon2(Bitmap e)
+    public void PlayIcon2(Bitmap value)
     {
-        playIcon = e;
+        playIcon = value;
     }
     public Bitmap PauseIcon2()
     {
         return pauseIcon;
     }
-    public void PauseIcon2(Bitmap e)
+    public void PauseIcon2(Bitmap value)
     {
-        pauseIcon = e;
+        pauseIcon = value;
     }
     public Bitmap StopIcon2()
     {
         return stopIcon;
     }
-    public void StopIcon2(Bitmap e)
+    public void StopIcon2(Bitmap value)
     {
-        stopIcon = e;
+        stopIcon = value;
     }
     public Bitmap ReadIcon2()
     {
         return readIcon;
     }
-    public void ReadIcon2(Bitmap e)
+    public void ReadIcon2(Bitmap value)
     {
-        readIcon = e;
+        readIcon = value;
     }
     public Bitmap UnreadIcon2()
     {
         return unreadIcon;
     }
-    public void UnreadIcon2(Bitmap e)
+    public void UnreadIcon2(Bitmap value)
     {
-        unreadIcon = e;
+        unreadIcon = value;
     }
     public Bitmap LockIcon2()
     {
         return lockIcon;
     }
-    public void LockIcon2(Bitmap e)
+    public void LockIcon2(Bitmap value)
     {
-        lockIcon = e;
+        lockIcon = value;
     }
     /// <summary>
     /// Menu contextuel
@@ -108,11 +108,11 @@ public sealed class ItemListControl : UserControl
     {
         return showContextMenu;
     }
-    public void ShowContextMenu(bool e)
+    public void ShowContextMenu(bool value)
     {
         // Turning the menu off detaches it from the grid, so a right-click shows nothing.
         // ContextMenuOpening does not run again until it is turned back on.
-        showContextMenu = e;
+        showContextMenu = value;
         if (showContextMenu) { grid.ContextMenuStrip = contextMenu; }
         else { grid.ContextMenuStrip = null; }
     }
@@ -121,18 +121,18 @@ public sealed class ItemListControl : UserControl
     {
         return doubleClickSelects;
     }
-    public void DoubleClickSelects(bool e)
+    public void DoubleClickSelects(bool value)
     {
-        doubleClickSelects = e;
+        doubleClickSelects = value;
     }
     private bool doubleClickSelects = true;
     public bool NotifyRowChanged()
     {
         return notifyRowChanged;
     }
-    public void NotifyRowChanged(bool e)
+    public void NotifyRowChanged(bool value)
     {
-        notifyRowChanged = e;
+        notifyRowChanged = value;
     }
     private bool notifyRowChanged;
     /// <summary>
@@ -142,12 +142,12 @@ public sealed class ItemListControl : UserControl
     {
         return openButton;
     }
-    public void OpenButton(Control e)
+    public void OpenButton(Control value)
     {
-        openButton = e;
+        openButton = value;
         // Each call adds one more Click handler to the control passed in, and nothing is
         // unsubscribed. Passing the same control twice makes one click open the dialog twice.
-        if (e != null)
+        if (value != null)
         {
             OpenButton().Click += new EventHandler(NewItemClick);
         }
@@ -160,12 +160,12 @@ public sealed class ItemListControl : UserControl
     {
         return showButton;
     }
-    public void ShowButton(Control e)
+    public void ShowButton(Control value)
     {
-        showButton = e;
+        showButton = value;
         // Same rule as OpenButton: one more EditItemClick subscription for every call with a
         // non-null control.
-        if (e != null)
+        if (value != null)
         {
             ShowButton().Click += new EventHandler(EditItemClick);
         }
@@ -178,12 +178,12 @@ public sealed class ItemListControl : UserControl
     {
         return removeButton;
     }
-    public void RemoveButton(Control e)
+    public void RemoveButton(Control value)
     {
-        removeButton = e;
+        removeButton = value;
         // Same rule as OpenButton: one more DeleteItemClick subscription for every call with a
         // non-null control.
-        if (e != null)
+        if (value != null)
         {
             RemoveButton().Click += new EventHandler(DeleteItemClick);
         }
@@ -196,12 +196,12 @@ public sealed class ItemListControl : UserControl
     {
         return exportMenuItem;
     }
-    public void ExportMenuItem(ToolStripMenuItem e)
+    public void ExportMenuItem(ToolStripMenuItem value)
     {
-        exportMenuItem = e;
+        exportMenuItem = value;
         // Same rule as OpenButton: one more DetailedListClick subscription for every call with a
         // non-null item.
-        if (e != null)
+        if (value != null)
         {
             ExportMenuItem().Click += new EventHandler(DetailedListClick);
         }
@@ -214,12 +214,12 @@ public sealed class ItemListControl : UserControl
     {
         return printMenuItem;
     }
-    public void PrintMenuItem(ToolStripMenuItem e)
+    public void PrintMenuItem(ToolStripMenuItem value)
     {
-        printMenuItem = e;
+        printMenuItem = value;
         // Same rule as OpenButton: one more PrintListClick subscription for every call with a
         // non-null item.
-        if (e != null)
+        if (value != null)
         {
             PrintMenuItem().Click += new EventHandler(PrintListClick);
         }
@@ -229,9 +229,9 @@ public sealed class ItemListControl : UserControl
     {
         return searchText;
     }
-    public void SearchText(string e)
+    public void SearchText(string value)
     {
-        searchText = e;
+        searchText = value;
     }
     private string searchText = string.Empty;
     /// <summary>
@@ -241,45 +241,45 @@ public sealed class ItemListControl : UserControl
     {
         return sortKey;
     }
-    public void SortKey(string e)
+    public void SortKey(string value)
     {
-        sortKey = e;
+        sortKey = value;
     }
     private string sortKey;
     public string FilterField()
     {
         return filterField;
     }
-    public void FilterField(string e)
+    public void FilterField(string value)
     {
-        filterField = e;
+        filterField = value;
     }
     private string filterField;
     public string FilterValue()
     {
         return filterValue;
     }
-    public void FilterValue(string e)
+    public void FilterValue(string value)
     {
-        filterValue = e;
+        filterValue = value;
     }
     private string filterValue;
     public string ExtraFilter()
     {
         return extraFilter;
     }
-    public void ExtraFilter(string e)
+    public void ExtraFilter(string value)
     {
-        extraFilter = e;
+        extraFilter = value;
     }
     private string extraFilter;
     public string TableName()
     {
         return tableName;
     }
-    public void TableName(string e)
+    public void TableName(string value)
     {
-        tableName = e;
+        tableName = value;
     }
     private string tableName;
     /// <summary>
@@ -289,9 +289,9 @@ public sealed class ItemListControl : UserControl
     {
         return sourceKind;
     }
-    public void SourceKind(CodeTables.ServiceKinds.ServiceKind e)
+    public void SourceKind(CodeTables.ServiceKinds.ServiceKind value)
     {
-        sourceKind = e;
+        sourceKind = value;
     }
     private CodeTables.ServiceKinds.ServiceKind sourceKind = CodeTables.ServiceKinds.ServiceKind.Supplier;
     /// <summary>
@@ -301,7 +301,7 @@ public sealed class ItemListControl : UserControl
     {
         return SelectedRowIndex();
     }
-    public void SelectedIndex(int e)
+    public void SelectedIndex(int value)
     {
       
     }
@@ -312,18 +312,18 @@ public sealed class ItemListControl : UserControl
     {
         return rowHeight;
     }
-    public void RowHeight(int e)
+    public void RowHeight(int value)
     {
-        rowHeight = e;
+        rowHeight = value;
     }
     private int rowHeight = 50;
     public string HighlightText()
     {
         return highlightText;
     }
-    public void HighlightText(string e)
+    public void HighlightText(string value)
     {
-        highlightText = e;
+        highlightText = value;
     }
     private string highlightText = string.Empty;
     /// <summary>
@@ -333,9 +333,9 @@ public sealed class ItemListControl : UserControl
     {
         return columnOrder;
     }
-    public void ColumnOrder(string[] e)
+    public void ColumnOrder(string[] value)
     {
-        columnOrder = e;
+        columnOrder = value;
     }
     /// <summary>
     /// Starts as the shared static default array, so the two refer to the same instance until a new
@@ -349,9 +349,9 @@ public sealed class ItemListControl : UserControl
     {
         return sortOnLoad;
     }
-    public void SortOnLoad(bool e)
+    public void SortOnLoad(bool value)
     {
-        sortOnLoad = e;
+        sortOnLoad = value;
     }
     private bool sortOnLoad = true;
     /// <summary>
@@ -361,9 +361,9 @@ public sealed class ItemListControl : UserControl
     {
         return bodyFont;
     }
-    public void BodyFont(Font e)
+    public void BodyFont(Font value)
     {
-        bodyFont = e;
+        bodyFont = value;
     }
     private Font bodyFont = new Font(StringTable.GetText(-399803699), 8F, FontStyle.Regular);
     /// <summary>
@@ -373,13 +373,13 @@ public sealed class ItemListControl : UserControl
     {
         return headerHeight;
     }
-    public void HeaderHeight(int e)
+    public void HeaderHeight(int value)
     {
-        headerHeight = e;
+        headerHeight = value;
         // The designer leaves the header height in AutoSize mode, where a fixed
         // ColumnHeadersHeight has no effect. Resizing has to be disabled before the height is set.
         grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-        grid.ColumnHeadersHeight = e;
+        grid.ColumnHeadersHeight = value;
     }
     private int headerHeight = 24;
     /// <summary>
@@ -389,10 +389,10 @@ public sealed class ItemListControl : UserControl
     {
         return headerFont;
     }
-    public void HeaderFont(Font e)
+    public void HeaderFont(Font value)
     {
-        headerFont = e;
-        grid.ColumnHeadersDefaultCellStyle.Font = e;
+        headerFont = value;
+        grid.ColumnHeadersDefaultCellStyle.Font = value;
     }
     private Font headerFont = new Font(StringTable.GetText(-399803699), 9F, FontStyle.Bold);
     #endregion
@@ -728,7 +728,7 @@ public sealed class ItemListControl : UserControl
     /// <summary>
     /// Charger les commandes
     /// </summary>
-    public void RefreshItems(int e)
+    public void RefreshItems(int value)
     {
         if (!DesignMode)
         {
@@ -786,7 +786,7 @@ public sealed class ItemListControl : UserControl
                         tableSession.Results.Tables[0].Rows[index][StringTable.GetText(-399823517)] = tableSession.Results.Tables[0].Rows[index][StringTable.GetText(-399823517)].ToString().Replace(StringTable.GetText(-399803696), StringTable.GetText(-399803011));
                     }
 
-                    DataGridHelper.SelectRowByValue(grid, e).ToString();
+                    DataGridHelper.SelectRowByValue(grid, value).ToString();
                     grid.Visible = true;
                     // Raised only after the grid is visible again, with the index of whatever row
                     // the selection step left selected.
@@ -976,15 +976,15 @@ public sealed class ItemListControl : UserControl
     #endregion
     
     #region Dispose
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
         // Disposes only the designer container, which holds the context menu and tooltip. The
         // bitmaps and fonts held in fields are not disposed here.
-        if (e && components != null)
+        if (disposing && components != null)
         {
             components.Dispose();
         }
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
     #endregion
     
@@ -1136,7 +1136,7 @@ public sealed class ItemListControl : UserControl
     public sealed class SelectionEventArgs : System.EventArgs
     {
         private int rowIndex;
-        public SelectionEventArgs(int e) { rowIndex = e; }
+        public SelectionEventArgs(int rowIndex) { this.rowIndex = rowIndex; }
     }
     public delegate void DataRefreshedHandler(object sender, SelectionEventArgs e);
     public delegate void DoubleClickedHandler(object sender, SelectionEventArgs e);

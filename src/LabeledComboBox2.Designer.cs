@@ -8,9 +8,9 @@ public sealed class LabeledComboBox2 : UserControl
 	{
 		private int index;
 
-		public ItemIndexEventArgs(int e)
+		public ItemIndexEventArgs(int index)
 		{
-			index = e;
+			this.index = index;
 		}
 	}
 
@@ -55,10 +55,10 @@ public sealed class LabeledComboBox2 : UserControl
 		return readOnly;
 	}
 
-	public void SetReadOnly(bool e)
+	public void SetReadOnly(bool value)
 	{
-		readOnly = e;
-		if (e)
+		readOnly = value;
+		if (value)
 		{
 			comboBox.Visible = false;
 			readOnlyTextBox.Visible = true;
@@ -75,11 +75,11 @@ public sealed class LabeledComboBox2 : UserControl
 		return textFont;
 	}
 
-	public void SetTextFont(Font e)
+	public void SetTextFont(Font value)
 	{
-		textFont = e;
-		comboBox.Font = e;
-		readOnlyTextBox.Font = e;
+		textFont = value;
+		comboBox.Font = value;
+		readOnlyTextBox.Font = value;
 	}
 
 	public ComboBoxStyle GetDropDownStyle()
@@ -87,9 +87,9 @@ public sealed class LabeledComboBox2 : UserControl
 		return dropDownStyle;
 	}
 
-	public void SetDropDownStyle(ComboBoxStyle e)
+	public void SetDropDownStyle(ComboBoxStyle value)
 	{
-		dropDownStyle = e;
+		dropDownStyle = value;
 		comboBox.DropDownStyle = dropDownStyle;
 	}
 
@@ -98,10 +98,10 @@ public sealed class LabeledComboBox2 : UserControl
 		return tooltipEnabled;
 	}
 
-	public void SetTooltipEnabled(bool e)
+	public void SetTooltipEnabled(bool value)
 	{
-		tooltipEnabled = e;
-		toolTip.Active = e;
+		tooltipEnabled = value;
+		toolTip.Active = value;
 	}
 
 	public bool GetFlatStyle()
@@ -109,10 +109,10 @@ public sealed class LabeledComboBox2 : UserControl
 		return flatStyle;
 	}
 
-	public void SetFlatStyle(bool e)
+	public void SetFlatStyle(bool value)
 	{
-		flatStyle = e;
-		if (e)
+		flatStyle = value;
+		if (value)
 		{
 			comboBox.FlatStyle = FlatStyle.Flat;
 		}
@@ -123,9 +123,9 @@ public sealed class LabeledComboBox2 : UserControl
 		return captionText;
 	}
 
-	public void SetCaptionText(string e)
+	public void SetCaptionText(string value)
 	{
-		captionText = e;
+		captionText = value;
 		captionLabel.Text = captionText;
 	}
 
@@ -134,10 +134,10 @@ public sealed class LabeledComboBox2 : UserControl
 		return captionHidden;
 	}
 
-	public void SetCaptionHidden(bool e)
+	public void SetCaptionHidden(bool value)
 	{
-		captionHidden = e;
-		captionLabel.Visible = !e;
+		captionHidden = value;
+		captionLabel.Visible = !value;
 	}
 
 	public int GetSelectedIndex()
@@ -145,9 +145,9 @@ public sealed class LabeledComboBox2 : UserControl
 		return GetCurrentIndex();
 	}
 
-	public void SetSelectedIndex(int e)
+	public void SetSelectedIndex(int value)
 	{
-		SetDisplayedItem(e);
+		SetDisplayedItem(value);
 	}
 
 	public int GetStoredIndex()
@@ -155,12 +155,12 @@ public sealed class LabeledComboBox2 : UserControl
 		return storedIndex;
 	}
 
-	public void SetStoredIndex(int e)
+	public void SetStoredIndex(int value)
 	{
-		storedIndex = e;
+		storedIndex = value;
 	}
 
-	private void OnControlLoad(object e, EventArgs @as)
+	private void OnControlLoad(object sender, EventArgs e)
 	{
 		if (!base.DesignMode)
 		{
@@ -258,11 +258,11 @@ public sealed class LabeledComboBox2 : UserControl
 	{
 	}
 
-	public void SetDisplayedItem(int e)
+	public void SetDisplayedItem(int value)
 	{
 		if (!base.DesignMode)
 		{
-			comboBox.Text = BadgeHelper.LoadLabel(e);
+			comboBox.Text = BadgeHelper.LoadLabel(value);
 		}
 	}
 
@@ -276,9 +276,9 @@ public sealed class LabeledComboBox2 : UserControl
 		return result;
 	}
 
-	private void ComboBoxTextChanged(object e, EventArgs @as)
+	private void ComboBoxTextChanged(object sender, EventArgs e)
 	{
-		RaiseChanged(@as);
+		RaiseChanged(e);
 	}
 
 	protected override void Dispose(bool disposing)

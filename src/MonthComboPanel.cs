@@ -41,9 +41,9 @@ public sealed class MonthComboPanel : UserControl
         return monthCombo.ReadOnly;
     }
 
-    public void SetComboReadOnly(bool e)
+    public void SetComboReadOnly(bool value)
     {
-        monthCombo.ReadOnly = e;
+        monthCombo.ReadOnly = value;
     }
 
     public string GetCaption()
@@ -51,9 +51,9 @@ public sealed class MonthComboPanel : UserControl
         return captionLabel.Text;
     }
 
-    public void SetCaption(string e)
+    public void SetCaption(string value)
     {
-        captionLabel.Text = e;
+        captionLabel.Text = value;
     }
 
     public bool GetCaptionVisible()
@@ -61,9 +61,9 @@ public sealed class MonthComboPanel : UserControl
         return captionLabel.Visible;
     }
 
-    public void SetCaptionVisible(bool e)
+    public void SetCaptionVisible(bool value)
     {
-        captionLabel.Visible = e;
+        captionLabel.Visible = value;
     }
 
     public DrawMode GetComboDrawMode()
@@ -71,9 +71,9 @@ public sealed class MonthComboPanel : UserControl
         return monthCombo.DrawMode;
     }
 
-    public void SetComboDrawMode(DrawMode e)
+    public void SetComboDrawMode(DrawMode value)
     {
-        monthCombo.DrawMode = e;
+        monthCombo.DrawMode = value;
     }
 
     public ComboBoxStyle GetComboDropDownStyle()
@@ -81,9 +81,9 @@ public sealed class MonthComboPanel : UserControl
         return monthCombo.DropDownStyle;
     }
 
-    public void SetComboDropDownStyle(ComboBoxStyle e)
+    public void SetComboDropDownStyle(ComboBoxStyle value)
     {
-        monthCombo.DropDownStyle = e;
+        monthCombo.DropDownStyle = value;
     }
 
     public int GetComboItemHeight()
@@ -91,9 +91,9 @@ public sealed class MonthComboPanel : UserControl
         return monthCombo.ItemHeight;
     }
 
-    public void SetComboItemHeight(int e)
+    public void SetComboItemHeight(int value)
     {
-        monthCombo.ItemHeight = e;
+        monthCombo.ItemHeight = value;
     }
 
     public Font GetComboFont()
@@ -101,9 +101,9 @@ public sealed class MonthComboPanel : UserControl
         return monthCombo.Font;
     }
 
-    public void SetComboFont(Font e)
+    public void SetComboFont(Font value)
     {
-        monthCombo.Font = e;
+        monthCombo.Font = value;
     }
 
     public int GetSelectedValue()
@@ -116,9 +116,9 @@ public sealed class MonthComboPanel : UserControl
     /// index, otherwise the index is the month minus 1. Before OnLoad fills the list, only the
     /// stored value is set.
     /// </summary>
-    public void SetSelectedValue(int e)
+    public void SetSelectedValue(int value)
     {
-        selectedValue = e;
+        selectedValue = value;
         if (monthCombo.Items.Count > 0)
         {
             monthCombo.SelectedIndex = selectedValue - (GetIncludeBlankItem() ? 0 : 1);
@@ -134,9 +134,9 @@ public sealed class MonthComboPanel : UserControl
     /// Takes effect only when the list is filled in OnLoad; changing it afterwards puts the index
     /// mapping out of step with the items.
     /// </summary>
-    public void SetIncludeBlankItem(bool e)
+    public void SetIncludeBlankItem(bool value)
     {
-        includeBlankItem = e;
+        includeBlankItem = value;
     }
 
     protected override void OnLoad(EventArgs e)
@@ -149,7 +149,7 @@ public sealed class MonthComboPanel : UserControl
     /// <summary>
     /// Swallowing every key press stops typed characters from changing the selection.
     /// </summary>
-    private void Combo_KeyPress(object e, KeyPressEventArgs args)
+    private void Combo_KeyPress(object sender, KeyPressEventArgs args)
     {
         args.Handled = true;
     }
@@ -158,7 +158,7 @@ public sealed class MonthComboPanel : UserControl
     /// Raises SelectionChanged on every text change, even when nothing is selected; in that case
     /// the previous value is kept.
     /// </summary>
-    private void Combo_TextChanged(object e, EventArgs args)
+    private void Combo_TextChanged(object sender, EventArgs args)
     {
         if (monthCombo.SelectedItem != null)
         {
@@ -193,14 +193,14 @@ public sealed class MonthComboPanel : UserControl
         }
     }
 
-    public void AddSelectionChangedHandler(EventHandler e)
+    public void AddSelectionChangedHandler(EventHandler handler)
     {
-        selectionChanged += e;
+        selectionChanged += handler;
     }
 
-    public void RemoveSelectionChangedHandler(EventHandler e)
+    public void RemoveSelectionChangedHandler(EventHandler handler)
     {
-        selectionChanged -= e;
+        selectionChanged -= handler;
     }
 
     protected void OnSelectionChanged(EventArgs e)
@@ -215,13 +215,13 @@ public sealed class MonthComboPanel : UserControl
     /// Only the container-owned components are disposed here; child controls are disposed by the
     /// base class.
     /// </summary>
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null)
+        if (disposing && components != null)
         {
             components.Dispose();
         }
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()

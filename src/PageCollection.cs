@@ -5,32 +5,32 @@ public sealed class PageCollection : CollectionBase
 {
     private PageHost owner;
 
-    public PageCollection(PageHost e)
+    public PageCollection(PageHost owner)
     {
-        this.owner = e;
+        this.owner = owner;
     }
 
-    public PageControl GetPage(int e)
+    public PageControl GetPage(int index)
     {
-        return (PageControl)List[e];
+        return (PageControl)List[index];
     }
 
-    public bool ContainsPage(PageControl e)
+    public bool ContainsPage(PageControl page)
     {
-        return List.Contains(e);
+        return List.Contains(page);
     }
 
     /// <summary>
     /// Setting Parent places the page inside the owner control. Host is set so the page can reach
     /// its owner.
     /// </summary>
-    public int AddPage(PageControl e)
+    public int AddPage(PageControl value)
     {
         int result = 0;
 
-        result = List.Add(e);
-        e.host = this.owner;
-        e.Parent = this.owner;
+        result = List.Add(value);
+        value.host = this.owner;
+        value.Parent = this.owner;
         this.owner.Invalidate();
 
         return result;
@@ -39,10 +39,10 @@ public sealed class PageCollection : CollectionBase
     /// <summary>
     /// Clears the back reference after removal. The control's Parent is left unchanged here.
     /// </summary>
-    public void RemovePage(PageControl e)
+    public void RemovePage(PageControl value)
     {
-        List.Remove(e);
-        e.host = null;
+        List.Remove(value);
+        value.host = null;
         this.owner.RelayoutPages();
     }
 }

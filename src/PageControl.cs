@@ -27,9 +27,9 @@ public sealed class PageControl : System.Windows.Forms.ContainerControl
         return this.isSelected;
     }
 
-    public void SetIsSelected(bool e)
+    public void SetIsSelected(bool value)
     {
-        this.isSelected = e;
+        this.isSelected = value;
     }
 
     public int GetPageIndex()
@@ -37,9 +37,9 @@ public sealed class PageControl : System.Windows.Forms.ContainerControl
         return this.pageIndex;
     }
 
-    public void SetPageIndex(int e)
+    public void SetPageIndex(int value)
     {
-        this.pageIndex = e;
+        this.pageIndex = value;
     }
 
     public bool GetShowPageTabs()
@@ -47,9 +47,9 @@ public sealed class PageControl : System.Windows.Forms.ContainerControl
         return this.showPageTabs;
     }
 
-    public void SetShowPageTabs(bool e)
+    public void SetShowPageTabs(bool value)
     {
-        this.showPageTabs = e;
+        this.showPageTabs = value;
     }
 
     /// <summary>

@@ -52,9 +52,9 @@ public sealed class PageNavigator : UserControl
         return this.currentPage;
     }
 
-    public void SetCurrentPage(int e)
+    public void SetCurrentPage(int value)
     {
-        this.currentPage = e;
+        this.currentPage = value;
 
         this.RefreshPageInfo();
     }
@@ -64,14 +64,14 @@ public sealed class PageNavigator : UserControl
         return this.pageText;
     }
 
-    public void SetPageText(string e)
+    public void SetPageText(string value)
     {
-        this.pageText = e;
+        this.pageText = value;
 
         this.PageNumberBox.SetSuffix(this.pageText);
     }
 
-    private void PageNavigator_Load(object e, EventArgs @as)
+    private void PageNavigator_Load(object sender, EventArgs e)
     {
         // Exactly one of the two buttons is shown, chosen once at load from the display mode.
         if (AppDefaults.DefaultMode == AppDefaults.DisplayMode.Alternate)
@@ -108,21 +108,21 @@ public sealed class PageNavigator : UserControl
         this.PageNumberBox.SetValue(ReportMailer.ReservedOne.GetLatestEntryAmount(this.GetCurrentPage()));
     }
 
-    private void PrimaryButton_Click(object e, EventArgs @as)
+    private void PrimaryButton_Click(object sender, EventArgs e)
     {
         ReportMailer.ReservedOne.AddEntry(GetCurrentPage());
         // Listeners are notified before the display refresh, so they see the new state before the
         // label and box update.
-        this.OnPageChanged(@as);
+        this.OnPageChanged(e);
         this.RefreshPageInfo();
     }
 
-    private void AlternateButton_Click(object e, EventArgs @as)
+    private void AlternateButton_Click(object sender, EventArgs e)
     {
         int targetPage = ReportMailer.ReservedOne.GetLatestEntryId(this.GetCurrentPage());
         // Listeners are told only when EditEntry reports success; the display is refreshed either way.
         if (ReportMailer.ReservedOne.EditEntry(ref targetPage, this.GetCurrentPage()))
-            this.OnPageChanged(@as);
+            this.OnPageChanged(e);
         this.RefreshPageInfo();
     }
 
@@ -162,11 +162,11 @@ public sealed class PageNavigator : UserControl
             this.pageChangedHandler(this, e);
     }
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && this.components != null)
+        if (disposing && this.components != null)
             this.components.Dispose();
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()

@@ -99,10 +99,10 @@ public sealed class ScheduleGrid2 : UserControl
         DateUtil.TimeOfDay
             referenceTime,
             cursorTime;
-        public TimeChangedEventArgs(DateUtil.TimeOfDay e, DateUtil.TimeOfDay a)
+        public TimeChangedEventArgs(DateUtil.TimeOfDay referenceTime, DateUtil.TimeOfDay cursorTime)
         {
-            this.referenceTime = e;
-            this.cursorTime = a;
+            this.referenceTime = referenceTime;
+            this.cursorTime = cursorTime;
         }
     }
 
@@ -130,9 +130,9 @@ public sealed class ScheduleGrid2 : UserControl
     /// <summary>
     /// Disabling also hides bookings and the now line, because OnPaint checks this flag.
     /// </summary>
-    public void Interactive(bool e)
+    public void Interactive(bool value)
     {
-        this.Enabled = e;
+        this.Enabled = value;
         this.Refresh();
     }
 
@@ -141,9 +141,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.viewMode;
     }
 
-    public void ViewMode(Widgets.ColorStyle e)
+    public void ViewMode(Widgets.ColorStyle value)
     {
-        this.viewMode = e;
+        this.viewMode = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -155,9 +155,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.currentDate;
     }
 
-    public void CurrentDate(DateTime e)
+    public void CurrentDate(DateTime value)
     {
-        this.currentDate = e;
+        this.currentDate = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -172,9 +172,9 @@ public sealed class ScheduleGrid2 : UserControl
     /// <summary>
     /// Only stores the text. LoadSchedule must be called to parse it and redraw.
     /// </summary>
-    public void XmlData(string e)
+    public void XmlData(string value)
     {
-        this.xmlData = e;
+        this.xmlData = value;
     }
 
     public DateUtil.TimeOfDay ReferenceTime()
@@ -185,9 +185,9 @@ public sealed class ScheduleGrid2 : UserControl
     /// <summary>
     /// No repaint here. The new length appears at the next Refresh.
     /// </summary>
-    public void ReferenceTime(DateUtil.TimeOfDay e)
+    public void ReferenceTime(DateUtil.TimeOfDay value)
     {
-        this.referenceTime = e;
+        this.referenceTime = value;
     }
 
     public DateUtil.TimeOfDay CursorTime()
@@ -199,9 +199,9 @@ public sealed class ScheduleGrid2 : UserControl
     /// Not clamped and no event is raised. Callers must keep the value between StartHour and
     /// MaxTime themselves.
     /// </summary>
-    public void CursorTime(DateUtil.TimeOfDay e)
+    public void CursorTime(DateUtil.TimeOfDay value)
     {
-        this.cursorTime = e;
+        this.cursorTime = value;
     }
 
     public Color BarColor()
@@ -209,9 +209,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.barColor;
     }
 
-    public void BarColor(Color e)
+    public void BarColor(Color value)
     {
-        this.barColor = e;
+        this.barColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -223,9 +223,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.startHour;
     }
 
-    public void StartHour(int e)
+    public void StartHour(int value)
     {
-        this.startHour = e;
+        this.startHour = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -237,9 +237,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.endHour;
     }
 
-    public void EndHour(int e)
+    public void EndHour(int value)
     {
-        this.endHour = e;
+        this.endHour = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -251,9 +251,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.showShading;
     }
 
-    public void ShowShading(bool e)
+    public void ShowShading(bool value)
     {
-        this.showShading = e;
+        this.showShading = value;
         if (!this.DesignMode)
         {
             this.RedrawView();
@@ -265,9 +265,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.shadeColor;
     }
 
-    public void ShadeColor(Color e)
+    public void ShadeColor(Color value)
     {
-        this.shadeColor = e;
+        this.shadeColor = value;
         if (!this.DesignMode)
         {
             this.RedrawView();
@@ -279,9 +279,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.shadeStartHour;
     }
 
-    public void ShadeStartHour(int e)
+    public void ShadeStartHour(int value)
     {
-        this.shadeStartHour = e;
+        this.shadeStartHour = value;
         if (!this.DesignMode)
         {
             this.RedrawView();
@@ -293,9 +293,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.shadeEndHour;
     }
 
-    public void ShadeEndHour(int e)
+    public void ShadeEndHour(int value)
     {
-        this.shadeEndHour = e;
+        this.shadeEndHour = value;
         if (!this.DesignMode)
         {
             this.RedrawView();
@@ -307,9 +307,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.showNowLine;
     }
 
-    public void ShowNowLine(bool e)
+    public void ShowNowLine(bool value)
     {
-        this.showNowLine = e;
+        this.showNowLine = value;
         if (!this.DesignMode)
         {
             this.RedrawView();
@@ -321,9 +321,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.nowLineColor;
     }
 
-    public void NowLineColor(Color e)
+    public void NowLineColor(Color value)
     {
-        this.nowLineColor = e;
+        this.nowLineColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -335,9 +335,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.lineWidth;
     }
 
-    public void LineWidth(int e)
+    public void LineWidth(int value)
     {
-        this.lineWidth = e;
+        this.lineWidth = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -349,9 +349,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.gridLeft;
     }
 
-    public void GridLeft(int e)
+    public void GridLeft(int value)
     {
-        this.gridLeft = e;
+        this.gridLeft = value;
         this.Refresh();
     }
 
@@ -360,9 +360,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.gridRight;
     }
 
-    public void GridRight(int e)
+    public void GridRight(int value)
     {
-        this.gridRight = e;
+        this.gridRight = value;
         this.Refresh();
     }
 
@@ -371,9 +371,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.showHourLines;
     }
 
-    public void ShowHourLines(bool e)
+    public void ShowHourLines(bool value)
     {
-        this.showHourLines = e;
+        this.showHourLines = value;
         if (!this.DesignMode)
         {
             this.RedrawView();
@@ -385,9 +385,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.showStartLine;
     }
 
-    public void ShowStartLine(bool e)
+    public void ShowStartLine(bool value)
     {
-        this.showStartLine = e;
+        this.showStartLine = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -399,9 +399,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.hourLineColor;
     }
 
-    public void HourLineColor(Color e)
+    public void HourLineColor(Color value)
     {
-        this.hourLineColor = e;
+        this.hourLineColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -413,9 +413,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.contentLeft;
     }
 
-    public void ContentLeft(int e)
+    public void ContentLeft(int value)
     {
-        this.contentLeft = e;
+        this.contentLeft = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -427,9 +427,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.contentRight;
     }
 
-    public void ContentRight(int e)
+    public void ContentRight(int value)
     {
-        this.contentRight = e;
+        this.contentRight = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -441,9 +441,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.showHeaders;
     }
 
-    public void ShowHeaders(bool e)
+    public void ShowHeaders(bool value)
     {
-        this.showHeaders = e;
+        this.showHeaders = value;
         if (!this.DesignMode)
         {
             this.RedrawView();
@@ -455,9 +455,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.separatorColor;
     }
 
-    public void SeparatorColor(Color e)
+    public void SeparatorColor(Color value)
     {
-        this.separatorColor = e;
+        this.separatorColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -469,9 +469,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.labelPaddingX;
     }
 
-    public void LabelPaddingX(int e)
+    public void LabelPaddingX(int value)
     {
-        this.labelPaddingX = e;
+        this.labelPaddingX = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -483,9 +483,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.labelPaddingY;
     }
 
-    public void LabelPaddingY(int e)
+    public void LabelPaddingY(int value)
     {
-        this.labelPaddingY = e;
+        this.labelPaddingY = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -497,9 +497,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.showLabels;
     }
 
-    public void ShowLabels(bool e)
+    public void ShowLabels(bool value)
     {
-        this.showLabels = e;
+        this.showLabels = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -511,9 +511,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.labelTextHint;
     }
 
-    public void LabelTextHint(System.Drawing.Text.TextRenderingHint e)
+    public void LabelTextHint(System.Drawing.Text.TextRenderingHint value)
     {
-        this.labelTextHint = e;
+        this.labelTextHint = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -525,9 +525,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.labelFont;
     }
 
-    public void LabelFont(Font e)
+    public void LabelFont(Font value)
     {
-        this.labelFont = e;
+        this.labelFont = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -539,9 +539,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.labelColor;
     }
 
-    public void LabelColor(Color e)
+    public void LabelColor(Color value)
     {
-        this.labelColor = e;
+        this.labelColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -553,9 +553,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.labelShadowColor;
     }
 
-    public void LabelShadowColor(Color e)
+    public void LabelShadowColor(Color value)
     {
-        this.labelShadowColor = e;
+        this.labelShadowColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -567,9 +567,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.labelShadowOffset;
     }
 
-    public void LabelShadowOffset(int e)
+    public void LabelShadowOffset(int value)
     {
-        this.labelShadowOffset = e;
+        this.labelShadowOffset = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -581,9 +581,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.showHeaderShadow;
     }
 
-    public void ShowHeaderShadow(bool e)
+    public void ShowHeaderShadow(bool value)
     {
-        this.showHeaderShadow = e;
+        this.showHeaderShadow = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -595,9 +595,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.headerTextHint;
     }
 
-    public void HeaderTextHint(System.Drawing.Text.TextRenderingHint e)
+    public void HeaderTextHint(System.Drawing.Text.TextRenderingHint value)
     {
-        this.headerTextHint = e;
+        this.headerTextHint = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -609,9 +609,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.headerFont;
     }
 
-    public void HeaderFont(Font e)
+    public void HeaderFont(Font value)
     {
-        this.headerFont = e;
+        this.headerFont = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -623,9 +623,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.headerColor;
     }
 
-    public void HeaderColor(Color e)
+    public void HeaderColor(Color value)
     {
-        this.headerColor = e;
+        this.headerColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -637,9 +637,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.headerShadowColor;
     }
 
-    public void HeaderShadowColor(Color e)
+    public void HeaderShadowColor(Color value)
     {
-        this.headerShadowColor = e;
+        this.headerShadowColor = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -651,9 +651,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.headerShadowOffset;
     }
 
-    public void HeaderShadowOffset(int e)
+    public void HeaderShadowOffset(int value)
     {
-        this.headerShadowOffset = e;
+        this.headerShadowOffset = value;
         if (!this.DesignMode)
         {
             this.Refresh();
@@ -665,9 +665,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.topTile;
     }
 
-    public void TopTile(Bitmap e)
+    public void TopTile(Bitmap value)
     {
-        this.topTile = e;
+        this.topTile = value;
     }
 
     public Bitmap TopLeftCap()
@@ -675,9 +675,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.topLeftCap;
     }
 
-    public void TopLeftCap(Bitmap e)
+    public void TopLeftCap(Bitmap value)
     {
-        this.topLeftCap = e;
+        this.topLeftCap = value;
     }
 
     public Bitmap TopRightCap()
@@ -685,9 +685,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.topRightCap;
     }
 
-    public void TopRightCap(Bitmap e)
+    public void TopRightCap(Bitmap value)
     {
-        this.topRightCap = e;
+        this.topRightCap = value;
     }
 
     public Bitmap BottomTile()
@@ -695,9 +695,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.bottomTile;
     }
 
-    public void BottomTile(Bitmap e)
+    public void BottomTile(Bitmap value)
     {
-        this.bottomTile = e;
+        this.bottomTile = value;
     }
 
     public Bitmap BottomLeftCap()
@@ -705,9 +705,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.bottomLeftCap;
     }
 
-    public void BottomLeftCap(Bitmap e)
+    public void BottomLeftCap(Bitmap value)
     {
-        this.bottomLeftCap = e;
+        this.bottomLeftCap = value;
     }
 
     public Bitmap BottomRightCap()
@@ -715,9 +715,9 @@ public sealed class ScheduleGrid2 : UserControl
         return this.bottomRightCap;
     }
 
-    public void BottomRightCap(Bitmap e)
+    public void BottomRightCap(Bitmap value)
     {
-        this.bottomRightCap = e;
+        this.bottomRightCap = value;
     }
 
     /// <summary>
@@ -1009,10 +1009,10 @@ public sealed class ScheduleGrid2 : UserControl
     /// Bar or booking length in pixels. The result is at least 1, so a zero-length time still draws
     /// a visible sliver.
     /// </summary>
-    int TimeToHeight(DateUtil.TimeOfDay e)
+    int TimeToHeight(DateUtil.TimeOfDay time)
     {
         int
-            result = e.Hours * this.PixelsPerHour() + (int)((float)e.Minutes / 60 * PixelsPerHour());
+            result = time.Hours * this.PixelsPerHour() + (int)((float)time.Minutes / 60 * PixelsPerHour());
 
         if (result == 0)
             result = 1;
@@ -1024,13 +1024,13 @@ public sealed class ScheduleGrid2 : UserControl
     /// Times before StartHour map to 0, the top edge. Minutes scale within the hour. Example: 11 px
     /// per hour, StartHour 7, 9:30 gives 2*11 + 5 = 27.
     /// </summary>
-    int TimeToY(DateUtil.TimeOfDay e)
+    int TimeToY(DateUtil.TimeOfDay time)
     {
         int
             result = 0;
 
-        if (e.Hours >= this.StartHour())
-            result = (e.Hours - this.StartHour()) * this.PixelsPerHour() + (int)((float)e.Minutes / 60 * PixelsPerHour());
+        if (time.Hours >= this.StartHour())
+            result = (time.Hours - this.StartHour()) * this.PixelsPerHour() + (int)((float)time.Minutes / 60 * PixelsPerHour());
 
         return result;
     }
@@ -1039,20 +1039,20 @@ public sealed class ScheduleGrid2 : UserControl
     /// Inverse of TimeToY for a pixel offset from the top. Integer division truncates toward zero,
     /// so negative offsets need the correction below to land on the hour before StartHour.
     /// </summary>
-    DateUtil.TimeOfDay YToTime(int e)
+    DateUtil.TimeOfDay YToTime(int y)
     {
         int
-            hours = e / this.PixelsPerHour(),
-            minutes = (int)((float)(e - hours * PixelsPerHour()) / this.PixelsPerHour() * 60);
+            hours = y / this.PixelsPerHour(),
+            minutes = (int)((float)(y - hours * PixelsPerHour()) / this.PixelsPerHour() * 60);
 
         hours += this.StartHour();
 
         // For a negative e, hours and minutes from the division are both zero or negative.
         // Example: PixelsPerHour 11, e = -5 gives hours 0 and minutes -27. This becomes StartHour
         // - 1 with 33 minutes, which ClampTime and ClampY then treat as before the start.
-        if (e < 0)
+        if (y < 0)
         {
-            hours -= System.Math.Abs(e / this.PixelsPerHour()) + 1;
+            hours -= System.Math.Abs(y / this.PixelsPerHour()) + 1;
             minutes = 60 + minutes;
         }
 
@@ -1063,13 +1063,13 @@ public sealed class ScheduleGrid2 : UserControl
     /// Keeps the hover preview bar inside the range where a full ReferenceTime block fits. Only the
     /// upper limit is moved to MaxTime, not to the bottom edge.
     /// </summary>
-    int ClampY(int e)
+    int ClampY(int value)
     {
         int
-            y = e;
+            y = value;
 
         DateUtil.TimeOfDay
-            time = this.YToTime(e);
+            time = this.YToTime(value);
 
         if (time.Hours < this.StartHour())
             y = this.TimeToY(new DateUtil.TimeOfDay(this.StartHour(), 0));
@@ -1083,14 +1083,14 @@ public sealed class ScheduleGrid2 : UserControl
     /// Same limits as ClampY but in time. Below StartHour it snaps to StartHour:00, and past
     /// MaxTime it snaps to MaxTime, so the bar never runs past EndHour.
     /// </summary>
-    DateUtil.TimeOfDay ClampTime(DateUtil.TimeOfDay e)
+    DateUtil.TimeOfDay ClampTime(DateUtil.TimeOfDay time)
     {
         DateUtil.TimeOfDay
-            y = e;
+            y = time;
 
-        if (e.Hours < this.StartHour())
+        if (time.Hours < this.StartHour())
             y = new DateUtil.TimeOfDay(this.StartHour(), 0);
-        else if (e.Hours > this.MaxTime().Hours || (e.Hours == this.MaxTime().Hours && e.Minutes > this.MaxTime().Minutes))
+        else if (time.Hours > this.MaxTime().Hours || (time.Hours == this.MaxTime().Hours && time.Minutes > this.MaxTime().Minutes))
             y = new DateUtil.TimeOfDay(this.MaxTime());
 
         return y;
@@ -1116,9 +1116,9 @@ public sealed class ScheduleGrid2 : UserControl
         this.Refresh();
     }
 
-    public void SetCurrentDate(DateTime e)
+    public void SetCurrentDate(DateTime value)
     {
-        this.CurrentDate(e);
+        this.CurrentDate(value);
 
         this.RedrawView();
     }
@@ -1139,19 +1139,19 @@ public sealed class ScheduleGrid2 : UserControl
     /// Subscribe and unsubscribe lock on the control instance. OnTimeChanged reads the field
     /// without the lock and is called on the UI thread.
     /// </summary>
-    public void AddTimeChanged(TimeChangedHandler e)
+    public void AddTimeChanged(TimeChangedHandler handler)
     {
         lock (this)
         {
-            this.timeChanged += e;
+            this.timeChanged += handler;
         }
     }
 
-    public void RemoveTimeChanged(TimeChangedHandler e)
+    public void RemoveTimeChanged(TimeChangedHandler handler)
     {
         lock (this)
         {
-            this.timeChanged -= e;
+            this.timeChanged -= handler;
         }
     }
 

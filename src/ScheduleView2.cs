@@ -33,10 +33,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return dayViewMenu;
     }
-    public void DayViewMenu(ToolStripMenuItem e)
+    public void DayViewMenu(ToolStripMenuItem value)
     {
-        dayViewMenu = e;
-        if (e != null) {
+        dayViewMenu = value;
+        if (value != null) {
             DayViewMenu().Click += OnDayViewClick;
         }
     }
@@ -52,10 +52,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return WeekViewMenu;
     }
-    public void WeekViewMenu2(ToolStripMenuItem e)
+    public void WeekViewMenu2(ToolStripMenuItem value)
     {
-        WeekViewMenu = e;
-        if (e != null) {
+        WeekViewMenu = value;
+        if (value != null) {
             WeekViewMenu2().Click += OnExportClick;
         }
     }
@@ -71,10 +71,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return MonthViewMenu;
     }
-    public void MonthViewMenu2(ToolStripMenuItem e)
+    public void MonthViewMenu2(ToolStripMenuItem value)
     {
-        MonthViewMenu = e;
-        if (e != null) {
+        MonthViewMenu = value;
+        if (value != null) {
             MonthViewMenu2().Click += OnSettingsClick;
         }
     }
@@ -91,10 +91,10 @@ public sealed partial class ScheduleView2 : UserControl
         return ExportMenu;
     }
 
-    public void ExportMenu2(ToolStripMenuItem e)
+    public void ExportMenu2(ToolStripMenuItem value)
     {
-        ExportMenu = e;
-        if (e != null) {
+        ExportMenu = value;
+        if (value != null) {
             ExportMenu2().Click += OnAboutClick;
         }
     }
@@ -111,10 +111,10 @@ public sealed partial class ScheduleView2 : UserControl
         return PrintMenu;
     }
 
-    public void PrintMenu2(ToolStripMenuItem e)
+    public void PrintMenu2(ToolStripMenuItem value)
     {
-        PrintMenu = e;
-        if (e != null) {
+        PrintMenu = value;
+        if (value != null) {
             PrintMenu2().Click += OnSyncClick;
         }
     }
@@ -131,10 +131,10 @@ public sealed partial class ScheduleView2 : UserControl
         return SettingsMenu;
     }
 
-    public void SettingsMenu2(ToolStripMenuItem e)
+    public void SettingsMenu2(ToolStripMenuItem value)
     {
-        SettingsMenu = e;
-        if (e != null) {
+        SettingsMenu = value;
+        if (value != null) {
             SettingsMenu2().Click += OnRefreshClick;
         }
     }
@@ -151,10 +151,10 @@ public sealed partial class ScheduleView2 : UserControl
         return AboutMenu;
     }
 
-    public void AboutMenu2(ToolStripMenuItem e)
+    public void AboutMenu2(ToolStripMenuItem value)
     {
-        AboutMenu = e;
-        if (e != null) {
+        AboutMenu = value;
+        if (value != null) {
             AboutMenu2().Click += OnPrintClick;
         }
     }
@@ -168,10 +168,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return DayViewButton;
     }
-    public void DayViewButton2(Control e)
+    public void DayViewButton2(Control value)
     {
-        DayViewButton = e;
-        if (e != null) {
+        DayViewButton = value;
+        if (value != null) {
             DayViewButton2().Click += OnDayViewClick;
         }
     }
@@ -184,10 +184,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return WeekViewButton;
     }
-    public void WeekViewButton2(Control e)
+    public void WeekViewButton2(Control value)
     {
-        WeekViewButton = e;
-        if (e != null) {
+        WeekViewButton = value;
+        if (value != null) {
             WeekViewButton2().Click += OnExportClick;
         }
     }
@@ -200,10 +200,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return MonthViewButton;
     }
-    public void MonthViewButton2(Control e)
+    public void MonthViewButton2(Control value)
     {
-        MonthViewButton = e;
-        if (e != null) {
+        MonthViewButton = value;
+        if (value != null) {
             MonthViewButton2().Click += OnSettingsClick;
         }
     }
@@ -217,10 +217,10 @@ public sealed partial class ScheduleView2 : UserControl
         return ExportButton;
     }
 
-    public void ExportButton2(Control e)
+    public void ExportButton2(Control value)
     {
-        ExportButton = e;
-        if (e != null) {
+        ExportButton = value;
+        if (value != null) {
             ExportButton2().Click += OnAboutClick;
         }
     }
@@ -234,10 +234,10 @@ public sealed partial class ScheduleView2 : UserControl
         return PrintButton;
     }
 
-    public void PrintButton2(Control e)
+    public void PrintButton2(Control value)
     {
-        PrintButton = e;
-        if (e != null) {
+        PrintButton = value;
+        if (value != null) {
             PrintButton2().Click += OnSyncClick;
         }
     }
@@ -251,10 +251,10 @@ public sealed partial class ScheduleView2 : UserControl
         return SettingsButton;
     }
 
-    public void SettingsButton2(Control e)
+    public void SettingsButton2(Control value)
     {
-        SettingsButton = e;
-        if (e != null) {
+        SettingsButton = value;
+        if (value != null) {
             SettingsButton2().Click += OnRefreshClick;
         }
     }
@@ -268,10 +268,10 @@ public sealed partial class ScheduleView2 : UserControl
         return AboutButton;
     }
 
-    public void AboutButton2(Control e)
+    public void AboutButton2(Control value)
     {
-        AboutButton = e;
-        if (e != null) {
+        AboutButton = value;
+        if (value != null) {
             AboutButton2().Click += OnPrintClick;
         }
     }
@@ -288,10 +288,10 @@ public sealed partial class ScheduleView2 : UserControl
         return PreviousWeekButton;
     }
 
-    public void PreviousWeekButton2(Control e)
+    public void PreviousWeekButton2(Control value)
     {
-        PreviousWeekButton = e;
-        if (e != null) {
+        PreviousWeekButton = value;
+        if (value != null) {
             PreviousWeekButton2().Click += OnPreviousWeekClick;
         }
     }
@@ -305,10 +305,10 @@ public sealed partial class ScheduleView2 : UserControl
         return NextWeekButton;
     }
 
-    public void NextWeekButton2(Control e)
+    public void NextWeekButton2(Control value)
     {
-        NextWeekButton = e;
-        if (e != null) {
+        NextWeekButton = value;
+        if (value != null) {
             NextWeekButton2().Click += OnNextWeekClick;
         }
     }
@@ -403,9 +403,9 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return miniPanel.Visible;
     }
-    public void MiniPanelVisible(bool e)
+    public void MiniPanelVisible(bool value)
     {
-        miniPanel.Visible = e;
+        miniPanel.Visible = value;
         LayoutDayColumns();
     }
 
@@ -413,81 +413,81 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return selectedDate;
     }
-    public void SelectedDate(DateTime e)
+    public void SelectedDate(DateTime value)
     {
-        selectedDate = e;
+        selectedDate = value;
     }
 
     public int HeaderHeight()
     {
         return headerHeight;
     }
-    public void HeaderHeight(int e)
+    public void HeaderHeight(int value)
     {
-        headerHeight = e;
+        headerHeight = value;
     }
 
     public int TimeRowHeight()
     {
         return timeRowHeight;
     }
-    public void TimeRowHeight(int e)
+    public void TimeRowHeight(int value)
     {
-        timeRowHeight = e;
+        timeRowHeight = value;
     }
 
     public bool ShowSlotGrid()
     {
         return showSlotGrid;
     }
-    public void ShowSlotGrid(bool e)
+    public void ShowSlotGrid(bool value)
     {
-        showSlotGrid = e;
+        showSlotGrid = value;
     }
 
     public bool ShowSaturday()
     {
         return showSaturday;
     }
-    public void ShowSaturday(bool e)
+    public void ShowSaturday(bool value)
     {
-        showSaturday = e;
+        showSaturday = value;
     }
 
     public bool ShowSunday()
     {
         return showSunday;
     }
-    public void ShowSunday(bool e)
+    public void ShowSunday(bool value)
     {
-        showSunday = e;
+        showSunday = value;
     }
 
     public int LabelFontSize()
     {
         return labelFontSize;
     }
-    public void LabelFontSize(int e)
+    public void LabelFontSize(int value)
     {
-        labelFontSize = e;
+        labelFontSize = value;
     }
 
     public int SlotHeight()
     {
         return slotHeight;
     }
-    public void SlotHeight(int e)
+    public void SlotHeight(int value)
     {
-        slotHeight = e;
+        slotHeight = value;
     }
 
     public int EventPadding()
     {
         return eventPadding;
     }
-    public void EventPadding(int e)
+    public void EventPadding(int value)
     {
-        eventPadding = e;
+        eventPadding = value;
     }
 
     public int ColumnSpacing()
@@ -498,21 +498,21 @@ public sealed partial class ScheduleView2 : UserControl
     /// The same width is applied to all twelve spacer labels that separate the columns, and then
     /// the columns are relaid out.
     /// </summary>
-    public void ColumnSpacing(int e)
+    public void ColumnSpacing(int value)
     {
-        columnSpacing = e;
-        HeaderLabel12.Width = e;
-        HeaderLabel11.Width = e;
-        HeaderLabel10.Width = e;
-        HeaderLabel9.Width = e;
-        HeaderLabel8.Width = e;
-        HeaderLabel7.Width = e;
-        HeaderLabel1.Width = e;
-        HeaderLabel6.Width = e;
-        HeaderLabel5.Width = e;
-        HeaderLabel4.Width = e;
-        HeaderLabel3.Width = e;
-        HeaderLabel2.Width = e;
+        columnSpacing = value;
+        HeaderLabel12.Width = value;
+        HeaderLabel11.Width = value;
+        HeaderLabel10.Width = value;
+        HeaderLabel9.Width = value;
+        HeaderLabel8.Width = value;
+        HeaderLabel7.Width = value;
+        HeaderLabel1.Width = value;
+        HeaderLabel6.Width = value;
+        HeaderLabel5.Width = value;
+        HeaderLabel4.Width = value;
+        HeaderLabel3.Width = value;
+        HeaderLabel2.Width = value;
         LayoutDayColumns();
     }
 
@@ -520,31 +520,31 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return headerBackColor;
     }
-    public void HeaderBackColor(Color e)
+    public void HeaderBackColor(Color value)
     {
-        headerBackColor = e;
-        HeaderLabel12.BackColor = e;
-        HeaderLabel11.BackColor = e;
-        HeaderLabel10.BackColor = e;
-        HeaderLabel9.BackColor = e;
-        HeaderLabel8.BackColor = e;
-        HeaderLabel7.BackColor = e;
-        HeaderLabel1.BackColor = e;
-        HeaderLabel6.BackColor = e;
-        HeaderLabel5.BackColor = e;
-        HeaderLabel4.BackColor = e;
-        HeaderLabel3.BackColor = e;
-        HeaderLabel2.BackColor = e;
+        headerBackColor = value;
+        HeaderLabel12.BackColor = value;
+        HeaderLabel11.BackColor = value;
+        HeaderLabel10.BackColor = value;
+        HeaderLabel9.BackColor = value;
+        HeaderLabel8.BackColor = value;
+        HeaderLabel7.BackColor = value;
+        HeaderLabel1.BackColor = value;
+        HeaderLabel6.BackColor = value;
+        HeaderLabel5.BackColor = value;
+        HeaderLabel4.BackColor = value;
+        HeaderLabel3.BackColor = value;
+        HeaderLabel2.BackColor = value;
     }
 
     public int EventLabelWidth()
     {
         return eventLabelWidth;
     }
-    public void EventLabelWidth(int e)
+    public void EventLabelWidth(int value)
     {
-        eventLabelWidth = e;
-        HeaderBar.Width = e;
+        eventLabelWidth = value;
+        HeaderBar.Width = value;
         LayoutDayColumns();
     }
 
@@ -552,64 +552,64 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return eventLabelColor;
     }
-    public void EventLabelColor(Color e)
+    public void EventLabelColor(Color value)
     {
-        eventLabelColor = e;
-        HeaderBar.BackColor = e;
+        eventLabelColor = value;
+        HeaderBar.BackColor = value;
     }
 
     public Color DayPanelColor()
     {
         return dayPanelColor;
     }
-    public void DayPanelColor(Color e)
+    public void DayPanelColor(Color value)
     {
-        dayPanelColor = e;
+        dayPanelColor = value;
     }
 
     public Color TodayColor()
     {
         return todayColor;
     }
-    public void TodayColor(Color e)
+    public void TodayColor(Color value)
     {
-        todayColor = e;
+        todayColor = value;
     }
 
     public Color WeekendColor()
     {
         return weekendColor;
     }
-    public void WeekendColor(Color e)
+    public void WeekendColor(Color value)
     {
-        weekendColor = e;
+        weekendColor = value;
     }
 
     public Color GridColor()
     {
         return gridColor;
     }
-    public void GridColor(Color e)
+    public void GridColor(Color value)
     {
-        gridColor = e;
+        gridColor = value;
     }
 
     public Color SeparatorColor()
     {
         return separatorColor;
     }
-    public void SeparatorColor(Color e)
+    public void SeparatorColor(Color value)
     {
-        separatorColor = e;
+        separatorColor = value;
     }
 
     public Color HighlightColor()
     {
         return highlightColor;
     }
-    public void HighlightColor(Color e)
+    public void HighlightColor(Color value)
     {
-        highlightColor = e;
+        highlightColor = value;
     }
 
     public bool ShowSlotMarkers()
@@ -620,10 +620,10 @@ public sealed partial class ScheduleView2 : UserControl
     /// The mini calendar and its toggle show only while both slot markers and mini buttons are on.
     /// ShowMiniButtons applies the same rule, so either setter can turn them off.
     /// </summary>
-    public void ShowSlotMarkers(bool e)
+    public void ShowSlotMarkers(bool value)
     {
-        showSlotMarkers = e;
-        if (e && ShowMiniButtons()) {
+        showSlotMarkers = value;
+        if (value && ShowMiniButtons()) {
             miniCalendar.Visible = true;
             miniCalendarToggle.Visible = true;
         } else {
@@ -632,8 +632,8 @@ public sealed partial class ScheduleView2 : UserControl
         }
         // Each header's next button and each grid's context items follow the same combined rule.
         for (int ii = 1; ii <= 7; ii++) {
-            ((DateClockControl)(this.Controls.Find("jourcabwe" + ii, true)[0])).SetShowNextButton(e);
-            if (e && ShowMiniButtons()) {
+            ((DateClockControl)(this.Controls.Find("jourcabwe" + ii, true)[0])).SetShowNextButton(value);
+            if (value && ShowMiniButtons()) {
                 ((ScheduleGrid)(this.Controls.Find("jourwe" + ii, true)[0])).SetShowContextItems(true);
             } else {
                 ((ScheduleGrid)(this.Controls.Find("jourwe" + ii, true)[0])).SetShowContextItems(false);
@@ -647,10 +647,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return showMiniButtons;
     }
-    public void ShowMiniButtons(bool e)
+    public void ShowMiniButtons(bool value)
     {
-        showMiniButtons = e;
-        if (e && ShowSlotMarkers()) {
+        showMiniButtons = value;
+        if (value && ShowSlotMarkers()) {
             miniCalendar.Visible = true;
             miniCalendarToggle.Visible = true;
             return;
@@ -663,10 +663,10 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return headerVisible;
     }
-    public void HeaderVisible(bool e)
+    public void HeaderVisible(bool value)
     {
-        headerVisible = e;
-        headerToggleCell.Visible = e;
+        headerVisible = value;
+        headerToggleCell.Visible = value;
     }
 
     public string DateRangeText()
@@ -683,9 +683,9 @@ public sealed partial class ScheduleView2 : UserControl
     {
         return minColumnWidth;
     }
-    public void MinColumnWidth(int e)
+    public void MinColumnWidth(int value)
     {
-        minColumnWidth = e;
+        minColumnWidth = value;
     }
 
     /// <summary>
@@ -878,19 +878,19 @@ public sealed partial class ScheduleView2 : UserControl
 
 
 
-    public void OnSelectedDateChanged(DateTime e)
+    public void OnSelectedDateChanged(DateTime value)
     {
     }
 
     /// <summary>
     /// The lambda-free handlers ignore sender and args.
     /// </summary>
-    private void OnPreviousWeekClick(object e, EventArgs ass)
+    private void OnPreviousWeekClick(object sender, EventArgs e)
     {
         ShowWeek(SelectedDate().AddDays(-7.0));
     }
 
-    private void OnNextWeekClick(object e, EventArgs ass)
+    private void OnNextWeekClick(object sender, EventArgs e)
     {
         ShowWeek(SelectedDate().AddDays(7.0));
     }
@@ -898,7 +898,7 @@ public sealed partial class ScheduleView2 : UserControl
     /// <summary>
     /// PickDate returns DateTime.MinValue when nothing was chosen, and the view stays put then.
     /// </summary>
-    private void OnTodayClick(object e, EventArgs ass)
+    private void OnTodayClick(object sender, EventArgs e)
     {
         DateTime byy = Commands.DatePicker.PickDate(ShowSlotMarkers());
         if (byy != DateTime.MinValue) {
@@ -906,7 +906,7 @@ public sealed partial class ScheduleView2 : UserControl
         }
     }
 
-    private void OnPickDateClick(object e, EventArgs ass)
+    private void OnPickDateClick(object sender, EventArgs e)
     {
         if (LicenseCheck.CanRun() && !FeatureGate.IsLimitReached(0)) {
             FeatureGate.ShowLimitsMessage(0);
@@ -921,43 +921,43 @@ public sealed partial class ScheduleView2 : UserControl
         }
     }
 
-    private void OnPrintClick(object e, EventArgs ass)
+    private void OnPrintClick(object sender, EventArgs e)
     {
         Calendar2.ReportExporter.ExportWeeklyReport(DayPanel1.GetSelectedDate());
     }
 
-    private void OnDayViewClick(object e, EventArgs ass)
+    private void OnDayViewClick(object sender, EventArgs e)
     {
         Calendar2.Flags.OpenView("Agenda", "Agenda_Affichage_Mois", false, true, false, true);
         RefreshEvents();
     }
 
-    private void OnExportClick(object e, EventArgs ass)
+    private void OnExportClick(object sender, EventArgs e)
     {
         Calendar2.Flags.OpenView("Agenda", "Agenda_Configuration", true, true, true, true);
         RefreshEvents();
     }
 
-    private void OnSettingsClick(object e, EventArgs ass)
+    private void OnSettingsClick(object sender, EventArgs e)
     {
         Calendar2.Flags.OpenView("Agenda", "Agenda_Paramétrage", true, true, true, true);
         RefreshEvents();
     }
 
-    private void OnAboutClick(object e, EventArgs ass)
+    private void OnAboutClick(object sender, EventArgs e)
     {
         Calendar2.DataStore.ShowSettingsDialog();
         RefreshEvents();
     }
 
-    private void OnSyncClick(object e, EventArgs ass)
+    private void OnSyncClick(object sender, EventArgs e)
     {
         if (Dialogs.RecordEditDialog.EditRecord("Informations : ", "Afin de retrouver l'ensemble des opérations réalisée sur la Plateforme ZaltaRen", "https://portal.example/Account/LogOn", Markers.Marker.RecordScope.Information, "Accès Web : ", "Site Web : https://portal.example", StringTable.GetText(-399951387), StringTable.GetText(-399951410), true, true)) {
             RefreshEvents();
         }
     }
 
-    private void OnRefreshClick(object e, EventArgs ass)
+    private void OnRefreshClick(object sender, EventArgs e)
     {
         Commands.Workspace.Open();
         RefreshEvents();
@@ -984,7 +984,7 @@ public sealed partial class ScheduleView2 : UserControl
     /// <summary>
     /// Preferences are reloaded first so LoadCalendarData reads the current values.
     /// </summary>
-    private void OnResumeRefresh(object e, EventArgs ass)
+    private void OnResumeRefresh(object sender, EventArgs e)
     {
         Commands.Preferences.Reload();
         LoadCalendarData();
@@ -997,20 +997,20 @@ public sealed partial class ScheduleView2 : UserControl
     /// The reminder's date decides the week shown. The grid holding that date is then found by name
     /// and the reminder is selected in it, after clearing all other selections.
     /// </summary>
-    public void SetWeekOffset(int e)
+    public void SetWeekOffset(int value)
     {
-        ShowWeek(Calendar2.NotificationHelper.Translate(e));
+        ShowWeek(Calendar2.NotificationHelper.Translate(value));
         ClearDaySelections();
-        ((ScheduleGrid)(this.Controls.Find(FindDayPanelName(SelectedDate()), true)[0])).SelectItem(e);
+        ((ScheduleGrid)(this.Controls.Find(FindDayPanelName(SelectedDate()), true)[0])).SelectItem(value);
     }
 
     /// <summary>
     /// The week is computed with FirstFourDayWeek starting Monday, so early January days can belong
     /// to the last week of the previous year.
     /// </summary>
-    public void ShowWeek(DateTime e)
+    public void ShowWeek(DateTime value)
     {
-        SelectedDate(e);
+        SelectedDate(value);
         int ii = System.Globalization.CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(SelectedDate(), System.Globalization.CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
 
 
@@ -1046,14 +1046,14 @@ public sealed partial class ScheduleView2 : UserControl
         }
     }
 
-    private string FindDayPanelName(DateTime e)
+    private string FindDayPanelName(DateTime date)
     {
         string ass = string.Empty;
         // All seven grids are checked, so if two share a date the last one wins. Dates are
         // compared as short date strings, which ignores the time of day. An empty string comes
         // back when no grid matches.
         for (int iii = 1; iii <= 7; iii++) {
-            if (((ScheduleGrid)(this.Controls.Find("jourwe" + iii, true)[0])).GetSelectedDate().ToShortDateString() == e.ToShortDateString()) {
+            if (((ScheduleGrid)(this.Controls.Find("jourwe" + iii, true)[0])).GetSelectedDate().ToShortDateString() == date.ToShortDateString()) {
                 ass = "jourwe" + iii;
             }
         }

@@ -72,7 +72,7 @@ public sealed class SettingsForm2 : Form
 	#region Evenements
 
 
-	private void SettingsForm2_Load(object e, EventArgs _)
+	private void SettingsForm2_Load(object sender, EventArgs e)
 	{
 		
 
@@ -104,7 +104,7 @@ public sealed class SettingsForm2 : Form
 
 // Affichage ----------------------
 
-	private void SettingsForm2_Activated(object e, EventArgs _)
+	private void SettingsForm2_Activated(object sender, EventArgs e)
     {
 		modeComboBox.Focus();
 
@@ -112,20 +112,20 @@ public sealed class SettingsForm2 : Form
 
 // Fermeture ----------------------
 
-	private void closeButton_Click(object e, EventArgs _)
+	private void closeButton_Click(object sender, EventArgs e)
     {
 		Close();
 
 	}
 
 
-	private void cancelButton_Click(object e, EventArgs _)
+	private void cancelButton_Click(object sender, EventArgs e)
     {
 		DialogResult = DialogResult.Cancel;
 
 	}
 
-	private void okButton_Click(object e, EventArgs _)
+	private void okButton_Click(object sender, EventArgs e)
     {
 		DialogResult = DialogResult.OK;
 
@@ -177,7 +177,7 @@ public sealed class SettingsForm2 : Form
 
 
 
-	private void ValueChanged(object e, EventArgs _)
+	private void ValueChanged(object sender, EventArgs e)
     {
 		UpdateState();
 
@@ -185,7 +185,7 @@ public sealed class SettingsForm2 : Form
 
 // Répertoire ---------------------
 
-	private void browseFolderButton_Click(object e, EventArgs _)
+	private void browseFolderButton_Click(object sender, EventArgs e)
     {
 		#region Repertoire
 
@@ -211,7 +211,7 @@ public sealed class SettingsForm2 : Form
 
 // Sélection dossier -------------
 
-	private void modeComboBox_TextChanged(object e, EventArgs _)
+	private void modeComboBox_TextChanged(object sender, EventArgs e)
     {
 		#region Selection
 
@@ -269,7 +269,7 @@ public sealed class SettingsForm2 : Form
 
 // Validation --------------------
 
-	private void applyButton_Click(object e, EventArgs _)
+	private void applyButton_Click(object sender, EventArgs e)
     {
 		// The finally block re-enables the close button even if saving, migrating or reconnecting
 		// throws.
@@ -365,7 +365,7 @@ public sealed class SettingsForm2 : Form
 
 // Restauration Auto Backup ------
 
-	private void browseBackupButton_Click(object e, EventArgs _)
+	private void browseBackupButton_Click(object sender, EventArgs e)
     {
 		#region Restauration
 

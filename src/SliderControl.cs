@@ -169,7 +169,7 @@ public sealed class SliderControl : System.Windows.Forms.UserControl
         }
     }
 
-    public void AddValueChanged(ValueChangedHandler e)
+    public void AddValueChanged(ValueChangedHandler value)
     {
         ValueChangedHandler handler = ValueChangedEvent;
         ValueChangedHandler initial;
@@ -178,12 +178,12 @@ public sealed class SliderControl : System.Windows.Forms.UserControl
         do
         {
             initial = handler;
-            ValueChangedHandler update = (ValueChangedHandler)Delegate.Combine(initial, e);
+            ValueChangedHandler update = (ValueChangedHandler)Delegate.Combine(initial, value);
             handler = Interlocked.CompareExchange(ref ValueChangedEvent, update, initial);
         } while ((object)handler != (object)initial);
     }
 
-    public void RemoveValueChanged(ValueChangedHandler e)
+    public void RemoveValueChanged(ValueChangedHandler value)
     {
         ValueChangedHandler handler = ValueChangedEvent;
         ValueChangedHandler initial;
@@ -192,7 +192,7 @@ public sealed class SliderControl : System.Windows.Forms.UserControl
             // Same retry loop as adding. Removing a handler that was never added leaves the list
             // unchanged.
             initial = handler;
-            ValueChangedHandler update = (ValueChangedHandler)Delegate.Remove(initial, e);
+            ValueChangedHandler update = (ValueChangedHandler)Delegate.Remove(initial, value);
             handler = Interlocked.CompareExchange(ref ValueChangedEvent, update, initial);
         } while ((object)handler != (object)initial);
     }

@@ -30,22 +30,22 @@ public sealed class SupplierPicker : UserControl
     {
         return this.eventsEnabled;
     }
-    public void SetEventsEnabled(bool e)
+    public void SetEventsEnabled(bool value)
     {
-        this.eventsEnabled = e;
+        this.eventsEnabled = value;
     }
     public bool GetCollapsed()
     {
         return this.collapsed;
     }
-    public void SetCollapsed(bool e)
+    public void SetCollapsed(bool value)
     {
         // The layout is only redone when the value actually changes, so repeated calls with the
         // same value cost nothing.
-        bool flag = this.collapsed != e;
+        bool flag = this.collapsed != value;
         if (flag)
         {
-            this.collapsed = e;
+            this.collapsed = value;
             // Buttons are updated before the layout runs because ArrangeLayout reads each button's
             // Visible to work out the widths.
             this.UpdateButtons();
@@ -56,9 +56,9 @@ public sealed class SupplierPicker : UserControl
     {
         return this.imageVisible;
     }
-    public void SetImageVisible(bool e)
+    public void SetImageVisible(bool value)
     {
-        this.imageVisible = e;
+        this.imageVisible = value;
         this.picPhoto.Visible = this.imageVisible;
         this.ArrangeLayout();
     }
@@ -66,9 +66,9 @@ public sealed class SupplierPicker : UserControl
     {
         return this.nextVisible;
     }
-    public void SetNextVisible(bool e)
+    public void SetNextVisible(bool value)
     {
-        this.nextVisible = e;
+        this.nextVisible = value;
         this.btnNew.Visible = this.nextVisible;
         this.ArrangeLayout();
     }
@@ -76,9 +76,9 @@ public sealed class SupplierPicker : UserControl
     {
         return this.prevVisible;
     }
-    public void SetPrevVisible(bool e)
+    public void SetPrevVisible(bool value)
     {
-        this.prevVisible = e;
+        this.prevVisible = value;
         this.btnEdit.Visible = this.prevVisible;
         this.ArrangeLayout();
     }
@@ -86,9 +86,9 @@ public sealed class SupplierPicker : UserControl
     {
         return this.clearVisible;
     }
-    public void SetClearVisible(bool e)
+    public void SetClearVisible(bool value)
     {
-        this.clearVisible = e;
+        this.clearVisible = value;
         this.btnClear.Visible = this.clearVisible;
         this.ArrangeLayout();
     }
@@ -96,9 +96,9 @@ public sealed class SupplierPicker : UserControl
     {
         return this.detailsVisible;
     }
-    public void SetDetailsVisible(bool e)
+    public void SetDetailsVisible(bool value)
     {
-        this.detailsVisible = e;
+        this.detailsVisible = value;
         // The address box only changes visibility. Its width is still set in ArrangeLayout, so no
         // relayout happens here.
         this.txtAddress.Visible = this.detailsVisible;
@@ -107,9 +107,9 @@ public sealed class SupplierPicker : UserControl
     {
         return this.frameVisible;
     }
-    public void SetFrameVisible(bool e)
+    public void SetFrameVisible(bool value)
     {
-        this.frameVisible = e;
+        this.frameVisible = value;
         this.grpAddress.Visible = this.frameVisible;
         this.ArrangeLayout();
     }
@@ -117,62 +117,62 @@ public sealed class SupplierPicker : UserControl
     {
         return this.titleFont;
     }
-    public void SetTitleFont(Font e)
+    public void SetTitleFont(Font value)
     {
-        this.titleFont = e;
-        this.txtName.Font = e;
+        this.titleFont = value;
+        this.txtName.Font = value;
     }
     public Font GetDetailsFont()
     {
         return this.detailsFont;
     }
-    public void SetDetailsFont(Font e)
+    public void SetDetailsFont(Font value)
     {
-        this.detailsFont = e;
-        this.grpAddress.Font = e;
+        this.detailsFont = value;
+        this.grpAddress.Font = value;
     }
     public int GetSpacing()
     {
         return this.spacing;
     }
-    public void SetSpacing(int e)
+    public void SetSpacing(int value)
     {
-        this.spacing = e;
+        this.spacing = value;
         this.ArrangeLayout();
     }
     public Color GetAccentColor()
     {
         return this.accentColor;
     }
-    public void SetAccentColor(Color e)
+    public void SetAccentColor(Color value)
     {
-        this.accentColor = e;
-        this.grpAddress.ForeColor = e;
+        this.accentColor = value;
+        this.grpAddress.ForeColor = value;
     }
     public CodeTables.ServiceKinds.ServiceKind GetSource()
     {
         return this.source;
     }
-    public void SetSource(CodeTables.ServiceKinds.ServiceKind e)
+    public void SetSource(CodeTables.ServiceKinds.ServiceKind value)
     {
-        this.source = e;
+        this.source = value;
         // The frame caption follows the record kind, so it must be set again whenever the source
         // changes.
-        this.grpAddress.Text = CodeTables.ServiceKinds.GetName(e);
+        this.grpAddress.Text = CodeTables.ServiceKinds.GetName(value);
     }
     public int GetSelectedIndex()
     {
         return this.selectedIndex;
     }
-    public void SetSelectedIndex(int e)
+    public void SetSelectedIndex(int value)
     {
         // The field is stored first because UpdateButtons reads it through GetSelectedIndex to
         // decide whether Edit and Clear are enabled.
-        this.selectedIndex = e;
-        this.LoadRecord(e);
+        this.selectedIndex = value;
+        this.LoadRecord(value);
         this.UpdateButtons();
     }
-    private void OnControlLoad(object e, EventArgs @as)
+    private void OnControlLoad(object sender, EventArgs e)
     {
         this.UpdateButtons();
         this.ArrangeLayout();
@@ -269,7 +269,7 @@ public sealed class SupplierPicker : UserControl
         this.btnEdit.Height = this.pnlName.Height;
         this.btnClear.Height = this.pnlName.Height;
     }
-    private void LoadRecord(int e)
+    private void LoadRecord(int value)
     {
         // No query runs in the designer, and none runs unless the connection check passes.
         bool flag = !base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected();
@@ -280,7 +280,7 @@ public sealed class SupplierPicker : UserControl
             session.Statements.fis.Add(StringTable.GetText(-399873210));
             // The record index is appended to the query as text. A value of -1 finds no row and
             // takes the clearing branch.
-            session.Statements.fis.Add(StringTable.GetText(-399873229) + e.ToString());
+            session.Statements.fis.Add(StringTable.GetText(-399873229) + value.ToString());
             session.Open();
             bool flag2 = !session.IsEmpty();
             if (flag2)
@@ -318,12 +318,12 @@ public sealed class SupplierPicker : UserControl
             session.Dispose();
         }
     }
-    private void btnPick_MouseClick(object e, MouseEventArgs @as)
+    private void btnPick_MouseClick(object sender, MouseEventArgs e)
     {
         // The pick dialog is placed in screen coordinates just under the name row. The x position
         // adds the form border and the row's left edge. The y position adds the title bar, the
         // row's top and the row's height. The dialog is 500 by 300.
-        int num = DialogHelper5.ShowPositionedDialog(e, base.ParentForm.Left + CommonLib.WinForm.GetSideBorderWidth(base.ParentForm) + base.FindForm().PointToClient(base.Parent.PointToScreen(base.Location)).X + this.pnlName.Left, base.ParentForm.Top + CommonLib.WinForm.GetTitleBarHeight(base.ParentForm) + base.FindForm().PointToClient(base.Parent.PointToScreen(base.Location)).Y + this.pnlName.Top + this.pnlName.Height, 500, 300, this.GetSource(), this.GetSelectedIndex());
+        int num = DialogHelper5.ShowPositionedDialog(sender, base.ParentForm.Left + CommonLib.WinForm.GetSideBorderWidth(base.ParentForm) + base.FindForm().PointToClient(base.Parent.PointToScreen(base.Location)).X + this.pnlName.Left, base.ParentForm.Top + CommonLib.WinForm.GetTitleBarHeight(base.ParentForm) + base.FindForm().PointToClient(base.Parent.PointToScreen(base.Location)).Y + this.pnlName.Top + this.pnlName.Height, 500, 300, this.GetSource(), this.GetSelectedIndex());
         // A return of -1 means the pick was cancelled, and picking the same record changes
         // nothing.
         bool flag = num != -1 && num != this.GetSelectedIndex();
@@ -338,15 +338,15 @@ public sealed class SupplierPicker : UserControl
     /// Any change to the shown name raises SelectionChanged while events are enabled. This is also
     /// how a pick from the list reaches subscribers.
     /// </summary>
-    private void txtName_TextChanged(object e, EventArgs @as)
+    private void txtName_TextChanged(object sender, EventArgs e)
     {
         bool enabled = this.GetEventsEnabled();
         if (enabled)
         {
-            this.OnSelectionChanged(@as);
+            this.OnSelectionChanged(e);
         }
     }
-    private void btnNew_Click(object e, EventArgs @as)
+    private void btnNew_Click(object sender, EventArgs e)
     {
         // Starting from -1 asks the editor for a new record.
         int num = -1;
@@ -360,11 +360,11 @@ public sealed class SupplierPicker : UserControl
             if (enabled)
             {
                 // This raise comes in addition to any raise from the name text changing.
-                this.OnSelectionChanged(@as);
+                this.OnSelectionChanged(e);
             }
         }
     }
-    private void btnEdit_Click(object e, EventArgs @as)
+    private void btnEdit_Click(object sender, EventArgs e)
     {
         // The current index is passed so the editor opens that record. It may return a different
         // index.
@@ -377,7 +377,7 @@ public sealed class SupplierPicker : UserControl
             this.UpdateButtons();
         }
     }
-    private void btnClear_Click(object e, EventArgs @as)
+    private void btnClear_Click(object sender, EventArgs e)
     {
         // Clearing asks for a Yes/No confirmation first. Answering No leaves the link untouched.
         bool flag = MessageBox.Show(StringTable.GetText(-399889719), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
@@ -390,7 +390,7 @@ public sealed class SupplierPicker : UserControl
             bool enabled = this.GetEventsEnabled();
             if (enabled)
             {
-                this.OnSelectionChanged(@as);
+                this.OnSelectionChanged(e);
             }
         }
     }
@@ -433,15 +433,15 @@ public sealed class SupplierPicker : UserControl
             this.selectionChanged(this, e);
         }
     }
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
         // Child components are disposed only on an explicit Dispose, not from the finalizer path.
-        bool flag = e && this.components != null;
+        bool flag = disposing && this.components != null;
         if (flag)
         {
             this.components.Dispose();
         }
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
     private void InitializeComponent()
     {

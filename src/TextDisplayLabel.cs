@@ -54,10 +54,10 @@ public sealed class TextDisplayLabel : Label
     /// <summary>
     /// Set the value indicating whether the label's text is locked against editing.
     /// </summary>
-    /// <param name="e">Whether the label's text is locked against editing.</param>
-    public void SetLocked(bool e)
+    /// <param name="value">Whether the label's text is locked against editing.</param>
+    public void SetLocked(bool value)
     {
-        locked = e;
+        locked = value;
     }
 
 
@@ -74,10 +74,10 @@ public sealed class TextDisplayLabel : Label
     /// <summary>
     /// Set the value indicating whether the text is read for the current record.
     /// </summary>
-    /// <param name="e">Whether the text is read for the current record.</param>
-    public void SetUseIndex(bool e)
+    /// <param name="value">Whether the text is read for the current record.</param>
+    public void SetUseIndex(bool value)
     {
-        useIndex = e;
+        useIndex = value;
     }
 
 
@@ -94,10 +94,10 @@ public sealed class TextDisplayLabel : Label
     /// <summary>
     /// Set the key used to look up the label's text.
     /// </summary>
-    /// <param name="e">The key used to look up the label's text.</param>
-    public void SetLookupKey(string e)
+    /// <param name="value">The key used to look up the label's text.</param>
+    public void SetLookupKey(string value)
     {
-        lookupKey = e;
+        lookupKey = value;
         // Setting the key reads the text at once, so set the record-index flag before the key.
         UpdateText();
     }
@@ -134,11 +134,11 @@ public sealed class TextDisplayLabel : Label
         }
     }
 
-    protected override void Dispose(bool e)
+    protected override void Dispose(bool disposing)
     {
-        if (e && components != null)
+        if (disposing && components != null)
             components.Dispose();
-        base.Dispose(e);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()

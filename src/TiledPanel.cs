@@ -43,9 +43,9 @@ public sealed class TiledPanel : System.Windows.Forms.UserControl
         return this.backgroundColor;
     }
 
-    public void SetBackgroundColor(Color e)
+    public void SetBackgroundColor(Color value)
     {
-        this.backgroundColor = e;
+        this.backgroundColor = value;
         this.Invalidate();
     }
 
@@ -54,9 +54,9 @@ public sealed class TiledPanel : System.Windows.Forms.UserControl
         return this.tileImage;
     }
 
-    public void SetTileImage(Bitmap e)
+    public void SetTileImage(Bitmap value)
     {
-        this.tileImage = e;
+        this.tileImage = value;
         this.Invalidate();
     }
 
@@ -65,9 +65,9 @@ public sealed class TiledPanel : System.Windows.Forms.UserControl
         return this.leftFrame.Width;
     }
 
-    public void SetLeftWidth(int e)
+    public void SetLeftWidth(int value)
     {
-        this.leftFrame.Width = e;
+        this.leftFrame.Width = value;
         this.Invalidate();
     }
 
@@ -76,9 +76,9 @@ public sealed class TiledPanel : System.Windows.Forms.UserControl
         return this.rightFrame.Width;
     }
 
-    public void SetRightWidth(int e)
+    public void SetRightWidth(int value)
     {
-        this.rightFrame.Width = e;
+        this.rightFrame.Width = value;
         this.Invalidate();
     }
 

@@ -101,20 +101,20 @@ public sealed class ToggleButtonControl: System.Windows.Forms.UserControl
    /// <summary>
    /// Ajoute un traitement à l'évènement RechercheAssistee
    /// </summary>
-   /// <param name="e">Traitement à ajouter</param>
-   public void AddClickedHandler(System.EventHandler e)
+   /// <param name="handler">Traitement à ajouter</param>
+   public void AddClickedHandler(System.EventHandler handler)
    {
       // The event is private, so handlers are added and removed only through these two methods.
-      RechercheAssistee += e;
+      RechercheAssistee += handler;
    }
 
    /// <summary>
    /// Retire un traitement de l'évènement RechercheAssistee
    /// </summary>
-   /// <param name="e">Traitement à retirer</param>
-   public void RemoveClickedHandler(System.EventHandler e)
+   /// <param name="handler">Traitement à retirer</param>
+   public void RemoveClickedHandler(System.EventHandler handler)
    {
-      RechercheAssistee -= e;
+      RechercheAssistee -= handler;
    }
 
    /// <summary>

@@ -4,10 +4,10 @@ public sealed class YesNoConverter
     /// Any value outside the three cases falls through the switch. It then gets an empty string,
     /// the same text as None.
     /// </summary>
-    public static string ToText(Item e)
+    public static string ToText(Item item)
     {
         string result = string.Empty;
-        switch (e)
+        switch (item)
         {
             case Item.None:
                 result = string.Empty;
@@ -25,18 +25,18 @@ public sealed class YesNoConverter
     /// Matching is exact and case-sensitive against the texts from ToText. Null or unmatched text
     /// gives None. None is tested first, so an empty string maps to None.
     /// </summary>
-    public static Item ParseAnswer(string e)
+    public static Item ParseAnswer(string text)
     {
         Item result = Item.None;
-        if (e == ToText(Item.None))
+        if (text == ToText(Item.None))
         {
             result = Item.None;
         }
-        else if (e == ToText(Item.Yes))
+        else if (text == ToText(Item.Yes))
         {
             result = Item.Yes;
         }
-        else if (e == ToText(Item.No))
+        else if (text == ToText(Item.No))
         {
             result = Item.No;
         }

@@ -43,73 +43,73 @@ namespace ChartCtrl
         /// The given instance is stored as is and is not copied. Null is accepted here without a
         /// check.
         /// </summary>
-        public void SetTitle(AxisTitleProperties e)
+        public void SetTitle(AxisTitleProperties value)
         {
-            _Title = e;
+            _Title = value;
         }
         public ScaleProperties GetScale()
         {
             return _Scale;
         }
-        public void SetScale(ScaleProperties e)
+        public void SetScale(ScaleProperties value)
         {
-            _Scale = e;
+            _Scale = value;
         }
         public double GetBase()
         {
             return _Base;
         }
-        public void SetBase(double e)
+        public void SetBase(double value)
         {
-            _Base = e;
+            _Base = value;
         }
         public double GetMin()
         {
             return _Min;
         }
-        public void SetMin(double e)
+        public void SetMin(double value)
         {
-            _Min = e;
+            _Min = value;
         }
         public double GetMax()
         {
             return _Max;
         }
-        public void SetMax(double e)
+        public void SetMax(double value)
         {
-            _Max = e;
+            _Max = value;
         }
         public TAxisType GetAxisKind()
         {
             return _Type;
         }
-        public void SetAxisKind(TAxisType e)
+        public void SetAxisKind(TAxisType value)
         {
-            _Type = e;
+            _Type = value;
         }
         public string GetFormat()
         {
             return _Format;
         }
-        public void SetFormat(string e)
+        public void SetFormat(string value)
         {
-            _Format = e;
+            _Format = value;
         }
         public global::System.Drawing.Text.TextRenderingHint GetTextRendering()
         {
             return _TextRendering;
         }
-        public void SetTextRendering(global::System.Drawing.Text.TextRenderingHint e)
+        public void SetTextRendering(global::System.Drawing.Text.TextRenderingHint value)
         {
-            _TextRendering = e;
+            _TextRendering = value;
         }
         public global::System.Drawing.StringTrimming GetTextTrimming()
         {
             return _TextTrimming;
         }
-        public void SetTextTrimming(global::System.Drawing.StringTrimming e)
+        public void SetTextTrimming(global::System.Drawing.StringTrimming value)
         {
-            _TextTrimming = e;
+            _TextTrimming = value;
         }
     }
 }

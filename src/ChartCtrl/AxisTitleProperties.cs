@@ -44,17 +44,17 @@ namespace ChartCtrl
         {
             return _Text;
         }
-        public void SetText(string e)
+        public void SetText(string value)
         {
-            _Text = e;
+            _Text = value;
         }
         public Color GetTextColor()
         {
             return _TextColor;
         }
-        public void SetTextColor(Color e)
+        public void SetTextColor(Color value)
         {
-            _TextColor = e;
+            _TextColor = value;
         }
         /// <summary>
         /// This returns the stored Font object itself. A caller that disposes it leaves this
@@ -64,57 +64,57 @@ namespace ChartCtrl
         {
             return _Font;
         }
-        public void SetFont(Font e)
+        public void SetFont(Font value)
         {
-            _Font = e;
+            _Font = value;
         }
         public Color GetShadowColor()
         {
             return _ShadowColor;
         }
-        public void SetShadowColor(Color e)
+        public void SetShadowColor(Color value)
         {
-            _ShadowColor = e;
+            _ShadowColor = value;
         }
         public int GetShadowDepth()
         {
             return _ShadowDepth;
         }
-        public void SetShadowDepth(int e)
+        public void SetShadowDepth(int value)
         {
-            _ShadowDepth = e;
+            _ShadowDepth = value;
         }
         public TTextAligment GetAlignment()
         {
             return _Aligment;
         }
-        public void SetAlignment(TTextAligment e)
+        public void SetAlignment(TTextAligment value)
         {
-            _Aligment = e;
+            _Aligment = value;
         }
         public int GetGraphMargin()
         {
             return _GraphMargin;
         }
-        public void SetGraphMargin(int e)
+        public void SetGraphMargin(int value)
         {
-            _GraphMargin = e;
+            _GraphMargin = value;
         }
         public bool GetVisible()
         {
             return _Visible;
         }
-        public void SetVisible(bool e)
+        public void SetVisible(bool value)
         {
-            _Visible = e;
+            _Visible = value;
         }
         public Padding GetMargin()
         {
             return _Margin;
         }
-        public void SetMargin(Padding e)
+        public void SetMargin(Padding value)
         {
-            _Margin = e;
+            _Margin = value;
         }
     }
 }

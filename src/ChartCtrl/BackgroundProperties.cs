@@ -24,33 +24,33 @@ namespace ChartCtrl
         {
             return _Transparent;
         }
-        public void SetTransparent(bool e)
+        public void SetTransparent(bool value)
         {
-            _Transparent = e;
+            _Transparent = value;
         }
         public global::System.Drawing.Drawing2D.LinearGradientMode GetGradientMode()
         {
             return _GradientMode;
         }
-        public void SetGradientMode(global::System.Drawing.Drawing2D.LinearGradientMode e)
+        public void SetGradientMode(global::System.Drawing.Drawing2D.LinearGradientMode value)
         {
-            _GradientMode = e;
+            _GradientMode = value;
         }
         public global::System.Drawing.Color GetColor1()
         {
             return _Color1;
         }
-        public void SetColor1(global::System.Drawing.Color e)
+        public void SetColor1(global::System.Drawing.Color value)
         {
-            _Color1 = e;
+            _Color1 = value;
         }
         public global::System.Drawing.Color GetColor2()
         {
             return _Color2;
         }
-        public void SetColor2(global::System.Drawing.Color e)
+        public void SetColor2(global::System.Drawing.Color value)
         {
-            _Color2 = e;
+            _Color2 = value;
         }
     }
 }

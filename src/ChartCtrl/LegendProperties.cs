@@ -70,137 +70,137 @@ namespace ChartCtrl
         {
             return _BackgroundColor1;
         }
-        public void SetBackgroundColor1(Color e)
+        public void SetBackgroundColor1(Color value)
         {
-            _BackgroundColor1 = e;
+            _BackgroundColor1 = value;
         }
         public Color GetBackgroundColor2()
         {
             return _BackgroundColor2;
         }
-        public void SetBackgroundColor2(Color e)
+        public void SetBackgroundColor2(Color value)
         {
-            _BackgroundColor2 = e;
+            _BackgroundColor2 = value;
         }
         public LinearGradientMode GetBackgroundGradientMode()
         {
             return _BackgroundGradientMode;
         }
-        public void SetBackgroundGradientMode(LinearGradientMode e)
+        public void SetBackgroundGradientMode(LinearGradientMode value)
         {
-            _BackgroundGradientMode = e;
+            _BackgroundGradientMode = value;
         }
         public Color GetBackgroundBorderColor()
         {
             return _BackgroundBorderColor;
         }
-        public void SetBackgroundBorderColor(Color e)
+        public void SetBackgroundBorderColor(Color value)
         {
-            _BackgroundBorderColor = e;
+            _BackgroundBorderColor = value;
         }
         public int GetBackgroundBorderWidth()
         {
             return _BackgroundBorderWidth;
         }
-        public void SetBackgroundBorderWidth(int e)
+        public void SetBackgroundBorderWidth(int value)
         {
-            _BackgroundBorderWidth = e;
+            _BackgroundBorderWidth = value;
         }
         public Font GetFont()
         {
             return _Font;
         }
-        public void SetFont(Font e)
+        public void SetFont(Font value)
         {
-            _Font = e;
+            _Font = value;
         }
         public Color GetTextColor()
         {
             return _TextColor;
         }
-        public void SetTextColor(Color e)
+        public void SetTextColor(Color value)
         {
-            _TextColor = e;
+            _TextColor = value;
         }
         public Color GetTextShadowColor()
         {
             return _TextShadowColor;
         }
-        public void SetTextShadowColor(Color e)
+        public void SetTextShadowColor(Color value)
         {
-            _TextShadowColor = e;
+            _TextShadowColor = value;
         }
         public int GetTextShadowDepth()
         {
             return _TextShadowDepth;
         }
-        public void SetTextShadowDepth(int e)
+        public void SetTextShadowDepth(int value)
         {
-            _TextShadowDepth = e;
+            _TextShadowDepth = value;
         }
         public string GetTextFormat()
         {
             return _TextFormatString;
         }
-        public void SetTextFormat(string e)
+        public void SetTextFormat(string value)
         {
-            _TextFormatString = e;
+            _TextFormatString = value;
         }
         public global::System.Drawing.Text.TextRenderingHint GetTextRendering()
         {
             return _TextRendering;
         }
-        public void SetTextRendering(global::System.Drawing.Text.TextRenderingHint e)
+        public void SetTextRendering(global::System.Drawing.Text.TextRenderingHint value)
         {
-            _TextRendering = e;
+            _TextRendering = value;
         }
         public global::System.Drawing.StringTrimming GetTextTrimming()
         {
             return _TextTrimming;
         }
-        public void SetTextTrimming(global::System.Drawing.StringTrimming e)
+        public void SetTextTrimming(global::System.Drawing.StringTrimming value)
         {
-            _TextTrimming = e;
+            _TextTrimming = value;
         }
         public int GetItemWidth()
         {
             return _ItemWidth;
         }
-        public void SetItemWidth(int e)
+        public void SetItemWidth(int value)
         {
-            _ItemWidth = e;
+            _ItemWidth = value;
         }
         public int GetGraphMargin()
         {
             return _GraphMargin;
         }
-        public void SetGraphMargin(int e)
+        public void SetGraphMargin(int value)
         {
-            _GraphMargin = e;
+            _GraphMargin = value;
         }
         public TPosition GetPosition()
         {
             return _Position;
         }
-        public void SetPosition(TPosition e)
+        public void SetPosition(TPosition value)
         {
-            _Position = e;
+            _Position = value;
         }
         public bool GetVisible()
         {
             return _Visible;
         }
-        public void SetVisible(bool e)
+        public void SetVisible(bool value)
         {
-            _Visible = e;
+            _Visible = value;
         }
         public Padding GetMargin()
         {
             return _Margin;
         }
-        public void SetMargin(Padding e)
+        public void SetMargin(Padding value)
         {
-            _Margin = e;
+            _Margin = value;
         }
     }
 }

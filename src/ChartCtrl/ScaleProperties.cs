@@ -34,9 +34,9 @@ namespace ChartCtrl
         {
             return _TextColor;
         }
-        public void SetTextColor(Color e)
+        public void SetTextColor(Color value)
         {
-            _TextColor = e;
+            _TextColor = value;
         }
         /// <summary>
         /// This returns the stored Font object itself, not a copy.
@@ -45,41 +45,41 @@ namespace ChartCtrl
         {
             return _Font;
         }
-        public void SetFont(Font e)
+        public void SetFont(Font value)
         {
-            _Font = e;
+            _Font = value;
         }
         public Color GetShadowColor()
         {
             return _ShadowColor;
         }
-        public void SetShadowColor(Color e)
+        public void SetShadowColor(Color value)
         {
-            _ShadowColor = e;
+            _ShadowColor = value;
         }
         public int GetShadowDepth()
         {
             return _ShadowDepth;
         }
-        public void SetShadowDepth(int e)
+        public void SetShadowDepth(int value)
         {
-            _ShadowDepth = e;
+            _ShadowDepth = value;
         }
         public TTextAligment GetAlignment()
         {
             return _Aligment;
         }
-        public void SetAlignment(TTextAligment e)
+        public void SetAlignment(TTextAligment value)
         {
-            _Aligment = e;
+            _Aligment = value;
         }
         public bool GetVisible()
         {
             return _Visible;
         }
-        public void SetVisible(bool e)
+        public void SetVisible(bool value)
         {
-            _Visible = e;
+            _Visible = value;
         }
     }
 }

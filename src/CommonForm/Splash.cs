@@ -14,7 +14,7 @@ namespace CommonForm
         {
             InitializeComponent();
         }
-        void ITextSink.Write(string e)
+        void ITextSink.Write(string text)
         {
         }
         private void Splash_Load(object sender, EventArgs e)

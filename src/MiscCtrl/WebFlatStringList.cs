@@ -1435,11 +1435,11 @@ namespace MiscCtrl
         /// <summary>
         /// OnIsInputKey
         /// </summary>
-        /// <param name="e">Keys</param>
+        /// <param name="keyData">Keys</param>
         /// <returns></returns>
-        protected override bool IsInputKey(Keys e)
+        protected override bool IsInputKey(Keys keyData)
         {
-            switch (e)
+            switch (keyData)
             {
                 case Keys.Up:
                 case Keys.Down:
@@ -1453,7 +1453,7 @@ namespace MiscCtrl
                     // dialog focus navigation.
                     return true;
             }
-            return base.IsInputKey(e);
+            return base.IsInputKey(keyData);
         }
 
         /// <summary>

@@ -1012,8 +1012,8 @@ namespace SmartTabsControls
         /// <summary>
         ///  Evènement de tracé des ombres de la barre principale web flat
         /// </summary>
-        /// <param name="e">Evènement</param>
-        private void OnPaintWeb(Graphics e)
+        /// <param name="g">Evènement</param>
+        private void OnPaintWeb(Graphics g)
         {
             int _APosition = 0;
             int _BPosition;
@@ -1034,11 +1034,11 @@ namespace SmartTabsControls
                     {
                         // A non-zero intensity makes a brightness-adjusted copy of the image each
                         // time it is drawn. A zero intensity draws the image unchanged.
-                        e.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().TopLeftImage(), this.ShadowProperties2().TopIntensity()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.ShadowProperties2().TopLeftImage().Width, this.ShadowProperties2().TopLeftImage().Height));
+                        g.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().TopLeftImage(), this.ShadowProperties2().TopIntensity()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.ShadowProperties2().TopLeftImage().Width, this.ShadowProperties2().TopLeftImage().Height));
                     }
                     else
                     {
-                        e.DrawImage(this.ShadowProperties2().TopLeftImage(), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.ShadowProperties2().TopLeftImage().Width, this.ShadowProperties2().TopLeftImage().Height));
+                        g.DrawImage(this.ShadowProperties2().TopLeftImage(), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.ShadowProperties2().TopLeftImage().Width, this.ShadowProperties2().TopLeftImage().Height));
                     }
                     _APosition = _APosition + this.ShadowProperties2().TopLeftImage().Width;
                 }
@@ -1047,11 +1047,11 @@ namespace SmartTabsControls
                 {
                     if (this.ShadowProperties2().TopIntensity() != 0)
                     {
-                        e.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().TopRightImage(), this.ShadowProperties2().TopIntensity()), new Rectangle(_BPosition - this.ShadowProperties2().TopRightImage().Width, this.HeaderBounds().Top, this.ShadowProperties2().TopRightImage().Width, this.ShadowProperties2().TopRightImage().Height));
+                        g.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().TopRightImage(), this.ShadowProperties2().TopIntensity()), new Rectangle(_BPosition - this.ShadowProperties2().TopRightImage().Width, this.HeaderBounds().Top, this.ShadowProperties2().TopRightImage().Width, this.ShadowProperties2().TopRightImage().Height));
                     }
                     else
                     {
-                        e.DrawImage(this.ShadowProperties2().TopRightImage(), new Rectangle(_BPosition - this.ShadowProperties2().TopRightImage().Width, this.HeaderBounds().Top, this.ShadowProperties2().TopRightImage().Width, this.ShadowProperties2().TopRightImage().Height));
+                        g.DrawImage(this.ShadowProperties2().TopRightImage(), new Rectangle(_BPosition - this.ShadowProperties2().TopRightImage().Width, this.HeaderBounds().Top, this.ShadowProperties2().TopRightImage().Width, this.ShadowProperties2().TopRightImage().Height));
                     }
                     // The right corner image's width plus one pixel is removed from the range that
                     // the middle image tiles.
@@ -1068,11 +1068,11 @@ namespace SmartTabsControls
                     {
                         if (this.ShadowProperties2().TopIntensity() != 0)
                         {
-                            e.DrawImage(adjustedTop, new Rectangle(_imgWidth, this.HeaderBounds().Top, this.ShadowProperties2().TopImage().Width, this.ShadowProperties2().TopImage().Height));
+                            g.DrawImage(adjustedTop, new Rectangle(_imgWidth, this.HeaderBounds().Top, this.ShadowProperties2().TopImage().Width, this.ShadowProperties2().TopImage().Height));
                         }
                         else
                         {
-                            e.DrawImage(this.ShadowProperties2().TopImage(), new Rectangle(_imgWidth, this.HeaderBounds().Top, this.ShadowProperties2().TopImage().Width, this.ShadowProperties2().TopImage().Height));
+                            g.DrawImage(this.ShadowProperties2().TopImage(), new Rectangle(_imgWidth, this.HeaderBounds().Top, this.ShadowProperties2().TopImage().Width, this.ShadowProperties2().TopImage().Height));
                         }
                     }
                     if (adjustedTop != null)
@@ -1096,11 +1096,11 @@ namespace SmartTabsControls
                 // pixel edges.
                 if (this.BottomShadowHeight() > 0 && this.FlatProperties().ShadowBackColor() != Color.Transparent)
                 {
-                    e.SmoothingMode = SmoothingMode.None;
+                    g.SmoothingMode = SmoothingMode.None;
 
-                    TextPainter.DrawRectangle(e, new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Height - this.BottomShadowHeight(), this.HeaderBounds().Width, this.BottomShadowHeight()), new SolidBrush(this.FlatProperties().ShadowBackColor()), this.FlatProperties().ShadowBackColor(), 1);
+                    TextPainter.DrawRectangle(g, new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Height - this.BottomShadowHeight(), this.HeaderBounds().Width, this.BottomShadowHeight()), new SolidBrush(this.FlatProperties().ShadowBackColor()), this.FlatProperties().ShadowBackColor(), 1);
 
-                    e.SmoothingMode = SmoothingMode.HighQuality;
+                    g.SmoothingMode = SmoothingMode.HighQuality;
                 }
 
                 if (this.ShadowProperties2().BottomLeftImage() != null)
@@ -1111,11 +1111,11 @@ namespace SmartTabsControls
 
                     if (this.ShadowProperties2().BottomIntensity() != 0)
                     {
-                        e.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().BottomLeftImage(), this.ShadowProperties2().BottomIntensity()), new Rectangle(this.HeaderBounds().Left, _CPosition, this.ShadowProperties2().BottomLeftImage().Width, this.ShadowProperties2().BottomLeftImage().Height));
+                        g.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().BottomLeftImage(), this.ShadowProperties2().BottomIntensity()), new Rectangle(this.HeaderBounds().Left, _CPosition, this.ShadowProperties2().BottomLeftImage().Width, this.ShadowProperties2().BottomLeftImage().Height));
                     }
                     else
                     {
-                        e.DrawImage(this.ShadowProperties2().BottomLeftImage(), new Rectangle(this.HeaderBounds().Left, _CPosition, this.ShadowProperties2().BottomLeftImage().Width, this.ShadowProperties2().BottomLeftImage().Height));
+                        g.DrawImage(this.ShadowProperties2().BottomLeftImage(), new Rectangle(this.HeaderBounds().Left, _CPosition, this.ShadowProperties2().BottomLeftImage().Width, this.ShadowProperties2().BottomLeftImage().Height));
                     }
 
                     _APosition = _APosition + this.ShadowProperties2().BottomLeftImage().Width;
@@ -1127,11 +1127,11 @@ namespace SmartTabsControls
 
                     if (this.ShadowProperties2().BottomIntensity() != 0)
                     {
-                        e.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().BottomRightImage(), this.ShadowProperties2().BottomIntensity()), new Rectangle(_BPosition - this.ShadowProperties2().BottomRightImage().Width, _CPosition, this.ShadowProperties2().BottomRightImage().Width, this.ShadowProperties2().BottomRightImage().Height));
+                        g.DrawImage(ImageHelper.AdjustBrightness(this.ShadowProperties2().BottomRightImage(), this.ShadowProperties2().BottomIntensity()), new Rectangle(_BPosition - this.ShadowProperties2().BottomRightImage().Width, _CPosition, this.ShadowProperties2().BottomRightImage().Width, this.ShadowProperties2().BottomRightImage().Height));
                     }
                     else
                     {
-                        e.DrawImage(this.ShadowProperties2().BottomRightImage(), new Rectangle(_BPosition - this.ShadowProperties2().BottomRightImage().Width, _CPosition, this.ShadowProperties2().BottomRightImage().Width, this.ShadowProperties2().BottomRightImage().Height));
+                        g.DrawImage(this.ShadowProperties2().BottomRightImage(), new Rectangle(_BPosition - this.ShadowProperties2().BottomRightImage().Width, _CPosition, this.ShadowProperties2().BottomRightImage().Width, this.ShadowProperties2().BottomRightImage().Height));
                     }
                     _BPosition = _BPosition - this.ShadowProperties2().BottomRightImage().Width - 1;
                 }
@@ -1145,11 +1145,11 @@ namespace SmartTabsControls
                     {
                         if (this.ShadowProperties2().BottomIntensity() != 0)
                         {
-                            e.DrawImage(adjustedBottom, new Rectangle(_imgWidth, _CPosition, this.ShadowProperties2().BottomImage().Width, this.ShadowProperties2().BottomImage().Height));
+                            g.DrawImage(adjustedBottom, new Rectangle(_imgWidth, _CPosition, this.ShadowProperties2().BottomImage().Width, this.ShadowProperties2().BottomImage().Height));
                         }
                         else
                         {
-                            e.DrawImage(this.ShadowProperties2().BottomImage(), new Rectangle(_imgWidth, _CPosition, this.ShadowProperties2().BottomImage().Width, this.ShadowProperties2().BottomImage().Height));
+                            g.DrawImage(this.ShadowProperties2().BottomImage(), new Rectangle(_imgWidth, _CPosition, this.ShadowProperties2().BottomImage().Width, this.ShadowProperties2().BottomImage().Height));
                         }
                     }
                     if (adjustedBottom != null)
@@ -1168,14 +1168,14 @@ namespace SmartTabsControls
             {
                 if (this.ShadowProperties2().LeftTopImage() != null)
                 {
-                    e.DrawImage(this.ShadowProperties2().LeftTopImage(), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.ShadowProperties2().LeftTopImage().Width, this.ShadowProperties2().LeftTopImage().Height));
+                    g.DrawImage(this.ShadowProperties2().LeftTopImage(), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.ShadowProperties2().LeftTopImage().Width, this.ShadowProperties2().LeftTopImage().Height));
 
                     _CPosition = _CPosition + this.ShadowProperties2().LeftTopImage().Height;
                 }
 
                 if (this.ShadowProperties2().LeftBottomImage() != null)
                 {
-                    e.DrawImage(this.ShadowProperties2().LeftBottomImage(), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top + this.HeaderBounds().Height - this.ShadowProperties2().LeftBottomImage().Height, this.ShadowProperties2().LeftBottomImage().Width, this.ShadowProperties2().LeftBottomImage().Height));
+                    g.DrawImage(this.ShadowProperties2().LeftBottomImage(), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top + this.HeaderBounds().Height - this.ShadowProperties2().LeftBottomImage().Height, this.ShadowProperties2().LeftBottomImage().Width, this.ShadowProperties2().LeftBottomImage().Height));
 
                     _LargeurBarre = _LargeurBarre - this.ShadowProperties2().LeftBottomImage().Height - 1;
                 }
@@ -1186,7 +1186,7 @@ namespace SmartTabsControls
                     // to above the bottom one.
                     for (_imgHeight = _CPosition; _imgHeight <= _LargeurBarre; _imgHeight++)
                     {
-                        e.DrawImage(this.ShadowProperties2().LeftImage(), new Rectangle(this.HeaderBounds().Left, _imgHeight, this.ShadowProperties2().LeftImage().Width, this.ShadowProperties2().LeftImage().Height));
+                        g.DrawImage(this.ShadowProperties2().LeftImage(), new Rectangle(this.HeaderBounds().Left, _imgHeight, this.ShadowProperties2().LeftImage().Width, this.ShadowProperties2().LeftImage().Height));
                     }
                 }
             }
@@ -1198,7 +1198,7 @@ namespace SmartTabsControls
             {
                 if (this.ShadowProperties2().RightTopImage() != null)
                 {
-                    e.DrawImage(this.ShadowProperties2().RightTopImage(), new Rectangle(this.HeaderBounds().Width - this.ShadowProperties2().RightTopImage().Width
+                    g.DrawImage(this.ShadowProperties2().RightTopImage(), new Rectangle(this.HeaderBounds().Width - this.ShadowProperties2().RightTopImage().Width
                         , this.HeaderBounds().Top, this.ShadowProperties2().RightTopImage().Width, this.ShadowProperties2().RightTopImage().Height));
 
                     _CPosition = _CPosition + this.ShadowProperties2().RightTopImage().Height;
@@ -1206,7 +1206,7 @@ namespace SmartTabsControls
 
                 if (this.ShadowProperties2().RightBottomImage() != null)
                 {
-                    e.DrawImage(this.ShadowProperties2().RightBottomImage(), new Rectangle(this.HeaderBounds().Width - this.ShadowProperties2().RightBottomImage().Width
+                    g.DrawImage(this.ShadowProperties2().RightBottomImage(), new Rectangle(this.HeaderBounds().Width - this.ShadowProperties2().RightBottomImage().Width
                         , this.HeaderBounds().Height - this.ShadowProperties2().RightBottomImage().Height, this.ShadowProperties2().RightBottomImage().Width, this.ShadowProperties2().RightBottomImage().Height));
 
                     _LargeurBarre = _LargeurBarre - this.ShadowProperties2().RightBottomImage().Height - 1;
@@ -1216,7 +1216,7 @@ namespace SmartTabsControls
                 {
                     for (_imgHeight = _CPosition; _imgHeight <= _LargeurBarre; _imgHeight++)
                     {
-                        e.DrawImage(this.ShadowProperties2().RightImage(), new Rectangle(this.HeaderBounds().Width - this.ShadowProperties2().RightImage().Width
+                        g.DrawImage(this.ShadowProperties2().RightImage(), new Rectangle(this.HeaderBounds().Width - this.ShadowProperties2().RightImage().Width
                             , _imgHeight, this.ShadowProperties2().RightImage().Width, this.ShadowProperties2().RightImage().Height));
                     }
                 }
@@ -1226,59 +1226,59 @@ namespace SmartTabsControls
         /// <summary>
         /// Evènement de tracé de bordure de la barre principale web flat
         /// </summary>
-        /// <param name="e">Evènement</param>
-        private void OnPaintBorder(Graphics e)
+        /// <param name="g">Evènement</param>
+        private void OnPaintBorder(Graphics g)
         {
             // Borders are filled with smoothing off so that their widths land on whole pixels.
-            e.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
 
             if (this.BorderProperties2().LeftVisible())
             {
-                e.FillRectangle(new SolidBrush(this.BorderProperties2().LeftColor()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.BorderProperties2().LeftWidth(), this.HeaderBounds().Top + this.HeaderBounds().Height));
+                g.FillRectangle(new SolidBrush(this.BorderProperties2().LeftColor()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.BorderProperties2().LeftWidth(), this.HeaderBounds().Top + this.HeaderBounds().Height));
             }
             if (this.BorderProperties2().TopVisible())
             {
-                e.FillRectangle(new SolidBrush(this.BorderProperties2().TopColor()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.HeaderBounds().Left + this.HeaderBounds().Width, this.BorderProperties2().TopWidth()));
+                g.FillRectangle(new SolidBrush(this.BorderProperties2().TopColor()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top, this.HeaderBounds().Left + this.HeaderBounds().Width, this.BorderProperties2().TopWidth()));
             }
             if (this.BorderProperties2().RightVisible())
             {
-                e.FillRectangle(new SolidBrush(this.BorderProperties2().RightColor()), new Rectangle(this.HeaderBounds().Left + this.HeaderBounds().Width - this.BorderProperties2().RightWidth()
+                g.FillRectangle(new SolidBrush(this.BorderProperties2().RightColor()), new Rectangle(this.HeaderBounds().Left + this.HeaderBounds().Width - this.BorderProperties2().RightWidth()
                     , this.HeaderBounds().Top, this.BorderProperties2().RightWidth(), this.HeaderBounds().Top + this.HeaderBounds().Height));
             }
             if (this.BorderProperties2().BottomVisible())
             {
-                e.FillRectangle(new SolidBrush(this.BorderProperties2().BottomColor()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top + this.HeaderBounds().Height - this.BorderProperties2().BottomWidth()
+                g.FillRectangle(new SolidBrush(this.BorderProperties2().BottomColor()), new Rectangle(this.HeaderBounds().Left, this.HeaderBounds().Top + this.HeaderBounds().Height - this.BorderProperties2().BottomWidth()
                     , this.HeaderBounds().Left + HeaderBounds().Width, this.BorderProperties2().BottomWidth()));
             }
 
-            e.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
         }
 
         /// <summary>
         /// Evènement de tracé des points  d'accroches
         /// </summary>
-        /// <param name="e">Evènement</param>
+        /// <param name="g">Evènement</param>
         /// <param name="Location">Positions</param>
-        private void OnPaintGripBar(Graphics e, Point Location)
+        private void OnPaintGripBar(Graphics g, Point Location)
         {
-            e.FillEllipse(new SolidBrush(Color.FromArgb(60, 0, 0, 0)), new Rectangle((Location.X) - 1, (Location.Y) - 1, 2, 2));
-            e.FillEllipse(new SolidBrush(Color.FromArgb(60, 255, 255, 255)), new Rectangle(Location.X, Location.Y, 2, 2));
+            g.FillEllipse(new SolidBrush(Color.FromArgb(60, 0, 0, 0)), new Rectangle((Location.X) - 1, (Location.Y) - 1, 2, 2));
+            g.FillEllipse(new SolidBrush(Color.FromArgb(60, 255, 255, 255)), new Rectangle(Location.X, Location.Y, 2, 2));
         }
         /// <summary>
         /// Evènement de tracé web flat
         /// </summary>
-        /// <param name="e">Evènement</param>
+        /// <param name="g">Evènement</param>
         /// <param name="index">Index</param>
-        private void OnPaintWebFlat(Graphics e, int index)
+        private void OnPaintWebFlat(Graphics g, int index)
         {
             Rectangle r = GetTabBounds(index);
             // The automatic selected background is the tab colour darkened by 10. It is inset by 1
             // and 2 pixels so that it stays inside the tab.
             if (index == this.CurrentTabIndex() && this.FlatProperties().AutoSelectedTabBackColor())
             {
-                e.SmoothingMode = SmoothingMode.None;
-                TextPainter.DrawRectangle(e, new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 2), new SolidBrush(DrawingHelper.AdjustColorChannels(this.FlatProperties().TabsColor(), -10)), DrawingHelper.AdjustColorChannels(this.FlatProperties().TabsColor(), -10), 1);
-                e.SmoothingMode = SmoothingMode.HighQuality;
+                g.SmoothingMode = SmoothingMode.None;
+                TextPainter.DrawRectangle(g, new Rectangle(r.Left, r.Top, r.Width - 1, r.Height - 2), new SolidBrush(DrawingHelper.AdjustColorChannels(this.FlatProperties().TabsColor(), -10)), DrawingHelper.AdjustColorChannels(this.FlatProperties().TabsColor(), -10), 1);
+                g.SmoothingMode = SmoothingMode.HighQuality;
             }
 
             // Grip points are stacked vertically from GripLocation, GripSpace apart. With the
@@ -1286,10 +1286,10 @@ namespace SmartTabsControls
             // tab. GripVisible is not consulted here.
             for (int j = 0; j < this.FlatProperties().GripCount(); j++)
             {
-                OnPaintGripBar(e, new Point(r.Left + this.FlatProperties().GripLocation().X, r.Y + this.FlatProperties().GripLocation().Y + j * this.FlatProperties().GripSpace()));
+                OnPaintGripBar(g, new Point(r.Left + this.FlatProperties().GripLocation().X, r.Y + this.FlatProperties().GripLocation().Y + j * this.FlatProperties().GripSpace()));
             }
 
-            e.SmoothingMode = SmoothingMode.None;
+            g.SmoothingMode = SmoothingMode.None;
 
             Point nTabsPosColor = new Point(r.Left, r.Top);
 
@@ -1298,21 +1298,21 @@ namespace SmartTabsControls
                 // With Bottom alignment the highlight line moves to the bottom edge of the tab. It
                 // stays inside the tab by 1 pixel.
                 TabsCtrl.TabPosition2 Align = TabPosition(); if (Align == TabsCtrl.TabPosition2.Bottom) { nTabsPosColor.Y = r.Top + r.Height - 1 - this.FlatProperties().SelectedTabLineWidth(); }
-                TextPainter.DrawRectangle(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().SelectedTabLineWidth()), new SolidBrush(this.FlatProperties().SelectedTabLineColor()), DrawingHelper.AdjustColorChannels(this.FlatProperties().SelectedTabLineColor(), -5), 1);
+                TextPainter.DrawRectangle(g, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().SelectedTabLineWidth()), new SolidBrush(this.FlatProperties().SelectedTabLineColor()), DrawingHelper.AdjustColorChannels(this.FlatProperties().SelectedTabLineColor(), -5), 1);
             }
             else if (index == _IndexOfMouseAtPagesTab)
             {
                 TabsCtrl.TabPosition2 Align = TabPosition(); if (Align == TabsCtrl.TabPosition2.Bottom) { nTabsPosColor.Y = r.Top + r.Height - 1 - this.FlatProperties().OverTabLineWidth(); }
-                TextPainter.DrawRectangle(e, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().OverTabLineWidth()), new SolidBrush(this.FlatProperties().OverTabLineColor()), this.FlatProperties().OverTabLineColor(), 1);
+                TextPainter.DrawRectangle(g, new Rectangle(nTabsPosColor.X, nTabsPosColor.Y, r.Width - 1, this.FlatProperties().OverTabLineWidth()), new SolidBrush(this.FlatProperties().OverTabLineColor()), this.FlatProperties().OverTabLineColor(), 1);
             }
 
-            e.SmoothingMode = SmoothingMode.HighQuality;
+            g.SmoothingMode = SmoothingMode.HighQuality;
 
             Image _ImageTab = this.TabItems().GetTab(index).TabImage();
 
             if (_ImageTab != null)
             {
-                e.DrawImage(_ImageTab, new Rectangle(this.FlatProperties().ImageRect().Left + r.Left, this.FlatProperties().ImageRect().Top + r.Top, this.FlatProperties().ImageRect().Width, this.FlatProperties().ImageRect().Height));
+                g.DrawImage(_ImageTab, new Rectangle(this.FlatProperties().ImageRect().Left + r.Left, this.FlatProperties().ImageRect().Top + r.Top, this.FlatProperties().ImageRect().Width, this.FlatProperties().ImageRect().Height));
             }
 
             // An empty text skips drawing completely, so no font or colour is chosen for it.
@@ -1338,7 +1338,7 @@ namespace SmartTabsControls
                     R = new Rectangle(_Rectb.Left + r.Left, this.TabItems().GetTab(index).TextBound().Top + r.Top, this.TabItems().GetTab(index).TextBound().Width + 10, this.TabItems().GetTab(index).TextBound().Height);
                 }
 
-                TextPainter.DrawText(e, this.TabItems().GetTab(index).TabText(), _Font, _Clr, this.StripColor(), 0, R, this.FlatProperties().TabTextAlignment(), this.TextRenderingHint(), this.TextTrimming());
+                TextPainter.DrawText(g, this.TabItems().GetTab(index).TabText(), _Font, _Clr, this.StripColor(), 0, R, this.FlatProperties().TabTextAlignment(), this.TextRenderingHint(), this.TextTrimming());
             }
 
             if (this.TabItems().GetTab(index).TabText2() != string.Empty)
@@ -1350,25 +1350,25 @@ namespace SmartTabsControls
                 if (index == this.CurrentTabIndex()) { _Clr2 = this.FlatProperties().SelectedTabText2Color(); }
                 else if (index == _IndexOfMouseAtPagesTab) { _Clr2 = this.FlatProperties().OverTabText2Color(); }
 
-                TextPainter.DrawText(e, this.TabItems().GetTab(index).TabText2(), _Font2, _Clr2, this.StripColor(), 0, new Rectangle(this.FlatProperties().TabText2Bound().Left + r.Left, this.FlatProperties().TabText2Bound().Top + r.Top, this.FlatProperties().TabText2Bound().Width + 10, this.FlatProperties().TabText2Bound().Height), this.FlatProperties().TabText2Alignment(), this.TextRenderingHint(), this.TextTrimming());
+                TextPainter.DrawText(g, this.TabItems().GetTab(index).TabText2(), _Font2, _Clr2, this.StripColor(), 0, new Rectangle(this.FlatProperties().TabText2Bound().Left + r.Left, this.FlatProperties().TabText2Bound().Top + r.Top, this.FlatProperties().TabText2Bound().Width + 10, this.FlatProperties().TabText2Bound().Height), this.FlatProperties().TabText2Alignment(), this.TextRenderingHint(), this.TextTrimming());
             }
         }
         /// <summary>
         /// Evènement de tracé des onglets
         /// </summary>
-        /// <param name="e">Evènement</param>
-        private void OnPaintAllTabs(Graphics e)
+        /// <param name="g">Evènement</param>
+        private void OnPaintAllTabs(Graphics g)
         {
             if (this.TabCount() > 0)
             {
-                this.OnPaintBorder(e);
+                this.OnPaintBorder(g);
                 // Web mode draws every visible tab, not just a scroll window. Borders go first and shadows
                 // last, so the shadows lie over the tabs.
                 for (int i = 0; i < this.TabCount(); i++)
                 {
-                    if (this.TabItems().GetTab(i).IsVisible()) { this.OnPaintWebFlat(e, i); }
+                    if (this.TabItems().GetTab(i).IsVisible()) { this.OnPaintWebFlat(g, i); }
                 }
-                OnPaintWeb(e);
+                OnPaintWeb(g);
             }
         }
 

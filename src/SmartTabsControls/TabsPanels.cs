@@ -803,7 +803,7 @@ namespace SmartTabsControls
         /// then repeats the edge image one pixel at a time across the span left between the
         /// corners. Only the top edge applies its intensity setting.
         /// </summary>
-        private void Paint_Shadows(Graphics e)
+        private void Paint_Shadows(Graphics g)
         {
             ShadowProperties Shadow = GetShadowProperties();
             Rectangle Header = GetHeaderBounds();
@@ -813,12 +813,12 @@ namespace SmartTabsControls
             {
                 if (Shadow.GetTopLeftImage() != null)
                 {
-                    e.DrawImage(ApplyIntensity(Shadow.GetTopLeftImage(), Shadow.GetTopIntensity()), new Rectangle(Header.Left, Header.Top, Shadow.GetTopLeftImage().Width, Shadow.GetTopLeftImage().Height));
+                    g.DrawImage(ApplyIntensity(Shadow.GetTopLeftImage(), Shadow.GetTopIntensity()), new Rectangle(Header.Left, Header.Top, Shadow.GetTopLeftImage().Width, Shadow.GetTopLeftImage().Height));
                     StartX += Shadow.GetTopLeftImage().Width;
                 }
                 if (Shadow.GetTopRightImage() != null)
                 {
-                    e.DrawImage(ApplyIntensity(Shadow.GetTopRightImage(), Shadow.GetTopIntensity()), new Rectangle(EndX - Shadow.GetTopRightImage().Width, Header.Top, Shadow.GetTopRightImage().Width, Shadow.GetTopRightImage().Height));
+                    g.DrawImage(ApplyIntensity(Shadow.GetTopRightImage(), Shadow.GetTopIntensity()), new Rectangle(EndX - Shadow.GetTopRightImage().Width, Header.Top, Shadow.GetTopRightImage().Width, Shadow.GetTopRightImage().Height));
                     // The extra pixel taken off keeps the tiled edge from overdrawing the first
                     // column of the right corner image.
                     EndX -= Shadow.GetTopRightImage().Width + 1;
@@ -828,7 +828,7 @@ namespace SmartTabsControls
                     Image TopImage = ApplyIntensity(Shadow.GetTopImage(), Shadow.GetTopIntensity());
                     for (int X = StartX; X <= EndX; X++)
                     {
-                        e.DrawImage(TopImage, new Rectangle(X, Header.Top, Shadow.GetTopImage().Width, Shadow.GetTopImage().Height));
+                        g.DrawImage(TopImage, new Rectangle(X, Header.Top, Shadow.GetTopImage().Width, Shadow.GetTopImage().Height));
                     }
                     if (TopImage != Shadow.GetTopImage())
                     {
@@ -848,25 +848,25 @@ namespace SmartTabsControls
                 {
                     // Anti-aliasing is turned off for the underline so that it stays a crisp
                     // one-pixel band, and is turned back on afterwards.
-                    e.SmoothingMode = SmoothingMode.None;
-                    TextPainter.DrawRectangle(e, new Rectangle(Header.Left, BottomY, Header.Width, Shadow.GetBottomImage().Height), new SolidBrush(GetLineColor()), GetLineColor(), 1);
-                    e.SmoothingMode = SmoothingMode.HighQuality;
+                    g.SmoothingMode = SmoothingMode.None;
+                    TextPainter.DrawRectangle(g, new Rectangle(Header.Left, BottomY, Header.Width, Shadow.GetBottomImage().Height), new SolidBrush(GetLineColor()), GetLineColor(), 1);
+                    g.SmoothingMode = SmoothingMode.HighQuality;
                 }
                 if (Shadow.GetBottomLeftImage() != null)
                 {
-                    e.DrawImage(Shadow.GetBottomLeftImage(), new Rectangle(Header.Left, BottomY, Shadow.GetBottomLeftImage().Width, Shadow.GetBottomLeftImage().Height));
+                    g.DrawImage(Shadow.GetBottomLeftImage(), new Rectangle(Header.Left, BottomY, Shadow.GetBottomLeftImage().Width, Shadow.GetBottomLeftImage().Height));
                     StartX += Shadow.GetBottomLeftImage().Width;
                 }
                 if (Shadow.GetBottomRightImage() != null)
                 {
-                    e.DrawImage(Shadow.GetBottomRightImage(), new Rectangle(EndX - Shadow.GetBottomRightImage().Width, BottomY, Shadow.GetBottomRightImage().Width, Shadow.GetBottomRightImage().Height));
+                    g.DrawImage(Shadow.GetBottomRightImage(), new Rectangle(EndX - Shadow.GetBottomRightImage().Width, BottomY, Shadow.GetBottomRightImage().Width, Shadow.GetBottomRightImage().Height));
                     EndX -= Shadow.GetBottomRightImage().Width + 1;
                 }
                 if (Shadow.GetBottomImage() != null)
                 {
                     for (int X = StartX; X <= EndX; X++)
                     {
-                        e.DrawImage(Shadow.GetBottomImage(), new Rectangle(X, BottomY, Shadow.GetBottomImage().Width, Shadow.GetBottomImage().Height));
+                        g.DrawImage(Shadow.GetBottomImage(), new Rectangle(X, BottomY, Shadow.GetBottomImage().Width, Shadow.GetBottomImage().Height));
                     }
                 }
             }
@@ -877,19 +877,19 @@ namespace SmartTabsControls
             {
                 if (Shadow.GetLeftTopImage() != null)
                 {
-                    e.DrawImage(Shadow.GetLeftTopImage(), new Rectangle(Header.Left, Header.Top, Shadow.GetLeftTopImage().Width, Shadow.GetLeftTopImage().Height));
+                    g.DrawImage(Shadow.GetLeftTopImage(), new Rectangle(Header.Left, Header.Top, Shadow.GetLeftTopImage().Width, Shadow.GetLeftTopImage().Height));
                     StartY += Shadow.GetLeftTopImage().Height;
                 }
                 if (Shadow.GetLeftBottomImage() != null)
                 {
-                    e.DrawImage(Shadow.GetLeftBottomImage(), new Rectangle(Header.Left, Header.Top + Header.Height - Shadow.GetLeftBottomImage().Height, Shadow.GetLeftBottomImage().Width, Shadow.GetLeftBottomImage().Height));
+                    g.DrawImage(Shadow.GetLeftBottomImage(), new Rectangle(Header.Left, Header.Top + Header.Height - Shadow.GetLeftBottomImage().Height, Shadow.GetLeftBottomImage().Width, Shadow.GetLeftBottomImage().Height));
                     EndY -= Shadow.GetLeftBottomImage().Height + 1;
                 }
                 if (Shadow.GetLeftImage() != null)
                 {
                     for (int Y = StartY; Y <= EndY; Y++)
                     {
-                        e.DrawImage(Shadow.GetLeftImage(), new Rectangle(Header.Left, Y, Shadow.GetLeftImage().Width, Shadow.GetLeftImage().Height));
+                        g.DrawImage(Shadow.GetLeftImage(), new Rectangle(Header.Left, Y, Shadow.GetLeftImage().Width, Shadow.GetLeftImage().Height));
                     }
                 }
             }
@@ -900,19 +900,19 @@ namespace SmartTabsControls
             {
                 if (Shadow.GetRightTopImage() != null)
                 {
-                    e.DrawImage(Shadow.GetRightTopImage(), new Rectangle(Header.Width - Shadow.GetRightTopImage().Width, Header.Top, Shadow.GetRightTopImage().Width, Shadow.GetRightTopImage().Height));
+                    g.DrawImage(Shadow.GetRightTopImage(), new Rectangle(Header.Width - Shadow.GetRightTopImage().Width, Header.Top, Shadow.GetRightTopImage().Width, Shadow.GetRightTopImage().Height));
                     StartY += Shadow.GetRightTopImage().Height;
                 }
                 if (Shadow.GetRightBottomImage() != null)
                 {
-                    e.DrawImage(Shadow.GetRightBottomImage(), new Rectangle(Header.Width - Shadow.GetRightBottomImage().Width, Header.Height - Shadow.GetRightBottomImage().Height, Shadow.GetRightBottomImage().Width, Shadow.GetRightBottomImage().Height));
+                    g.DrawImage(Shadow.GetRightBottomImage(), new Rectangle(Header.Width - Shadow.GetRightBottomImage().Width, Header.Height - Shadow.GetRightBottomImage().Height, Shadow.GetRightBottomImage().Width, Shadow.GetRightBottomImage().Height));
                     EndY -= Shadow.GetRightBottomImage().Height + 1;
                 }
                 if (Shadow.GetRightImage() != null)
                 {
                     for (int Y = StartY; Y <= EndY; Y++)
                     {
-                        e.DrawImage(Shadow.GetRightImage(), new Rectangle(Header.Width - Shadow.GetRightImage().Width, Y, Shadow.GetRightImage().Width, Shadow.GetRightImage().Height));
+                        g.DrawImage(Shadow.GetRightImage(), new Rectangle(Header.Width - Shadow.GetRightImage().Width, Y, Shadow.GetRightImage().Width, Shadow.GetRightImage().Height));
                     }
                 }
             }
@@ -922,36 +922,36 @@ namespace SmartTabsControls
         /// Draws the enabled header borders inside the padding, with smoothing off so that the
         /// lines stay crisp. Smoothing is restored to HighQuality afterwards.
         /// </summary>
-        private void Paint_Borders(Graphics e)
+        private void Paint_Borders(Graphics g)
         {
-            e.SmoothingMode = SmoothingMode.None;
+            g.SmoothingMode = SmoothingMode.None;
             if (GetBorderProperties().GetLeftVisible())
             {
-                e.FillRectangle(new SolidBrush(GetBorderProperties().GetLeftColor()), new Rectangle(GetHeaderBounds().Left + GetPadding().Left, GetHeaderBounds().Top + GetPadding().Top, GetBorderProperties().GetLeftWidth(), GetHeaderBounds().Top + GetHeaderBounds().Height - GetPadding().Top - GetPadding().Bottom));
+                g.FillRectangle(new SolidBrush(GetBorderProperties().GetLeftColor()), new Rectangle(GetHeaderBounds().Left + GetPadding().Left, GetHeaderBounds().Top + GetPadding().Top, GetBorderProperties().GetLeftWidth(), GetHeaderBounds().Top + GetHeaderBounds().Height - GetPadding().Top - GetPadding().Bottom));
             }
             if (GetBorderProperties().GetTopVisible())
             {
-                e.FillRectangle(new SolidBrush(GetBorderProperties().GetTopColor()), new Rectangle(GetHeaderBounds().Left + GetPadding().Left, GetHeaderBounds().Top + GetPadding().Top, GetHeaderBounds().Left + GetHeaderBounds().Width - GetPadding().Left - GetPadding().Right, GetBorderProperties().GetTopWidth()));
+                g.FillRectangle(new SolidBrush(GetBorderProperties().GetTopColor()), new Rectangle(GetHeaderBounds().Left + GetPadding().Left, GetHeaderBounds().Top + GetPadding().Top, GetHeaderBounds().Left + GetHeaderBounds().Width - GetPadding().Left - GetPadding().Right, GetBorderProperties().GetTopWidth()));
             }
             if (GetBorderProperties().GetRightVisible())
             {
-                e.FillRectangle(new SolidBrush(GetBorderProperties().GetRightColor()), new Rectangle(GetHeaderBounds().Left + GetHeaderBounds().Width - GetBorderProperties().GetRightWidth() - GetPadding().Right, GetHeaderBounds().Top, GetBorderProperties().GetRightWidth(), GetHeaderBounds().Top + GetHeaderBounds().Height));
+                g.FillRectangle(new SolidBrush(GetBorderProperties().GetRightColor()), new Rectangle(GetHeaderBounds().Left + GetHeaderBounds().Width - GetBorderProperties().GetRightWidth() - GetPadding().Right, GetHeaderBounds().Top, GetBorderProperties().GetRightWidth(), GetHeaderBounds().Top + GetHeaderBounds().Height));
             }
             if (GetBorderProperties().GetBottomVisible())
             {
-                e.FillRectangle(new SolidBrush(GetBorderProperties().GetBottomColor()), new Rectangle(GetHeaderBounds().Left, GetHeaderBounds().Top + GetHeaderBounds().Height - GetBorderProperties().GetBottomWidth() - GetPadding().Bottom, GetHeaderBounds().Left + GetHeaderBounds().Width, GetBorderProperties().GetBottomWidth()));
+                g.FillRectangle(new SolidBrush(GetBorderProperties().GetBottomColor()), new Rectangle(GetHeaderBounds().Left, GetHeaderBounds().Top + GetHeaderBounds().Height - GetBorderProperties().GetBottomWidth() - GetPadding().Bottom, GetHeaderBounds().Left + GetHeaderBounds().Width, GetBorderProperties().GetBottomWidth()));
             }
-            e.SmoothingMode = SmoothingMode.HighQuality;
+            g.SmoothingMode = SmoothingMode.HighQuality;
         }
 
         /// <summary>
         /// A dark dot with a light dot offset by one pixel beneath it, giving each grip point an
         /// embossed look.
         /// </summary>
-        private void Paint_WaterMarkShadow(Graphics e, Point Loc)
+        private void Paint_WaterMarkShadow(Graphics g, Point Loc)
         {
-            e.FillEllipse(new SolidBrush(Color.FromArgb(60, 0, 0, 0)), new Rectangle(Loc.X - 1, Loc.Y - 1, 2, 2));
-            e.FillEllipse(new SolidBrush(Color.FromArgb(60, 255, 255, 255)), new Rectangle(Loc.X, Loc.Y, 2, 2));
+            g.FillEllipse(new SolidBrush(Color.FromArgb(60, 0, 0, 0)), new Rectangle(Loc.X - 1, Loc.Y - 1, 2, 2));
+            g.FillEllipse(new SolidBrush(Color.FromArgb(60, 255, 255, 255)), new Rectangle(Loc.X, Loc.Y, 2, 2));
         }
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace SmartTabsControls
         /// underline, then the two captions. The selected state takes priority over hover for the
         /// line, font and colour.
         /// </summary>
-        private void Paint_WTabButton(Graphics e, int EachTabIndex)
+        private void Paint_WTabButton(Graphics g, int EachTabIndex)
         {
             if ((GetTabHeight() > 0) && (GetShowTabBar()) 
                 || (GetTabHeight() > 0) && (!GetShowTabBar()) && (DesignMode))
@@ -969,27 +969,27 @@ namespace SmartTabsControls
                     Rectangle ButtonRect = TabButtonBounds(EachTabIndex);
                     if ((EachTabIndex == GetActiveIndex()) && (GetFlatProperties().GetAutoSelectedTabBackColor()))
                     {
-                        e.SmoothingMode = SmoothingMode.None;
-                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top, ButtonRect.Width - 1, ButtonRect.Height - 1), new SolidBrush(DrawingHelper.AdjustColorChannels(GetFlatProperties().GetTabsColor(), -10)), DrawingHelper.AdjustColorChannels(GetFlatProperties().GetTabsColor(), -10), 1);
-                        e.SmoothingMode = SmoothingMode.HighQuality;
+                        g.SmoothingMode = SmoothingMode.None;
+                        TextPainter.DrawRectangle(g, new Rectangle(ButtonRect.Left, ButtonRect.Top, ButtonRect.Width - 1, ButtonRect.Height - 1), new SolidBrush(DrawingHelper.AdjustColorChannels(GetFlatProperties().GetTabsColor(), -10)), DrawingHelper.AdjustColorChannels(GetFlatProperties().GetTabsColor(), -10), 1);
+                        g.SmoothingMode = SmoothingMode.HighQuality;
                     }
                     // Each grip dot sits GripSpace pixels below the previous one, starting at
                     // GripLocation inside the button. With the defaults (2,4), a count of 5 and a
                     // spacing of 4, the dots are at y = 4, 8, 12, 16 and 20.
                     for (int WM = 0; WM < GetFlatProperties().GetGripCount(); WM++)
                     {
-                        Paint_WaterMarkShadow(e, new Point(ButtonRect.Left + GetFlatProperties().GetGripLocation().X, ButtonRect.Y + GetFlatProperties().GetGripLocation().Y + (WM * GetFlatProperties().GetGripSpace())));
+                        Paint_WaterMarkShadow(g, new Point(ButtonRect.Left + GetFlatProperties().GetGripLocation().X, ButtonRect.Y + GetFlatProperties().GetGripLocation().Y + (WM * GetFlatProperties().GetGripSpace())));
                     }
-                    e.SmoothingMode = SmoothingMode.None;
+                    g.SmoothingMode = SmoothingMode.None;
                     if (EachTabIndex == GetActiveIndex())
                     {
-                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetSelectedTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetSelectedTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetSelectedTabLineColor()), DrawingHelper.AdjustColorChannels(GetFlatProperties().GetSelectedTabLineColor(), -5), 1);
+                        TextPainter.DrawRectangle(g, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetSelectedTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetSelectedTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetSelectedTabLineColor()), DrawingHelper.AdjustColorChannels(GetFlatProperties().GetSelectedTabLineColor(), -5), 1);
                     }
                     else if (EachTabIndex == _TabsPanelsOverEnter)
                     {
-                        TextPainter.DrawRectangle(e, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetOverTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetOverTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetOverTabLineColor()), GetFlatProperties().GetOverTabLineColor(), 1);
+                        TextPainter.DrawRectangle(g, new Rectangle(ButtonRect.Left, ButtonRect.Top + ButtonRect.Height - GetFlatProperties().GetOverTabColorLineWidth() - 1, ButtonRect.Width - 1, GetFlatProperties().GetOverTabColorLineWidth()), new SolidBrush(GetFlatProperties().GetOverTabLineColor()), GetFlatProperties().GetOverTabLineColor(), 1);
                     }
-                    e.SmoothingMode = SmoothingMode.HighQuality;
+                    g.SmoothingMode = SmoothingMode.HighQuality;
                     // A caption is drawn only when its text is not empty, so a tab with no second
                     // text draws nothing for it.
                     if (!(GetTabs().GetTab(EachTabIndex).GetTabText() == string.Empty))
@@ -1012,7 +1012,7 @@ namespace SmartTabsControls
                         {
                             myColor = GetFlatProperties().GetOverTabTextColor();
                         }
-                        TextPainter.DrawText(e, GetTabs().GetTab(EachTabIndex).GetTabText(), myFont, myColor, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabTextBound().Left + ButtonRect.Left, GetFlatProperties().GetTabTextBound().Top + ButtonRect.Top, GetFlatProperties().GetTabTextBound().Width + 10, GetFlatProperties().GetTabTextBound().Height), GetFlatProperties().GetTabTextAlignment(), GetTextRenderingHint(), GetStringTrimming());
+                        TextPainter.DrawText(g, GetTabs().GetTab(EachTabIndex).GetTabText(), myFont, myColor, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabTextBound().Left + ButtonRect.Left, GetFlatProperties().GetTabTextBound().Top + ButtonRect.Top, GetFlatProperties().GetTabTextBound().Width + 10, GetFlatProperties().GetTabTextBound().Height), GetFlatProperties().GetTabTextAlignment(), GetTextRenderingHint(), GetStringTrimming());
                     }
                     if (!(GetTabs().GetTab(EachTabIndex).GetTabText2() == string.Empty))
                     {
@@ -1034,7 +1034,7 @@ namespace SmartTabsControls
                         {
                             _TabText2Color = GetFlatProperties().GetOverTabText2Color();
                         }
-                        TextPainter.DrawText(e, GetTabs().GetTab(EachTabIndex).GetTabText2(), myFont, _TabText2Color, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabText2Bound().Left + ButtonRect.Left, GetFlatProperties().GetTabText2Bound().Top + ButtonRect.Top, GetFlatProperties().GetTabText2Bound().Width + 10, GetFlatProperties().GetTabText2Bound().Height), GetFlatProperties().GetTabText2Alignment(), GetTextRenderingHint(), GetStringTrimming());
+                        TextPainter.DrawText(g, GetTabs().GetTab(EachTabIndex).GetTabText2(), myFont, _TabText2Color, GetFillColor(), 0, new Rectangle(GetFlatProperties().GetTabText2Bound().Left + ButtonRect.Left, GetFlatProperties().GetTabText2Bound().Top + ButtonRect.Top, GetFlatProperties().GetTabText2Bound().Width + 10, GetFlatProperties().GetTabText2Bound().Height), GetFlatProperties().GetTabText2Alignment(), GetTextRenderingHint(), GetStringTrimming());
                     }
                 }
             }
@@ -1044,19 +1044,19 @@ namespace SmartTabsControls
         /// Metro drawing order: borders, caption, shadows, then the tabs on top, so that the
         /// shadows never cover a tab.
         /// </summary>
-        private void Paint_TabButtonStyle_Metro(Graphics e)
+        private void Paint_TabButtonStyle_Metro(Graphics g)
         {
             if (GetTabCount() > 0)
             {
-                Paint_Borders(e);
+                Paint_Borders(g);
                 if (GetShowText())
                 {
-                    TextPainter.DrawText(e, Text, GetTabFont(), GetTextColor(), GetShadowColor(), GetShadowOffset(), GetTextBounds(), GetTextAlignment(), GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
+                    TextPainter.DrawText(g, Text, GetTabFont(), GetTextColor(), GetShadowColor(), GetShadowOffset(), GetTextBounds(), GetTextAlignment(), GetTextRenderingHint(), StringTrimming.EllipsisCharacter);
                 }
-                Paint_Shadows(e);
+                Paint_Shadows(g);
                 for (int i = 0; i < GetTabCount(); i++)
                 {
-                    Paint_WTabButton(e, i);
+                    Paint_WTabButton(g, i);
                 }
             }
         }
