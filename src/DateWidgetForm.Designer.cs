@@ -11,8 +11,7 @@ public sealed partial class DateWidgetForm : System.Windows.Forms.Form
 	[DebuggerNonUserCode]
 	protected override void Dispose(bool disposing)
 	{
-		bool flag = disposing && this.components != null;
-		if (flag)
+		if (disposing && this.components != null)
 		{
 			this.components.Dispose();
 		}

@@ -183,16 +183,14 @@ public sealed partial class DualListPicker : UserControl
 				int num = 0;
 				while (true)
 				{
-						bool flag = num > dataSet.Tables[StringTable.GetText(-399813435)].Rows.Count - 1;
-						if (flag)
+						if (num > dataSet.Tables[StringTable.GetText(-399813435)].Rows.Count - 1)
 						{
 								break;
 						}
 						// An empty EnabledColumn means every row is listed; otherwise the row's
 						// value in that column must convert to true, so a DBNull or non-boolean
 						// value there throws.
-						bool flag2 = this.EnabledColumn() == string.Empty || Convert.ToBoolean(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num][this.EnabledColumn()]);
-						if (flag2)
+						if (this.EnabledColumn() == string.Empty || Convert.ToBoolean(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num][this.EnabledColumn()]))
 						{
 								this.availableList.Items.Add(new DualListPicker.PickerItem(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num][StringTable.GetText(-399805287)].ToString(), DottedNameParser.Resources2.GetString(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num][StringTable.GetText(-399814215)].ToString())));
 						}
@@ -202,15 +200,13 @@ public sealed partial class DualListPicker : UserControl
 				this.selectedList.Items.Clear();
 				// A saved choice takes precedence; the selected column of the source rows is only
 				// used when no saved XML has been set.
-				bool flag3 = this.SelectedXml() != string.Empty;
-				if (flag3)
+				if (this.SelectedXml() != string.Empty)
 				{
 						XmlDocument xmlDocument = new XmlDocument();
 						XmlTextReader selectedReader = new XmlTextReader(new StringReader(this.SelectedXml()));
 						selectedReader.XmlResolver = null;
 						xmlDocument.Load(selectedReader);
-						bool flag4 = XmlHelper.GetChildNames(xmlDocument, StringTable.GetText(-399818678)) != null;
-						if (flag4)
+						if (XmlHelper.GetChildNames(xmlDocument, StringTable.GetText(-399818678)) != null)
 						{
 								// Saved keys are restored in the order the document returns them,
 								// and any key not present among the available rows is dropped
@@ -221,8 +217,7 @@ public sealed partial class DualListPicker : UserControl
 										// This lookup must run before RemoveDuplicates, while the
 										// matching entry is still in the available list.
 										string text2 = this.FindDisplayText(this.availableList, text);
-										bool flag5 = text2 != string.Empty;
-										if (flag5)
+										if (text2 != string.Empty)
 										{
 												this.selectedList.Items.Add(new DualListPicker.PickerItem(text, text2));
 										}
@@ -234,15 +229,13 @@ public sealed partial class DualListPicker : UserControl
 						int num2 = 0;
 						while (true)
 						{
-								bool flag6 = num2 > dataSet.Tables[StringTable.GetText(-399813435)].Rows.Count - 1;
-								if (flag6)
+								if (num2 > dataSet.Tables[StringTable.GetText(-399813435)].Rows.Count - 1)
 								{
 										break;
 								}
 								// An empty SelectedColumn means every row starts as chosen; with
 								// RemoveDuplicates that leaves the available list empty.
-								bool flag7 = this.SelectedColumn() == string.Empty || Convert.ToBoolean(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num2][this.SelectedColumn()]);
-								if (flag7)
+								if (this.SelectedColumn() == string.Empty || Convert.ToBoolean(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num2][this.SelectedColumn()]))
 								{
 										this.selectedList.Items.Add(new DualListPicker.PickerItem(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num2][StringTable.GetText(-399805287)].ToString(), DottedNameParser.Resources2.GetString(dataSet.Tables[StringTable.GetText(-399813435)].Rows[num2][StringTable.GetText(-399814215)].ToString())));
 								}
@@ -295,8 +288,7 @@ public sealed partial class DualListPicker : UserControl
 				this.selectedList.SelectedIndex = this.selectedList.Items.Count - 1;
 				int selectedIndex = this.availableList.SelectedIndex;
 				this.availableList.Items.RemoveAt(selectedIndex);
-				bool flag = selectedIndex < this.availableList.Items.Count - 1;
-				if (flag)
+				if (selectedIndex < this.availableList.Items.Count - 1)
 				{
 						this.availableList.SelectedIndex = selectedIndex;
 				}
@@ -317,13 +309,11 @@ public sealed partial class DualListPicker : UserControl
 				this.availableList.SelectedIndex = this.availableList.Items.Count - 1;
 				int selectedIndex = this.selectedList.SelectedIndex;
 				this.selectedList.Items.RemoveAt(selectedIndex);
-				bool flag = this.selectedList.Items.Count > 0;
-				if (flag)
+				if (this.selectedList.Items.Count > 0)
 				{
 						// When the last entry was removed the selection moves to the new last
 						// entry; with 3 entries and index 2 removed, index 1 is selected.
-						bool flag2 = selectedIndex > this.selectedList.Items.Count - 1;
-						if (flag2)
+						if (selectedIndex > this.selectedList.Items.Count - 1)
 						{
 								this.selectedList.SelectedIndex = this.selectedList.Items.Count - 1;
 						}
@@ -340,8 +330,7 @@ public sealed partial class DualListPicker : UserControl
 				// Clearing asks for confirmation first; on No nothing changes and no event is
 				// raised.
 				DialogResult dialogResult = MessageBox.Show(StringTable.GetText(-399866698), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-				bool flag = dialogResult == DialogResult.Yes;
-				if (flag)
+				if (dialogResult == DialogResult.Yes)
 				{
 						for (int i = 0; i <= this.selectedList.Items.Count - 1; i++)
 						{
@@ -349,8 +338,7 @@ public sealed partial class DualListPicker : UserControl
 								// none are lost.
 								this.availableList.Items.Add(this.selectedList.Items[i]);
 						}
-						bool flag2 = this.availableList.Items.Count > 0;
-						if (flag2)
+						if (this.availableList.Items.Count > 0)
 						{
 								this.availableList.SelectedIndex = 0;
 						}
@@ -367,8 +355,7 @@ public sealed partial class DualListPicker : UserControl
 				object selectedItem = this.selectedList.SelectedItem;
 				int num = this.selectedList.Items.IndexOf(selectedItem);
 				int count = this.selectedList.Items.Count;
-				bool flag = num == 0;
-				if (flag)
+				if (num == 0)
 				{
 						this.selectedList.Items.Remove(selectedItem);
 						this.selectedList.Items.Insert(count - 1, selectedItem);
@@ -389,8 +376,7 @@ public sealed partial class DualListPicker : UserControl
 				object selectedItem = this.selectedList.SelectedItem;
 				int num = this.selectedList.Items.IndexOf(selectedItem);
 				int count = this.selectedList.Items.Count;
-				bool flag = num == count - 1;
-				if (flag)
+				if (num == count - 1)
 				{
 						this.selectedList.Items.Remove(selectedItem);
 						this.selectedList.Items.Insert(0, selectedItem);
@@ -420,8 +406,7 @@ public sealed partial class DualListPicker : UserControl
 				int i = 0;
 				while (i <= list.Items.Count - 1)
 				{
-						bool flag = ((DualListPicker.PickerItem)list.Items[i]).GetKey() == key;
-						if (flag)
+						if (((DualListPicker.PickerItem)list.Items[i]).GetKey() == key)
 						{
 								result = ((DualListPicker.PickerItem)list.Items[i]).GetText();
 						}
@@ -431,8 +416,7 @@ public sealed partial class DualListPicker : UserControl
 		}
 		private void RemoveDuplicates(ListBox source, ListBox target)
 		{
-				bool flag = source.Items.Count > 0;
-				if (flag)
+				if (source.Items.Count > 0)
 				{
 						int i = 0;
 						while (i < source.Items.Count)
@@ -440,8 +424,7 @@ public sealed partial class DualListPicker : UserControl
 								int j = 0;
 								while (j < target.Items.Count)
 								{
-										bool flag2 = ((DualListPicker.PickerItem)source.Items[i]).GetKey() == ((DualListPicker.PickerItem)target.Items[j]).GetKey();
-										if (flag2)
+										if (((DualListPicker.PickerItem)source.Items[i]).GetKey() == ((DualListPicker.PickerItem)target.Items[j]).GetKey())
 										{
 												target.Items.RemoveAt(j);
 										}
@@ -450,13 +433,11 @@ public sealed partial class DualListPicker : UserControl
 								i++;
 						}
 				}
-				bool flag3 = source.Items.Count > 0;
-				if (flag3)
+				if (source.Items.Count > 0)
 				{
 						source.SelectedIndex = 0;
 				}
-				bool flag4 = target.Items.Count > 0;
-				if (flag4)
+				if (target.Items.Count > 0)
 				{
 						target.SelectedIndex = 0;
 				}

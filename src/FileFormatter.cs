@@ -23,43 +23,37 @@ public sealed class FileFormatter
 	{
 		string pattern = string.Empty;
 		string setting = FileFormatter.ReadFileSetting(path, key);
-		bool flag = setting.ToUpper().IndexOf(StringTable.GetText(-399788481)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788494)) != -1;
-		if (flag)
+		if (setting.ToUpper().IndexOf(StringTable.GetText(-399788481)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788494)) != -1)
 		{
 			pattern = string.Empty;
 		}
 		else
 		{
-			bool flag2 = setting.ToUpper().IndexOf(StringTable.GetText(-399788537)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788523)) != -1;
-			if (flag2)
+			if (setting.ToUpper().IndexOf(StringTable.GetText(-399788537)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788523)) != -1)
 			{
 				pattern = StringTable.GetText(-399804234);
 			}
 			else
 			{
-				bool flag3 = setting.ToUpper().IndexOf(StringTable.GetText(-399788049)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788036)) != -1;
-				if (flag3)
+				if (setting.ToUpper().IndexOf(StringTable.GetText(-399788049)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788036)) != -1)
 				{
 					pattern = StringTable.GetText(-399803441);
 				}
 				else
 				{
-					bool flag4 = setting.ToUpper().IndexOf(StringTable.GetText(-399788047)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788091)) != -1;
-					if (flag4)
+					if (setting.ToUpper().IndexOf(StringTable.GetText(-399788047)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788091)) != -1)
 					{
 						pattern = StringTable.GetText(-399806388);
 					}
 					else
 					{
-						bool flag5 = setting.ToUpper().IndexOf(StringTable.GetText(-399788069)) != -1;
-						if (flag5)
+						if (setting.ToUpper().IndexOf(StringTable.GetText(-399788069)) != -1)
 						{
 							pattern = AppConstants.ConstantsHolder.GetAmountFormat();
 						}
 						else
 						{
-							bool flag6 = setting.ToUpper().IndexOf(StringTable.GetText(-399788120)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788098)) != -1;
-							if (flag6)
+							if (setting.ToUpper().IndexOf(StringTable.GetText(-399788120)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788098)) != -1)
 							{
 								pattern = string.Empty;
 							}
@@ -76,43 +70,37 @@ public sealed class FileFormatter
 		string result = string.Empty;
 		string pattern = FileFormatter.ResolveFormatPattern(path, key);
 		string setting = FileFormatter.ReadFileSetting(path, key);
-		bool flag = setting.ToUpper().IndexOf(StringTable.GetText(-399788481)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788494)) != -1;
-		if (flag)
+		if (setting.ToUpper().IndexOf(StringTable.GetText(-399788481)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788494)) != -1)
 		{
 			result = value.ToString();
 		}
 		else
 		{
-			bool flag2 = setting.ToUpper().IndexOf(StringTable.GetText(-399788537)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788523)) != -1;
-			if (flag2)
+			if (setting.ToUpper().IndexOf(StringTable.GetText(-399788537)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788523)) != -1)
 			{
 				result = Convert.ToInt32(value).ToString(pattern);
 			}
 			else
 			{
-				bool flag3 = setting.ToUpper().IndexOf(StringTable.GetText(-399788049)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788036)) != -1;
-				if (flag3)
+				if (setting.ToUpper().IndexOf(StringTable.GetText(-399788049)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788036)) != -1)
 				{
 					result = Convert.ToDateTime(value).ToString(pattern);
 				}
 				else
 				{
-					bool flag4 = setting.ToUpper().IndexOf(StringTable.GetText(-399788047)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788091)) != -1;
-					if (flag4)
+					if (setting.ToUpper().IndexOf(StringTable.GetText(-399788047)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788091)) != -1)
 					{
 						result = Convert.ToDecimal(value).ToString(pattern);
 					}
 					else
 					{
-						bool flag5 = setting.ToUpper().IndexOf(StringTable.GetText(-399788069)) != -1;
-						if (flag5)
+						if (setting.ToUpper().IndexOf(StringTable.GetText(-399788069)) != -1)
 						{
 							result = Convert.ToDecimal(value).ToString(pattern);
 						}
 						else
 						{
-							bool flag6 = setting.ToUpper().IndexOf(StringTable.GetText(-399788120)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788098)) != -1;
-							if (flag6)
+							if (setting.ToUpper().IndexOf(StringTable.GetText(-399788120)) != -1 || setting.ToUpper().IndexOf(StringTable.GetText(-399788098)) != -1)
 							{
 								result = (Convert.ToBoolean(value) ? StringTable.GetText(-399936302) : StringTable.GetText(-399936296));
 							}

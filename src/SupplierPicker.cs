@@ -42,8 +42,7 @@ public sealed class SupplierPicker : UserControl
     {
         // The layout is only redone when the value actually changes, so repeated calls with the
         // same value cost nothing.
-        bool flag = this.collapsed != value;
-        if (flag)
+        if (this.collapsed != value)
         {
             this.collapsed = value;
             // Buttons are updated before the layout runs because ArrangeLayout reads each button's
@@ -195,8 +194,7 @@ public sealed class SupplierPicker : UserControl
             this.btnPick.Visible = true;
         }
         // With no record linked, there is nothing to edit or clear.
-        bool flag = this.GetSelectedIndex() == -1;
-        if (flag)
+        if (this.GetSelectedIndex() == -1)
         {
             this.btnEdit.Enabled = false;
             this.btnClear.Enabled = false;
@@ -217,8 +215,7 @@ public sealed class SupplierPicker : UserControl
         this.pnlName.Width = this.Width;
         // Without the frame, the row sits flush at the top-left. With the frame, it is pushed down
         // 20 and in 10 to clear the group box caption and border.
-        bool flag = !this.frameVisible;
-        if (flag)
+        if (!this.frameVisible)
         {
             this.btnNew.Top = 0;
             this.btnEdit.Top = 0;
@@ -241,20 +238,17 @@ public sealed class SupplierPicker : UserControl
         int num2 = num;
         // The visible buttons are laid out left to right in the order Edit, New, Clear. Hidden
         // ones take no space.
-        bool flag2 = this.btnEdit.Visible;
-        if (flag2)
+        if (this.btnEdit.Visible)
         {
             this.btnEdit.Left = num2;
             num2 += this.btnEdit.Width;
         }
-        bool flag3 = this.btnNew.Visible;
-        if (flag3)
+        if (this.btnNew.Visible)
         {
             this.btnNew.Left = num2;
             num2 += this.btnNew.Width;
         }
-        bool flag4 = this.btnClear.Visible;
-        if (flag4)
+        if (this.btnClear.Visible)
         {
             this.btnClear.Left = num2;
             num2 += this.btnClear.Width;
@@ -272,8 +266,7 @@ public sealed class SupplierPicker : UserControl
     private void LoadRecord(int value)
     {
         // No query runs in the designer, and none runs unless the connection check passes.
-        bool flag = !base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected();
-        if (flag)
+        if (!base.DesignMode && DatabaseHelper.ConnectionHolder.IsConnected())
         {
             DatabaseHelper.TableSession session = new DatabaseHelper.TableSession();
             session.Statements.fis.Add(StringTable.GetText(-399886970));
@@ -282,8 +275,7 @@ public sealed class SupplierPicker : UserControl
             // takes the clearing branch.
             session.Statements.fis.Add(StringTable.GetText(-399873229) + value.ToString());
             session.Open();
-            bool flag2 = !session.IsEmpty();
-            if (flag2)
+            if (!session.IsEmpty())
             {
                 // The name is built from five columns of the found row.
                 this.txtName.Text = DialogHelper5.FormatText(session.GetValue(StringTable.GetText(-399806817)).ToString(), session.GetValue(StringTable.GetText(-399870418)).ToString(), session.GetValue(StringTable.GetText(-399873622)).ToString(), session.GetValue(StringTable.GetText(-399805287)).ToString(), session.GetValue(StringTable.GetText(-399772667)).ToString());
@@ -292,8 +284,7 @@ public sealed class SupplierPicker : UserControl
                 {
                     // A DBNull or zero-length photo column shows no image instead of trying to
                     // decode empty bytes.
-                    bool flag3 = session.GetValue(StringTable.GetText(-399823477)) != DBNull.Value && ((byte[])session.GetValue(StringTable.GetText(-399823477))).Length > 0;
-                    if (flag3)
+                    if (session.GetValue(StringTable.GetText(-399823477)) != DBNull.Value && ((byte[])session.GetValue(StringTable.GetText(-399823477))).Length > 0)
                     {
                         this.picPhoto.SetMainImage(Image.FromStream(new MemoryStream((byte[])session.GetValue(StringTable.GetText(-399823477)))));
                     }
@@ -326,8 +317,7 @@ public sealed class SupplierPicker : UserControl
         int num = DialogHelper5.ShowPositionedDialog(sender, base.ParentForm.Left + CommonLib.WinForm.GetSideBorderWidth(base.ParentForm) + base.FindForm().PointToClient(base.Parent.PointToScreen(base.Location)).X + this.pnlName.Left, base.ParentForm.Top + CommonLib.WinForm.GetTitleBarHeight(base.ParentForm) + base.FindForm().PointToClient(base.Parent.PointToScreen(base.Location)).Y + this.pnlName.Top + this.pnlName.Height, 500, 300, this.GetSource(), this.GetSelectedIndex());
         // A return of -1 means the pick was cancelled, and picking the same record changes
         // nothing.
-        bool flag = num != -1 && num != this.GetSelectedIndex();
-        if (flag)
+        if (num != -1 && num != this.GetSelectedIndex())
         {
             this.SetSelectedIndex(num);
             this.LoadRecord(this.GetSelectedIndex());
@@ -350,8 +340,7 @@ public sealed class SupplierPicker : UserControl
     {
         // Starting from -1 asks the editor for a new record.
         int num = -1;
-        bool flag = DialogHelper5.TryEditValue(ref num, this.GetSource());
-        if (flag)
+        if (DialogHelper5.TryEditValue(ref num, this.GetSource()))
         {
             this.SetSelectedIndex(num);
             this.LoadRecord(this.GetSelectedIndex());
@@ -369,8 +358,7 @@ public sealed class SupplierPicker : UserControl
         // The current index is passed so the editor opens that record. It may return a different
         // index.
         int num = this.GetSelectedIndex();
-        bool flag = DialogHelper5.TryEditValue(ref num, this.GetSource());
-        if (flag)
+        if (DialogHelper5.TryEditValue(ref num, this.GetSource()))
         {
             this.SetSelectedIndex(num);
             this.LoadRecord(this.GetSelectedIndex());
@@ -380,8 +368,7 @@ public sealed class SupplierPicker : UserControl
     private void btnClear_Click(object sender, EventArgs e)
     {
         // Clearing asks for a Yes/No confirmation first. Answering No leaves the link untouched.
-        bool flag = MessageBox.Show(StringTable.GetText(-399889719), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
-        if (flag)
+        if (MessageBox.Show(StringTable.GetText(-399889719), StringTable.GetText(-399807172), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
             // Setting -1 empties the shown fields and disables Edit and Clear.
             this.SetSelectedIndex(-1);
@@ -427,8 +414,7 @@ public sealed class SupplierPicker : UserControl
     }
     protected void OnSelectionChanged(EventArgs e)
     {
-        bool flag = this.selectionChanged != null;
-        if (flag)
+        if (this.selectionChanged != null)
         {
             this.selectionChanged(this, e);
         }
@@ -436,8 +422,7 @@ public sealed class SupplierPicker : UserControl
     protected override void Dispose(bool disposing)
     {
         // Child components are disposed only on an explicit Dispose, not from the finalizer path.
-        bool flag = disposing && this.components != null;
-        if (flag)
+        if (disposing && this.components != null)
         {
             this.components.Dispose();
         }
