@@ -256,8 +256,8 @@ public sealed class ChartEditorForm : Form {
 
   /// <summary>
   /// Adds a new folder under the selected node, with an empty text, and opens the label edit at
-  /// once. The name "t" plus a counter keeps the new node's key distinct from the numeric ids of
-  /// stored nodes.
+  /// once. The negated counter as name keeps the new node's key distinct from the numeric ids of
+  /// stored nodes and marks it as not yet stored.
   /// </summary>
   private void addFolderToolStripMenuItem_Click(object sender, System.EventArgs e) {
     string newItemName = String.Empty;
@@ -268,7 +268,7 @@ public sealed class ChartEditorForm : Form {
 
     this.tempNode = this.treeView1.SelectedNode.Nodes.Add("node", newItemName);
 
-    this.tempNode.Name = "t" + newNodes.ToString();
+    this.tempNode.Name = (-newNodes).ToString();
     this.tempNode.Tag = StringTable.GetText(-399810087);
     this.tempNode.ImageIndex = imageIndex;
     this.tempNode.SelectedImageIndex = imageIndex;
@@ -295,7 +295,7 @@ public sealed class ChartEditorForm : Form {
         this.tempNode = this.treeView1.SelectedNode.Nodes.Add("node", newItemName);
       }
 
-      this.tempNode.Name = "t" + newNodes.ToString();
+      this.tempNode.Name = (-newNodes).ToString();
       this.tempNode.Tag = chartID.ToString();
       this.tempNode.ImageIndex = imageIndex;
       this.tempNode.SelectedImageIndex = imageIndex;
@@ -357,7 +357,7 @@ public sealed class ChartEditorForm : Form {
         this.tempNode = this.treeView1.SelectedNode.Nodes.Add("node", textToShow);
       }
 
-      this.tempNode.Name = "t" + newNodes.ToString();
+      this.tempNode.Name = (-newNodes).ToString();
       this.tempNode.Tag = report_id.ToString();
       this.tempNode.ImageIndex = imageIndex;
       this.tempNode.SelectedImageIndex = imageIndex;
@@ -605,8 +605,7 @@ public sealed class ChartEditorForm : Form {
     for (int index1 = 0; index1 <= allNodes.Count - 1; ++index1) {
       tn = mainNode.Nodes.Find(allNodes[index1].ToString(), true)[0];
 
-      // A negative Name marks a node that is not yet stored, and it is inserted with a full row. A
-      // new node added here is named "t" plus a counter, so Convert.ToInt32 fails on that name.
+      // A negative Name marks a node that is not yet stored, and it is inserted with a full row.
       if (Convert.ToInt32(tn.Name) < 0) {
         session.AddNew();
         session.SetValue("group_id", AppConfig.PendingId);
@@ -634,6 +633,11 @@ public sealed class ChartEditorForm : Form {
 
         if (session.GetValue("node_sequence") == System.DBNull.Value || tn.Index != Convert.ToInt32(session.GetValue("node_sequence"))) {
           session.SetValue("node_sequence", tn.Index);
+        }
+
+        // A node moved with its dragged parent keeps tag "t" but changes level.
+        if (session.GetValue("parent_id") == System.DBNull.Value || tn.Level - 1 != Convert.ToInt32(session.GetValue("parent_id"))) {
+          session.SetValue("parent_id", tn.Level - 1);
         }
 
         // A missing id_chart is filled with 1, a folder image index, so the next load gives the

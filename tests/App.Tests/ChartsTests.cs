@@ -173,4 +173,33 @@ public class ChartsEditorTests
 		Assert.Equal(CurrencyDialogs.ReservedOptions.GetChartTableName(), table);
 		Assert.True(opened.IsDisposed);
 	}
+
+	[Fact]
+	public void ANewFolderIsTakenForAnUnstoredNodeWhenTheEditorSavesOnClose()
+	{
+		System.Collections.Generic.List<Exception> stops = new System.Collections.Generic.List<Exception>();
+		System.Threading.ThreadExceptionEventHandler caught = (sender, e) => stops.Add(e.Exception);
+		Application.ThreadException += caught;
+		try
+		{
+			MainWindowModal.WhenOpen<ChartEditorForm>(form =>
+			{
+				TreeView tree = MainWindowModal.Field<TreeView>(form, "treeView1");
+				tree.SelectedNode = tree.Nodes[0];
+				form.GetType().GetMethod("addFolderToolStripMenuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+				tree.SelectedNode.EndEdit(true);
+				stops.Clear();
+				// The save on close stops only at the session's hidden text.
+				form.Close();
+				form.Close();
+			});
+			TypeContainer.SecondNested.ShowStoredItemsEditor(ContentKind.Chart, CurrencyDialogs.ReservedOptions.GetChartTableName(), ReservedContainer.ReservedMarker.GetClause(), MainWindowModal.Key(-399835691));
+		}
+		finally
+		{
+			Application.ThreadException -= caught;
+		}
+		Assert.NotEmpty(stops);
+		Assert.DoesNotContain(stops, stop => stop is FormatException);
+	}
 }
