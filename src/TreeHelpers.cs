@@ -35,10 +35,9 @@ public sealed class TreeHelpers
 
         SQLiteCommand ksqlCommand = new SQLiteCommand();
         ksqlCommand.Connection = DatabaseHelper.ConnectionHolder.Connection;
-        // Rows come back sorted by nivel, and the loop below rebuilds each path from the level
-        // change between one row and the next, so the levels must arrive in tree order for the
-        // paths to be right.
-        ksqlCommand.CommandText = @"SELECT * FROM "+ pTabla+ " WHERE [id]=" + pIdElemento + " ORDER BY nivel ASC";
+        // Rows come back in the depth-first order the tree dialogs save, and the loop below
+        // rebuilds each path from the level change between one row and the next.
+        ksqlCommand.CommandText = @"SELECT * FROM "+ pTabla+ " WHERE [id]=" + pIdElemento + " ORDER BY \"" + StringTable.GetText(-399808969) + "\" ASC";
 
         SQLiteDataReader drd;
         drd = ksqlCommand.ExecuteReader();
@@ -214,7 +213,7 @@ public sealed class TreeHelpers
         {
             DatabaseHelper.TableSession qls = new DatabaseHelper.TableSession();
 
-            qls.Statements.fis.Add(@" SELECT * FROM "+ pTabla+ " WHERE [id]=" + pIdElemento + " ORDER BY nivel ASC");
+            qls.Statements.fis.Add(@" SELECT * FROM "+ pTabla+ " WHERE [id]=" + pIdElemento + " ORDER BY \"" + StringTable.GetText(-399808969) + "\" ASC");
 
             qls.Open();
             qls.Locate(pNodo);

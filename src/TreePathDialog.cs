@@ -630,10 +630,8 @@ private void addRootMenuItem_Click(System.Object sender, System.EventArgs e)
         lastAddedNode.Name = StringTable.GetText(-399810422) + newNodeCounter.ToString();
         lastAddedNode.Tag = StringTable.GetText(-399810422);
         UpdateButtons();
+        treeView.SelectedNode = lastAddedNode;
     }
-    // The node selected here is lastAddedNode, which is left unchanged when the prompt is
-    // cancelled.
-    treeView.SelectedNode = lastAddedNode;
 }
 private void addChildMenuItem_Click(System.Object sender, System.EventArgs e)
 {
@@ -645,8 +643,8 @@ private void addChildMenuItem_Click(System.Object sender, System.EventArgs e)
         lastAddedNode.Name = StringTable.GetText(-399810422) + newNodeCounter.ToString();
         lastAddedNode.Tag = StringTable.GetText(-399810422);
         UpdateButtons();
+        treeView.SelectedNode = lastAddedNode;
     }
-    treeView.SelectedNode = lastAddedNode;
 }
 private void Rename_Click(System.Object sender, System.EventArgs e)
 {

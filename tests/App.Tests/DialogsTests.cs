@@ -216,6 +216,20 @@ public class DialogsPromptTests
 	}
 
 	[Fact]
+	public void ACancelledNewTreePathRootLeavesTheSelectionAsItWas()
+	{
+		using (TreePathDialog dialog = new TreePathDialog())
+		{
+			TreeView tree = DialogsModal.Field<TreeView>(dialog, "treeView");
+			TreeNode selected = tree.Nodes[0];
+			tree.SelectedNode = selected;
+			DialogsModal.WhenShown<InputDialog>(prompt => DialogsModal.Call(prompt, "ctrlValidCancel1_CancelButtonClick"));
+			DialogsModal.Call(dialog, "addRootMenuItem_Click");
+			Assert.Same(selected, tree.SelectedNode);
+		}
+	}
+
+	[Fact]
 	public void PasswordPromptGivesTheTypedPasswordOnlyOnOk()
 	{
 		bool okEnabledWhileEmpty = true;

@@ -245,3 +245,26 @@ public class HelpersScriptTests
 		}
 	}
 }
+
+[Collection("Data database")]
+public class HelpersTreeTests
+{
+	[Fact]
+	public void AFolderPathInATreeOfTwoBranchesGivesThatFoldersId()
+	{
+		DatabaseHelper.ConnectionHolder.SetConnectionString("Data Source=:memory:");
+		DatabaseHelper.ConnectionHolder.Open();
+		try
+		{
+			// Rows carry their depth-first place in the order column the tree dialogs save.
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("CREATE TABLE folders (id INTEGER, id_grupo INTEGER, Descripcion TEXT, nivel INTEGER, \"-399808969\" INTEGER)");
+			DatabaseHelper.QueryRunner.ExecuteNonQuery("INSERT INTO folders VALUES (7, 1, 'A', 0, 0), (7, 3, 'B', 0, 2), (7, 2, 'A1', 1, 1), (7, 4, 'B1', 1, 3)");
+			Assert.Equal(2, TreeHelpers.GetIdFromDatabase(7, "folders", @"A\A1"));
+			Assert.Equal(4, TreeHelpers.GetIdFromDatabase(7, "folders", @"B\B1"));
+		}
+		finally
+		{
+			DatabaseHelper.ConnectionHolder.Close();
+		}
+	}
+}
