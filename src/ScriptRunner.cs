@@ -180,9 +180,8 @@ public sealed class ScriptRunner
                             if (_line.IndexOf(StringTable.GetText(-399793069)) > -1 && _form.Visible)
                             {
                                 Application.DoEvents();
-                                // No check against Maximum; more steps than the declared total
-                                // make the assignment throw.
-                                _form.totalProgressBar.Value = _form.totalProgressBar.Value + 1;
+                                // More steps than the declared total keep the bar full.
+                                _form.totalProgressBar.Value = Math.Min(_form.totalProgressBar.Value + 1, _form.totalProgressBar.Maximum);
                                 _form.Refresh();
                                 Application.DoEvents();
                             }

@@ -488,12 +488,14 @@ public sealed class StringHelper
             {
                 case WordForm.Stunden: result += "Stunde"; break;
                 case WordForm.Minuten: result += "Minute"; break;
+                case WordForm.Sekunden: result += "Sekunde"; break;
 
             }
         }
         else
         {
-            result += "Sekunden";
+            // The member names are the plural words.
+            result += unit.ToString();
         }
 
         return result;

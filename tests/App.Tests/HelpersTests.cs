@@ -138,6 +138,13 @@ public class HelpersTextTests
 			Assert.Equal(1L, new SQLiteCommand("SELECT COUNT(*) FROM entries WHERE " + condition, connection).ExecuteScalar());
 		}
 	}
+
+	[Fact]
+	public void ANumberWithAUnitTakesThatUnitsSingularForOneAndItsPluralOtherwise()
+	{
+		Assert.Equal("1-Sekunde", StringHelper.FormatWithUnit(1, StringHelper.WordForm.Sekunden, true));
+		Assert.Equal("2Stunden", StringHelper.FormatWithUnit(2, StringHelper.WordForm.Stunden, false));
+	}
 }
 
 public class HelpersDateTests
@@ -228,6 +235,11 @@ public class HelpersScriptTests
 				run + "{INSERT INTO stock VALUES ('drill')}",
 				"-399792211" + run + "{INSERT INTO stock VALUES ('skipped')}",
 				run + "{INSERT INTO missing VALUES (1)}",
+				// A progress bar of one step that is stepped twice stays full.
+				"-399792996-399793006-399770500" + "1-399804914",
+				"-399792996-399793069",
+				"-399792996-399793069",
+				"-399792996-399793118",
 				run + "{INSERT INTO stock VALUES ('saw')}",
 			});
 			ScriptRunner.RunAndDeleteScript();
