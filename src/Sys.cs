@@ -214,17 +214,23 @@ public sealed partial class Dialogs
 		}
 
 		/// <summary>
-		/// Runs on WaitThread. It centres on oParent, so oParent must be set before the thread
-		/// starts. For example, a 600x400 parent at (100,100) and a 200x100 form place it at
-		/// (300,250).
+		/// Runs on WaitThread. It centres on oParent, or on the screen while there is none. For
+		/// example, a 600x400 parent at (100,100) and a 200x100 form place it at (300,250).
 		/// </summary>
 		public static void ShowSplashForm()
 		{
 			// Jalankan Loading
 			CenteredMessageForm frmWait = new CenteredMessageForm();
 			frmWait.MessageText = Message;
-			frmWait.Left = oParent.Left + ((oParent.Width - frmWait.Width) / 2);
-			frmWait.Top = oParent.Top + ((oParent.Height - frmWait.Height) / 2);
+			if (oParent == null)
+			{
+				frmWait.StartPosition = FormStartPosition.CenterScreen;
+			}
+			else
+			{
+				frmWait.Left = oParent.Left + ((oParent.Width - frmWait.Width) / 2);
+				frmWait.Top = oParent.Top + ((oParent.Height - frmWait.Height) / 2);
+			}
 			// Modal on the worker thread; it stays up until that thread is stopped.
 			frmWait.ShowDialog();
 		}
@@ -779,6 +785,10 @@ public sealed partial class Dialogs
 			if (File != string.Empty)
 			{
 				System.IO.File.Copy(File, oImageForm.TempImagePath, true);
+			}
+			else if (System.IO.File.Exists(oImageForm.TempImagePath))
+			{
+				System.IO.File.Delete(oImageForm.TempImagePath);
 			}
 
 			// Tampilkan Form

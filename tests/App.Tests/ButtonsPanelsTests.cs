@@ -460,6 +460,24 @@ public class ButtonsPanelsTests
 		}
 	}
 
+	[Fact]
+	public void AWaitMessageOpenedWithNoActiveWindowShowsCentredOnTheScreen()
+	{
+		Dialogs.SplashScreen wait = new Dialogs.SplashScreen("Working", Color.Black, Color.White);
+		CenteredMessageForm shown = null;
+		for (int i = 0; i < 250 && (shown = OpenScreen()) == null; i++)
+		{
+			System.Threading.Thread.Sleep(20);
+		}
+		Assert.NotNull(shown);
+		Assert.Equal("Working", shown.MessageText);
+		wait.Dispose();
+		for (int i = 0; i < 250 && OpenScreen() != null; i++)
+		{
+			System.Threading.Thread.Sleep(20);
+		}
+	}
+
 	private static CenteredMessageForm OpenScreen()
 	{
 		try

@@ -139,17 +139,22 @@ public class ImagesScanTests
 	[Fact]
 	public void PhotoBoxTakesTheCapturedPictureFittedToItsBox()
 	{
+		// A picture left from an earlier use of the scan window is not shown again.
+		Filled(Color.Red, 10, 10).Save(DrawingHelper.GetTempFilePath());
+		bool blank = false;
 		PhotoBox box = new PhotoBox();
 		int changed = 0;
 		box.AddImageChangedHandler((s, e) => changed++);
 		Timer closer = CloseModals(form =>
 		{
 			ScanForm scan = (ScanForm)form;
+			blank = scan.PreviewBox.Image == null;
 			scan.PreviewBox.Image = new Bitmap(230, 115);
 			scan.DialogResult = DialogResult.OK;
 		});
 		Field<ToolStripMenuItem>(box, "takePictureFromWebcamToolStripMenuItem").PerformClick();
 		closer.Stop();
+		Assert.True(blank);
 		Assert.Equal(1, changed);
 		Assert.Equal(new Size(115, 115), box.GetImage().Size);
 		Assert.EndsWith("-399818354", box.GetImageFile().ToString());
