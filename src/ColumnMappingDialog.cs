@@ -292,7 +292,7 @@ public sealed partial class ColumnMappingDialog : Form
             {
                 // Each pairing is numbered from 1 in list order, along with its key and source
                 // name.
-                text += StringTable.GetText(-399813446) + (index + 1) + StringTable.GetText(-399813503) + ((MappedColumn) MappedList.Items[index]).GetKey() + StringTable.GetText(-399813524) + ((MappedColumn) MappedList.Items[index]).GetSourceName() + StringTable.GetText(-399813563);
+                text += StringTable.GetText(-399813446) + (index + 1) + StringTable.GetText(-399813503) + ((MappedColumn) MappedList.Items[index]).GetKey() + StringTable.GetText(-399813524) + System.Security.SecurityElement.Escape(((MappedColumn) MappedList.Items[index]).GetSourceName()) + StringTable.GetText(-399813563);
             }
 
             text += StringTable.GetText(-399813597);

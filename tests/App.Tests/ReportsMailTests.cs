@@ -197,6 +197,32 @@ public class ReportsMailImportTests
 	}
 
 	[Fact]
+	public void AColumnNameWithMarkupIsPairedByHandAndWrittenEscapedIntoTheMapping()
+	{
+		string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");
+		File.WriteAllText(file, "Size <cm> & fit\r\n10\r\n");
+		try
+		{
+			using (ColumnMappingDialog dialog = new ColumnMappingDialog())
+			{
+				dialog.SettingsXml = ReportMailer.LookupTables.GetDataPath();
+				dialog.SourcePath = file;
+				dialog.Show();
+				System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+				ListBox standard = (ListBox)typeof(ColumnMappingDialog).GetField("standardFieldsList", flags).GetValue(dialog);
+				standard.SelectedIndex = 0;
+				typeof(ColumnMappingDialog).GetMethod("OnAssociateClick", flags).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+				string mapping = (string)typeof(ColumnMappingDialog).GetMethod("BuildMappingXml", flags).Invoke(dialog, null);
+				Assert.Contains("Size &lt;cm&gt; &amp; fit", mapping);
+			}
+		}
+		finally
+		{
+			File.Delete(file);
+		}
+	}
+
+	[Fact]
 	public void AnEmptyFileOpensTheMappingWithNoColumnsAndTheItemFieldsWaiting()
 	{
 		string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");
