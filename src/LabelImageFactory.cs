@@ -553,9 +553,9 @@ public sealed class LabelImageFactory
 			graphics.DrawString(subText, PrinterFontScaler.ScaleFontToDpi(graphics, subFont), new SolidBrush(subShadowColor), textLocation.X + offsetX + subShadowDepth, (textLocation.Y + graphics.MeasureString(text, font).Height + subTextSpacing + offsetY) + subShadowDepth, stringFormat);
 			graphics.DrawString(subText, PrinterFontScaler.ScaleFontToDpi(graphics, subFont), new SolidBrush(subTextColor), textLocation.X + offsetX, textLocation.Y + graphics.MeasureString(text, font).Height + subTextSpacing + offsetY, stringFormat);
 		}
-		// Flushes pending GDI+ work before the bitmap is returned. The Graphics is not disposed
-		// here.
+		// Flushes pending GDI+ work and releases the Graphics before the bitmap is returned.
 		graphics.Flush();
+		graphics.Dispose();
 		return bitmap;
 	}
 	/// <summary>

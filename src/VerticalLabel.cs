@@ -71,10 +71,12 @@ public sealed class VerticalLabel : System.Windows.Forms.UserControl {
         System.Drawing.Rectangle bounds = new System.Drawing.Rectangle(0, 0, bitmapWidth, bitmapHeight);
         // Fill and border both use BorderFlags.Right, which after rotation is the top edge of the
         // control.
-        TextPainter.FillRoundedRect(graphics, bounds, GetCornerRadius(), new System.Drawing.SolidBrush(GetFillColor()), BorderFlags.Right);
+        System.Drawing.SolidBrush fillBrush = new System.Drawing.SolidBrush(GetFillColor());
+        TextPainter.FillRoundedRect(graphics, bounds, GetCornerRadius(), fillBrush, BorderFlags.Right);
         // The border is the fill colour with its channels shifted by -10, so it follows
         // SetFillColor.
-        TextPainter.DrawRoundedRect(graphics, bounds, GetCornerRadius(), new System.Drawing.Pen(DrawingHelper.AdjustColorChannels(GetFillColor(), -10)), BorderFlags.Right);
+        System.Drawing.Pen borderPen = new System.Drawing.Pen(DrawingHelper.AdjustColorChannels(GetFillColor(), -10));
+        TextPainter.DrawRoundedRect(graphics, bounds, GetCornerRadius(), borderPen, BorderFlags.Right);
         System.Drawing.SizeF textSize = graphics.MeasureString(Text, this.Font);
         // The centre position comes from the unscaled font, while drawing uses the DPI-scaled
         // font, so at other DPI the text may sit off-centre.
@@ -86,12 +88,24 @@ public sealed class VerticalLabel : System.Windows.Forms.UserControl {
         graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
         // Shadow pass: a darker, mostly transparent copy one pixel down and right, painted before
         // the real text so it stays beneath.
-        graphics.DrawString(Text, PrinterFontScaler.ScaleFontToDpi(graphics, this.Font), new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(100, DrawingHelper.AdjustColorChannels(GetFillColor(), -60))), textLocation.X + 1f, textLocation.Y + 1f);
-        graphics.DrawString(Text, PrinterFontScaler.ScaleFontToDpi(graphics, this.Font), new System.Drawing.SolidBrush(this.ForeColor), textLocation.X, textLocation.Y);
+        System.Drawing.Font scaledFont = PrinterFontScaler.ScaleFontToDpi(graphics, this.Font);
+        System.Drawing.SolidBrush shadowBrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(100, DrawingHelper.AdjustColorChannels(GetFillColor(), -60)));
+        System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(this.ForeColor);
+        graphics.DrawString(Text, scaledFont, shadowBrush, textLocation.X + 1f, textLocation.Y + 1f);
+        graphics.DrawString(Text, scaledFont, textBrush, textLocation.X, textLocation.Y);
         graphics.Flush();
+        // Everything made for this paint is released once the bitmap is drawn.
+        fillBrush.Dispose();
+        borderPen.Dispose();
+        scaledFont.Dispose();
+        shadowBrush.Dispose();
+        textBrush.Dispose();
+        format.Dispose();
+        graphics.Dispose();
         System.Drawing.Image image = bitmap;
         image.RotateFlip(System.Drawing.RotateFlipType.Rotate270FlipNone);
         e.Graphics.DrawImage(image, 0, 0, this.Width, this.Height);
+        image.Dispose();
         this.ResumeLayout(true);
     }
 }

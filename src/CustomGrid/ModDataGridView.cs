@@ -200,7 +200,8 @@ namespace CustomGrid
 			}
 
 			// An 8-point font is drawn at 8.5 points and every other size is kept, so the default
-			// 8pt grid text comes out slightly larger. A new Font is built on every cell paint.
+			// 8pt grid text comes out slightly larger. The Font built for each cell paint is
+			// disposed once the text is drawn.
 			Font font = new Font(e.CellStyle.Font.Name, e.CellStyle.Font.Size + ((e.CellStyle.Font.Size == 8f) ? 0.5f : 0f), e.CellStyle.Font.Style);
 			if (e.RowIndex >= 0)
 			{
@@ -208,6 +209,7 @@ namespace CustomGrid
 				// the top and bottom and 2 at the right. Header rows fall through to the switch
 				// below.
 				TextPainter.DrawText(e.Graphics, text, font, color, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left, e.CellBounds.Top + 2, e.CellBounds.Width - 2, e.CellBounds.Height - 4), AlignmentConverter.ToContentAlignment(e.CellStyle.Alignment), textRenderingHint, stringTrimming);
+				font.Dispose();
 				return;
 			}
 
@@ -223,6 +225,7 @@ namespace CustomGrid
 			default:
 				break;
 			}
+			font.Dispose();
 		}
 
 		/// <summary>
