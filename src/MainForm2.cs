@@ -256,10 +256,9 @@ public sealed class MainForm2 : Form
 		ScriptRunner.RunAndDeleteScript();
 		CurrencyDialogs.ApplyCurrencySelection();
 		SettingsProfile.LoadSettings(AppInfo.ProductName);
-		// The Reports and Chart menu items reuse the toolbar's context menus as their drop-downs,
-		// so each item exists once and is reachable both from the menu and from the button.
+		// The Reports menu item reuses the toolbar's context menu as its drop-down, so each item
+		// exists once and is reachable both from the menu and from the button.
 		this.reportsMenuItem.DropDown = this.reportsContextMenu;
-		this.chartMenuItem.DropDown = this.serviceContextMenu;
 		if (File.Exists(PathService.GetAppDirectory() + StringTable.GetText(-399835381)))
 		{
 			this.dataSeparator5.Visible = true;

@@ -50,16 +50,12 @@ public sealed class PlannerData {
         }
     }
 	public sealed class SectionTypes {
-		/// <summary>
-		/// Address, Planning and Tasks share the value 3, so they compare equal and one stored
-		/// value cannot tell them apart; no member has the value 1.
-		/// </summary>
 		public enum SectionKind {
 			None=0,
 			Agenda=2,
 			Address=3,
-			Planning=3,
-			Tasks=3,
+			Planning=1,
+			Tasks=8,
 			Bank=4,
 			Documents=5,
 			Notes=6,

@@ -73,8 +73,10 @@ public sealed class ProcessHelper
             if (process.ProcessName == procName)
             {
                 // Process.Handle throws for processes the caller may not open, such as system or
-                // elevated ones, and the loop does not catch it.
+                // elevated ones, and the loop does not catch it. The caller owns the handle, so
+                // the Process does not close it when collected.
                 num = process.Handle.ToInt32();
+                process.SafeHandle.SetHandleAsInvalid();
             }
         }
         return num;
