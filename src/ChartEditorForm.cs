@@ -679,7 +679,11 @@ public sealed class ChartEditorForm : Form {
       tn = tn.Parent;
     }
 
-    // Nothing here checks whether the target is the dragged node itself or one of its descendants.
+    // Dropping a node onto itself or onto one of its own descendants is ignored.
+    if (tn == this.tempNode2 || TreeHelpers.ContainsNode(this.tempNode2, tn, true)) {
+      return;
+    }
+
     this.tempNode2.Remove();
     tn.Nodes.Add(this.tempNode2);
 
@@ -1009,6 +1013,8 @@ public sealed class ChartEditorForm : Form {
       drawBarLine(chartBarLine2);
       chartBarLine2.SaveImage(imageString, System.Drawing.Imaging.ImageFormat.Jpeg);
     }
+
+    imageString.Position = 0;
 
     ReportDialogs.ShowImageForm(Image.FromStream(imageString), true, StringHelper.ReplaceCharsWithMarker(treeView1.SelectedNode.Text));
   }

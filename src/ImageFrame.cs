@@ -347,9 +347,9 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         }
 
         int num3 = this.Padding.Top;
-        // Vertical limits subtract both top and bottom padding from Height. The bottom left corner
-        // is drawn at Height minus its height minus that padding.
-        int num4 = (this.Height - this.Padding.Top - this.Padding.Bottom);
+        // Vertical limits subtract the bottom padding from Height. The bottom left corner is drawn
+        // at Height minus its height minus that padding.
+        int num4 = (this.Height - this.Padding.Bottom);
         if (this.GetTopLeftCorner() != null)
         {
             e.Graphics.DrawImage(this.GetTopLeftCorner(),
@@ -362,7 +362,7 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         {
             e.Graphics.DrawImage(this.GetBottomLeftCorner(),
                 new System.Drawing.Rectangle(this.Padding.Left,
-                    (this.Height - this.GetBottomLeftCorner().Height - this.Padding.Top - this.Padding.Bottom), this.GetBottomLeftCorner().Width,
+                    (this.Height - this.GetBottomLeftCorner().Height - this.Padding.Bottom), this.GetBottomLeftCorner().Width,
                     this.GetBottomLeftCorner().Height));
             num4 = (num4 - (this.GetBottomLeftCorner().Height + 1));
         }
@@ -380,7 +380,7 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
 
         // The right column starts from Padding.Top, like the left column.
         num3 = this.Padding.Top;
-        num4 = (this.Height - this.Padding.Top - this.Padding.Bottom);
+        num4 = (this.Height - this.Padding.Bottom);
         if (this.GetTopRightCorner() != null)
         {
             e.Graphics.DrawImage(this.GetTopRightCorner(),
@@ -393,7 +393,7 @@ public sealed class ImageFrame : System.Windows.Forms.UserControl
         {
             e.Graphics.DrawImage(this.GetBottomRightCorner(),
                 new System.Drawing.Rectangle((this.Width - this.GetBottomRightCorner().Width - this.Padding.Right),
-                    (this.Height - this.GetBottomRightCorner().Height - this.Padding.Top - this.Padding.Bottom), this.GetBottomRightCorner().Width,
+                    (this.Height - this.GetBottomRightCorner().Height - this.Padding.Bottom), this.GetBottomRightCorner().Width,
                     this.GetBottomRightCorner().Height));
             num4 = (num4 - (this.GetBottomRightCorner().Height + 1));
         }

@@ -434,14 +434,17 @@ public sealed class LabelImageFactory
 			textRect.Width = ((int) size.Width) - 1;
 			textRect.Height = ((int) textSize.Height);
 		}
-		// Overlay leaves textRect at 0x0 size, so the main caption is drawn into an empty rect and
-		// only the second line is positioned by textLocation.
+		// Overlay sizes textRect to the caption, centered over the image.
 		if ((textImageRelation == TextImageRelation.Overlay))
 		{
 			imageLocation.X = origin.X + (int) ((contentSize.Width - imageSize.Width) / 2f);
 			textLocation.X = origin.X + (int) ((contentSize.Width - textSize.Width) / 2f);
 			imageLocation.Y = origin.Y + (int) ((contentSize.Height - imageSize.Height) / 2f);
 			textLocation.Y = origin.Y + (int) ((contentSize.Height - textSize.Height) / 2f);
+			textRect.X = ((int) textLocation.X);
+			textRect.Y = ((int) textLocation.Y);
+			textRect.Width = ((int) textSize.Width) + 1;
+			textRect.Height = ((int) textSize.Height);
 		}
 		// The glow is drawn only under the mouse with Glow or GradientAndGlow.
 		// Gradient gets a fill but no glow.
@@ -928,6 +931,10 @@ public sealed class LabelImageFactory
 			textLocation.X = origin.X + (int) ((contentSize.Width - textSize.Width) / 2f);
 			imageLocation.Y = origin.Y + (int) ((contentSize.Height - imageSize.Height) / 2f);
 			textLocation.Y = origin.Y + (int) ((contentSize.Height - textSize.Height) / 2f);
+			textRect.X = ((int) textLocation.X);
+			textRect.Y = ((int) textLocation.Y);
+			textRect.Width = ((int) textSize.Width) + 1;
+			textRect.Height = ((int) textSize.Height);
 		}
 		// The glow is drawn only under the mouse with Glow or GradientAndGlow, capped at alpha
 		// 150.

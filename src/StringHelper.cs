@@ -54,9 +54,8 @@ public sealed class StringHelper
 
         if (text.IndexOf(marker) > -1)
         {
-            // Replace removes every occurrence of the prefix, not only the leading one.
             string rest =
-                text.Replace(text.Substring(0, text.IndexOf(marker) + 1), string.Empty);
+                text.Substring(text.IndexOf(marker) + marker.Length);
 
             if (rest.IndexOf(marker) > -1)
             {

@@ -136,6 +136,11 @@ public class ButtonsPanelsTests
 			Assert.Equal(panel.Width, rightFrame.Right);
 			Assert.Equal(panel.Height, bottomFrame.Bottom);
 			Assert.Equal(bottomFrame.Top, rightFrame.Bottom);
+			// A bottom corner sits on the frame's bottom edge whatever the top padding.
+			ImageFrame frame = (ImageFrame)rightFrame;
+			frame.Padding = new Padding(0, 3, 0, 0);
+			frame.SetBottomLeftCorner(Filled(Color.Red));
+			Assert.Equal(frame.Height, Bounds(Paint(frame), IsRed).Bottom);
 		}
 	}
 
@@ -360,6 +365,9 @@ public class ButtonsPanelsTests
 			Rectangle image = Bounds(pressed, IsRed);
 			Assert.False(image.IsEmpty);
 			Assert.True(image.Right <= Bounds(pressed, IsDark).Left);
+			button.SetTextImageLayout(TextImageRelation.Overlay);
+			Rectangle caption = Bounds(Paint(button), IsDark);
+			Assert.InRange(caption.Left + caption.Right - button.Width, -4, 4);
 		}
 	}
 
@@ -375,6 +383,11 @@ public class ButtonsPanelsTests
 		Bitmap drawn = Paint(panel);
 		Assert.False(Bounds(drawn, IsRed).IsEmpty);
 		Assert.True(Bounds(drawn, IsRed).Right <= Bounds(drawn, IsDark).Left);
+
+		// Over its image, the caption is centred.
+		panel.SetTextImageLayout(TextImageRelation.Overlay);
+		Rectangle caption = Bounds(Paint(panel), IsDark);
+		Assert.InRange(caption.Left + caption.Right - panel.Width, -4, 4);
 
 		panel.SetPanelState(FlashPanel.PanelState.Libre);
 		Assert.True(Bounds(Paint(panel), c => c.ToArgb() != Color.White.ToArgb()).IsEmpty);

@@ -179,6 +179,7 @@ public class ChartsEditorTests
 	{
 		System.Collections.Generic.List<Exception> stops = new System.Collections.Generic.List<Exception>();
 		System.Threading.ThreadExceptionEventHandler caught = (sender, e) => stops.Add(e.Exception);
+		TreeNode droppedUnder = null;
 		Application.ThreadException += caught;
 		try
 		{
@@ -188,10 +189,22 @@ public class ChartsEditorTests
 				tree.SelectedNode = tree.Nodes[0];
 				form.GetType().GetMethod("addFolderToolStripMenuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
 				tree.SelectedNode.EndEdit(true);
-				stops.Clear();
-				// The save on close stops only at the session's hidden text.
-				form.Close();
-				form.Close();
+				TreeNode folder = tree.SelectedNode;
+				try
+				{
+					// Dropping the new folder onto itself leaves it in its place.
+					form.GetType().GetField("tempNode2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, folder);
+					System.Drawing.Point at = tree.PointToScreen(new System.Drawing.Point(folder.Bounds.X + 1, folder.Bounds.Y + 1));
+					form.GetType().GetMethod("treeView1_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { tree, new DragEventArgs(null, 0, at.X, at.Y, DragDropEffects.Move, DragDropEffects.Move) });
+				}
+				finally
+				{
+					droppedUnder = folder.Parent;
+					stops.Clear();
+					// The save on close stops only at the session's hidden text.
+					form.Close();
+					form.Close();
+				}
 			});
 			TypeContainer.SecondNested.ShowStoredItemsEditor(ContentKind.Chart, CurrencyDialogs.ReservedOptions.GetChartTableName(), ReservedContainer.ReservedMarker.GetClause(), MainWindowModal.Key(-399835691));
 		}
@@ -201,5 +214,6 @@ public class ChartsEditorTests
 		}
 		Assert.NotEmpty(stops);
 		Assert.DoesNotContain(stops, stop => stop is FormatException);
+		Assert.Equal(0, droppedUnder.Level);
 	}
 }

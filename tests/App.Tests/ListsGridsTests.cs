@@ -195,6 +195,9 @@ public class ListsGridsHelperTests
 			Assert.True(grid.Columns["qty"].Visible);
 			Assert.Equal("Who", grid.Columns["name"].HeaderText);
 			Assert.True(grid.Columns["name"].Visible);
+			// A title that ends in the column's own name.
+			DataGridHelper.ShowColumnsInOrder(grid, new[] { "qty\"Total qty\"" });
+			Assert.Equal("Total qty", grid.Columns["qty"].HeaderText);
 		}
 	}
 }
